@@ -1,0 +1,15 @@
+using Originaltxt;
+using LorveZoDLLInterface;
+
+// @cond
+// Doxygen_Suppress
+namespace BMA510DLL
+{
+    /// <summary>
+    /// BMA510 code
+    /// </summary>
+    partial class Config
+	{
+	}
+}
+// @endcond

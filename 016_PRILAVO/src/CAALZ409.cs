@@ -1,0 +1,388 @@
+using System;
+using GarmeZo;
+using VelviRex;
+using PRILAVO;
+using System.Threading;
+
+namespace PrilaVo
+{
+    /// <summary>
+    /// Driver for one sensor on the board. Each call picks the I2C or SPI form of a protocol
+    /// command from SelectedSensorInterface, so set the interface, chip select and sensor ID before
+    /// any read or write.
+    /// </summary>
+    public class CAALZ409
+    {
+        #region Private data type
+        /// <summary>
+        /// Static, so every instance shares one device address; changing it through DeviceAddress
+        /// or I2CAddress changes it for all sensors.
+        /// </summary>
+        private static UInt16 _deviceAddress;
+        private Byte _memoryMapSize;
+        private const byte _maximum = 127;
+        private ESensorInterface _interfaceSelection;
+        private ESensorInterfaceCS _chipSelect;
+        private MultioIOMASKS _protocolSelect;
+        private EONOFF _aswstate;
+        public readonly CAALZ409MMP _bma510MMP;
+        public readonly CAALZ409MMP _bma510ShadowMMP;
+        private CAALZ409STR _streamingAsic;
+        private string _sensorName;
+        private byte _sensorID = 1;
+        /// <summary>
+        /// Largest payload sent in one burst packet; BurstContinuousWrite splits longer arrays into
+        /// chunks of this size.
+        /// </summary>
+        private byte dataBytesPerPacket = 46;
+        #endregion
+        public CAALZ409()
+        {
+            _bma510MMP = new CAALZ409MMP(this, false);
+            _bma510ShadowMMP = new CAALZ409MMP(this, true);
+            _streamingAsic = new CAALZ409STR(this);
+            // Goes through the property so the register map and its shadow copy get the same size
+            // as this driver.
+            MemoryMapSize = _maximum;
+
+        }
+
+        #region Public methods
+
+        #region Setters
+        /// <summary>
+        /// Write one byte
+        /// </summary>
+        /// <param name="address"></param>
+        /// <param name="value"></param>
+        /// <param name="numberOfTimesToWrite"></param>
+        /// <param name="delayBetweenWrite"></param>
+        public void WriteByte(byte address, UInt16 value, Byte numberOfTimesToWrite = 1, Byte delayBetweenWrite = 0)
+        {
+            // The value is packed as a word, so the written payload is the full byte array of that
+            // word, not one byte.
+            Byte[] b = Utility.ConvertWordArrayToByteArray(new UInt16[] { value });
+            if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+            {
+                // On I2C the analog switch is forced off and the device address is sent as zero;
+                // the SPI branch passes the configured switch state and address instead.
+                Protocol.Set.SensorWrite(EWriteMode.WriteModeRegisterAddressData, ChipSelect, SensorID, EONOFF.ASWOFF, 0000, address, Convert.ToByte(b.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.ResponseNone, b);
+            }
+            else
+            {
+                Protocol.Set.SensorWrite(EWriteMode.WriteModeRegisterAddressData, ESensorInterfaceCS.CSAuto, SensorID, AnalogSwitchState, DeviceAddress, address, Convert.ToByte(b.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.ResponseNone, b);
+            }
+            // Short pause after each write before the next command is issued.
+            System.Threading.Thread.Sleep(2);
+        }
+
+        /// <summary>
+        /// Write multiple bytes
+        /// </summary>
+        /// <param name="address"></param>
+        /// <param name="array"></param>
+        /// <param name="numberOfTimesToWrite"></param>
+        /// <param name="delayBetweenWrite"></param>
+        public void WriteBytes(byte address, byte[] array, byte numberOfTimesToWrite = 1, Byte delayBetweenWrite = 0)
+        {
+            if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+            {
+                Protocol.Set.SensorWrite(EWriteMode.WriteModeRegisterAddressData, ChipSelect, SensorID, EONOFF.ASWOFF, 0000, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.ResponseNone, array);
+            }
+            else
+            {
+                Protocol.Set.SensorWrite(EWriteMode.WriteModeRegisterAddressData, ESensorInterfaceCS.CSAuto, SensorID, AnalogSwitchState, DeviceAddress, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.ResponseNone, array);
+            }
+            System.Threading.Thread.Sleep(2);
+        }
+
+        /// <summary>
+        /// Continuous write. Same like WriteBytes
+        /// </summary>
+        /// <param name="addr"></param>
+        /// <param name="value"></param>
+        /// <param name="writeResponse"></param>
+        public void Write(byte addr, byte value, EWriteRespone writeResponse = EWriteRespone.ResponseNone)
+        {
+            if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+            {
+                Protocol.Set.SensorWrite(EWriteMode.WriteModeRegisterAddressData, ChipSelect, SensorID, EONOFF.ASWOFF, 0000, addr, 1, 1, 0, writeResponse, new byte[] { value });
+            }
+            else
+            {
+                Protocol.Set.SensorWrite(EWriteMode.WriteModeRegisterAddressData, ESensorInterfaceCS.CSAuto, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, writeResponse, new byte[] { value });
+            }
+            Thread.Sleep(1);
+
+        }
+
+        /// <summary>
+        /// Burst Continuous write. Used for RAM write.
+        /// </summary>
+        /// <param name="address"></param>
+        /// <param name="array"></param>
+        /// <param name="writeresponse"></param>
+        /// <param name="writeMode"></param>
+        /// <param name="delay"></param>
+        /// <param name="numberOfTimesToWrite"></param>
+        /// <param name="delayBetweenWrite"></param>
+        public void BurstContinuousWrite(byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.ResponseIfError, EWriteMode writeMode = EWriteMode.WriteModeRegisterAddressData, int delay = 200, Byte numberOfTimesToWrite = 1, Byte delayBetweenWrite = 0)
+        {
+            int startAddress = 0;
+            int rem = array.Length;
+            Byte[] subData = new Byte[0];
+            // Every full chunk but the last goes out in burst-next mode. Example: 100 bytes gives
+            // two 46-byte packets, then a final 8-byte packet.
+            while (rem > dataBytesPerPacket)
+            {
+                writeMode = EWriteMode.WriteModeBurstContinuousNext;
+                Array.Resize(ref subData, dataBytesPerPacket);
+                Array.Copy(array, startAddress, subData, 00, dataBytesPerPacket);
+
+                if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+                {
+                    Protocol.Set.SensorWrite(writeMode, ChipSelect, 0000, AnalogSwitchState, 0000, address, dataBytesPerPacket, numberOfTimesToWrite, delayBetweenWrite, writeresponse, subData);
+                }
+                else
+                {
+                    Protocol.Set.SensorWrite(writeMode, ESensorInterfaceCS.CSAuto, 0000, AnalogSwitchState, _deviceAddress, address, dataBytesPerPacket, numberOfTimesToWrite, delayBetweenWrite, writeresponse, subData);
+                }
+                startAddress += dataBytesPerPacket;
+                rem -= dataBytesPerPacket;
+            }
+
+
+            // The tail, or the whole array when it is 46 bytes or fewer, is sent in
+            // register-address-data mode. An empty array sends a zero-length packet.
+            writeMode = EWriteMode.WriteModeRegisterAddressData;
+            Array.Resize(ref subData, rem);
+            Array.Copy(array, startAddress, subData, 0000, rem);
+
+            if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+            {
+                // Convert.ToByte throws if the remaining length is over 255; this cannot happen
+                // here because the loop leaves at most 46 bytes.
+                Protocol.Set.SensorWrite(writeMode, ChipSelect, 0000, AnalogSwitchState, 0000, address, Convert.ToByte(rem), numberOfTimesToWrite, delayBetweenWrite, writeresponse, subData);
+            }
+            else
+            {
+                Protocol.Set.SensorWrite(writeMode, ESensorInterfaceCS.CSAuto, 0000, AnalogSwitchState, _deviceAddress, address, Convert.ToByte(rem), numberOfTimesToWrite, delayBetweenWrite, writeresponse, subData);
+            }
+            // Blocks the calling thread for 50 ms after the last packet.
+            Thread.CurrentThread.Join(50);
+        }
+
+
+        /// <summary>
+        /// Write one byte. Read 1 byte
+        /// </summary>
+        /// <param name="addr"></param>
+        /// <param name="value"></param>
+        /// <param name="delay"></param>
+        public void WriteDelayRead(Byte addr, Byte value, UInt16 delay)
+        {
+            Byte[] data = new Byte[] { value };
+            if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+            {
+                // On I2C the write, the wait and the read-back are three separate commands. The
+                // SPI branch sends them as one combined write-delay-read command.
+                Protocol.Set.SensorWrite(EWriteMode.WriteModeBurstContinuous, ChipSelect, SensorID, AnalogSwitchState, 0000, addr, 1, EWriteRespone.ResponseNone, data);
+                System.Threading.Thread.CurrentThread.Join(delay);
+                // The I2C read asks for 2 bytes where the SPI path asks for 1, the same one-byte
+                // difference seen in ReadBytes and ReadImage.
+                Protocol.Get.SensorRead(EWriteMode.WriteModeBurstContinuous, ChipSelect, SensorID, AnalogSwitchState, 0000, addr, 2, 1, 0, EWriteRespone.ResponseIfError, CommandHeaderType.GetSensorI2CAsic);
+            }
+
+            else
+            {
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.WriteModeBurstContinuous, ESensorInterfaceCS.CSAuto, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, delay, EWriteRespone.ResponseIfError, data);
+            }
+        }
+
+        /// <summary>
+        /// Write Image to RAM
+        /// </summary>
+        /// <param name="image"></param>
+        public void WriteImage(Byte[] image)
+        {
+            if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+            {
+                // The image is always written from address 0. The length is cast to ushort, so
+                // images over 65535 bytes wrap to a smaller count.
+                Protocol.Set.SensorWrite(EWriteMode.WriteModeBurstContinuous, ChipSelect, SensorID, AnalogSwitchState, 0000, 00, (ushort)image.Length, 1, 0, EWriteRespone.ResponseNone, image);
+            }
+            else
+            {
+                Protocol.Set.SensorWrite(EWriteMode.WriteModeBurstContinuous, ESensorInterfaceCS.CSAuto, SensorID, AnalogSwitchState, DeviceAddress, 00, (ushort)image.Length, 1, 0, EWriteRespone.ResponseNone, image);
+            }
+            // Waits 200 ms after the image write before anything else runs.
+            System.Threading.Thread.Sleep(200);
+        }
+
+        #region readers
+
+        public void Read(byte byaddr)
+        {
+            if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+            {
+                Protocol.Get.SensorRead(EWriteMode.WriteModeBurstContinuous, ChipSelect, SensorID, AnalogSwitchState, 0000, byaddr, 2, 1, 0, EWriteRespone.ResponseIfError, CommandHeaderType.GetSensorI2CAsic);
+            }
+            else
+            {
+                Protocol.Get.SensorRead(EWriteMode.WriteModeBurstContinuous, ESensorInterfaceCS.CSAuto, SensorID, AnalogSwitchState, DeviceAddress, byaddr, 1, 1, 0, EWriteRespone.ResponseIfError, CommandHeaderType.GetSensorI2CAsic);
+            }
+        }
+
+        /// <summary>
+        /// Read Multiple bytes
+        /// </summary>
+        /// <param name="byaddr"></param>
+        /// <param name="noOfBytes"></param>
+        /// <param name="delayBetweenReads"></param>
+        /// <param name="noOfTimesToRead"></param>
+        public void ReadBytes(Byte byaddr, Byte noOfBytes = 1, Byte delayBetweenReads = 0, byte noOfTimesToRead = 1)
+        {
+            if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+            {
+                // On I2C the requested byte count is raised by one before the read. A count of 255
+                // wraps to 0 here.
+                ++noOfBytes;
+                Protocol.Get.SensorRead(EWriteMode.WriteModeRegisterAddressData, ChipSelect, SensorID, AnalogSwitchState, 0000, byaddr, noOfBytes, noOfTimesToRead, delayBetweenReads, EWriteRespone.ResponseIfError, CommandHeaderType.GetSensorI2CAsic);
+            }
+            else
+            {
+                Protocol.Get.SensorRead(EWriteMode.WriteModeRegisterAddressData, ESensorInterfaceCS.CSAuto, SensorID, AnalogSwitchState, DeviceAddress, byaddr, noOfBytes, noOfTimesToRead, delayBetweenReads, EWriteRespone.ResponseIfError, CommandHeaderType.GetSensorI2CAsic);
+            }
+        }
+
+        /// <summary>
+        /// Read Image from RAM
+        /// </summary>
+        /// <param name="delayBetweenConsecutiveRead"></param>
+
+        public void ReadImage(Byte delayBetweenConsecutiveRead = 0)
+        {
+            if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+            {
+                // The I2C read asks for one byte more than the map size: 128 for the default size
+                // of 127. The byte cast wraps 255 to 0.
+                Byte size = (byte)(_memoryMapSize + 1);
+                Protocol.Get.SensorRead(EWriteMode.WriteModeBurstContinuous, ChipSelect, SensorID, AnalogSwitchState, 0000, 0000, size, 1, delayBetweenConsecutiveRead, EWriteRespone.ResponseIfError, CommandHeaderType.GetSensorI2CAsic);
+            }
+            else
+            {
+                Byte size = Convert.ToByte(_memoryMapSize);
+                Protocol.Get.SensorRead(EWriteMode.WriteModeBurstContinuous, ESensorInterfaceCS.CSAuto, SensorID, AnalogSwitchState, DeviceAddress, 0000, size, 1, delayBetweenConsecutiveRead, EWriteRespone.ResponseIfError, CommandHeaderType.GetSensorI2CAsic);
+            }
+        }
+
+        /// <summary>
+        /// DMA Registers - 0x5E
+        /// </summary>
+        /// <param name="registerAddress"></param>
+        /// <param name="dataLength"></param>
+        public void ReadDMARegisters(Int32 registerAddress, UInt16 dataLength)
+        {
+            // Both parameters are ignored; the read always goes to register 0x5E.
+            if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+            {
+                // Adds one byte on I2C, the same as ReadBytes; dataLength is a ushort, so 65535
+                // wraps to 0.
+                dataLength++;
+                Protocol.Get.SensorRead(EWriteMode.WriteModeRegisterAddressData, ChipSelect, SensorID, AnalogSwitchState, 0000, 0x5E, dataLength, 1, 0, EWriteRespone.ResponseIfError, CommandHeaderType.GetSensorI2CAsic);
+            }
+            else
+            {
+                Protocol.Get.SensorRead(EWriteMode.WriteModeRegisterAddressData, ESensorInterfaceCS.CSAuto, SensorID, AnalogSwitchState, DeviceAddress, 0x5E, dataLength, 1, 0, EWriteRespone.ResponseIfError, CommandHeaderType.GetSensorI2CAsic);
+            }
+        }
+
+        /// <summary>
+        /// DMA Registers - 0x5E
+        /// </summary>
+        /// <param name="registerAddress"></param>
+        /// <param name="singleBlock"></param>
+        public void WriteDMARegisters(Int32 registerAddress, Byte[] singleBlock)
+        {
+            // registerAddress is ignored; the block is always written to register 0x5E.
+            if (SelectedSensorInterface.Equals(ESensorInterface.ISensorInterfaceI2C))
+            {
+                Protocol.Set.SensorWrite(EWriteMode.WriteModeRegisterAddressData, ChipSelect, SensorID, AnalogSwitchState, 0000, 0x5E, (ushort)singleBlock.Length, 1, 0, EWriteRespone.ResponseNone, singleBlock);
+            }
+            else
+            {
+                Protocol.Set.SensorWrite(EWriteMode.WriteModeRegisterAddressData, ESensorInterfaceCS.CSAuto, SensorID, AnalogSwitchState, DeviceAddress, 0x5E, (ushort)singleBlock.Length, 1, 0, EWriteRespone.ResponseNone, singleBlock);
+            }
+        }
+
+        #endregion
+
+        #region getters
+        public ESensorInterface ReadCommunicationType()
+        {
+            return _interfaceSelection;
+        }
+
+        #endregion
+
+        #endregion
+
+        #region Public properties
+
+        #region setters
+        /// <summary>
+        /// Device address will be same for all instances.
+        /// </summary>
+        public static UInt16 DeviceAddress { get => _deviceAddress; set => _deviceAddress = value; }
+
+        /// <summary>
+        /// Passes through to the streaming accelerometer object. Setting it also recomputes the
+        /// shift and the scale factor used there.
+        /// </summary>
+        public byte AccelResolution { get => StreamingAsic.Accel.Resolution; set => StreamingAsic.Accel.Resolution = value; }
+        #endregion
+
+        #region getters
+        /// <summary>
+        /// Another name for DeviceAddress, so it is shared by every instance as well.
+        /// </summary>
+        public UInt16 I2CAddress { get => DeviceAddress; set => DeviceAddress = value; }
+        /// <summary>
+        /// Selected communication Interface
+        /// </summary>
+        public ESensorInterface SelectedSensorInterface { get => _interfaceSelection; set => _interfaceSelection = value; }
+        /// <summary>
+        /// Sensor ID
+        /// </summary>
+        public byte SensorID { get => _sensorID; set => _sensorID = value; }
+        /// <summary>
+        /// Keeps this driver, the register map and the shadow map at the same size; always set it
+        /// through this property.
+        /// </summary>
+        public byte MemoryMapSize
+        {
+            get => _memoryMapSize;
+            set
+            {
+                _memoryMapSize = value;
+                _bma510MMP.MemorymapSize = value;
+                _bma510ShadowMMP.MemorymapSize = value;
+            }
+        }
+
+        public CAALZ409STR StreamingAsic { get => _streamingAsic; }
+
+        public string SensorName { get => _sensorName; set => _sensorName = value; }
+        
+        public ESensorInterfaceCS ChipSelect { get => _chipSelect; set => _chipSelect = value; }
+        
+        public MultioIOMASKS ProtocolSelect { get => _protocolSelect; set => _protocolSelect = value; }
+        
+        public EONOFF AnalogSwitchState { get => _aswstate; set => _aswstate = value; }
+        #endregion
+
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,1463 @@
+using System;
+using GarmeZo;
+using PrilaVo;
+using System.ComponentModel;
+
+
+namespace PRILAVO
+{
+    public partial class CAALZ409MMP : INotifyPropertyChanged
+    {
+        /// <summary>
+        /// Shadow copy of the register map, indexed by register address. Every setter below reads
+        /// the current byte here and changes only its own field. In shadow mode the array is
+        /// rewritten in place; in direct mode it is only read, so it keeps the old byte.
+        /// </summary>
+        private Byte[] _regValue;
+
+        /// <summary>
+        /// Selects the setter path. When true, setters edit _regValue and refresh the view with no
+        /// device write. When false, setters build a register byte from _regValue and may send it
+        /// to the device, leaving _regValue as it was.
+        /// </summary>
+        private bool _shadowMemoryMap = false;
+
+        /// <summary>
+        /// Device link used by the direct path. It is only dereferenced when _shadowMemoryMap is
+        /// false and TransmitToBoard is true, so it must be set before that combination is used.
+        /// </summary>
+        private PrilaVo.CAALZ409        _bma510Asic = null;
+
+        #region Init CFG_TRM register
+
+        //cfg_trm registers
+
+        private bool _cfg_trm_adv_i3c_en = false;
+        /// <summary>
+        /// Shares register 131 with the two bit flags. It occupies the field named by
+        /// PositionLen43, while the flags use PositionLen31 and PositionLen71.
+        /// </summary>
+        private byte _cfg_trm_i2c_delay = 0;
+        private bool _cfg_trm_adv_fm_en = false;
+
+
+        /// <summary>
+        /// Single bit of register 131 at PositionLen31. The bool becomes 0 or 1 through
+        /// Convert.ToByte before it is merged into the byte.
+        /// </summary>
+        public bool  cfg_trm_adv_i3c_en 
+        { 
+             get { return _cfg_trm_adv_i3c_en; }
+             set { _cfg_trm_adv_i3c_en = value;
+                   // The backing field is stored first, so the getter returns the new value even
+                   // when the register byte is never written to the shadow copy or to the device.
+                   if (_shadowMemoryMap == true)
+                   {
+                       //Write back the value into the array
+
+                       _regValue[131] = BitMaskPosition.SetParamValue(_regValue[131], BitMaskPosition.PositionLen31, Convert.ToByte(value));
+
+                       //Update the binary View without/withminmal HW access
+                       if (UpdateControl == true)
+                           OnPropertyChanged("cfg_trm_adv_i3c_en");
+                       else
+                           this.BinaryViewUpdateEvent(131);
+                   }
+                   else
+                   {
+                       // The byte is built from the shadow copy, not read back from the device.
+                       // Other fields of register 131 therefore take whatever _regValue holds,
+                       // which in direct mode may differ from the chip. Several direct writes to
+                       // the same register in a row each start from that same unchanged shadow
+                       // byte, so only the last write's field survives on the device.
+                       Byte transmitData = BitMaskPosition.SetParamValue(_regValue[131], BitMaskPosition.PositionLen31, Convert.ToByte( value));
+                       //Transmit to Device or not, depending on the Transmittoboard property
+
+                       if(TransmitToBoard == true)
+                          _bma510Asic.Write(131, transmitData, EWriteRespone.NONE);
+
+                   }
+                  
+             }
+        }
+
+
+
+
+        /// <summary>
+        /// Multi-bit field of register 131 at PositionLen43. The value goes to SetParamValue
+        /// unchanged, so how a value wider than the field is treated depends on that helper.
+        /// </summary>
+        public byte cfg_trm_i2c_delay
+        {
+            get { return _cfg_trm_i2c_delay; }
+            set
+            {
+                _cfg_trm_i2c_delay = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+                    _regValue[131] = BitMaskPosition.SetParamValue(_regValue[131], BitMaskPosition.PositionLen43, value);
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("cfg_trm_i2c_delay");
+                    else
+                        this.BinaryViewUpdateEvent(131);
+
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[131], BitMaskPosition.PositionLen43, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(131, transmitData, EWriteRespone.NONE);
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Single bit of register 131 at PositionLen71, next to the i3c flag and the i2c delay
+        /// field in the same byte.
+        /// </summary>
+        public bool cfg_trm_adv_fm_en
+        {
+            get { return _cfg_trm_adv_fm_en; }
+            set
+            {
+                _cfg_trm_adv_fm_en = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[131] = BitMaskPosition.SetParamValue(_regValue[131], BitMaskPosition.PositionLen71, Convert.ToByte(value));
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("cfg_trm_adv_fm_en");
+                    else
+                        this.BinaryViewUpdateEvent(131);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[131], BitMaskPosition.PositionLen71, Convert.ToByte(value));
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(131, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+        #endregion
+
+
+
+
+        #region Init PC_TRM register
+
+        //pc_trm registers
+        private  byte _pc_trm_ds = 0;
+        /// <summary>
+        /// Each pc_trm backing field mirrors one field of registers 132 to 136. They are only
+        /// updated through their setters, never from the register array, so they can drift from
+        /// _regValue if the array is loaded another way.
+        /// </summary>
+        private  byte _pc_trm_da = 0;
+        private byte _pc_trm_ct = 0;
+        private byte _pc_trm_ib = 0;
+        private byte _pc_trm_aa = 0;
+        private byte _pc_trm_ts = 0;
+        private byte _pc_trm_fo = 0;
+        private byte _pc_trm_ft = 0;
+        private bool _pc_trm_bgp_duty_en = false;
+        private byte _pc_trm_bgp_duty_sel = 0;
+       
+
+
+        /// <summary>
+        /// Low field of register 132 at PositionLen04. pc_trm_da fills the PositionLen44 field of
+        /// the same byte. In shadow mode each setter keeps the other's bits because it starts from
+        /// the current _regValue[132].
+        /// </summary>
+        public byte  pc_trm_ds 
+        { 
+             get { return _pc_trm_ds; }
+             set { _pc_trm_ds = value;
+                   if (_shadowMemoryMap == true)
+                   {
+                       //Write back the value into the array
+
+                       _regValue[132] = BitMaskPosition.SetParamValue(_regValue[132], BitMaskPosition.PositionLen04, value);
+
+                       //Update the binary View without/withminmal HW access
+                       if (UpdateControl == true)
+                           OnPropertyChanged("pc_trm_ds");
+                       else
+                           this.BinaryViewUpdateEvent(132);
+                   }
+                   else
+                   {
+                       Byte transmitData = BitMaskPosition.SetParamValue(_regValue[132], BitMaskPosition.PositionLen04, value);
+                       //Transmit to Device or not, depending on the Transmittoboard property
+
+                       if (TransmitToBoard == true)
+                           _bma510Asic.Write(132, transmitData, EWriteRespone.NONE);
+
+                   }
+
+             }
+        }
+
+
+        /// <summary>
+        /// Upper field of register 132 at PositionLen44, sharing the byte with pc_trm_ds.
+        /// </summary>
+        public byte pc_trm_da
+        {
+            get { return _pc_trm_da; }
+            set
+            {
+                _pc_trm_da = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[132] = BitMaskPosition.SetParamValue(_regValue[132], BitMaskPosition.PositionLen44, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("pc_trm_da");
+                    else
+                        this.BinaryViewUpdateEvent(132);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[132], BitMaskPosition.PositionLen44, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(132, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+        /// <summary>
+        /// Register 133 holds two fields: ct at PositionLen04 and ib at PositionLen44.
+        /// </summary>
+        public byte pc_trm_ct
+        {
+            get { return _pc_trm_ct; }
+            set
+            {
+                _pc_trm_ct = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[133] = BitMaskPosition.SetParamValue(_regValue[133], BitMaskPosition.PositionLen04, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("pc_trm_ct");
+                    else
+                        this.BinaryViewUpdateEvent(133);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[133], BitMaskPosition.PositionLen04, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(133, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+        /// <summary>
+        /// Upper field of register 133, alongside pc_trm_ct.
+        /// </summary>
+        public byte pc_trm_ib
+        {
+            get { return _pc_trm_ib; }
+            set
+            {
+                _pc_trm_ib = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[133] = BitMaskPosition.SetParamValue(_regValue[133], BitMaskPosition.PositionLen44, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("pc_trm_ib");
+                    else
+                        this.BinaryViewUpdateEvent(133);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[133], BitMaskPosition.PositionLen44, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(133, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+
+        /// <summary>
+        /// Register 134 holds aa at PositionLen05 and ts at PositionLen52. Together they fill the
+        /// byte, so changing one setter's position or length affects the other.
+        /// </summary>
+        public byte pc_trm_aa
+        {
+            get { return _pc_trm_aa; }
+            set
+            {
+                _pc_trm_aa = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[134] = BitMaskPosition.SetParamValue(_regValue[134], BitMaskPosition.PositionLen05, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("pc_trm_aa");
+                    else
+                        this.BinaryViewUpdateEvent(134);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[134], BitMaskPosition.PositionLen05, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(134, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+        /// <summary>
+        /// Field of register 134 at PositionLen52, sharing the byte with pc_trm_aa.
+        /// </summary>
+        public byte pc_trm_ts
+        {
+            get { return _pc_trm_ts; }
+            set
+            {
+                _pc_trm_ts = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[134] = BitMaskPosition.SetParamValue(_regValue[134], BitMaskPosition.PositionLen52, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("pc_trm_ts");
+                    else
+                        this.BinaryViewUpdateEvent(134);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[134], BitMaskPosition.PositionLen52, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(134, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+        /// <summary>
+        /// Spans all of register 135 (PositionLen08), so nothing else is kept from the old byte.
+        /// </summary>
+        public byte pc_trm_fo
+        {
+            get { return _pc_trm_fo; }
+            set
+            {
+                _pc_trm_fo = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[135] = BitMaskPosition.SetParamValue(_regValue[135], BitMaskPosition.PositionLen08, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("pc_trm_fo");
+                    else
+                        this.BinaryViewUpdateEvent(135);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[135], BitMaskPosition.PositionLen08, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(135, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+        /// <summary>
+        /// Register 136 is split among three settings: ft at PositionLen03, bgp_duty_en at
+        /// PositionLen31 and bgp_duty_sel at PositionLen42.
+        /// </summary>
+        public byte pc_trm_ft
+        {
+            get { return _pc_trm_ft; }
+            set
+            {
+                _pc_trm_ft = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[136] = BitMaskPosition.SetParamValue(_regValue[136], BitMaskPosition.PositionLen03, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("pc_trm_ft");
+                    else
+                        this.BinaryViewUpdateEvent(136);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[136], BitMaskPosition.PositionLen03, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(136, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+        /// <summary>
+        /// Single bit of register 136. The bool becomes 0 or 1 through Convert.ToByte.
+        /// </summary>
+        public bool pc_trm_bgp_duty_en
+        {
+            get { return _pc_trm_bgp_duty_en; }
+            set
+            {
+                _pc_trm_bgp_duty_en = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[136] = BitMaskPosition.SetParamValue(_regValue[136], BitMaskPosition.PositionLen31, Convert.ToByte(value));
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("pc_trm_bgp_duty_en");
+                    else
+                        this.BinaryViewUpdateEvent(136);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[136], BitMaskPosition.PositionLen31, Convert.ToByte(value));
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(136, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+
+
+
+        /// <summary>
+        /// Field of register 136 at PositionLen42, beside the duty enable bit and pc_trm_ft.
+        /// </summary>
+        public byte pc_trm_bgp_duty_sel
+        {
+            get { return _pc_trm_bgp_duty_sel; }
+            set
+            {
+                _pc_trm_bgp_duty_sel = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[136] = BitMaskPosition.SetParamValue(_regValue[136], BitMaskPosition.PositionLen42, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("pc_trm_bgp_duty_sel");
+                    else
+                        this.BinaryViewUpdateEvent(136);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[136], BitMaskPosition.PositionLen42, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(136, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+        #endregion
+
+
+
+        #region Init ACC_TRM register
+
+        //acc_trm registers
+        private bool _acc_trm_gmboost_ch1 = false;
+        /// <summary>
+        /// The acc_trm fields map onto registers 137 to 146, and tmp_trm_dgain onto register 147.
+        /// These are contiguous with the cfg_trm (131) and pc_trm (132 to 136) registers, so
+        /// _regValue must be at least 148 entries long or these setters throw
+        /// IndexOutOfRangeException.
+        /// </summary>
+        private bool _acc_trm_gmboost_ch2 = false;
+        private bool _acc_trm_gmboost_ch3 = false;
+        private bool _acc_trm_os_sign_ch1 = false;
+        private bool _acc_trm_os_sign_ch2 = false;
+        private bool _acc_trm_os_sign_ch3 = false;
+        private byte _acc_trm_os_ch1 = 0;
+        private byte _acc_trm_os_ch2 = 0;
+        private byte _acc_trm_os_ch3 = 0;
+        private byte _acc_trm_c0_ch1 = 0;
+        private byte _acc_trm_c0_ch2 = 0;
+        private byte _acc_trm_c0_ch3 = 0;
+        private byte _acc_trm_cfb_ch1 = 0;
+        private byte _acc_trm_cfb_ch2 = 0;
+        private byte _acc_trm_cfb_ch3 = 0;
+        private byte _acc_trm_lg_ch1 = 0;
+        private byte _acc_trm_lg_ch2 = 0;
+        private byte _acc_trm_lg_ch3 = 0;
+        private byte _acc_trm_afe_settle = 0;
+        private byte _acc_trm_axis_map = 0;
+        private bool _acc_trm_invert_x = false;
+        private bool _acc_trm_invert_y = false;
+        private bool _acc_trm_invert_z = false;
+        private byte _tmp_trm_dgain = 0;
+
+        /// <summary>
+        /// Register 137 carries six one-bit flags: gmboost for channels 1 to 3 at PositionLen01, 11
+        /// and 21, then os_sign for channels 1 to 3 at PositionLen31, 41 and 51.
+        /// </summary>
+        public bool acc_trm_gmboost_ch1
+        {
+            get { return _acc_trm_gmboost_ch1; }
+            set
+            {
+                _acc_trm_gmboost_ch1 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[137] = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen01, Convert.ToByte(value));
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_gmboost_ch1");
+                    else
+                        this.BinaryViewUpdateEvent(137);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen01, Convert.ToByte(value));
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+        /// <summary>
+        /// gmboost bit for channel 2, register 137 at PositionLen11.
+        /// </summary>
+        public bool acc_trm_gmboost_ch2
+        {
+            get { return _acc_trm_gmboost_ch2; }
+            set
+            {
+                _acc_trm_gmboost_ch2 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[137] = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen11, Convert.ToByte(value));
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_gmboost_ch2");
+                    else
+                        this.BinaryViewUpdateEvent(137);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen11, Convert.ToByte(value));
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+        /// <summary>
+        /// gmboost bit for channel 3, register 137 at PositionLen21.
+        /// </summary>
+        public bool acc_trm_gmboost_ch3
+        {
+            get { return _acc_trm_gmboost_ch3; }
+            set
+            {
+                _acc_trm_gmboost_ch3 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[137] = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen21, Convert.ToByte(value));
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_gmboost_ch3");
+                    else
+                        this.BinaryViewUpdateEvent(137);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen21, Convert.ToByte(value));
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+        /// <summary>
+        /// Offset sign for channel 1, register 137 at PositionLen31. It pairs with the whole-byte
+        /// magnitude in acc_trm_os_ch1 at register 138.
+        /// </summary>
+        public bool acc_trm_os_sign_ch1
+        {
+            get { return _acc_trm_os_sign_ch1; }
+            set
+            {
+                _acc_trm_os_sign_ch1 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[137] = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen31, Convert.ToByte(value));
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_os_sign_ch1");
+                    else
+                        this.BinaryViewUpdateEvent(137);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen31, Convert.ToByte(value));
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+
+
+        /// <summary>
+        /// Offset sign for channel 2, register 137 at PositionLen41. The magnitude is in register
+        /// 139.
+        /// </summary>
+        public bool acc_trm_os_sign_ch2
+        {
+            get { return _acc_trm_os_sign_ch2; }
+            set
+            {
+                _acc_trm_os_sign_ch2 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[137] = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen41, Convert.ToByte(value));
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_os_sign_ch2");
+                    else
+                        this.BinaryViewUpdateEvent(137);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen41, Convert.ToByte(value));
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+
+
+        /// <summary>
+        /// Offset sign for channel 3, register 137 at PositionLen51. The magnitude is in register
+        /// 140.
+        /// </summary>
+        public bool acc_trm_os_sign_ch3
+        {
+            get { return _acc_trm_os_sign_ch3; }
+            set
+            {
+                _acc_trm_os_sign_ch3 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[137] = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen51, Convert.ToByte(value));
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_os_sign_ch3");
+                    else
+                        this.BinaryViewUpdateEvent(137);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[137], BitMaskPosition.PositionLen51, Convert.ToByte(value));
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+        /// <summary>
+        /// The offset magnitudes take one full register each: ch1 is 138, ch2 is 139 and ch3 is
+        /// 140, all at PositionLen08.
+        /// </summary>
+        public byte acc_trm_os_ch1
+        {
+            get { return _acc_trm_os_ch1; }
+            set
+            {
+                _acc_trm_os_ch1 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[138] = BitMaskPosition.SetParamValue(_regValue[138], BitMaskPosition.PositionLen08, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_os_ch1");
+                    else
+                        this.BinaryViewUpdateEvent(138);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[138], BitMaskPosition.PositionLen08, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(138, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+
+        /// <summary>
+        /// Offset magnitude for channel 2, all of register 139.
+        /// </summary>
+        public byte acc_trm_os_ch2
+        {
+            get { return _acc_trm_os_ch2; }
+            set
+            {
+                _acc_trm_os_ch2 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[139] = BitMaskPosition.SetParamValue(_regValue[139], BitMaskPosition.PositionLen08, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_os_ch2");
+                    else
+                        this.BinaryViewUpdateEvent(139);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[139], BitMaskPosition.PositionLen08, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(139, transmitData, EWriteRespone.NONE);
+
+                }
+            }
+        }
+
+
+
+        /// <summary>
+        /// Offset magnitude for channel 3, all of register 140.
+        /// </summary>
+        public byte acc_trm_os_ch3
+        {
+            get { return _acc_trm_os_ch3; }
+            set
+            {
+                _acc_trm_os_ch3 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[140] = BitMaskPosition.SetParamValue(_regValue[140], BitMaskPosition.PositionLen08, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_os_ch3");
+                    else
+                        this.BinaryViewUpdateEvent(140);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[140], BitMaskPosition.PositionLen08, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(140, transmitData, EWriteRespone.NONE);
+
+                }
+            }
+        }
+
+
+
+
+        /// <summary>
+        /// The c0 and cfb fields are packed two to a byte across registers 141 to 143. 141 holds c0
+        /// ch1 (low) and c0 ch2 (high). 142 holds c0 ch3 (low) and cfb ch1 (high). 143 holds cfb
+        /// ch2 (low) and cfb ch3 (high).
+        /// </summary>
+        public byte acc_trm_c0_ch1
+        {
+            get { return _acc_trm_c0_ch1; }
+            set
+            {
+                _acc_trm_c0_ch1 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[141] = BitMaskPosition.SetParamValue(_regValue[141], BitMaskPosition.PositionLen04, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_c0_ch1");
+                    else
+                        this.BinaryViewUpdateEvent(141);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[141], BitMaskPosition.PositionLen04, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(141, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+
+        /// <summary>
+        /// Upper field of register 141, sharing the byte with acc_trm_c0_ch1.
+        /// </summary>
+        public byte acc_trm_c0_ch2
+        {
+            get { return _acc_trm_c0_ch2; }
+            set
+            {
+                _acc_trm_c0_ch2 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[141] = BitMaskPosition.SetParamValue(_regValue[141], BitMaskPosition.PositionLen44, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_c0_ch2");
+                    else
+                        this.BinaryViewUpdateEvent(141);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[141], BitMaskPosition.PositionLen44, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(141, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+        /// <summary>
+        /// Low field of register 142. The upper field of the same byte belongs to acc_trm_cfb_ch1,
+        /// not to a c0 setting.
+        /// </summary>
+        public byte acc_trm_c0_ch3
+        {
+            get { return _acc_trm_c0_ch3; }
+            set
+            {
+                _acc_trm_c0_ch3 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[142] = BitMaskPosition.SetParamValue(_regValue[142], BitMaskPosition.PositionLen04, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_c0_ch3");
+                    else
+                        this.BinaryViewUpdateEvent(142);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[142], BitMaskPosition.PositionLen04, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(142, transmitData, EWriteRespone.NONE);
+
+                }
+            }
+        }
+
+
+
+        /// <summary>
+        /// Upper field of register 142, sharing the byte with acc_trm_c0_ch3.
+        /// </summary>
+        public byte acc_trm_cfb_ch1
+        {
+            get { return _acc_trm_cfb_ch1; }
+            set
+            {
+                _acc_trm_cfb_ch1 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[142] = BitMaskPosition.SetParamValue(_regValue[142], BitMaskPosition.PositionLen44, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_cfb_ch1");
+                    else
+                        this.BinaryViewUpdateEvent(142);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[142], BitMaskPosition.PositionLen44, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(142, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+
+        /// <summary>
+        /// Low field of register 143. acc_trm_cfb_ch3 fills the upper field.
+        /// </summary>
+        public byte acc_trm_cfb_ch2
+        {
+            get { return _acc_trm_cfb_ch2; }
+            set
+            {
+                _acc_trm_cfb_ch2 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[143] = BitMaskPosition.SetParamValue(_regValue[143], BitMaskPosition.PositionLen04, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_cfb_ch2");
+                    else
+                        this.BinaryViewUpdateEvent(143);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[143], BitMaskPosition.PositionLen04, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(143, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+        /// <summary>
+        /// Upper field of register 143, sharing the byte with acc_trm_cfb_ch2.
+        /// </summary>
+        public byte acc_trm_cfb_ch3
+        {
+            get { return _acc_trm_cfb_ch3; }
+            set
+            {
+                _acc_trm_cfb_ch3 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[143] = BitMaskPosition.SetParamValue(_regValue[143], BitMaskPosition.PositionLen44, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_cfb_ch3");
+                    else
+                        this.BinaryViewUpdateEvent(143);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[143], BitMaskPosition.PositionLen44, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(143, transmitData, EWriteRespone.NONE);
+                }
+            }
+        }
+
+
+
+
+
+
+        /// <summary>
+        /// The lg fields and afe_settle are packed across registers 144 and 145. 144 holds lg ch1
+        /// (low) and lg ch2 (high). 145 holds lg ch3 (low) and afe_settle (high).
+        /// </summary>
+        public byte acc_trm_lg_ch1
+        {
+            get { return _acc_trm_lg_ch1; }
+            set
+            {
+                _acc_trm_lg_ch1 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[144] = BitMaskPosition.SetParamValue(_regValue[144], BitMaskPosition.PositionLen04, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_lg_ch1");
+                    else
+                        this.BinaryViewUpdateEvent(144);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[144], BitMaskPosition.PositionLen04, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(144, transmitData, EWriteRespone.NONE);
+
+                }
+            }
+        }
+
+
+
+
+        /// <summary>
+        /// Upper field of register 144, sharing the byte with acc_trm_lg_ch1.
+        /// </summary>
+        public byte acc_trm_lg_ch2
+        {
+            get { return _acc_trm_lg_ch2; }
+            set
+            {
+                _acc_trm_lg_ch2 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[144] = BitMaskPosition.SetParamValue(_regValue[144], BitMaskPosition.PositionLen44, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_lg_ch2");
+                    else
+                        this.BinaryViewUpdateEvent(144);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[144], BitMaskPosition.PositionLen44, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(144, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+        /// <summary>
+        /// Low field of register 145, sharing the byte with acc_trm_afe_settle.
+        /// </summary>
+        public byte acc_trm_lg_ch3
+        {
+            get { return _acc_trm_lg_ch3; }
+            set
+            {
+                _acc_trm_lg_ch3 = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[145] = BitMaskPosition.SetParamValue(_regValue[145], BitMaskPosition.PositionLen04, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_lg_ch3");
+                    else
+                        this.BinaryViewUpdateEvent(145);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[145], BitMaskPosition.PositionLen04, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(145, transmitData, EWriteRespone.NONE);
+
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Upper field of register 145 at PositionLen44.
+        /// </summary>
+        public byte acc_trm_afe_settle
+        {
+            get { return _acc_trm_afe_settle; }
+            set
+            {
+                _acc_trm_afe_settle = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[145] = BitMaskPosition.SetParamValue(_regValue[145], BitMaskPosition.PositionLen44, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_afe_settle");
+                    else
+                        this.BinaryViewUpdateEvent(145);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[145], BitMaskPosition.PositionLen44, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(145, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+        /// <summary>
+        /// Register 146 holds axis_map at PositionLen03 and the invert bits for x, y and z at
+        /// PositionLen31, 41 and 51.
+        /// </summary>
+        public byte acc_trm_axis_map
+        {
+            get { return _acc_trm_axis_map; }
+            set
+            {
+                _acc_trm_axis_map = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[146] = BitMaskPosition.SetParamValue(_regValue[146], BitMaskPosition.PositionLen03, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_axis_map");
+                    else
+                        this.BinaryViewUpdateEvent(146);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[146], BitMaskPosition.PositionLen03, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(146, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+        /// <summary>
+        /// Invert bit for x, register 146 at PositionLen31. The bool becomes 0 or 1 through
+        /// Convert.ToByte.
+        /// </summary>
+        public bool acc_trm_invert_x
+        {
+            get { return _acc_trm_invert_x; }
+            set
+            {
+                _acc_trm_invert_x = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[146] = BitMaskPosition.SetParamValue(_regValue[146], BitMaskPosition.PositionLen31, Convert.ToByte(value));
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_invert_x");
+                    else
+                        this.BinaryViewUpdateEvent(146);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[146], BitMaskPosition.PositionLen31, Convert.ToByte(value));
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(146, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+        /// <summary>
+        /// Invert bit for y, register 146 at PositionLen41.
+        /// </summary>
+        public bool acc_trm_invert_y
+        {
+            get { return _acc_trm_invert_y; }
+            set
+            {
+                _acc_trm_invert_y = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[146] = BitMaskPosition.SetParamValue(_regValue[146], BitMaskPosition.PositionLen41, Convert.ToByte(value));
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_invert_y");
+                    else
+                        this.BinaryViewUpdateEvent(146);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[146], BitMaskPosition.PositionLen41, Convert.ToByte(value));
+                    //Transmit to Device or not, depending on the Transmittoboard property
+
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(146, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+        /// <summary>
+        /// Invert bit for z, register 146 at PositionLen51.
+        /// </summary>
+        public bool acc_trm_invert_z
+        {
+            get { return _acc_trm_invert_z; }
+            set
+            {
+                _acc_trm_invert_z = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[146] = BitMaskPosition.SetParamValue(_regValue[146], BitMaskPosition.PositionLen51, Convert.ToByte(value));
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("acc_trm_invert_z");
+                    else
+                        this.BinaryViewUpdateEvent(146);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[146], BitMaskPosition.PositionLen51, Convert.ToByte(value));
+                    //Transmit to Device or not, depending on the Transmittoboard property
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(146, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+        /// <summary>
+        /// Spans all of register 147 (PositionLen08). It is grouped with the acc_trm settings even
+        /// though its name uses the tmp_trm prefix.
+        /// </summary>
+        public byte tmp_trm_dgain
+        {
+            get { return _tmp_trm_dgain; }
+            set
+            {
+                _tmp_trm_dgain = value;
+                if (_shadowMemoryMap == true)
+                {
+                    //Write back the value into the array
+
+                    _regValue[147] = BitMaskPosition.SetParamValue(_regValue[147], BitMaskPosition.PositionLen08, value);
+
+                    //Update the binary View without/withminmal HW access
+                    if (UpdateControl == true)
+                        OnPropertyChanged("tmp_trm_dgain");
+                    else
+                        this.BinaryViewUpdateEvent(147);
+                }
+                else
+                {
+                    Byte transmitData = BitMaskPosition.SetParamValue(_regValue[147], BitMaskPosition.PositionLen08, value);
+                    //Transmit to Device or not, depending on the Transmittoboard property
+                    if (TransmitToBoard == true)
+                        _bma510Asic.Write(147, transmitData, EWriteRespone.NONE);
+
+                }
+
+            }
+        }
+
+
+
+
+        #endregion
+        /// <summary>
+        /// Shadow path only. When true, a setter raises PropertyChanged under its own property
+        /// name. When false, it calls BinaryViewUpdateEvent with the register address, so exactly
+        /// one of the two notifications fires per change.
+        /// </summary>
+        public bool UpdateControl { get; set; }
+        /// <summary>
+        /// Direct path only. When false, a setter in direct mode only updates its backing field,
+        /// and neither the device nor _regValue changes.
+        /// </summary>
+        public bool TransmitToBoard { get; set; }
+
+    }
+}

@@ -1,0 +1,10 @@
+using System.Runtime.CompilerServices;
+
+namespace VelviRex
+{
+    public enum EnumTrace
+    {
+	    fileMaximumSize = 0x500000,
+    };
+   
+}

@@ -1,0 +1,15 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+#region Enums
+public enum Bmm350InterruptPolarity {
+  [pbr::OriginalName("BMM350_ACTVE_LOW")] Bmm350ActveLow = 0,
+  [pbr::OriginalName("BMM350_ACTVE_HIGH")] Bmm350ActveHigh = 1,
+}
+
+#endregion
+#endregion Designer generated code
