@@ -394,7 +394,7 @@ namespace BHY
             }
             catch(Exception ex)
             {
-                BRIVONORTraceLog.WriteLine("Exception in UpdatePlotterChannelsScale" + ex.Message);
+                BSTTraceLog.WriteLine("Exception in UpdatePlotterChannelsScale" + ex.Message);
             }
         }
 
@@ -444,7 +444,7 @@ namespace BHY
                 }
                 catch(Exception ex)
                 {
-                    BRIVONORTraceLog.WriteLine("Exception in UpdateWorkingMode" + ex.Message);
+                    BSTTraceLog.WriteLine("Exception in UpdateWorkingMode" + ex.Message);
                 }
             }));
         }
@@ -711,7 +711,7 @@ namespace BHY
             }
             catch(Exception ex)
             {
-                BRIVONORTraceLog.WriteLine("Exception in PopulateRangeCombobox" + ex.Message);
+                BSTTraceLog.WriteLine("Exception in PopulateRangeCombobox" + ex.Message);
             }
         }
 

@@ -228,7 +228,7 @@ namespace BHY
             }
             catch (Exception ex)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on creating data log file \n" + ex.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on creating data log file \n" + ex.Message);
 
                 // Display error message
                 MessageBox.Show("Could not create data log file. \n" + ex.Message + "\nDisabled data logging.", "Error in data logging", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -256,7 +256,7 @@ namespace BHY
             catch (Exception exc)
             {
                 // Failures here are only logged, so hiding or closing still proceeds.
-                BRIVONORTraceLog.WriteLine("BHY : FDirmware close" + exc.Message);
+                BSTTraceLog.WriteLine("BHY : FDirmware close" + exc.Message);
             }
 
             // Hide the form if user had opened the dialog . Appclose will set CloseForm value

@@ -307,7 +307,7 @@ namespace BHY2
             }
             catch (Exception ex)
             {
-                BRIVONORTraceLog.WriteLine("BHy2 - Exception in write button click of soft pass through page" + ex.Message);
+                BSTTraceLog.WriteLine("BHy2 - Exception in write button click of soft pass through page" + ex.Message);
                 MessageBox.Show("Invalid data!", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.Cursor = Cursors.Default;
             }

@@ -637,7 +637,7 @@ namespace BMA400
             {
                 // Any failure while mirroring chip properties is only traced, so the GUI may keep
                 // its previous selection.
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception while handling BMA400 general settings functionality.\n" + exception.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception while handling BMA400 general settings functionality.\n" + exception.Message);
             }
         }
 

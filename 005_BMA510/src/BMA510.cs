@@ -384,7 +384,7 @@ namespace BMA510
             // worker and protocol callbacks update controls directly.
             Control.CheckForIllegalCrossThreadCalls = false;
 
-            BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BMA55x Form load\n");
+            BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BMA55x Form load\n");
 
             try
             {
@@ -394,7 +394,7 @@ namespace BMA510
             }
             catch (Exception ex)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in populating UI from xml\n" + ex.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in populating UI from xml\n" + ex.Message);
                 MessageBox.Show("Invalid sensor configuration file. Please reinstall the application and try again.", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 Environment.Exit(0);
             }
@@ -500,7 +500,7 @@ namespace BMA510
             }
             catch (Exception ex)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BMA5xy intialization\n" + ex.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BMA5xy intialization\n" + ex.Message);
             }
         }
 
@@ -548,7 +548,7 @@ namespace BMA510
             }
             catch (Exception ex)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceError, "Exception while parsing the .xml file of BMI090L.\n" + ex.Message.ToString() + "\n");
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceError, "Exception while parsing the .xml file of BMI090L.\n" + ex.Message.ToString() + "\n");
             }
         }
 
@@ -571,14 +571,14 @@ namespace BMA510
             // InitializeShuttleBoard. If the id is not in the table, TryGetValue sets
             // sensorAndFileName to null and everything below is skipped.
             SensorConfig.GetConfiguredBmiData().ChipIdsAndRAMPatches.TryGetValue(SensorObject.ObjBmiAsic._bma510MMP[0x00], out sensorAndFileName);
-            BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceError, "BMA510 ChipId\n" + "0xCA\n");
+            BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceError, "BMA510 ChipId\n" + "0xCA\n");
             if (sensorAndFileName != null && sensorAndFileName.Count > 0)
             {
                 var temp = sensorAndFileName.Values.SelectMany(name => name).ToArray();
                 // Three file names are indexed here, so a table entry with fewer than three names
                 // throws. The exception is caught in BMA510_Shown, and the rest of this method
                 // does not run.
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceError, "BMA510 Config file array info.\n" + temp[0].ToString() + "\n" + temp[1].ToString() + "\n" + temp[2].ToString() + "\n");
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceError, "BMA510 Config file array info.\n" + temp[0].ToString() + "\n" + temp[1].ToString() + "\n" + temp[2].ToString() + "\n");
 
                 // When the table entry holds more than one key, the last key wins. SensorName, the
                 // board, the window title and the ASIC all end up with that name.
@@ -662,7 +662,7 @@ namespace BMA510
                 }
                 else
                 {
-                    BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceError, "BMA55x Config file name");
+                    BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceError, "BMA55x Config file name");
                 }
             }
 

@@ -222,7 +222,7 @@ namespace BME280
             }
             else
             {
-                VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Value zero during intial scaling");
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Value zero during intial scaling");
             }
         }
 
@@ -244,7 +244,7 @@ namespace BME280
             }
             else
             {
-                VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Value zero during intial scaling");
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Value zero during intial scaling");
             }
         }
 
@@ -286,7 +286,7 @@ namespace BME280
             }
             else
             {
-                VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Value zero during intial scaling");
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Value zero during intial scaling");
             }
         }
         #endregion

@@ -282,7 +282,7 @@ namespace BME280
 			}
 			catch (Exception exception)
 			{
-				BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in calculating the power consumption\n" + exception.Message);
+				BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in calculating the power consumption\n" + exception.Message);
 				return 0.0;
 			}
 		}

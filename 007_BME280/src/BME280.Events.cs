@@ -555,7 +555,7 @@ namespace BME280
             }
             catch (Exception e)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on creating data log file \n" + e.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on creating data log file \n" + e.Message);
                 // On failure the handler is cleared and logging is switched off through the
                 // button, so the UI falls back to the "Enable Logging" state.
                 fileHandler = null;
@@ -630,7 +630,7 @@ namespace BME280
             }
             catch (Exception e)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on writing data into log file \n" + e.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on writing data into log file \n" + e.Message);
                 // Any write failure is shown as the file being in use, and logging is switched off
                 // through the button.
                 MessageBox.Show("Error in data logging! The selected file is in use. ", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Stop);

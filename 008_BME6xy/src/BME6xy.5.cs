@@ -66,7 +66,7 @@ namespace BME6xy
             txtCustomSamplingRate.MinimumValue = 0.47;
             txtCustomSamplingRate.MaximumValue = 306.0;
             txtCustomSamplingRate.DoubleValue = 0.47;
-            BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BME280 - Inside Form Load");
+            BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BME280 - Inside Form Load");
             SettingsPath = FilePath + "Settings.txt";
             // The background workers started below update controls directly, so cross-thread
             // checks are switched off for this form.
@@ -105,7 +105,7 @@ namespace BME6xy
                 Thread.CurrentThread.Join(1000);
                 InitializeSensorBme69x(true, false, 1800, 1800);
             }
-            BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BME6xy - Sensor Initialized");
+            BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BME6xy - Sensor Initialized");
             // Both workers can be cancelled; they are started only after the sensor is
             // initialized, so their first reads hit a configured device.
             bgw.WorkerSupportsCancellation = true;
@@ -160,7 +160,7 @@ namespace BME6xy
                 // loading goes on.
                 if (!_gasValuesEvent.WaitOne(2000))
                 {
-                    BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BME680: No response from Gas sensor, read failed");
+                    BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BME680: No response from Gas sensor, read failed");
                 }
                 // Registers the reset so the sensor is initialized again whenever the host changes
                 // Vdd or VddIo.
@@ -573,7 +573,7 @@ namespace BME6xy
                 catch (Exception ex)
                 {
                     // Any failure is only logged; the cursor is still restored after it.
-                    BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on RogerToolStripClick" + ex.Message);
+                    BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on RogerToolStripClick" + ex.Message);
                 }
                 Cursor = System.Windows.Forms.Cursors.Default;
             }));

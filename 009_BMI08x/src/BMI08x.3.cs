@@ -74,7 +74,7 @@ namespace BMI08x
             }
             catch (Exception ex)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in populating UI from xml\n" + ex.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in populating UI from xml\n" + ex.Message);
                 MessageBox.Show("Invalid sensor configuration file. Please reinstall the application and try again.",
                                 "Development Desktop",
                                 MessageBoxButtons.OK,
@@ -215,7 +215,7 @@ namespace BMI08x
             }
             catch (System.Exception Ex)
             {
-                VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in RamPatchSelectfromFirmwareUpdate function. " + Ex.Message);
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in RamPatchSelectfromFirmwareUpdate function. " + Ex.Message);
             }
         }
 
@@ -662,7 +662,7 @@ namespace BMI08x
             }
             catch (Exception ex)
             {
-                BRIVONORTraceLog.WriteLine(ex.Message);
+                BSTTraceLog.WriteLine(ex.Message);
             }
 
             // Returns null if an exception is thrown before the stream is assigned. On a failed

@@ -104,7 +104,7 @@ namespace BMM150
             }
             catch (Exception e)
             {
-                VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo,
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo,
                     "Exception on Advanced Self test \n" + e.Message);
             }
 
@@ -143,7 +143,7 @@ namespace BMM150
             }
             catch (Exception e)
             {
-                VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo,
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo,
                     "Exception on Perform Self Test \n" + e.Message);
             }
 
@@ -457,7 +457,7 @@ namespace BMM150
             }
             catch (Exception e)
             {
-                VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo,
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo,
                     "Exception on StreamingResponse \n" + e.Message);
             }
         }
@@ -763,7 +763,7 @@ namespace BMM150
                 }
                 catch (Exception ex)
                 {
-                    VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceError, "Exception in Dispose of BMM150: \n" + ex.Message);
+                    VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceError, "Exception in Dispose of BMM150: \n" + ex.Message);
                 }
             }
             base.Dispose(disposing);

@@ -104,7 +104,7 @@ namespace BMP180
             }
             catch (Exception ex)
             {
-                VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, ex.Message);
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, ex.Message);
                 if (IsConnectedToInternet())
                 {
                     m_strErrorMessage = "Could not locate the place. Please try again";
@@ -137,7 +137,7 @@ namespace BMP180
             }
             catch (Exception ex)
             {
-                VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, ex.Message);
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, ex.Message);
             }
             return result;  
         }

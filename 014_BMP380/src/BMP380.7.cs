@@ -671,7 +671,7 @@ namespace BMP380
                 objTemperaturePlotter.SetYAxisRange(scaleMin, span, 1);
             }
             else
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Value zero during intial scaling");
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Value zero during intial scaling");
         }
 
         /// <summary>
@@ -716,12 +716,12 @@ namespace BMP380
                 }
                 else
                 {
-                    BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BMP380 - UpdatePressurePlotter : objPressureTempData.PressureinPascal received as negative value it makes the method generate  currentValue NaN");
+                    BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BMP380 - UpdatePressurePlotter : objPressureTempData.PressureinPascal received as negative value it makes the method generate  currentValue NaN");
                 }
             }
             catch (Exception ex)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, ex.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, ex.Message);
             }
         }
 

@@ -602,7 +602,7 @@ namespace BMP380
             }
             catch (Exception ex)
             {
-                VelviRex.BRIVONORTraceLog.WriteLine(ex.Message);
+                VelviRex.BSTTraceLog.WriteLine(ex.Message);
             }
         }
         /// <summary>
@@ -675,7 +675,7 @@ namespace BMP380
             }
             catch (Exception exception)
             {
-                VelviRex.BRIVONORTraceLog.WriteLine(exception.Message);
+                VelviRex.BSTTraceLog.WriteLine(exception.Message);
             }
         }
         /// <summary>
@@ -699,7 +699,7 @@ namespace BMP380
             }
             catch (Exception bgwdoworkex)
             {
-                VelviRex.BRIVONORTraceLog.WriteLine(bgwdoworkex.Message);
+                VelviRex.BSTTraceLog.WriteLine(bgwdoworkex.Message);
             }
         }
 

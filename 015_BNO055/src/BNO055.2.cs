@@ -220,11 +220,11 @@ namespace BNO055
                                     }
                                     catch (ObjectDisposedException ode)
                                     {
-                                        VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo,"Disposed Object is accessed. The exception is \n" + ode.Message);
+                                        VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo,"Disposed Object is accessed. The exception is \n" + ode.Message);
                                     }
                                     catch (Exception ex)
                                     {
-                                        VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in Background worker. The exception is \n" + ex.Message);
+                                        VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in Background worker. The exception is \n" + ex.Message);
                                     }
                                 }
                                 //Update TemperatureData in Label & Gauge
@@ -294,7 +294,7 @@ namespace BNO055
             }
             catch (Exception e)
             {
-                VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in Background worker thread. The exception is \n" + e.Message);
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in Background worker thread. The exception is \n" + e.Message);
             }
         }
         /// <summary>
@@ -317,7 +317,7 @@ namespace BNO055
             }
             catch (Exception e)
             {
-                VelviRex.BRIVONORTraceLog.WriteLineIf(VelviRex.BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in Background worker thread - LED. The exception is \n" + e.Message);
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in Background worker thread - LED. The exception is \n" + e.Message);
             }
         }
 

@@ -62,7 +62,7 @@ namespace VelviRex
             catch (Exception ex)
             {
                 isFileEncrpted = false;
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Error on encrpting file " + srcFile + ". Stack trrace: " + ex.StackTrace);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Error on encrpting file " + srcFile + ". Stack trrace: " + ex.StackTrace);
             }
             return isFileEncrpted;
         }
@@ -96,7 +96,7 @@ namespace VelviRex
             catch (Exception ex)
             {
                 isFileEncrpted = false;
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Error on decrpting file " + srcFile + ". Stack trrace: " + ex.StackTrace);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Error on decrpting file " + srcFile + ". Stack trrace: " + ex.StackTrace);
             }
             return isFileEncrpted;
         }
@@ -130,9 +130,9 @@ namespace VelviRex
             {
                 isFileEncrpted = false;
                 docObj = null;
-                if(BRIVONORTraceLog.Sm_TraceEnableSwitch != null)
+                if(BSTTraceLog.Sm_TraceEnableSwitch != null)
                 {
-                    BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Error on decrpting file " + srcFile + ". Stack trrace: " + ex.StackTrace);
+                    BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Error on decrpting file " + srcFile + ". Stack trrace: " + ex.StackTrace);
                 }
             }
 
@@ -168,7 +168,7 @@ namespace VelviRex
             {
                 isFileEncrpted = false;
                 streamObj = null;
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Error on decrypting file " + srcFile + ". Stack trace: " + ex.StackTrace);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Error on decrypting file " + srcFile + ". Stack trace: " + ex.StackTrace);
             }
             return isFileEncrpted;
         }

@@ -72,7 +72,7 @@ namespace VelviRex
             }
             catch (Exception e)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in Serialize\n" + e.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in Serialize\n" + e.Message);
             }
         }
 
@@ -91,12 +91,12 @@ namespace VelviRex
             }
             catch (FileNotFoundException)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Deserialize file not found.\n");
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Deserialize file not found.\n");
                 return null;
             }
             catch (Exception exception)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in Deserialize\n" + exception.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in Deserialize\n" + exception.Message);
                 return null;
             }
         }

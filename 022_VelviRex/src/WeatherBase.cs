@@ -137,7 +137,7 @@ namespace VelviRex
             }
             else
             {
-                BRIVONORTraceLog.WriteLine("World weather online API: Default key is used");
+                BSTTraceLog.WriteLine("World weather online API: Default key is used");
             }
 
             return strDefaultKey;
@@ -155,7 +155,7 @@ namespace VelviRex
             }
             else
             {
-                BRIVONORTraceLog.WriteLine("World weather online API: Default uri is used");
+                BSTTraceLog.WriteLine("World weather online API: Default uri is used");
             }
             return strDefaultUri;
         }
