@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
+using CaptionButton = Syncfusion.Windows.Forms.Tools.CaptionButton;
 
 namespace BaseMasterView
 {
