@@ -341,7 +341,7 @@ namespace XMLConfigLib
                 XElement bootModePinEle = asicEle.Element(NameSpace + "communication").Element(NameSpace + "bootmodepinconfiguration");
                 ReadBootModePinDetails(_objBnoConfiguredData, bootModePinEle);
 
-                XElement GeneralEle = XMLFile.Elements(NameSpace + "General").ElementAt(0);
+                XElement GeneralEle = XMLFile.Root.Elements(NameSpace + "General").ElementAt(0);
                 XElement SoftwareUpdateEle= GeneralEle.Element(NameSpace + "SoftwareUpdate");
                 _objBnoConfiguredData.SoftwareUpdate = Convert.ToBoolean(SoftwareUpdateEle.Attribute("value").Value);
             }
@@ -391,9 +391,9 @@ namespace XMLConfigLib
 
                 ReadAsicConfiguredData(_objBmiConfiguredData, "bmi");
 
-                if (XMLFile.Elements(NameSpace + "General").Count() != 0)
+                if (XMLFile.Root.Elements(NameSpace + "General").Count() != 0)
                 {
-                    XElement GeneralEle = XMLFile.Elements(NameSpace + "General").ElementAt(0);
+                    XElement GeneralEle = XMLFile.Root.Elements(NameSpace + "General").ElementAt(0);
                     if (GeneralEle != null)
                     {
                         XElement quadratureEle = GeneralEle.Element(NameSpace + "quadratureenable");
@@ -424,9 +424,9 @@ namespace XMLConfigLib
                 // The second GradientPanel holds the BMI export and cross-sense buttons. With only
                 // one panel, the SensorSelection-else branch below reads ExportReg from the first
                 // panel instead.
-                if (XMLFile.Elements(NameSpace + "GradientPanel").Count() > 1)
+                if (XMLFile.Root.Elements(NameSpace + "GradientPanel").Count() > 1)
                 {
-                    XElement GradPanel = XMLFile.Elements(NameSpace + "GradientPanel").ElementAt(1);
+                    XElement GradPanel = XMLFile.Root.Elements(NameSpace + "GradientPanel").ElementAt(1);
                     if (GradPanel != null)
                     {
                         XElement ExportRegEle = GradPanel.Element(NameSpace + "ButtonAdv");
@@ -443,9 +443,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "NVMProgrammingVisibility").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "NVMProgrammingVisibility").Count() > 0)
                 {
-                    XElement NVMProgrammingEle = XMLFile.Elements(NameSpace + "NVMProgrammingVisibility").ElementAt(0);
+                    XElement NVMProgrammingEle = XMLFile.Root.Elements(NameSpace + "NVMProgrammingVisibility").ElementAt(0);
                     if (NVMProgrammingEle != null)
                     {
                         // Convert.ToBoolean accepts only "True" or "False" in any case. Any other
@@ -456,9 +456,9 @@ namespace XMLConfigLib
                 }
 
 
-                if (XMLFile.Elements(NameSpace + "ConfigFileVersionNumberBMI2xy").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "ConfigFileVersionNumberBMI2xy").Count() > 0)
                 {
-                    XElement ConfigFileVersionNumberBMI2xy = XMLFile.Elements(NameSpace + "ConfigFileVersionNumberBMI2xy").ElementAt(0);
+                    XElement ConfigFileVersionNumberBMI2xy = XMLFile.Root.Elements(NameSpace + "ConfigFileVersionNumberBMI2xy").ElementAt(0);
                     if (ConfigFileVersionNumberBMI2xy != null)
                     {
                         bool ConfigFileVersionNumberBMI2xyVisibility = Convert.ToBoolean(ConfigFileVersionNumberBMI2xy.Attribute("Visibility").Value.ToString());
@@ -466,9 +466,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "ConfigFileVersionNumberBMA4xy").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "ConfigFileVersionNumberBMA4xy").Count() > 0)
                 {
-                    XElement ConfigFileVersionNumberBMA4xy = XMLFile.Elements(NameSpace + "ConfigFileVersionNumberBMA4xy").ElementAt(0);
+                    XElement ConfigFileVersionNumberBMA4xy = XMLFile.Root.Elements(NameSpace + "ConfigFileVersionNumberBMA4xy").ElementAt(0);
                     if (ConfigFileVersionNumberBMA4xy != null)
                     {
                         bool ConfigFileVersionNumberBMA4xyVisibility = Convert.ToBoolean(ConfigFileVersionNumberBMA4xy.Attribute("Visibility").Value.ToString());
@@ -476,9 +476,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "BMI263C2Support").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "BMI263C2Support").Count() > 0)
                 {
-                    XElement BMI263C2SupportEle = XMLFile.Elements(NameSpace + "BMI263C2Support").ElementAt(0);
+                    XElement BMI263C2SupportEle = XMLFile.Root.Elements(NameSpace + "BMI263C2Support").ElementAt(0);
                     if (BMI263C2SupportEle != null)
                     {
                         bool BMI263C2Visibility = Convert.ToBoolean(BMI263C2SupportEle.Attribute("Visibility").Value.ToString());
@@ -486,9 +486,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "BMI263C3Support").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "BMI263C3Support").Count() > 0)
                 {
-                    XElement BMI263C3SupportEle = XMLFile.Elements(NameSpace + "BMI263C3Support").ElementAt(0);
+                    XElement BMI263C3SupportEle = XMLFile.Root.Elements(NameSpace + "BMI263C3Support").ElementAt(0);
                     if (BMI263C3SupportEle != null)
                     {
                         bool BMI263C3Visibility = Convert.ToBoolean(BMI263C3SupportEle.Attribute("Visibility").Value.ToString());
@@ -496,9 +496,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "BMI270HCSupport").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "BMI270HCSupport").Count() > 0)
                 {
-                    XElement BMI270HCSupportEle = XMLFile.Elements(NameSpace + "BMI270HCSupport").ElementAt(0);
+                    XElement BMI270HCSupportEle = XMLFile.Root.Elements(NameSpace + "BMI270HCSupport").ElementAt(0);
                     if (BMI270HCSupportEle != null)
                     {
                         bool BMI270HCSupportVisibility = Convert.ToBoolean(BMI270HCSupportEle.Attribute("Visibility").Value.ToString());
@@ -506,9 +506,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "BMI220ANSupport").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "BMI220ANSupport").Count() > 0)
                 {
-                    XElement BMI220SupportEle = XMLFile.Elements(NameSpace + "BMI220ANSupport").ElementAt(0);
+                    XElement BMI220SupportEle = XMLFile.Root.Elements(NameSpace + "BMI220ANSupport").ElementAt(0);
                     if (BMI220SupportEle != null)
                     {
                         bool BMI220SupportVisibility = Convert.ToBoolean(BMI220SupportEle.Attribute("Visibility").Value.ToString());
@@ -516,9 +516,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "BMI263MaxFIFO").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "BMI263MaxFIFO").Count() > 0)
                 {
-                    XElement BMI263MaxFIFOEle = XMLFile.Elements(NameSpace + "BMI263MaxFIFO").ElementAt(0);
+                    XElement BMI263MaxFIFOEle = XMLFile.Root.Elements(NameSpace + "BMI263MaxFIFO").ElementAt(0);
                     if (BMI263MaxFIFOEle != null)
                     {
                         bool BMI263MaxFIFOVisibility = Convert.ToBoolean(BMI263MaxFIFOEle.Attribute("Visibility").Value.ToString());
@@ -527,9 +527,9 @@ namespace XMLConfigLib
                 }
 
 
-                if (XMLFile.Elements(NameSpace + "BMI260TOisTap").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "BMI260TOisTap").Count() > 0)
                 {
-                    XElement BMI260TOisTapEle = XMLFile.Elements(NameSpace + "BMI260TOisTap").ElementAt(0);
+                    XElement BMI260TOisTapEle = XMLFile.Root.Elements(NameSpace + "BMI260TOisTap").ElementAt(0);
                     if (BMI260TOisTapEle != null)
                     {
                         bool BMI260TOisTapVisibility = Convert.ToBoolean(BMI260TOisTapEle.Attribute("Visibility").Value.ToString());
@@ -537,9 +537,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "BMI260LPD").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "BMI260LPD").Count() > 0)
                 {
-                    XElement BMI260LPD_Ele = XMLFile.Elements(NameSpace + "BMI260LPD").ElementAt(0);
+                    XElement BMI260LPD_Ele = XMLFile.Root.Elements(NameSpace + "BMI260LPD").ElementAt(0);
                     if (BMI260LPD_Ele != null)
                     {
                         bool BMI260_LPDVisibility = Convert.ToBoolean(BMI260LPD_Ele.Attribute("Visibility").Value.ToString());
@@ -547,9 +547,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "BMA422GalvorioImage").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "BMA422GalvorioImage").Count() > 0)
                 {
-                    XElement BMI422_AnyNoMotionVisbility = XMLFile.Elements(NameSpace + "BMA422GalvorioImage").ElementAt(0);
+                    XElement BMI422_AnyNoMotionVisbility = XMLFile.Root.Elements(NameSpace + "BMA422GalvorioImage").ElementAt(0);
                     if (BMI422_AnyNoMotionVisbility != null)
                     {
                         bool BMI422AnyNoMotion = Convert.ToBoolean(BMI422_AnyNoMotionVisbility.Attribute("Visibility").Value.ToString());
@@ -557,9 +557,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "BMA455GalvorioImage").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "BMA455GalvorioImage").Count() > 0)
                 {
-                    XElement BMA455_GalvorioVisbility = XMLFile.Elements(NameSpace + "BMA455GalvorioImage").ElementAt(0);
+                    XElement BMA455_GalvorioVisbility = XMLFile.Root.Elements(NameSpace + "BMA455GalvorioImage").ElementAt(0);
                     if (BMA455_GalvorioVisbility != null)
                     {
                         bool BMA455Galvorio = Convert.ToBoolean(BMA455_GalvorioVisbility.Attribute("Visibility").Value.ToString());
@@ -567,9 +567,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "ProductionLineTest").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "ProductionLineTest").Count() > 0)
                 {
-                    XElement ProdLineTestEle = XMLFile.Elements(NameSpace + "ProductionLineTest").ElementAt(0);
+                    XElement ProdLineTestEle = XMLFile.Root.Elements(NameSpace + "ProductionLineTest").ElementAt(0);
                     if (ProdLineTestEle != null)
                     {
                         bool ProductionLineTestVisibility = Convert.ToBoolean(ProdLineTestEle.Attribute("Visibility").Value.ToString());
@@ -577,18 +577,18 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "SensorSelection").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "SensorSelection").Count() > 0)
                 {
-                    XElement SensSelEle = XMLFile.Elements(NameSpace + "SensorSelection").ElementAt(0);
+                    XElement SensSelEle = XMLFile.Root.Elements(NameSpace + "SensorSelection").ElementAt(0);
                     if (SensSelEle != null)
                     {
                         bool SensSelVisibility = Convert.ToBoolean(SensSelEle.Attribute("Visibility").Value.ToString());
                         _objBmiConfiguredData.SensorSelection = SensSelVisibility;
                     }
                 }
-                else if (XMLFile.Elements(NameSpace + "GradientPanel").Count() == 1) // for BMI160
+                else if (XMLFile.Root.Elements(NameSpace + "GradientPanel").Count() == 1) // for BMI160
                 {
-                    XElement GradPanel = XMLFile.Elements(NameSpace + "GradientPanel").ElementAt(0);
+                    XElement GradPanel = XMLFile.Root.Elements(NameSpace + "GradientPanel").ElementAt(0);
                     if (GradPanel != null)
                     {
                         XElement ExportRegEle = GradPanel.Element(NameSpace + "ButtonAdv");
@@ -615,7 +615,7 @@ namespace XMLConfigLib
         private Dictionary<int, Dictionary<string,string[]>> ObtainBMA4xyChipIDsAndRAMImage()
         {
             Dictionary<int, Dictionary<string,string[]>> chipIdsAndRAMPatterns = new Dictionary<int, Dictionary<string,string[]>>();
-            IEnumerable<XElement> chipIds = XMLFile.Elements(NameSpace + "ChipIdAndRAMPatchName").Descendants(NameSpace + "ChipId")
+            IEnumerable<XElement> chipIds = XMLFile.Root.Elements(NameSpace + "ChipIdAndRAMPatchName").Descendants(NameSpace + "ChipId")
                 .Select(elements => elements);
 
             foreach (XElement chipId in chipIds)
@@ -711,9 +711,9 @@ namespace XMLConfigLib
                     ReadAddressRemappingElement(addrRemapEle, _objMagConfiguredData);
                 }
                 ReadAsicConfiguredData(_objMagConfiguredData, "mag");
-                if (XMLFile.Elements(NameSpace + "Enhancement").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "Enhancement").Count() > 0)
                 {
-                    XElement perEle = XMLFile.Elements(NameSpace + "Enhancement").ElementAt(0);
+                    XElement perEle = XMLFile.Root.Elements(NameSpace + "Enhancement").ElementAt(0);
                     if (perEle != null)
                     {
                         bool perEnhances = Convert.ToBoolean(perEle.Attribute("PerformanceEnhancement").Value.ToString());
@@ -816,9 +816,9 @@ namespace XMLConfigLib
                     _objPressureConfiguredData.MemoryMapMinRange = memoryMapMin;
                     _objPressureConfiguredData.MemoryMapMaxRange = memoryMapMax;
                 }
-                XElement GeneralEle = XMLFile.Elements(NameSpace + "General").ElementAt(0);
+                XElement GeneralEle = XMLFile.Root.Elements(NameSpace + "General").ElementAt(0);
                 XElement CDSmode = GeneralEle.Element(NameSpace + "CDSmodeavailable");
-                XElement panelEle = XMLFile.Elements(NameSpace + "GradientPanel").ElementAt(0);
+                XElement panelEle = XMLFile.Root.Elements(NameSpace + "GradientPanel").ElementAt(0);
                 if (CDSmode != null)
                 {
                     this._objPressureConfiguredData._cdsModeAvailable = Convert.ToBoolean(CDSmode.Attribute("value").Value);
@@ -832,9 +832,9 @@ namespace XMLConfigLib
                 
                 // When several panels have a ButtonAdv, the last one wins, because each pass
                 // overwrites the flag. The CRC loop below behaves the same way.
-                for (int index=0;index< XMLFile.Elements(NameSpace + "GradientPanel").Count();index++)
+                for (int index=0;index< XMLFile.Root.Elements(NameSpace + "GradientPanel").Count();index++)
                 {
-                    XElement GradPanel = XMLFile.Elements(NameSpace + "GradientPanel").ElementAt(index);
+                    XElement GradPanel = XMLFile.Root.Elements(NameSpace + "GradientPanel").ElementAt(index);
                     if (GradPanel != null)
                     {
                         XElement ExportRegEle = GradPanel.Element(NameSpace + "ButtonAdv");
@@ -844,23 +844,23 @@ namespace XMLConfigLib
                         }
                     }
                 }
-                    for (int index = 0; index < XMLFile.Elements(NameSpace + "usercontrol_CRC").Count(); index++)
+                    for (int index = 0; index < XMLFile.Root.Elements(NameSpace + "usercontrol_CRC").Count(); index++)
                     {
-                        XElement CRCVisbilityEle = XMLFile.Elements(NameSpace + "usercontrol_CRC").ElementAt(index);
+                        XElement CRCVisbilityEle = XMLFile.Root.Elements(NameSpace + "usercontrol_CRC").ElementAt(index);
                         if (CRCVisbilityEle != null)
                         {
                             this._objPressureConfiguredData.CRCVisbility = Convert.ToBoolean(CRCVisbilityEle.Attribute("visibility").Value);
                         }
                     }
-                    if (XMLFile.Elements(NameSpace + "usercontrol_SensorInfo").Count()>0)
+                    if (XMLFile.Root.Elements(NameSpace + "usercontrol_SensorInfo").Count()>0)
                     {
-                        XElement SensorInfoEle = XMLFile.Elements(NameSpace + "usercontrol_SensorInfo").ElementAt(0);
+                        XElement SensorInfoEle = XMLFile.Root.Elements(NameSpace + "usercontrol_SensorInfo").ElementAt(0);
                         this._objPressureConfiguredData.SensorInfoVisibility = Convert.ToBoolean(SensorInfoEle.Attribute("visibility").Value);
                     }
 
-                if (XMLFile.Elements(NameSpace + "NVMRegisterAccess").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "NVMRegisterAccess").Count() > 0)
                 {
-                    XElement NVMRegisterAccessEle = XMLFile.Elements(NameSpace + "NVMRegisterAccess").ElementAt(0);
+                    XElement NVMRegisterAccessEle = XMLFile.Root.Elements(NameSpace + "NVMRegisterAccess").ElementAt(0);
                     if (NVMRegisterAccessEle != null)
                     {
                         bool NVMRegisterAccessVisibility = Convert.ToBoolean(NVMRegisterAccessEle.Attribute("Visibility").Value.ToString());
@@ -868,9 +868,9 @@ namespace XMLConfigLib
                     }
                 }
 
-                if (XMLFile.Elements(NameSpace + "GainAdjustment").Count() > 0)
+                if (XMLFile.Root.Elements(NameSpace + "GainAdjustment").Count() > 0)
                 {
-                    XElement GainAdjEle = XMLFile.Elements(NameSpace + "GainAdjustment").ElementAt(0);
+                    XElement GainAdjEle = XMLFile.Root.Elements(NameSpace + "GainAdjustment").ElementAt(0);
                     if (GainAdjEle != null)
                     {
                         bool GainAdjVisibility = Convert.ToBoolean(GainAdjEle.Attribute("Visibility").Value.ToString());
@@ -969,7 +969,7 @@ namespace XMLConfigLib
                 var asicEle = GetAsicElements("Gas", asicConfigEle).ElementAt(0);
                 var displayEle = asicEle.Element(NameSpace + "displayname");
                 ReadAsicConfiguredData(_objGasHumiditySensorConfiguredData, "Gas");
-                foreach (XElement xChildElement in XMLFile.Elements(NameSpace + "gasconfigurationsettings").Elements())
+                foreach (XElement xChildElement in XMLFile.Root.Elements(NameSpace + "gasconfigurationsettings").Elements())
                 {
                     List<int> localGasSetting = new List<int>();
                     localGasSetting.Clear();
@@ -1005,7 +1005,7 @@ namespace XMLConfigLib
                             break;
                     }
                 }
-                var HeaterConfiguration = XMLFile.Elements(NameSpace + "heaterconfigurationsettings").Elements();
+                var HeaterConfiguration = XMLFile.Root.Elements(NameSpace + "heaterconfigurationsettings").Elements();
                 // Values are appended in document order, and only inputvoltage and tkreffvalue are
                 // kept, so consumers must rely on the file listing them in a fixed order.
                 List<double> HeaterConfig = new List<double>();
@@ -1024,7 +1024,7 @@ namespace XMLConfigLib
                 _objGasHumiditySensorConfiguredData.GetHeaterConfiguration = HeaterConfig;
 
                
-                foreach (XElement xDataUpdateRateChildElement in XMLFile.Elements(NameSpace + "Dataupdaterateconfigurationsettings").Elements())
+                foreach (XElement xDataUpdateRateChildElement in XMLFile.Root.Elements(NameSpace + "Dataupdaterateconfigurationsettings").Elements())
                 {
                     switch (xDataUpdateRateChildElement.Name.LocalName.ToString())
                     {
@@ -1045,7 +1045,7 @@ namespace XMLConfigLib
                     _objGasHumiditySensorConfiguredData.MemoryMapMaxRange = memoryMapMax;
                 }
 
-                foreach (XElement xChildElement in XMLFile.Elements(NameSpace + "SensorControlDatalog"))
+                foreach (XElement xChildElement in XMLFile.Root.Elements(NameSpace + "SensorControlDatalog"))
                 {
                     {
                         bool logVisibility = Convert.ToBoolean((xChildElement.Attribute(("Sensor_control_log")).Value.ToString()));
@@ -1054,7 +1054,7 @@ namespace XMLConfigLib
 
                 }
 
-                foreach (XElement xChildElement in XMLFile.Elements(NameSpace + "HiddenBSECOutputsVisibility"))
+                foreach (XElement xChildElement in XMLFile.Root.Elements(NameSpace + "HiddenBSECOutputsVisibility"))
                 {
                     {
                         bool HiddenBSECOutputsVisibility = Convert.ToBoolean((xChildElement.Attribute(("Visibility")).Value.ToString()));
@@ -1062,9 +1062,9 @@ namespace XMLConfigLib
                     }
 
                 }
-                for (int index = 0; index < XMLFile.Elements(NameSpace + "GradientPanel").Count(); index++)
+                for (int index = 0; index < XMLFile.Root.Elements(NameSpace + "GradientPanel").Count(); index++)
                 {
-                    XElement GradPanel = XMLFile.Elements(NameSpace + "GradientPanel").ElementAt(index);
+                    XElement GradPanel = XMLFile.Root.Elements(NameSpace + "GradientPanel").ElementAt(index);
                     if (GradPanel != null)
                     {
                         XElement ExportRegEle = GradPanel.Element(NameSpace + "ButtonAdv");
