@@ -150,7 +150,7 @@ public sealed class Bme68xCalibDataPB : pb::IMessage<Bme68xCalibDataPB>
     // Index 3 is this message's position among the messages declared in the schema file behind the
     // reflection class. If that order and this index disagree, reflection resolves a different
     // message type.
-    get { return global::MySensorSerializer.Bme68XSensorConfigReflection.Descriptor.MessageTypes[3]; }
+    get { return global::Bme68XSensorConfigReflection.Descriptor.MessageTypes[3]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

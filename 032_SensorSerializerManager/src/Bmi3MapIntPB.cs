@@ -93,7 +93,7 @@ public sealed class Bmi3MapIntPB : pb::IMessage<Bmi3MapIntPB>
       // The index must match this message's position among the message types of the descriptor it
       // reads from. If messages are added or reordered there without updating this index, the
       // wrong descriptor is returned.
-      get { return global::SensorSerializerManager.Bmi3SensorConfigReflection.Descriptor.MessageTypes[33]; }
+      get { return global::Bmi3SensorConfigReflection.Descriptor.MessageTypes[33]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -701,7 +701,7 @@ public sealed class Bmi3MapIntPB : pb::IMessage<Bmi3MapIntPB>
     public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position among the descriptor's message types, as with
       // index 33 on Bmi3MapIntPB.
-      get { return global::SensorSerializerManager.Bmi3SensorConfigReflection.Descriptor.MessageTypes[34]; }
+      get { return global::Bmi3SensorConfigReflection.Descriptor.MessageTypes[34]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

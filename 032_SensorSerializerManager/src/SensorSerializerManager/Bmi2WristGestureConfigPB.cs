@@ -5,8 +5,6 @@ using pbr = global::Google.Protobuf.Reflection;
 
 #pragma warning disable 1591, 0612, 3021, 8981
 
-namespace SensorSerializerManager
-{
   /// <summary>
   ///  BMI2 extended sensor wrist gesture recognition feature configuration structure
   /// </summary>
@@ -29,7 +27,7 @@ namespace SensorSerializerManager
     public static pbr::MessageDescriptor Descriptor {
       // Index into the message types of the enclosing descriptor. It must match this message's
       // position in that list, or reflection and JSON formatting will describe the wrong message.
-      get { return global::SensorSerializerManager.Bmi2SensorConfigReflection.Descriptor.MessageTypes[48]; }
+      get { return global::Bmi2SensorConfigReflection.Descriptor.MessageTypes[48]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -458,6 +456,5 @@ namespace SensorSerializerManager
       }
     }
   }
-}
 
 #pragma warning restore 1591, 0612, 3021, 8981

@@ -29,7 +29,7 @@ namespace SensorSerializerManager.Handlers.BmeHandler
             streamConfig.I2CBus = CoinesI2cBus.PbCoinesI2CBus0;
             // Uses the interface recorded by the last Initialize call. Anything other than SPI is
             // treated as I2C.
-            streamConfig.Intf = CommInterface == SensorSerializerManager.Enums.ComInterface.SPI ? CoinesSensorIntf.PbCoinesSpiIntf : CoinesSensorIntf.PbCoinesI2CIntf;
+            streamConfig.Intf = CommInterface == SensorSerializerManager.Enums.ComInterface.SPI ? CoinesSensorIntf.PbCoinesSensorIntfSpi : CoinesSensorIntf.PbCoinesSensorIntfI2C;
             streamConfig.DevAddr = (uint)DevAddrI2C;
             // The chip-select pin and the I2C bus are fixed values, whatever the interface in use.
             streamConfig.CsPin = 22u;

@@ -52,7 +52,7 @@ namespace SensorSerializerManager.Handlers.BmiHandler
             streamingConfig.I2CBus = CoinesI2cBus.PbCoinesI2CBus0;
             // The interface is chosen from the last initialization; any state other than SPI is
             // treated as I2C.
-            streamingConfig.Intf = ((CommInterface == Enums.ComInterface.SPI) ? CoinesSensorIntf.PbCoinesSpi : CoinesSensorIntf.PbCoinesI2C);
+            streamingConfig.Intf = ((CommInterface == Enums.ComInterface.SPI) ? CoinesSensorIntf.PbCoinesSensorIntfSpi : CoinesSensorIntf.PbCoinesSensorIntfI2C);
             streamingConfig.DevAddr = (uint)DevAddrI2C;
             // Chip select is fixed to pin 22, so stream settings ignore any other chip select
             // configuration.

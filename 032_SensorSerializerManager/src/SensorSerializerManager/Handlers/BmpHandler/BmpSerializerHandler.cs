@@ -41,7 +41,7 @@ namespace SensorSerializerManager.Handlers.BmpHandler
             {
                 SpiBus = SpiBus,
                 I2CBus = CoinesI2cBus.PbCoinesI2CBus0,
-                Intf = CommInterface == SensorSerializerManager.Enums.ComInterface.SPI ? CoinesSensorIntf.PbSpi : CoinesSensorIntf.PbI2C,
+                Intf = CommInterface == SensorSerializerManager.Enums.ComInterface.SPI ? CoinesSensorIntf.PbCoinesSensorIntfSpi : CoinesSensorIntf.PbCoinesSensorIntfI2C,
                 DevAddr = (uint)DevAddrI2C,
                 CsPin = 22,
                 SamplingTime = samplingTime,
