@@ -1,0 +1,389 @@
+/* Stand-in for the board's gateway native libraries (libsensorserializerwrapper_64, libsensorserializer_64, libcoines_64):
+ * a register memory per sensor (BMM350, BMI323/325/330, BME680/688/690, BMP488) with chip ids as reset values and data
+ * registers that change over time, answering the JSON calls of 031 SensorSerializer and 032 SensorSerializerManager.
+ * NEXTGEN_BOARD_SHUTTLE (decimal or 0x hex, as for the USB board stand-in) sets the shuttle id the board reports. */
+#include <math.h>
+#include <stdio.h>
+#include <stdlib.h>
+#include <string.h>
+#include <time.h>
+
+enum { COINES, BMM350, BMI325, BMI323, BMP488, BMI290, BME680, BME688, BME690, BMI330, SENSORS };
+static const char *const sensor_names[SENSORS] = {
+    "SENSOR_GATEWAY_COINES", "SENSOR_GATEWAY_BMM350", "SENSOR_GATEWAY_BMI325", "SENSOR_GATEWAY_BMI323",
+    "SENSOR_GATEWAY_BMP488", "SENSOR_GATEWAY_BMI290", "SENSOR_GATEWAY_BME680", "SENSOR_GATEWAY_BME688",
+    "SENSOR_GATEWAY_BME690", "SENSOR_GATEWAY_BMI330"};
+/* Register map of each sensor: chip id register and reset value, first data register and count of data bytes. */
+static const struct { int chip_reg, chip_id, data_reg, data_len; } maps[SENSORS] = {
+    [BMM350] = {0x00, 0x33, 0x31, 15},   [BMI325] = {0x00, 0x45, 0x03, 18}, [BMI323] = {0x00, 0x43, 0x03, 18},
+    [BMP488] = {0x01, 0x5C, 0x04, 6},    [BMI290] = {0x00, 0x24, 0x0C, 12}, [BME680] = {0xD0, 0x61, 0x1D, 15},
+    [BME688] = {0xD0, 0x61, 0x1D, 15},   [BME690] = {0xD0, 0x61, 0x1D, 15}, [BMI330] = {0x00, 0x48, 0x03, 18}};
+#define MEMORY 512
+static unsigned char memory[SENSORS][MEMORY];
+static int active = BMM350, bme_mode, streaming, bmm350_streaming;
+static double bmm350_rate = 100, bmm350_last;
+static char bme_conf[SENSORS][512], bme_heater[SENSORS][512];
+static struct { int sensor, start, length, spi; double period, last; } channels[8];
+static __thread char reply[1 << 16];
+
+/* BMI3 registers are 16 bits wide: register r is bytes 2r (LSB) and 2r+1 of the memory. */
+static int word_registers(int s) { return s == BMI323 || s == BMI325 || s == BMI330; }
+
+static double now(void)
+{
+    struct timespec t;
+    clock_gettime(CLOCK_MONOTONIC, &t);
+    return t.tv_sec + t.tv_nsec / 1e9;
+}
+
+static void reset(int s)
+{
+    memset(memory[s], 0, MEMORY);
+    memory[s][maps[s].chip_reg * (word_registers(s) ? 2 : 1)] = (unsigned char)maps[s].chip_id;
+    bme_conf[s][0] = bme_heater[s][0] = 0;
+}
+
+static void put(unsigned char *p, long v, int bytes)
+{
+    for (int i = 0; i < bytes; i++) p[i] = (unsigned char)(v >> (8 * i));
+}
+
+/* Writes the data registers as they stand at time t: slow waves around plausible resting values, and a sensor time. */
+static void refresh(int s, double t)
+{
+    unsigned char *d = memory[s] + maps[s].data_reg * (word_registers(s) ? 2 : 1);
+    if (word_registers(s)) {                 /* accel x y z, gyro x y z, temperature, sensor time (2 words) */
+        for (int i = 0; i < 6; i++) put(d + 2 * i, (long)((i == 2 ? 4096 : 0) + 800 * sin(t * (1 + i) + i)), 2);
+        put(d + 12, (long)(512 * sin(t / 7)), 2);
+        put(d + 14, (long)(t * 25600), 4);
+    } else if (s == BMM350) {                /* mag x y z and temperature, 24 bits each, then sensor time */
+        for (int i = 0; i < 4; i++) put(d + 3 * i, (long)((i == 3 ? 250000 : 0) + 20000 * sin(t * (1 + i) + i)), 3);
+        put(d + 12, (long)(t * 25600), 3);
+    } else if (s >= BME680 && s <= BME690) { /* status, index, pressure, temperature (20 bit MSB first), humidity, gas */
+        long press = 400000 + (long)(2000 * sin(t / 3)), temp = 500000 + (long)(8000 * sin(t / 5));
+        long hum = 25000 + (long)(3000 * sin(t / 4)), gas = 512 + (long)(300 * sin(t / 6));
+        d[0] = 0x80; d[1]++;
+        d[2] = press >> 12; d[3] = press >> 4; d[4] = (press & 15) << 4;
+        d[5] = temp >> 12; d[6] = temp >> 4; d[7] = (temp & 15) << 4;
+        d[8] = hum >> 8; d[9] = hum;
+        d[13] = gas >> 2; d[14] = ((gas & 3) << 6) | 0x30;
+    } else {
+        for (int i = 0; i < maps[s].data_len / 3; i++) put(d + 3 * i, (long)(8000000 + 20000 * sin(t * (1 + i))), 3);
+    }
+}
+
+static void read_registers(int s, int address, int length, unsigned char *out, double t)
+{
+    int offset = address * (word_registers(s) ? 2 : 1);
+    refresh(s, t);
+    for (int i = 0; i < length; i++) out[i] = offset + i < MEMORY ? memory[s][offset + i] : 0;
+}
+
+static void write_registers(int s, int address, const long *data, int length)
+{
+    int offset = address * (word_registers(s) ? 2 : 1);
+    for (int i = 0; i < length && offset + i < MEMORY; i++) memory[s][offset + i] = (unsigned char)data[i];
+}
+
+/* ---- just enough JSON for the messages JsonFormatter writes ---- */
+static const char *value_of(const char *json, const char *key)
+{
+    char quoted[64];
+    snprintf(quoted, sizeof quoted, "\"%s\"", key);
+    const char *p = json ? strstr(json, quoted) : NULL;
+    if (!p) return NULL;
+    p += strlen(quoted);
+    while (*p == ' ' || *p == ':') p++;
+    return p;
+}
+
+static long number_of(const char *json, const char *key, long otherwise)
+{
+    const char *p = value_of(json, key);
+    if (p && *p == '"') p++;                  /* 64-bit numbers come quoted */
+    return p && (*p == '-' || (*p >= '0' && *p <= '9')) ? strtol(p, NULL, 10) : otherwise;
+}
+
+static int numbers_of(const char *json, const char *key, long *out, int max)
+{
+    const char *p = value_of(json, key);
+    int n = 0;
+    if (!p || *p != '[') return 0;
+    for (p++; *p && *p != ']' && n < max;) {
+        char *end;
+        long v = strtol(p, &end, 10);
+        if (end == p) p++; else { out[n++] = v; p = end; }
+    }
+    return n;
+}
+
+/* The strings of the "arguments" array, unescaped, in args (each one a pointer into store). */
+static int arguments_of(const char *json, char *store, size_t size, char **args, int max)
+{
+    const char *p = value_of(json, "arguments");
+    int n = 0;
+    size_t used = 0;
+    if (!p || *p != '[') return 0;
+    for (p++; *p && *p != ']' && n < max; p++) {
+        if (*p != '"') continue;
+        args[n++] = store + used;
+        for (p++; *p && *p != '"' && used + 1 < size; p++) {
+            if (*p == '\\' && p[1]) p++;
+            store[used++] = *p;
+        }
+        store[used++] = 0;
+    }
+    return n;
+}
+
+static const char *status(int value)
+{
+    snprintf(reply, sizeof reply, "%d", value);
+    return reply;
+}
+
+/* Appends the bytes to the reply at n as comma-separated numbers, after a comma unless first; returns the new end. */
+static int append_bytes(int n, const unsigned char *bytes, int length, int first)
+{
+    for (int i = 0; i < length && n < (int)sizeof reply - 16; i++) n += snprintf(reply + n, sizeof reply - n, "%s%d", first && !i ? "" : ",", bytes[i]);
+    return n;
+}
+
+static const char *register_data(const unsigned char *bytes, int length)
+{
+    int n = append_bytes(snprintf(reply, sizeof reply, "{\"registerData\":["), bytes, length, 1);
+    snprintf(reply + n, sizeof reply - n, "]}");
+    return reply;
+}
+
+static int shuttle(void)
+{
+    const char *setting = getenv("NEXTGEN_BOARD_SHUTTLE");
+    return setting && *setting ? (int)strtol(setting, NULL, 0) : 0x93;
+}
+
+/* ---- COINES functions (CoinesWrapperFunctionId) ---- */
+static const char *coines(int function, char **args, int count)
+{
+    switch (function) {
+    case 2: /* board info */
+        snprintf(reply, sizeof reply, "{\"hardwareId\":%d,\"softwareId\":%d,\"board\":6,\"shuttleId\":%d}", 0x0300, 0x0250, shuttle());
+        return reply;
+    case 6: /* soft reset */
+        streaming = 0;
+        return status(0);
+    case 21: { /* streaming configuration: channel, CoinesStreamingConfigPB, CoinesStreamingBlocksPB */
+        int c = count > 0 ? atoi(args[0]) & 7 : 0;
+        long start = 0, length = 0;
+        const char *config = count > 1 ? args[1] : "", *blocks = count > 2 ? args[2] : "";
+        const char *unit = value_of(config, "samplingUnits");
+        double time = number_of(config, "samplingTime", 10000);
+        numbers_of(blocks, "regStartAddr", &start, 1);
+        numbers_of(blocks, "noOfDataBytes", &length, 1);
+        channels[c].sensor = active;
+        channels[c].start = (int)start;
+        channels[c].length = (int)length < 256 ? (int)length : 256;
+        channels[c].spi = !strstr(config, "PB_COINES_SENSOR_INTF_I2C");
+        channels[c].period = (time > 0 ? time : 1) * (unit && strncmp(unit, "\"PB_COINES_SAMPLING_TIME_IN_MILLI_SEC", 37) == 0 ? 1e-3 : 1e-6);
+        channels[c].last = now();
+        return status(0);
+    }
+    case 22: /* start (1) or stop (0) streaming */
+        streaming = count > 1 && atoi(args[1]) != 0;
+        for (int c = 0; c < 8; c++) channels[c].last = now();
+        return status(0);
+    case 23: { /* stream data of a channel: the samples due since the last read, each as read over the bus */
+        int c = count > 0 ? atoi(args[0]) & 7 : 0, samples = 0, n;
+        double t = now();
+        if (streaming && channels[c].period > 0) {
+            samples = (int)((t - channels[c].last) / channels[c].period);
+            if (samples > 32) { samples = 32; channels[c].last = t - 32 * channels[c].period; }
+        }
+        n = snprintf(reply, sizeof reply, "{\"pfReadData\":[");
+        for (int i = 0; i < samples; i++) {
+            unsigned char bytes[256] = {0};
+            int s = channels[c].sensor, dummy = word_registers(s) ? (channels[c].spi ? 1 : 2) : 0;
+            channels[c].last += channels[c].period;
+            read_registers(s, channels[c].start, channels[c].length - dummy, bytes + dummy, channels[c].last);
+            n = append_bytes(n, bytes, channels[c].length, i == 0);
+        }
+        snprintf(reply + n, sizeof reply - n, "],\"pfValidSamplesCount\":%d}", samples);
+        return reply;
+    }
+    case 25: case 26: /* milliseconds, microseconds */
+        return status((int)(long)(now() * (function == 25 ? 1e3 : 1e6)));
+    case 34: /* BLE scan: this board */
+        snprintf(reply, sizeof reply, "{\"pfBleAddress\":[\"F0:00:00:00:00:01\"],\"pfBleIdentifier\":[\"APP3.0 stand-in\"]}");
+        return reply;
+    default: /* open, close, VDD/VDDIO, write/flush interface: nothing more to do on this board */
+        return status(0);
+    }
+}
+
+/* Measurement duration in microseconds of a BME68x/69x for the oversampling settings of a Bme6xConfPB. */
+static const char *bme_duration(const char *conf)
+{
+    static const int cycles[] = {0, 1, 2, 4, 8, 16};
+    long os[3] = {number_of(conf, "osTemp", 1), number_of(conf, "osPres", 1), number_of(conf, "osHum", 1)};
+    long duration = 1908 + 2385 + 500 + 1000;
+    for (int i = 0; i < 3; i++) duration += 1963L * cycles[os[i] >= 0 && os[i] < 6 ? os[i] : 1];
+    snprintf(reply, sizeof reply, "{\"value\":%ld}", duration);
+    return reply;
+}
+
+/* One field of a BME68x/69x from its data registers, in degrees Celsius, Pa, %rH and Ohm. */
+static const char *bme_data(int s)
+{
+    unsigned char *d = memory[s] + maps[s].data_reg;
+    refresh(s, now());
+    long press = (d[2] << 12) | (d[3] << 4) | (d[4] >> 4), temp = (d[5] << 12) | (d[6] << 4) | (d[7] >> 4);
+    long hum = (d[8] << 8) | d[9], gas = (d[13] << 2) | (d[14] >> 6);
+    snprintf(reply, sizeof reply,
+             "{\"nFields\":1,\"%s\":[{\"status\":%d,\"measIndex\":%d,\"temperature\":%.2f,\"pressure\":%.1f,\"humidity\":%.2f,\"gasResistance\":%.1f}]}",
+             s == BME690 ? "bme69xSensData" : "bme68xSensData", d[0] | 0x30, d[1], temp / 20000.0, 80000 + press / 20.0, hum / 1000.0, 5000.0 + gas * 100);
+    return reply;
+}
+
+static const char *sensor(int s, int function, char **args, int count)
+{
+    int bmi3 = word_registers(s), bme = s >= BME680 && s <= BME690;
+    int get = bmi3 ? 4 : 3, set = bmi3 ? 3 : 4, soft_reset = bmi3 ? 6 : 5;
+    if (function == 1 || function == 2) { active = s; return status(0); } /* bus and driver initialisation */
+    if (function == get) {
+        unsigned char bytes[MEMORY];
+        int length = count > 1 ? atoi(args[1]) : 1;
+        if (length < 0 || length > MEMORY) length = 0;
+        read_registers(s, count > 0 ? atoi(args[0]) : 0, length, bytes, now());
+        return register_data(bytes, length);
+    }
+    if (function == set) {
+        long data[MEMORY];
+        int n = count > 2 ? numbers_of(args[2], "registerData", data, MEMORY) : 0;
+        write_registers(s, count > 0 ? atoi(args[0]) : 0, data, n);
+        return status(0);
+    }
+    if (function == soft_reset) { reset(s); return status(0); }
+    if (bmi3 && (function == 9 || function == 10)) /* interrupt status registers INT_STATUS_INT1/2 */
+        return status(memory[s][function == 9 ? 0x1A : 0x1C] | memory[s][function == 9 ? 0x1B : 0x1D] << 8);
+    if (bmi3 && function == 20) return status((int)(long)(now() * 25600));
+    if (bme) switch (function) {
+        case 6: bme_mode = count > 0 ? atoi(args[0]) : 0; return status(0);
+        case 7: snprintf(reply, sizeof reply, "{\"value\":%d}", bme_mode); return reply;
+        case 8: return bme_duration(count > 1 ? args[1] : "");
+        case 9: case 15: return bme_data(s);
+        case 10: snprintf(bme_conf[s], sizeof bme_conf[s], "%s", count > 0 ? args[count - 1] : "{}"); return status(0);
+        case 11: return bme_conf[s][0] ? strcpy(reply, bme_conf[s]) : "{}";
+        case 12: snprintf(bme_heater[s], sizeof bme_heater[s], "%s", count > 1 ? args[1] : "{}"); return status(0);
+        case 13: return bme_heater[s][0] ? strcpy(reply, bme_heater[s]) : "{}";
+        }
+    return status(0);
+}
+
+static int sensor_of(const char *json)
+{
+    const char *p = value_of(json, "sensorId");
+    for (int s = 0; p && s < SENSORS; s++)
+        if (strncmp(p + 1, sensor_names[s], strlen(sensor_names[s])) == 0 && p[1 + strlen(sensor_names[s])] == '"') return s;
+    return COINES;
+}
+
+static void start(void)
+{
+    static int started;
+    if (!started) { for (int s = 1; s < SENSORS; s++) reset(s); started = 1; }
+}
+
+/* ---- libsensorserializerwrapper_64 ---- */
+const char *sensorGatewayFunc(const char *configuration)
+{
+    static __thread char store[1 << 16];
+    char *args[16];
+    start();
+    int s = sensor_of(configuration), function = (int)number_of(configuration, "sensorFuncId", 0);
+    int count = arguments_of(configuration, store, sizeof store, args, 16);
+    return s == COINES ? coines(function, args, count) : sensor(s, function, args, count);
+}
+
+/* Reads from the board's own link (the byte pipe of the USB/BLE protocol): this board sends nothing unasked. */
+const char *sensorGatewayCoinesReadFunc(const char *configuration)
+{
+    return register_data(NULL, 0);
+}
+
+/* ---- libsensorserializer_64 (BMM350) ---- */
+signed char initializeInterface(const char *configuration)
+{
+    start();
+    active = BMM350;
+    return 0;
+}
+
+signed char updateSensorConfiguration(const char *configuration)
+{
+    const char *odr = value_of(configuration, "odr");
+    start();
+    const char *soft_reset = value_of(configuration, "performSoftReset");
+    if (soft_reset && strncmp(soft_reset, "true", 4) == 0) reset(BMM350);
+    if (odr) { /* "BMM350_DATA_RTE_12_5HZ" -> 12.5 */
+        char digits[16] = {0};
+        int n = 0;
+        for (const char *p = odr + 17; *p && *p != 'H' && n < 15; p++) digits[n++] = *p == '_' ? '.' : *p;
+        if (atof(digits) > 0) bmm350_rate = atof(digits);
+    }
+    return 0;
+}
+
+const char *fetchSensorData(void)
+{
+    double t = now();
+    int samples = bmm350_streaming ? (int)((t - bmm350_last) * bmm350_rate) : 1, n;
+    start();
+    if (samples > 50) { samples = 50; bmm350_last = t - 50 / bmm350_rate; }
+    if (!bmm350_streaming) bmm350_last = t - 1 / bmm350_rate;
+    n = snprintf(reply, sizeof reply, "{\"readDataResponse\":{\"validDataCount\":%d,\"sensorData\":[", samples);
+    for (int i = 0; i < samples; i++) {
+        unsigned char d[15];
+        long raw[5];
+        bmm350_last += 1 / bmm350_rate;
+        read_registers(BMM350, maps[BMM350].data_reg, 15, d, bmm350_last);
+        for (int k = 0; k < 5; k++) raw[k] = ((long)(d[3 * k] | d[3 * k + 1] << 8 | d[3 * k + 2] << 16) ^ 0x800000) - 0x800000;
+        n += snprintf(reply + n, sizeof reply - n,
+                      "%s{\"magX\":%.3f,\"magY\":%.3f,\"magZ\":%.3f,\"temperature\":%.2f,\"sensorTime\":%ld,\"sensorTimeMilliSec\":%ld,"
+                      "\"rawMagX\":%ld,\"rawMagY\":%ld,\"rawMagZ\":%ld,\"rawTemperature\":%ld}",
+                      i ? "," : "", raw[0] * 0.0025, raw[1] * 0.0025, raw[2] * 0.0025, raw[3] / 10000.0, raw[4] & 0xFFFFFF,
+                      (long)(bmm350_last * 1000), raw[0], raw[1], raw[2], raw[3]);
+    }
+    snprintf(reply + n, sizeof reply - n, "]}}");
+    return reply;
+}
+
+const char *performReadRegisters(const char *configuration)
+{
+    unsigned char bytes[MEMORY];
+    long address = number_of(configuration, "registerAddress", 0), length = number_of(configuration, "length", 1);
+    start();
+    if (length < 0 || length > MEMORY) length = 0;
+    read_registers(BMM350, (int)address, (int)length, bytes, now());
+    int n = snprintf(reply, sizeof reply, "{\"registerAddress\":%ld,\"length\":%ld,\"data\":[", address, length);
+    n = append_bytes(n, bytes, (int)length, 1);
+    snprintf(reply + n, sizeof reply - n, "]}");
+    return reply;
+}
+
+signed char performWriteRegisters(const char *configuration)
+{
+    long data[MEMORY];
+    start();
+    write_registers(BMM350, (int)number_of(configuration, "registerAddress", 0), data, numbers_of(configuration, "data", data, MEMORY));
+    return 0;
+}
+
+void startSensorStreamingData(const char *type) { bmm350_streaming = 1; bmm350_last = now(); }
+void stopSensorStreamingData(const char *type) { bmm350_streaming = 0; }
+
+/* ---- libcoines_64 ---- */
+void coines_soft_reset(void)
+{
+    streaming = bmm350_streaming = 0;
+    for (int s = 1; s < SENSORS; s++) reset(s);
+}
