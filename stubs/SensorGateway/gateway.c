@@ -213,7 +213,7 @@ static const char *coines(int function, char **args, int count)
     case 25: case 26: /* milliseconds, microseconds */
         return status((int)(long)(now() * (function == 25 ? 1e3 : 1e6)));
     case 34: /* BLE scan: this board */
-        snprintf(reply, sizeof reply, "{\"pfBleAddress\":[\"F0:00:00:00:00:01\"],\"pfBleIdentifier\":[\"APP3.0 stand-in\"]}");
+        snprintf(reply, sizeof reply, "{\"pfBleAddress\":[\"F0:00:00:00:00:01\"],\"pfBleIdentifier\":[\"board stand-in\"]}");
         return reply;
     default: /* open, close, VDD/VDDIO, write/flush interface: nothing more to do on this board */
         return status(0);
