@@ -359,8 +359,36 @@ namespace LorveZo
             /// <summary>
             /// Reperent a Application BoardV3.1
             /// </summary>
-            ApplicationBoardV31 = 0x09
+            ApplicationBoardV31 = 0x09,
 
+            /// <summary>
+            /// Boards that the board-type byte of this protocol does not report; the plug-ins and
+            /// the firmware update compare against them. Their codes follow the reported ones.
+            /// </summary>
+            Neptune_6AXIS = 0x0A,
+            XMC_XMC = 0x0B,
+            Motherboard = 0x0C,
+            XPLORER = 0x0D,
+            XMC_Gateway = 0x0E,
+            SPDUAL = 0x0F,
+            SHUTTLE_BOARD_VC = 0x10,
+            NextGen_Native = 0x11,
+            NextGen_Native_XMC = 0x12,
+            NextGen_Gateway = 0x13,
+            NextGen_Gateway_XMC = 0x14,
+            IxdalinNextGenStick = 0x15,
+            EVAL_SERIAL_USB = 0x16,
+            DEVELOPMENT_BOARD_SB9 = 0x17,
+            CY796_73BGA = 0x18,
+            CM4All = 0x19,
+            CE0376300 = 0x1A,
+            BWT = 0x1B,
+            BST_USB = 0x1C,
+            BST_SERIAL = 0x1D,
+            AppShuttle = 0x1E,
+            ARDUINO_NANO_33_BLE = 0x1F,
+            ADD_SERIAL_USB = 0x20,
+            ApplicationBoard31Shuttle = 0x21
 
         }
         /// <summary>
@@ -433,7 +461,7 @@ namespace LorveZo
             // request, not a confirmed board state, and BoardReset later reuses this voltage.
             vddState = (EONOFF)Convert.ToByte(state);
             usVDD = usvddvalue;
-            Protocol.Set.VDD(vddState, usVDD, CommandHeaderType.CMD_ID_0xAA);
+            Protocol.Set.VDD(vddState, usVDD, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         /// <summary>
@@ -447,7 +475,7 @@ namespace LorveZo
             // VDDIOValue when it switches the supply back on.
             vddioState = (EONOFF)Convert.ToByte(state);
             usVDDIO = usvddioValue;
-            Protocol.Set.VDDIO(vddioState, usVDDIO, CommandHeaderType.CMD_ID_0xAA);
+            Protocol.Set.VDDIO(vddioState, usVDDIO, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         /// <summary>
@@ -483,19 +511,19 @@ namespace LorveZo
                     // The cached state is updated before the command is sent, so LED1Status
                     // reports the requested state whether or not the board applied it.
                     led1state = (EONOFF)Convert.ToByte(bLedstate);
-                    Protocol.Set.LED(led1state, (ELEDNumber)byLed, CommandHeaderType.CMD_ID_0xAA);
+                    Protocol.Set.LED(led1state, (ELEDNumber)byLed, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     break;
                 case 2:
                     led2state = (EONOFF)Convert.ToByte(bLedstate);
-                    Protocol.Set.LED(led2state, (ELEDNumber)byLed, CommandHeaderType.CMD_ID_0xAA);
+                    Protocol.Set.LED(led2state, (ELEDNumber)byLed, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     break;
                 case 3:
                     led3state = (EONOFF)Convert.ToByte(bLedstate);
-                    Protocol.Set.LED(led3state, (ELEDNumber)byLed, CommandHeaderType.CMD_ID_0xAA);
+                    Protocol.Set.LED(led3state, (ELEDNumber)byLed, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     break;
                 case 4:
                     led4state = (EONOFF)Convert.ToByte(bLedstate);
-                    Protocol.Set.LED(led4state, (ELEDNumber)byLed, CommandHeaderType.CMD_ID_0xAA);
+                    Protocol.Set.LED(led4state, (ELEDNumber)byLed, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     break;
             }
         }
@@ -577,20 +605,37 @@ namespace LorveZo
             // Power-cycles the board by switching both supplies off and back on at the voltages
             // last stored in VDDValue and VDDIOValue. The stored on/off flags are left unchanged,
             // so VDDState and VDDIOState still report what they held before the reset.
-            Protocol.Set.VDD(EONOFF.OFF, VDDValue, CommandHeaderType.CMD_ID_0xAA);
-            Protocol.Set.VDDIO(EONOFF.OFF, VDDIOValue, CommandHeaderType.CMD_ID_0xAA);
+            Protocol.Set.VDD(EONOFF.OFF, VDDValue, CommandHeaderType.NORMAL_COMMAND_HEADER);
+            Protocol.Set.VDDIO(EONOFF.OFF, VDDIOValue, CommandHeaderType.NORMAL_COMMAND_HEADER);
             // Blocks the calling thread for one second between off and on. If it is called from
             // the UI thread, the form freezes for that time. Shortening it lowers how long the
             // supplies stay off before they are switched back on.
             Thread.Sleep(1000);
             // VDD is switched on before VDDIO, the same order in which both were switched off.
-            Protocol.Set.VDD(EONOFF.ON, VDDValue, CommandHeaderType.CMD_ID_0xAA);
-            Protocol.Set.VDDIO(EONOFF.ON, VDDIOValue, CommandHeaderType.CMD_ID_0xAA);
+            Protocol.Set.VDD(EONOFF.ON, VDDValue, CommandHeaderType.NORMAL_COMMAND_HEADER);
+            Protocol.Set.VDDIO(EONOFF.ON, VDDIOValue, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
         /// <summary>
-        /// Value of the command header used by every Set call here. Nothing in this class reads it,
-        /// so changing it has no effect on the commands below.
+        /// Value of the command header: handed to Protocol.Get and Protocol.Set, which put it in
+        /// front of their commands.
         /// </summary>
-        public static ushort TargetSlot = 0xAA;
+        public static ushort TargetSlot
+        {
+            get { return Protocol.Set.TargetSlot; }
+            set { Protocol.Set.TargetSlot = Protocol.Get.TargetSlot = value; }
+        }
+
+        static CBoard()
+        {
+            TargetSlot = 0xAA;
+        }
+
+        /// <summary>
+        /// Values of CommunicationType: the direct (USB) connection to the board.
+        /// </summary>
+        public static class EConnectionType
+        {
+            public const byte CONNECTIONTYPE_DD = 0x01;
+        }
     }
 }

@@ -181,7 +181,7 @@ namespace BraviTra
                 if (ret == CoinesAPIErrorCodes.COINES_SUCCESS)
                 {
                     Activechannel = ECommunicationChannel.USB;
-                    SerializerUtility.CommunicationInterface = CoinesCommIntf.USB;
+                    SerializerUtility.CommunicationInterface = CoinesCommIntf.PbCoinesCommIntfUsb;
                 }
             }
             return ret;
@@ -227,7 +227,7 @@ namespace BraviTra
                     ActiveCOMPortNumber = serialportnumber;
                     // The serializer is set to the USB interface for serial too; only Bluetooth
                     // selects BLE.
-                    SerializerUtility.CommunicationInterface = CoinesCommIntf.USB;
+                    SerializerUtility.CommunicationInterface = CoinesCommIntf.PbCoinesCommIntfUsb;
                 }
             }
             return ret;
@@ -261,7 +261,7 @@ namespace BraviTra
                 if (ret == CoinesAPIErrorCodes.COINES_SUCCESS)
                 {
                     Activechannel = ECommunicationChannel.BLUETOOTH;
-                    SerializerUtility.CommunicationInterface = CoinesCommIntf.BLE;
+                    SerializerUtility.CommunicationInterface = CoinesCommIntf.PbCoinesCommIntfBle;
                 }
             }
             return ret;
@@ -320,7 +320,7 @@ namespace BraviTra
                 }
                 else
                 {
-                    BRIVONORTraceLog.WriteLine("Failed to transmit data using USB. Error code : " + ret.ToString() + "Data tried to transfer " + data.ToString());
+                    BSTTraceLog.WriteLine("Failed to transmit data using USB. Error code : " + ret.ToString() + "Data tried to transfer " + data.ToString());
                 }
             }
             else if (activechannel == ECommunicationChannel.BLUETOOTH)
@@ -334,7 +334,7 @@ namespace BraviTra
                     }
                     else
                     {
-                        BRIVONORTraceLog.WriteLine("Failed to transmit data using Bluetooth. Error code : " + ret.ToString() + "Data tried to transfer " + data.ToString());
+                        BSTTraceLog.WriteLine("Failed to transmit data using Bluetooth. Error code : " + ret.ToString() + "Data tried to transfer " + data.ToString());
                     }
                 }
 
@@ -351,7 +351,7 @@ namespace BraviTra
                     }
                     else
                     {
-                        BRIVONORTraceLog.WriteLine("Failed to transmit data using Serial. Error code : " + ret.ToString() + "Data tried to transfer " + data.ToString());
+                        BSTTraceLog.WriteLine("Failed to transmit data using Serial. Error code : " + ret.ToString() + "Data tried to transfer " + data.ToString());
                     }
                 }
             }
@@ -449,7 +449,7 @@ namespace BraviTra
                         }
                         catch (Exception ex)
                         {
-                            BRIVONORTraceLog.WriteLine("Error on creating USB log file: " + ex.Message);
+                            BSTTraceLog.WriteLine("Error on creating USB log file: " + ex.Message);
                             _traceLogFileHandler = null;
                         }
                     }
@@ -515,14 +515,14 @@ namespace BraviTra
             {
                 // The writer is already closed here, so it is only dropped, not closed again.
                 _traceLogFileHandler = null;
-                BRIVONORTraceLog.WriteLine("Error on logging command: " + ex.Message);
+                BSTTraceLog.WriteLine("Error on logging command: " + ex.Message);
             }
             catch(Exception ex)
             {
                 _traceLogFileHandler.Close();
                 _traceLogFileHandler = null;
-                BRIVONORTraceLog.WriteLine("Error on logging command: " + ex.Message);
-                BRIVONORTraceLog.WriteLine("Closed the log file.");
+                BSTTraceLog.WriteLine("Error on logging command: " + ex.Message);
+                BSTTraceLog.WriteLine("Closed the log file.");
             }
         }
     }

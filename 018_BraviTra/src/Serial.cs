@@ -278,7 +278,7 @@ namespace BraviTra
                 {
                     DisconnectedEvent();
                 }
-                BRIVONORTraceLog.WriteLine("Development Desktop-Serial- Exception on PortListener(): " + ex.Message);
+                BSTTraceLog.WriteLine("Development Desktop-Serial- Exception on PortListener(): " + ex.Message);
             }
         }
 

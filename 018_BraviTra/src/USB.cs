@@ -125,12 +125,12 @@ namespace BraviTra
                 // wins. After a failure the COM objects are recreated so the next attempt starts
                 // from a fresh state.
                 Ret = 0;
-                BRIVONORTraceLog.WriteLine("Development Desktop-USB- Connecting to device with device ID:" + i.ToString());
+                BSTTraceLog.WriteLine("Development Desktop-USB- Connecting to device with device ID:" + i.ToString());
 
                 Ret = USBConfiguration(i);
                 if (Ret == CoinesAPIErrorCodes.COINES_SUCCESS)
                 {
-                    BRIVONORTraceLog.WriteLine("Development Desktop-USB- Connected to device with device ID:" + i.ToString());
+                    BSTTraceLog.WriteLine("Development Desktop-USB- Connected to device with device ID:" + i.ToString());
                     _deviceID = i;
                     // Device events are registered only after a board is configured, so add and
                     // remove notifications refer to that board.
@@ -234,9 +234,9 @@ namespace BraviTra
                 EventUnRegister();
                 AssignNullReference();
             }
-            writehanlder = (USBIOInterface)Activator.CreateInstance(Type.GetTypeFromCLSID(Guid.Parse("0049A098-6A08-4EEE-B32D-CA0D19BBF24E")));
-            readhandler = (USBIOInterface)Activator.CreateInstance(Type.GetTypeFromCLSID(Guid.Parse("0049A098-6A08-4EEE-B32D-CA0D19BBF24E")));
-            inithandler = (USBIOInterface)Activator.CreateInstance(Type.GetTypeFromCLSID(Guid.Parse("0049A098-6A08-4EEE-B32D-CA0D19BBF24E")));
+            writehanlder = new USBIOInterface();
+            readhandler = new USBIOInterface();
+            inithandler = new USBIOInterface();
 
         }
 
@@ -252,21 +252,21 @@ namespace BraviTra
             inithandler.OpenDevice(boardIndex, out driverstatus);
             if (driverstatus != CoinesAPIErrorCodes.COINES_SUCCESS)
             {
-                BRIVONORTraceLog.WriteLine("Development Desktop_USB : error while Opening device.Error code" + driverstatus.ToString() + " Device ID: " + boardIndex.ToString());
+                BSTTraceLog.WriteLine("Development Desktop_USB : error while Opening device.Error code" + driverstatus.ToString() + " Device ID: " + boardIndex.ToString());
                 return driverstatus;
             }
 
-            BRIVONORTraceLog.WriteLine("Development Desktop_USB : Device opened");
+            BSTTraceLog.WriteLine("Development Desktop_USB : Device opened");
 
             inithandler.GetConfigurationDescriptor(ref configDesc, ref buflen, CoinesAPIErrorCodes.COINES_SUCCESS, out driverstatus);
             if (driverstatus != CoinesAPIErrorCodes.COINES_SUCCESS)
             {
-                BRIVONORTraceLog.WriteLine("Development Desktop_USB : error while obtaining Configuration Descriptor.Error code" + driverstatus.ToString() + " Device ID: " + boardIndex.ToString());
+                BSTTraceLog.WriteLine("Development Desktop_USB : error while obtaining Configuration Descriptor.Error code" + driverstatus.ToString() + " Device ID: " + boardIndex.ToString());
                 inithandler.CloseDevice();
                 return driverstatus;
             }
 
-            BRIVONORTraceLog.WriteLine("Development Desktop_USB : Obtained Configuration descriptor");
+            BSTTraceLog.WriteLine("Development Desktop_USB : Obtained Configuration descriptor");
 
             byte[] config = (byte[])configDesc;
             //Reading the number of interfaces. Index 4 holds the interface count value in the ConfigDescriptor.
@@ -275,7 +275,7 @@ namespace BraviTra
                 inithandler.AddInterface(i, 0, USB.READBUFFERSIZE, out driverstatus);
                 if (driverstatus != CoinesAPIErrorCodes.COINES_SUCCESS)
                 {
-                    BRIVONORTraceLog.WriteLine("Development Desktop_USB : error in Interface addition. Error code" + driverstatus.ToString() + " Device ID: " + boardIndex.ToString() + "Inferface index: " + i.ToString());
+                    BSTTraceLog.WriteLine("Development Desktop_USB : error in Interface addition. Error code" + driverstatus.ToString() + " Device ID: " + boardIndex.ToString() + "Inferface index: " + i.ToString());
                     inithandler.CloseDevice();
                     return driverstatus;
                 }
@@ -283,7 +283,7 @@ namespace BraviTra
 
             if (driverstatus != CoinesAPIErrorCodes.COINES_SUCCESS)
             {
-                BRIVONORTraceLog.WriteLine("Development Desktop_USB : error after Interface addition. Error code" + driverstatus.ToString() + " Device ID: " + boardIndex.ToString());
+                BSTTraceLog.WriteLine("Development Desktop_USB : error after Interface addition. Error code" + driverstatus.ToString() + " Device ID: " + boardIndex.ToString());
                 inithandler.CloseDevice();
                 return driverstatus;
             }
@@ -291,7 +291,7 @@ namespace BraviTra
             inithandler.SetConfiguration(CoinesAPIErrorCodes.COINES_SUCCESS, out driverstatus);
             if (driverstatus != CoinesAPIErrorCodes.COINES_SUCCESS)
             {
-                BRIVONORTraceLog.WriteLine("Development Desktop_USB : error while setting configuration.Error code" + driverstatus.ToString() + " Device ID: " + boardIndex.ToString());
+                BSTTraceLog.WriteLine("Development Desktop_USB : error while setting configuration.Error code" + driverstatus.ToString() + " Device ID: " + boardIndex.ToString());
                 inithandler.CloseDevice();
                 return driverstatus;
             }
@@ -418,7 +418,7 @@ namespace BraviTra
 
             if (PNPNotification != null)
             {
-                BRIVONORTraceLog.WriteLine("Development Desktop-USB- Board add notification.");
+                BSTTraceLog.WriteLine("Development Desktop-USB- Board add notification.");
                 PNPNotification(true);
             }
         }
@@ -436,12 +436,12 @@ namespace BraviTra
                 _boardDisconnecting = true;
                 //Note : The Set Configuration is to verify the connection.
                 inithandler.SetConfiguration(CoinesAPIErrorCodes.COINES_SUCCESS, out driverstatus);
-                BRIVONORTraceLog.WriteLine("Development Desktop-USB- Board remove notification. Driver status -" + driverstatus.ToString());
+                BSTTraceLog.WriteLine("Development Desktop-USB- Board remove notification. Driver status -" + driverstatus.ToString());
                 if (driverstatus == -536866806)                //No. of boards is zero, send the data to application .
                 {
                     if (PNPNotification != null)
                     {
-                        BRIVONORTraceLog.WriteLine("Development Desktop-USB- sending the notification to the application.");
+                        BSTTraceLog.WriteLine("Development Desktop-USB- sending the notification to the application.");
                         PNPNotification(false);
                     }
                     _deviceID = -1;
@@ -452,7 +452,7 @@ namespace BraviTra
                 // An exception here also forgets the device id, so the next add notification is
                 // passed to the application.
                 _deviceID = -1;
-                BRIVONORTraceLog.WriteLine("Development Desktop-USB- Exception on board remove notification." + ex.Message);
+                BSTTraceLog.WriteLine("Development Desktop-USB- Exception on board remove notification." + ex.Message);
             }
         }
 

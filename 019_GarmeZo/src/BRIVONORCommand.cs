@@ -14,7 +14,8 @@ namespace GarmeZo
         GYROSCOPE = 0x02,
         MAGNETOMETER = 0x03,
         BMI162 = 0x04,
-        BMI160 = 0x05
+        BMI160 = 0x05,
+        MAGNETOMETER_BMM150 = 0x06
     }
 
     /// <summary>
@@ -139,7 +140,13 @@ namespace GarmeZo
         SyncronousChunkDataStreamingSettings = 0x0E,
         CurrentStreamingSettings = 0x0F,
         DmaPollingStreamingResponse = 0x9A,
-        DmaInterruptStreamingResponse = 0x9B
+        DmaInterruptStreamingResponse = 0x9B,
+        /// <summary>
+        /// Frame types without a feature byte: the chip-select setup (same code as
+        /// StartStopSynchronous) and the multi-IO setup (same code as StartStopStreaming).
+        /// </summary>
+        CHIP_SELECT = 0x0A,
+        IO_CONFIGURATION = 0x06
 
     };
 
@@ -205,6 +212,24 @@ namespace GarmeZo
         COINESSOFTRESET = 0x32,
         SENSORWRITEANDREADSPI16BIT = 0x33
 
+    };
+
+    /// <summary>
+    /// Byte 4 of a response frame: 0x40 plus the request type for answers, 0x80 and up for
+    /// stream data.
+    /// </summary>
+    public enum EResponseType : byte
+    {
+        SET = 0x41,
+        GETORACKNOWLEDGE = 0x42,
+        START_STREAM = 0x46,
+        CHIP_SELECT_UPDATE = 0x4A,
+        PLUGIN_DATA_WITH_SENSOR_DATA = 0x85,
+        SENSOR_GRAPH_STREAMING_DATA = 0x86,
+        SENSOR_POLLING_CHUNK_STREAMING_DATA = 0x87,
+        SENSOR_POLLING_BMP3_OVERSAMPLING_STREAMING_DATA = 0x88,
+        SENSOR_SYNC_CHUNK_STREAMING_DATA = 0x8A,
+        PLUGIN_DATA_WITHOUT_SENSOR_DATA = 0x8C
     };
 
     public enum ECommunication : byte

@@ -854,7 +854,7 @@ namespace GarmeZo
                 else
                 {
                     //If Boot version is less than V0.11 this will be expected.
-                    payload[6] = (byte)FlashStatus.UNSUCCESS;
+                    payload[6] = (byte)EFLASHRESPONSECOMMANDS.FALIUREFlash;
                 }
                 BootBoardinfoUpdate((byte)response[RESPONSEFEATURELOCATION], payload);
             }
@@ -888,7 +888,7 @@ namespace GarmeZo
                 {
                     if ((nonstreamingresponse[RESPONSETYPELOCATION] == (byte)EResponseType.SET)
                         || (nonstreamingresponse[RESPONSETYPELOCATION] == (byte)EResponseType.GETORACKNOWLEDGE)
-                        || (nonstreamingresponse[RESPONSETYPELOCATION] == (byte)ECommandHeaderType.CHIP_SELECT_UPDATE))
+                        || (nonstreamingresponse[RESPONSETYPELOCATION] == (byte)EResponseType.CHIP_SELECT_UPDATE))
                     {
                         byte feature = nonstreamingresponse[RESPONSEFEATURELOCATION];
                         if (feature < featurehandlers.Count)
@@ -909,7 +909,7 @@ namespace GarmeZo
                     }
                     else if ((nonstreamingresponse[RESPONSETYPELOCATION] == (byte)EResponseType.START_STREAM))
                     {
-                        BoardinfoUpdate(BoardGetAddress.TIME_STAMP, 0);
+                        BoardinfoUpdate((byte)ECommandFeature.GETTIMESTAMP, 0);
                     }
                 }
                 else if ((0x81 == nonstreamingresponse[ERRORLOCATION]) || (0x82 == nonstreamingresponse[ERRORLOCATION]))
@@ -1010,7 +1010,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
 
                 objcommand.CommandType = (byte)ECommandType.GET;//0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.ASWITCH;//0x03
+                objcommand.CommandFeature = (byte)ECommandFeature.ASW;//0x03
                 partialcommand.Add((byte)aswchannel);
 
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
@@ -1025,7 +1025,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
 
                 objcommand.CommandType = (byte)ECommandType.GET;//0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.IODIRECTION;//0x04
+                objcommand.CommandFeature = (byte)ECommandFeature.IODIR;//0x04
                 partialcommand.Add((byte)pinnumber);
 
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
@@ -1039,7 +1039,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.HeaderType = (byte)commandHeaderType;
                 objcommand.CommandType = (byte)ECommandType.GET;//0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.IOSTATE;//0x05
+                objcommand.CommandFeature = (byte)ECommandFeature.IO;//0x05
                 partialcommand.Add((byte)pinnumber);
 
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
@@ -1109,7 +1109,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
 
                 objcommand.CommandType = (byte)ECommandType.GET;//0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.I2CREAD;//0x0F
+                objcommand.CommandFeature = (byte)ECommandFeature.I2CWRITEANDREAD;//0x0F
                 partialcommand.Add((byte)isquarecinterface);
                 partialcommand.Add((byte)(deviceaddress >> 8));
                 partialcommand.Add((byte)(deviceaddress));
@@ -1127,7 +1127,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
 
                 objcommand.CommandType = (byte)ECommandType.GET;//0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.SPIREAD;//0x10
+                objcommand.CommandFeature = (byte)ECommandFeature.SPIWRITEANDREAD;//0x10
                 partialcommand.Add((byte)spiinterface);
                 partialcommand.Add((byte)spichipselect);
                 partialcommand.Add(registeraddress);
@@ -1141,7 +1141,7 @@ namespace GarmeZo
 
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.GET;            //0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.JSID1;        //0x1B
+                objcommand.CommandFeature = (byte)ECommandFeature.SID;        //0x1B
                 return objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, null);
 
             }
@@ -1151,7 +1151,7 @@ namespace GarmeZo
 
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.GET;            //0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.JHWID;        //0x1C
+                objcommand.CommandFeature = (byte)ECommandFeature.HWID;        //0x1C
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, null);
                 return returnvalue;
 
@@ -1161,7 +1161,7 @@ namespace GarmeZo
                 bool returnvalue = true;
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.GET;                //0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.JSWID;            //0x1D
+                objcommand.CommandFeature = (byte)ECommandFeature.SWID;            //0x1D
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, null);
                 return returnvalue;
 
@@ -1173,7 +1173,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.GET;                //0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.JADC;             //0x20
+                objcommand.CommandFeature = (byte)ECommandFeature.ADC;             //0x20
                 partialcommand.Add((byte)channel);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
                 return returnvalue;
@@ -1185,7 +1185,7 @@ namespace GarmeZo
                 bool returnvalue = true;
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.GET;                //0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.JBOARD_TYPE;      //0x1E
+                objcommand.CommandFeature = (byte)ECommandFeature.BOARDTYPE;      //0x1E
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, null);
 
                 return returnvalue;
@@ -1197,7 +1197,7 @@ namespace GarmeZo
                 bool returnvalue = true;
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.GET;                //0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.JALL_DETAILS;     //0x1F
+                objcommand.CommandFeature = (byte)ECommandFeature.BOARDINFORMATION;     //0x1F
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, null);
 
                 return returnvalue;
@@ -1208,8 +1208,8 @@ namespace GarmeZo
             {
                 bool returnvalue = true;
                 objcommand.ClearBuffer();
-                objcommand.CommandType = (byte)ECommandType.ALLGET;             //0xB2
-                objcommand.CommandFeature = (byte)ECommandFeature.BOOTJBOARD_VERSION;         //0x09
+                objcommand.CommandType = (byte)ECommandType.BootGet;             //0xB2
+                objcommand.CommandFeature = (byte)EBOOTMODERESPONSECOMMANDS.GETBOARDINFO;         //0x09
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, null);
 
                 return returnvalue;
@@ -1226,7 +1226,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.HeaderType = (byte)TargetSlot;
                 objcommand.CommandType = (byte)ECommandType.GET;
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_WRITE;//Write and Read
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORWRITEANDREAD;//Write and Read
 
                 partialcommand.Add((byte)mode);
                 partialcommand.Add((byte)sensorinterfacechannel);
@@ -1251,7 +1251,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.GET;
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_WRITE_AND_READ_16BIT;
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORWRITEANDREADSPI16BIT;
                 partialcommand.Add((byte)mode);
                 partialcommand.Add((byte)sensorinterfaceChannel);
                 partialcommand.Add(sensorId);
@@ -1287,7 +1287,7 @@ namespace GarmeZo
                     objcommand.ClearBuffer();
                     objcommand.HeaderType = (byte)TargetSlot;
                     objcommand.CommandType = (byte)ECommandType.GET;
-                    objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_WRITE;//Write and Read
+                    objcommand.CommandFeature = (byte)ECommandFeature.SENSORWRITEANDREAD;//Write and Read
 
                     partialcommand.Add((byte)mode);
                     partialcommand.Add((byte)sensorinterfacechannel);
@@ -1316,7 +1316,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.HeaderType = (byte)TargetSlot;
                 objcommand.CommandType = (byte)ECommandType.GET;
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_WRITE;//Write and Read
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORWRITEANDREAD;//Write and Read
 
                 partialcommand.Add((byte)mode);
                 partialcommand.Add((byte)sensorInterfaceChannel);
@@ -1341,7 +1341,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
 
                 objcommand.CommandType = (byte)ECommandType.GET;                        //0x02
-                objcommand.CommandFeature = (byte)ECommandFeature.SPI_SETTINGS; //0x19
+                objcommand.CommandFeature = (byte)ECommandFeature.SPISETTINGS; //0x19
 
                 partialcommand.Add((byte)spiinterface);
 
@@ -1355,8 +1355,8 @@ namespace GarmeZo
             {
                 bool returnvalue = true;
                 objcommand.ClearBuffer();
-                objcommand.CommandType = (byte)ECommandType.ALLGET;//0xB2
-                objcommand.CommandFeature = (byte)EBootCommandFeature.GETBOOTMODE;//0x04
+                objcommand.CommandType = (byte)ECommandType.BootGet;//0xB2
+                objcommand.CommandFeature = (byte)EBOOTMODERESPONSECOMMANDS.MODE;//0x04
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, null);
 
                 return returnvalue;
@@ -1372,9 +1372,9 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
 
                 objcommand.ClearBuffer();
-                objcommand.HeaderType = (byte)ECommandHeaderType.SENSOR_GRAPH_LOOP;//0x55
+                objcommand.HeaderType = (byte)CommandHeaderType.SENSOR_GRAPH_COMMAND_HEADER;//0x55
                 objcommand.CommandType = (byte)ECommandType.GET;
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_GRAPH_WRITE_READ;//0x23
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORGRAPH_WRITE_READ;//0x23
 
                 partialcommand.Add((byte)mode);
                 partialcommand.Add((byte)sensorinterfacechannel);
@@ -1451,7 +1451,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.HeaderType = (byte)commandHeaderType;
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.ASWITCH;//0x03
+                objcommand.CommandFeature = (byte)ECommandFeature.ASW;//0x03
                 partialcommand.Add((byte)control);
                 partialcommand.Add((byte)aswchannel);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
@@ -1465,7 +1465,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.IODIRECTION;//0x04
+                objcommand.CommandFeature = (byte)ECommandFeature.IODIR;//0x04
                 partialcommand.Add((byte)direction);
                 partialcommand.Add((byte)pinnumber);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
@@ -1477,7 +1477,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.CLOCK_FREQUENCY;//0x2F
+                objcommand.CommandFeature = (byte)ECommandFeature.CLOCKFREQUENCY;//0x2F
                 partialcommand.Add((byte)freq);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
                 return returnvalue;
@@ -1501,7 +1501,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.HeaderType = (byte)CommandHeaderType.NORMAL_COMMAND_HEADER;
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.JNEW_FEATURE_ADDITION;//0x29
+                objcommand.CommandFeature = (byte)ECommandFeature.GETTIMESTAMP;//0x29
                 partialcommand.Add((byte)0);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
 
@@ -1517,7 +1517,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.HeaderType = (byte)commandHeaderType;
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.IOSTATE;//0x05
+                objcommand.CommandFeature = (byte)ECommandFeature.IO;//0x05
                 partialcommand.Add((byte)state);
                 partialcommand.Add((byte)pinnumber);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
@@ -1615,7 +1615,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.LCDCURSOR;//0x0C
+                objcommand.CommandFeature = (byte)ECommandFeature.LCDCURSORPOSITION;//0x0C
                 partialcommand.Add((byte)row);
                 partialcommand.Add((byte)column);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
@@ -1633,7 +1633,7 @@ namespace GarmeZo
 
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.LCDW;//0x0D
+                objcommand.CommandFeature = (byte)ECommandFeature.LCDWRITESTRING;//0x0D
                 if (writedata != null)
                 {
                     data = Ascii.GetBytes(writedata);
@@ -1657,7 +1657,7 @@ namespace GarmeZo
                 byte[] data = null;
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.LCD_ROW_COLUMN;//0x17
+                objcommand.CommandFeature = (byte)ECommandFeature.LCDWRITE;//0x17
                 partialcommand.Add(row);
                 partialcommand.Add(column);
                 if (writedata != null)
@@ -1698,7 +1698,7 @@ namespace GarmeZo
                     {
                         objcommand.ClearBuffer();
                         objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                        objcommand.CommandFeature = (byte)ECommandFeature.I2CWRITE;//0x0F
+                        objcommand.CommandFeature = (byte)ECommandFeature.I2CWRITEANDREAD;//0x0F
                         partialcommand.Clear();
                         partialcommand.Add((byte)isquarecinterface);
                         partialcommand.Add((byte)(deviceaddress >> 8));
@@ -1719,7 +1719,7 @@ namespace GarmeZo
 
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.I2CWRITE;//0x0F
+                objcommand.CommandFeature = (byte)ECommandFeature.I2CWRITEANDREAD;//0x0F
                 partialcommand.Clear();
                 partialcommand.Add((byte)isquarecinterface);
                 partialcommand.Add((byte)(deviceaddress >> 8));
@@ -1750,7 +1750,7 @@ namespace GarmeZo
                     {
                         objcommand.ClearBuffer();
                         objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                        objcommand.CommandFeature = (byte)ECommandFeature.SPIWRITE;//0x10
+                        objcommand.CommandFeature = (byte)ECommandFeature.SPIWRITEANDREAD;//0x10
                         partialcommand.Clear();
                         partialcommand.Add((byte)spiinterface);
                         partialcommand.Add((byte)spichipselect);
@@ -1770,7 +1770,7 @@ namespace GarmeZo
 
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.SPIWRITE;//0x10
+                objcommand.CommandFeature = (byte)ECommandFeature.SPIWRITEANDREAD;//0x10
                 partialcommand.Clear();
                 partialcommand.Add((byte)spiinterface);
                 partialcommand.Add((byte)spichipselect);
@@ -1792,7 +1792,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSORSPIDETAILS;//0x12
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORSPICONFIGURATION;//0x12
                 partialcommand.Add((byte)(multiiopinnumber >> 8));
                 partialcommand.Add((byte)(multiiopinnumber));
                 partialcommand.Add((byte)(multiiodirection >> 8));
@@ -1808,7 +1808,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSORI2CDETAILS;//0x13
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORI2CCONFIGURATION;//0x13
                 partialcommand.Add((byte)(multiiopinnumber >> 8));
                 partialcommand.Add((byte)(multiiopinnumber));
                 partialcommand.Add((byte)(multiiodirection >> 8));
@@ -1826,7 +1826,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.HeaderType = (byte)TargetSlot;
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSORVDDVDDIOSETTING;//0x14
+                objcommand.CommandFeature = (byte)ECommandFeature.SHUTTLEBOARDVDDVDDIOCONFIGURATION;//0x14
                 partialcommand.Add((byte)(vddvoltage >> 8));
                 partialcommand.Add((byte)(vddvoltage));
                 partialcommand.Add((byte)vddstatus);
@@ -1846,7 +1846,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.HeaderType = (byte)TargetSlot;
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.MULTIIOSETTING;//0x15
+                objcommand.CommandFeature = (byte)ECommandFeature.MULTIOCONFIGURATION;//0x15
                 partialcommand.Add((byte)(multiiopinnumber >> 8));
                 partialcommand.Add((byte)(multiiopinnumber));
                 partialcommand.Add((byte)(multiiodirection >> 8));
@@ -1873,7 +1873,7 @@ namespace GarmeZo
                         objcommand.ClearBuffer();
                         objcommand.CommandType = (byte)ECommandType.SET;//0x01
                         objcommand.HeaderType = (byte)TargetSlot;
-                        objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_WRITE;//0x16
+                        objcommand.CommandFeature = (byte)ECommandFeature.SENSORWRITEANDREAD;//0x16
                         partialcommand.Clear();
                         partialcommand.Add((byte)mode);
                         partialcommand.Add((byte)sensorinterfacechannel);
@@ -1903,7 +1903,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
                 objcommand.HeaderType = (byte)TargetSlot;
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_WRITE;//0x16
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORWRITEANDREAD;//0x16
                 partialcommand.Clear();
                 partialcommand.Add((byte)mode);
                 partialcommand.Add((byte)sensorinterfacechannel);
@@ -1935,7 +1935,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_WRITE_AND_READ_16BIT;
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORWRITEANDREADSPI16BIT;
                 partialcommand.Clear();
                 partialcommand.Add((byte)mode);
                 partialcommand.Add((byte)sensorinterfacechannel);
@@ -1983,7 +1983,7 @@ namespace GarmeZo
                             objcommand.ClearBuffer();
                             objcommand.CommandType = (byte)ECommandType.SET;//0x01
                             objcommand.HeaderType = (byte)TargetSlot;
-                            objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_WRITE;//0x16
+                            objcommand.CommandFeature = (byte)ECommandFeature.SENSORWRITEANDREAD;//0x16
                             partialcommand.Clear();
                             partialcommand.Add((byte)mode);
                             partialcommand.Add((byte)sensorinterfacechannel);
@@ -2013,7 +2013,7 @@ namespace GarmeZo
                     objcommand.ClearBuffer();
                     objcommand.CommandType = (byte)ECommandType.SET;//0x01
                     objcommand.HeaderType = (byte)TargetSlot;
-                    objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_WRITE;//0x16
+                    objcommand.CommandFeature = (byte)ECommandFeature.SENSORWRITEANDREAD;//0x16
                     partialcommand.Clear();
                     partialcommand.Add((byte)mode);
                     partialcommand.Add((byte)sensorinterfacechannel);
@@ -2054,7 +2054,7 @@ namespace GarmeZo
                         objcommand.ClearBuffer();
                         objcommand.CommandType = (byte)ECommandType.SET;//0x01
                         objcommand.HeaderType = (byte)TargetSlot;
-                        objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_WRITE_DELAY_READ;//0x22
+                        objcommand.CommandFeature = (byte)ECommandFeature.SENSORWRITEDELAYREAD;//0x22
                         partialcommand.Clear();
                         partialcommand.Add((byte)mode);
                         partialcommand.Add((byte)sensorinterfacechannel);
@@ -2084,7 +2084,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
                 objcommand.HeaderType = (byte)TargetSlot;
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_WRITE_DELAY_READ;//0x22
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORWRITEDELAYREAD;//0x22
                 partialcommand.Clear();
                 partialcommand.Add((byte)mode);
                 partialcommand.Add((byte)sensorinterfacechannel);
@@ -2273,17 +2273,17 @@ namespace GarmeZo
                     }
                 }
 
-                if (sensorsettings.SensorID == (byte)EMsensor.ACCelEROMETER)
+                if (sensorsettings.SensorID == (byte)SensorIdentifier.ACCELEROMETER)
                 {
                     partialcommand.Add(numberofInterrupts);
                     partialcommand.Add(0x06);
                     partialcommand.Add(0x07);
                 }
-                if (sensorsettings.SensorID == (byte)EMsensor.MAGNETOMETER)
+                if (sensorsettings.SensorID == (byte)SensorIdentifier.MAGNETOMETER)
                 {
                     partialcommand.Add(0x00);
                 }
-                if (sensorsettings.SensorID == (byte)EMsensor.MAGNETOMETER_BMM150)
+                if (sensorsettings.SensorID == (byte)SensorIdentifier.MAGNETOMETER_BMM150)
                 {
                     partialcommand.Add(0x00);
                 }
@@ -2518,7 +2518,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.HeaderType = (byte)TargetSlot;
-                objcommand.CommandType = (byte)ECommandType.PRE_POST_OPERATION;
+                objcommand.CommandType = (byte)ECommandType.PrePostStreamOperation;
 
                 partialcommand.Add(prepostoperations.SensorID);
                 partialcommand.Add((byte)prepostoperations.OperationID);
@@ -2540,7 +2540,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.INVOKE_COINES_BOOTLOADER;//0x31
+                objcommand.CommandFeature = (byte)ECommandFeature.BOOTMODE;//0x31
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
 
                 return returnvalue;
@@ -2735,7 +2735,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.SPI_SETTINGS;//0x19
+                objcommand.CommandFeature = (byte)ECommandFeature.SPISETTINGS;//0x19
                 partialcommand.Add((byte)spiinterface);
                 partialcommand.Add((byte)spimode);
                 partialcommand.Add((byte)spilength);
@@ -2805,8 +2805,8 @@ namespace GarmeZo
                 bool returnvalue = true;
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
-                objcommand.CommandType = (byte)ECommandType.BOOT_CMD_ERASE;//0xB1
-                objcommand.CommandFeature = (byte)EBootCommandFeature.START_ERASE;//0x01
+                objcommand.CommandType = (byte)ECommandType.BootSet;//0xB1
+                objcommand.CommandFeature = (byte)EBOOTMODERESPONSECOMMANDS.ERASE;//0x01
                 partialcommand.Add(START);
                 partialcommand.Add(STOP);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
@@ -2819,8 +2819,8 @@ namespace GarmeZo
                 bool returnvalue = true;
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
-                objcommand.CommandType = (byte)ECommandType.BOOT_CMD_ERASE;//0xB1
-                objcommand.CommandFeature = (byte)EBootCommandFeature.FLASH;//0x02
+                objcommand.CommandType = (byte)ECommandType.BootSet;//0xB1
+                objcommand.CommandFeature = (byte)EBOOTMODERESPONSECOMMANDS.FLASH;//0x02
                 partialcommand.Add(START);
                 partialcommand.Add(STOP);
                 partialcommand.Add(packettype);
@@ -2833,8 +2833,8 @@ namespace GarmeZo
             {
                 bool returnvalue = true;
                 objcommand.ClearBuffer();
-                objcommand.CommandType = (byte)ECommandType.BOOT_CMD_ERASE;//0xB1
-                objcommand.CommandFeature = (byte)EBootCommandFeature.UPDATESUCCESS;//0x07
+                objcommand.CommandType = (byte)ECommandType.BootSet;//0xB1
+                objcommand.CommandFeature = (byte)EBOOTMODERESPONSECOMMANDS.UPDATESUCCES;//0x07
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, null);
 
                 return returnvalue;
@@ -2852,8 +2852,8 @@ namespace GarmeZo
                 for (frame = 0; frame <= (lastframepacketno - 2); frame++)
                 {
                     objcommand.ClearBuffer();
-                    objcommand.CommandType = (byte)ECommandType.BOOT_CMD_ERASE;//0xB1
-                    objcommand.CommandFeature = (byte)EBootCommandFeature.SENDFIRMPACKET;//0x08
+                    objcommand.CommandType = (byte)ECommandType.BootSet;//0xB1
+                    objcommand.CommandFeature = (byte)EBOOTMODERESPONSECOMMANDS.DATA;//0x08
 
                     partialcommand.Add((byte)lastframepacketno);
                     partialcommand.Add((byte)(frame + 1));
@@ -2870,8 +2870,8 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 byte packetno = (byte)(lastframepacketno);
 
-                objcommand.CommandType = (byte)ECommandType.BOOT_CMD_ERASE;//0xB1
-                objcommand.CommandFeature = (byte)EBootCommandFeature.SENDFIRMPACKET;//0x08
+                objcommand.CommandType = (byte)ECommandType.BootSet;//0xB1
+                objcommand.CommandFeature = (byte)EBOOTMODERESPONSECOMMANDS.DATA;//0x08
 
                 partialcommand.Add((byte)lastframepacketno);
                 partialcommand.Add(packetno);
@@ -2926,7 +2926,7 @@ namespace GarmeZo
                 {
                     objcommand.ClearBuffer();
                     objcommand.HeaderType = (byte)commandHeaderType;
-                    objcommand.CommandType = (byte)ECommandType.SENSOR_SYNCHRONOUS_CHUNK_STREAMING_SETTING;
+                    objcommand.CommandType = (byte)ECommandType.SyncronousChunkDataStreamingSettings;
 
                     partialcommand.Add(syncSettings.SensorID);
                     partialcommand.Add((byte)syncSettings.TimeStamp);
@@ -3095,9 +3095,9 @@ namespace GarmeZo
                 bool returnvalue = true;
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
-                objcommand.HeaderType = (byte)ECommandHeaderType.SENSOR_GRAPH_LOOP;//0x55
+                objcommand.HeaderType = (byte)CommandHeaderType.SENSOR_GRAPH_COMMAND_HEADER;//0x55
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_GRAPH_DELAY;//0x24
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORGRAPH_DELAY;//0x24
                 partialcommand.Add((byte)(delay >> 24));
                 partialcommand.Add((byte)(delay >> 16));
                 partialcommand.Add((byte)(delay >> 8));
@@ -3115,9 +3115,9 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
 
                 objcommand.ClearBuffer();
-                objcommand.HeaderType = (byte)ECommandHeaderType.SENSOR_GRAPH_LOOP;//0x55
+                objcommand.HeaderType = (byte)CommandHeaderType.SENSOR_GRAPH_COMMAND_HEADER;//0x55
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_GRAPH_COMMAND_STACK;//0x25
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORGRAPH_COMMAND_STACK;//0x25
                 partialcommand.Add((byte)type);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
 
@@ -3132,9 +3132,9 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
 
                 objcommand.ClearBuffer();
-                objcommand.HeaderType = (byte)ECommandHeaderType.SENSOR_GRAPH_LOOP;//0x55
+                objcommand.HeaderType = (byte)CommandHeaderType.SENSOR_GRAPH_COMMAND_HEADER;//0x55
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_GRAPH_LOOP;//0x26
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORGRAPH_LOOP;//0x26
                 partialcommand.Add((byte)(startSequenceNumber >> 8));
                 partialcommand.Add((byte)(startSequenceNumber));
                 partialcommand.Add((byte)(endSequenceNumber >> 8));
@@ -3153,9 +3153,9 @@ namespace GarmeZo
 
 
                 objcommand.ClearBuffer();
-                objcommand.HeaderType = (byte)ECommandHeaderType.SENSOR_GRAPH_LOOP;//0x55
+                objcommand.HeaderType = (byte)CommandHeaderType.SENSOR_GRAPH_COMMAND_HEADER;//0x55
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_GRAPH_WAIT_FOR_LOGIC;//0x27
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORGRAPH_WAIT;//0x27
                 partialcommand.Add(pinnumber);
                 partialcommand.Add((byte)state);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
@@ -3177,7 +3177,7 @@ namespace GarmeZo
                     {
                         objcommand.ClearBuffer();
                         objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                        objcommand.CommandFeature = (byte)ECommandFeature.THIRD_PARTY_WRITE_READ;//0x28
+                        objcommand.CommandFeature = (byte)ECommandFeature.THIRDPARTYWRITE_READ;//0x28
                         partialcommand.Clear();
                         partialcommand.Add((byte)mode);
                         partialcommand.Add((byte)sensorInterface);
@@ -3204,7 +3204,7 @@ namespace GarmeZo
                 }
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.THIRD_PARTY_WRITE_READ;//0x28
+                objcommand.CommandFeature = (byte)ECommandFeature.THIRDPARTYWRITE_READ;//0x28
                 partialcommand.Clear();
                 partialcommand.Add((byte)mode);
                 partialcommand.Add((byte)sensorInterface);
@@ -3244,9 +3244,9 @@ namespace GarmeZo
                     while (count > maxbytes)
                     {
                         objcommand.ClearBuffer();
-                        objcommand.HeaderType = (byte)ECommandHeaderType.SENSOR_GRAPH_LOOP;//0x55
+                        objcommand.HeaderType = (byte)CommandHeaderType.SENSOR_GRAPH_COMMAND_HEADER;//0x55
                         objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                        objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_GRAPH_WRITE_READ;//0x23
+                        objcommand.CommandFeature = (byte)ECommandFeature.SENSORGRAPH_WRITE_READ;//0x23
                         partialcommand.Clear();
                         partialcommand.Add((byte)mode);
                         partialcommand.Add((byte)sensorinterfacechannel);
@@ -3281,8 +3281,8 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
 
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.HeaderType = (byte)ECommandHeaderType.SENSOR_GRAPH_LOOP;//0x55
-                objcommand.CommandFeature = (byte)ECommandFeature.SENSOR_GRAPH_WRITE_READ;//0x23
+                objcommand.HeaderType = (byte)CommandHeaderType.SENSOR_GRAPH_COMMAND_HEADER;//0x55
+                objcommand.CommandFeature = (byte)ECommandFeature.SENSORGRAPH_WRITE_READ;//0x23
                 partialcommand.Clear();
                 partialcommand.Add((byte)mode);
                 partialcommand.Add((byte)sensorinterfacechannel);
@@ -3387,7 +3387,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.HeaderType = (byte)commandHeaderType;
                 objcommand.CommandType = (byte)ECommandType.SET;
-                objcommand.CommandFeature = (byte)ECommandFeature.JNEW_FEATURE_ADDITION;
+                objcommand.CommandFeature = (byte)ECommandFeature.GETTIMESTAMP;
                 partialcommand.Add(1);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
 
@@ -3406,7 +3406,7 @@ namespace GarmeZo
                 objcommand.ClearBuffer();
                 objcommand.HeaderType = (byte)commandHeaderType;
                 objcommand.CommandType = (byte)ECommandType.GET;
-                objcommand.CommandFeature = (byte)ECommandFeature.JNEW_FEATURE_ADDITION;
+                objcommand.CommandFeature = (byte)ECommandFeature.GETTIMESTAMP;
                 partialcommand.Add(4);
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
 
@@ -3453,7 +3453,7 @@ namespace GarmeZo
                 List<byte> partialcommand = new List<byte>();
                 objcommand.ClearBuffer();
                 objcommand.CommandType = (byte)ECommandType.SET;//0x01
-                objcommand.CommandFeature = (byte)ECommandFeature.INVOKE_COINES_BOOTLOADER;//0x31
+                objcommand.CommandFeature = (byte)ECommandFeature.BOOTMODE;//0x31
                 objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
 
                 return returnvalue;

@@ -34,7 +34,7 @@ namespace BraviTra.Classes
 
             // A nonzero result from opening the interface is returned as is and the receive thread
             // is not started.
-            byte result = (byte)_serializeHandler?.OpenCommInterface(CoinesCommIntf.BLE_COMM);
+            byte result = (byte)_serializeHandler?.OpenCommInterface(CoinesCommIntf.PbCoinesCommIntfBle);
             if (result == 0)
                 result = ConfigureBleReadingSetup();
             return result;
@@ -78,7 +78,7 @@ namespace BraviTra.Classes
                 Array.Copy(command, dataOnByte, dataOnByte.Length);
                // The length byte is passed again as the write count, and any non-success reply
                // from the handler is reported as a read/write failure.
-               ret = _serializeHandler.CoinesWriteInterface(CoinesCommIntf.BLE_COMM, dataOnByte, dataOnByte[1]) == (int)EStatusInformation.SUCCESS ? (int)EStatusInformation.SUCCESS : (int)EStatusInformation.SERIALREADWRITEFAILED;
+               ret = _serializeHandler.CoinesWriteInterface(CoinesCommIntf.PbCoinesCommIntfBle, dataOnByte, dataOnByte[1]) == (int)EStatusInformation.SUCCESS ? (int)EStatusInformation.SUCCESS : (int)EStatusInformation.SERIALREADWRITEFAILED;
             }
             catch
             {
@@ -142,7 +142,7 @@ namespace BraviTra.Classes
             if (_threadStartStatus)
             {
                 // Only len minus offset bytes are requested, e.g. len 10 with offset 2 reads 8.
-                var readData = _serializeHandler.CoinesReadInterface(CoinesCommIntf.BLE_COMM, len - offset);
+                var readData = _serializeHandler.CoinesReadInterface(CoinesCommIntf.PbCoinesCommIntfBle, len - offset);
                 
                 if (readData != null)
                 {
@@ -165,7 +165,7 @@ namespace BraviTra.Classes
             // reading from a closed interface.
             _threadStartStatus = false;
             _listenSerialPort?.Abort();
-            _serializeHandler?.CloseCommInterface(CoinesCommIntf.BLE_COMM);
+            _serializeHandler?.CloseCommInterface(CoinesCommIntf.PbCoinesCommIntfBle);
         }
     }
 }
