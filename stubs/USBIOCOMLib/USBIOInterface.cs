@@ -97,7 +97,7 @@ namespace USBIOCOMLib
         {
             status = Present();
             if (status == 0 && (endpoint & 0x80) != 0)
-                board.Reader = this;
+                board.StartReading(this);
         }
 
         public void StopWriting()
