@@ -20,6 +20,8 @@ namespace Tests.Comm
         public readonly int InitResult;
         public readonly BlockingCollection<ushort[]> BoardInfo = new BlockingCollection<ushort[]>();
         public readonly BlockingCollection<byte[]> MemoryMap = new BlockingCollection<byte[]>();
+        public readonly BlockingCollection<byte[]> BootInfo = new BlockingCollection<byte[]>();
+        public readonly BlockingCollection<bool> Plug = new BlockingCollection<bool>();
 
         public BoardConnection()
         {
@@ -28,6 +30,8 @@ namespace Tests.Comm
             new Protocol(Communication);
             Protocol.BoardinfoUpdate += (feature, values) => BoardInfo.Add(new ushort[] { feature }.Concat(values).ToArray());
             Protocol.MemoryMapUpdate += data => MemoryMap.Add(data);
+            Protocol.BootBoardinfoUpdate += (feature, values) => BootInfo.Add(new byte[] { feature }.Concat(values).ToArray());
+            Communication.Notify += plugged => Plug.Add(plugged);
             CBoard.CommunicationType = (byte)ECommunicationChannel.USB;
             InitResult = Communication.Initialisation(ECommunicationChannel.USB);
         }
@@ -111,6 +115,23 @@ namespace Tests.Comm
             Assert.True(frames.Count >= 10, frames.Count + " frames");
             Assert.All(frames, f => Assert.Equal(0x86, f[4]));
             Assert.True(frames.Select(f => BitConverter.ToString(f, 5, 6)).Distinct().Count() > 1);
+        }
+
+        [Fact]
+        public void FirmwareBlockIsTakenInBootMode()
+        {
+            Protocol.Set.SetBootMode();
+            board.Next(board.Plug, plugged => plugged);
+            Assert.Equal(0, board.Communication.Initialisation(ECommunicationChannel.USB));
+            Protocol.Get.GetBootMode();
+            Assert.Equal(new byte[] { 4, 0, 6, 0x11 }, board.Next(board.BootInfo, b => b[0] == 4));
+            Protocol.Set.Erase(0x09, 0x1A);
+            Assert.Equal(0, board.Next(board.BootInfo, b => b[0] == 1)[1]);
+            Protocol.Set.SendFirmpacket(Enumerable.Range(0, 512).Select(i => (byte)(i * 7)).ToArray(), 11, 12);
+            Assert.Equal(0, board.Next(board.BootInfo, b => b[0] == 8)[1]);
+            Protocol.Set.UpdateSucces();
+            board.Next(board.Plug, plugged => plugged);
+            Assert.Equal(0, board.Communication.Initialisation(ECommunicationChannel.USB));
         }
     }
 }
