@@ -133,5 +133,20 @@ namespace Tests.Comm
             board.Next(board.Plug, plugged => plugged);
             Assert.Equal(0, board.Communication.Initialisation(ECommunicationChannel.USB));
         }
+
+        [Fact]
+        public void NoBoardFailsTheConnection()
+        {
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "none");
+            try
+            {
+                Assert.Equal(129, board.Communication.Initialisation(ECommunicationChannel.USB));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "0x93");
+                Assert.Equal(0, board.Communication.Initialisation(ECommunicationChannel.USB));
+            }
+        }
     }
 }
