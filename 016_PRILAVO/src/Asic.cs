@@ -1,6 +1,9 @@
 namespace PrilaVo
 {
+    using System.Collections.Generic;
+    using System.Linq;
     using GarmeZo;
+    using XMLConfigData;
     
     /// <summary>
     /// Base class for asic
@@ -112,7 +115,7 @@ namespace PrilaVo
         {
             // Defaults to requesting a response. Implementations with an optional response
             // parameter can use the other overload.
-            this.Write(addr, value, EWriteRespone.Yes);
+            this.Write(addr, value, EWriteRespone.WriteRead);
         }
 
         /// <summary>
@@ -133,6 +136,53 @@ namespace PrilaVo
         /// <param name="noOfWritesInSPI">Number of consecutive writes</param>
         /// <param name="delayBetweenWritesInSPI">Delay between two consecutive writes</param>
         public virtual void WriteBytes(byte address, byte[] arrayOfBytes, byte noOfWritesInSPI = 1, byte delayBetweenWritesInSPI = 0)
+        {
+        }
+
+        /// <summary>
+        /// Writes a register several times with a delay between the writes
+        /// </summary>
+        public virtual void Write(byte addr, byte value, byte writeTimes, byte timeDelay)
+        {
+            this.Write(addr, value);
+        }
+
+        /// <summary>
+        /// Writes a register, waits and reads the register back
+        /// </summary>
+        public virtual void WriteDelayReadValue(byte addr, byte value, ushort delay)
+        {
+            this.Write(addr, value);
+            System.Threading.Thread.Sleep(delay);
+            this.Read(addr);
+        }
+
+        /// <summary>
+        /// Remaps the bit masks of the memory map and streaming objects (none by default)
+        /// </summary>
+        public virtual void RemapBitMask(List<BitMask> remapBitMaskList)
+        {
+        }
+
+        /// <summary>
+        /// Keeps the operation modes whose value is in the given list
+        /// </summary>
+        public virtual Dictionary<string, int> UpdateFinalOpModesinDictionary(Dictionary<string, int> opModes, List<int> value)
+        {
+            return opModes.Where(mode => value.Contains(mode.Value)).ToDictionary(mode => mode.Key, mode => mode.Value);
+        }
+
+        /// <summary>
+        /// Builds the modes reachable from each operation mode (none by default)
+        /// </summary>
+        public virtual void ListofValuesForSelectedModes()
+        {
+        }
+
+        /// <summary>
+        /// Takes the operation modes read from the configuration file
+        /// </summary>
+        public virtual void ReadOpModeKeyValueFromXml(Dictionary<string, int> opModeDetails)
         {
         }
 

@@ -151,18 +151,18 @@ namespace PRILAVO
             byte[] writeArray = {value};
             // On I2C the configured chip select is used with address 0. Any other interface goes
             // over SPI with the stored device address.
-            if (EInterfaceSelection.Equals(ESensorInterface.I2CInterface))
+            if (EInterfaceSelection.Equals(ESensorInterface.I2C))
             {
-                Protocol.Set.SensorWrite(EWriteMode.NormalWrite, ChipSelect,
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect,
                     0, AnalogSwitchState, 0, addr,
                     1, 1, 0,
-                    EWriteRespone.ResponseYes, writeArray);
+                    EWriteRespone.WriteRead, writeArray);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.NormalWrite, ESensorInterfaceCS.SPI, 0,
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, 0,
                     AnalogSwitchState, _deviceAddress, addr,
-                    1, 1, 0, EWriteRespone.ResponseYes, writeArray);
+                    1, 1, 0, EWriteRespone.WriteRead, writeArray);
             }
             // Join on the current thread blocks it for 1 ms, a pause after each single byte write.
             Thread.CurrentThread.Join(1);
@@ -177,18 +177,18 @@ namespace PRILAVO
         {
             byte[] writeArray = { value };
             // Same routing as Write, but the board is asked for no response.
-            if (EInterfaceSelection.Equals(ESensorInterface.I2CInterface))
+            if (EInterfaceSelection.Equals(ESensorInterface.I2C))
             {
-                Protocol.Set.SensorWrite(EWriteMode.NormalWrite, ChipSelect,
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect,
                     0, AnalogSwitchState, 0, addr,
                     1, 1, 0,
-                    EWriteRespone.ResponseNo, writeArray);
+                    EWriteRespone.WriteOnly, writeArray);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.NormalWrite, ESensorInterfaceCS.SPI, 0,
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, 0,
                     AnalogSwitchState, _deviceAddress, addr,
-                    1, 1, 0, EWriteRespone.ResponseNo, writeArray);
+                    1, 1, 0, EWriteRespone.WriteOnly, writeArray);
             }
             Thread.CurrentThread.Join(1);
         }
@@ -203,13 +203,13 @@ namespace PRILAVO
         /// <param name="numberOfTimesToWrite">The number of times to write.</param>
         /// <param name="delayBetweenWrite">The delay between writes.</param>
         /// <param name="delay">The delay.</param>
-        public void WriteBytes(byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.ResponseYes,
-          EWriteMode writeMode = EWriteMode.NormalWrite, int delay = 200, byte numberOfTimesToWrite = 1,
+        public void WriteBytes(byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.WriteRead,
+          EWriteMode writeMode = EWriteMode.NormalMode, int delay = 200, byte numberOfTimesToWrite = 1,
           byte delayBetweenWrite = 0)
         {
             // Convert.ToByte throws OverflowException when the array holds more than 255 bytes, so
             // larger data needs BurstContinuousWrite.
-            if (EInterfaceSelection.Equals(ESensorInterface.I2CInterface))
+            if (EInterfaceSelection.Equals(ESensorInterface.I2C))
             {
                 Protocol.Set.SensorWrite(writeMode, ChipSelect,
                     0, AnalogSwitchState, 0, address,
@@ -218,7 +218,7 @@ namespace PRILAVO
             else
             {
                 Protocol.Set.SensorWrite(writeMode,
-                    ESensorInterfaceCS.SPI, 0,
+                    ESensorInterfaceCS.SPIChipSelectSensor, 0,
                     AnalogSwitchState, _deviceAddress, address,
                     System.Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, writeresponse, array);
             }
@@ -238,8 +238,8 @@ namespace PRILAVO
         /// <param name="delay"></param>
         /// <param name="numberOfTimesToWrite"></param>
         /// <param name="delayBetweenWrite"></param>
-        public void BurstContinuousWrite(byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.ResponseYes,
-          EWriteMode writeMode = EWriteMode.NormalWrite, int delay = 200, byte numberOfTimesToWrite = 1,
+        public void BurstContinuousWrite(byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.WriteRead,
+          EWriteMode writeMode = EWriteMode.NormalMode, int delay = 200, byte numberOfTimesToWrite = 1,
           byte delayBetweenWrite = 0)
         {
             int indnx = 0;
@@ -253,10 +253,10 @@ namespace PRILAVO
             {
                 // Overrides the writeMode argument, so the caller's mode is never used in this
                 // method.
-                writeMode = EWriteMode.SensorContinuousWriteBegin;
+                writeMode = EWriteMode.BurstContinuous;
                 Array.Resize(ref writeArray, dataBytesPerPacket);
                 Array.Copy(array, indnx, writeArray, 0, dataBytesPerPacket);
-                if (EInterfaceSelection.Equals(ESensorInterface.I2CInterface))
+                if (EInterfaceSelection.Equals(ESensorInterface.I2C))
                 {
                     Protocol.Set.SensorWrite(writeMode, ChipSelect,
                         0, AnalogSwitchState, 0, address,
@@ -265,7 +265,7 @@ namespace PRILAVO
                 else
                 {
                     Protocol.Set.SensorWrite(writeMode,
-                        ESensorInterfaceCS.SPI, 0,
+                        ESensorInterfaceCS.SPIChipSelectSensor, 0,
                         AnalogSwitchState, _deviceAddress, address,
                         dataBytesPerPacket, numberOfTimesToWrite, delayBetweenWrite, writeresponse, writeArray);
                 }
@@ -273,10 +273,10 @@ namespace PRILAVO
                 indnx += dataBytesPerPacket;
             }
             // The final packet always uses NormalWrite, whatever the caller passed.
-            writeMode = EWriteMode.NormalWrite;
+            writeMode = EWriteMode.NormalMode;
             Array.Resize(ref writeArray, leftBytes);
             Array.Copy(array, indnx, writeArray, 0, leftBytes);
-            if (EInterfaceSelection.Equals(ESensorInterface.I2CInterface))
+            if (EInterfaceSelection.Equals(ESensorInterface.I2C))
             {
                 Protocol.Set.SensorWrite(writeMode, ChipSelect,
                     0, AnalogSwitchState, 0, address,
@@ -285,7 +285,7 @@ namespace PRILAVO
             else
             {
                 Protocol.Set.SensorWrite(writeMode,
-                    ESensorInterfaceCS.SPI, 0,
+                    ESensorInterfaceCS.SPIChipSelectSensor, 0,
                     AnalogSwitchState, _deviceAddress, address,
                     Convert.ToUInt16(leftBytes), numberOfTimesToWrite, delayBetweenWrite, writeresponse, writeArray);
             }
@@ -300,23 +300,23 @@ namespace PRILAVO
         /// Reads the bytes.
         /// </summary>
         /// <param name="byaddr">The byaddr</param>
-        public void ReadBytes(byte byaddr, ushort noOfBytes = 1, byte noOfTimesToRead = 1, EWriteMode writeMode = EWriteMode.NormalWrite)
+        public void ReadBytes(byte byaddr, ushort noOfBytes = 1, byte noOfTimesToRead = 1, EWriteMode writeMode = EWriteMode.NormalMode)
         {
             // if I2C 
-            if (EInterfaceSelection.Equals(ESensorInterface.I2CInterface))
+            if (EInterfaceSelection.Equals(ESensorInterface.I2C))
             {
                 // Only sends the read request. Any returned data is not handled by this method.
                 Protocol.Get.SensorRead(writeMode, ChipSelect,
                     0, AnalogSwitchState, 0, byaddr,
                     noOfBytes, noOfTimesToRead, 0, 
-                    EWriteRespone.ResponseYes, CommandHeaderType.CmdId);
+                    EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else // SPI
             {
-                Protocol.Get.SensorRead(writeMode, ESensorInterfaceCS.SPI, 0,
+                Protocol.Get.SensorRead(writeMode, ESensorInterfaceCS.SPIChipSelectSensor, 0,
                     AnalogSwitchState, _deviceAddress, byaddr,
                     noOfBytes, noOfTimesToRead, 0,
-                    EWriteRespone.ResponseYes, CommandHeaderType.CmdId);
+                    EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -337,12 +337,12 @@ namespace PRILAVO
             SSynchronousChunkDataStreamingSetting streamingSetting =
               new SSynchronousChunkDataStreamingSetting(0xF0F0);
             streamingSetting.SensorID = 1;
-            streamingSetting.TimeStamp = TimeStampRequirement.None;
+            streamingSetting.TimeStamp = TimeStampRequirement.GETNOSTAMP;
             streamingSetting.DataReadyLine = MultiIO.None; //Since DataVisualizer SW needs to capture SID And Not irqsensor id
 
-            streamingSetting.SensorInterface = ESensorInterfaceCS.ChipSelect0;
+            streamingSetting.SensorInterface = ESensorInterfaceCS.I2C;
             streamingSetting.DeviceAddress = _deviceAddress;
-            streamingSetting.ChunkMode = ReadingChunkMode.ChunkDataFromTwoSensorRegisterAddress;
+            streamingSetting.ChunkMode = ReadingChunkMode.READTWOCHUNKSLITTLEENDIAN;
             // 50 is the frame length given to the board for each streamed frame.
             streamingSetting.FrameLength = 50;
 
@@ -360,7 +360,7 @@ namespace PRILAVO
             streamingSetting.StreamDetails = streamingdetailsList;
 
             Protocol.Set.SynchronousChunkDataStreamingSettings(streamingSetting,
-              CommandHeaderType.CmdId, RegisterType.VariableRegister, ClearOnWrite.NoNeedToClear, false, false);
+              CommandHeaderType.NORMAL_COMMAND_HEADER, RegisterType.Eightbit, ClearOnWrite.no, false, false);
         }
 
         /// <summary>
@@ -381,17 +381,17 @@ namespace PRILAVO
             SSynchronousChunkDataStreamingSetting streamingSetting =
               new SSynchronousChunkDataStreamingSetting(0xF0F0);
             streamingSetting.SensorID = 1;
-            streamingSetting.TimeStamp = TimeStampRequirement.None;
+            streamingSetting.TimeStamp = TimeStampRequirement.GETNOSTAMP;
             streamingSetting.DataReadyLine = MultiIO.None; //Since DataVisualizer SW needs to capture SID And Not irqsensor id
 
             // SPI uses chip select 0 and any other interface uses chip select 1, unlike
             // StreamingSettings, which always uses chip select 0.
-            if (EInterfaceSelection == ESensorInterface.SPIInterface)
-                streamingSetting.SensorInterface = ESensorInterfaceCS.ChipSelect0;
+            if (EInterfaceSelection == ESensorInterface.SPI)
+                streamingSetting.SensorInterface = ESensorInterfaceCS.I2C;
             else
-                streamingSetting.SensorInterface = ESensorInterfaceCS.ChipSelect1;
+                streamingSetting.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
             streamingSetting.DeviceAddress = _deviceAddress;
-            streamingSetting.ChunkMode =  ReadingChunkMode.ChunkDataFromBHMSensorFIFO;
+            streamingSetting.ChunkMode =  ReadingChunkMode.READNCHUNKS;
             streamingSetting.FrameLength = 50;
 
             ChunkDataSettingdetails data1 = new ChunkDataSettingdetails();
@@ -425,7 +425,7 @@ namespace PRILAVO
             streamingSetting.mask2 = mask2;
 
             Protocol.Set.SynchronousChunkDataStreamingSettings(streamingSetting,
-              CommandHeaderType.CmdId, RegisterType.VariableRegister, ClearOnWrite.NoNeedToClear, false, false);
+              CommandHeaderType.NORMAL_COMMAND_HEADER, RegisterType.Eightbit, ClearOnWrite.no, false, false);
         }
 
     }

@@ -103,7 +103,7 @@ namespace PrilaVo
                 // SPI selects the chip by ChipSelect and sends zero as the device address, and the
                 // analog switch is always ON here whatever AnalogSwitchState holds.
                 Protocol.Set.SensorWrite(
-                        EWriteMode.singlepacket,
+                        EWriteMode.NormalMode,
                         ChipSelect,
                         SensorID,
                         EONOFF.ON,
@@ -112,15 +112,15 @@ namespace PrilaVo
                         Convert.ToByte(data.Length),
                         numberOfTimesToWrite,
                         delayBetweenWrite,
-                        EWriteRespone.response, data);
+                        EWriteRespone.WriteRead, data);
             }
             else
             {
                 // I2C sends no chip select and addresses the chip through the static
                 // DeviceAddress, so every instance shares one I2C address.
                 Protocol.Set.SensorWrite(
-                        EWriteMode.singlepacket,
-                        ESensorInterfaceCS.NONE,
+                        EWriteMode.NormalMode,
+                        ESensorInterfaceCS.I2C,
                         SensorID,
                         AnalogSwitchState,
                         DeviceAddress,
@@ -128,7 +128,7 @@ namespace PrilaVo
                         Convert.ToByte(data.Length),
                         numberOfTimesToWrite,
                         delayBetweenWrite,
-                        EWriteRespone.response, data);
+                        EWriteRespone.WriteRead, data);
             }
             // A short pause after each single write, so back-to-back writes are spaced at least 2
             // ms apart.
@@ -142,8 +142,8 @@ namespace PrilaVo
         /// </summary>
         public void BurstContinuousWrite(byte address,
             byte[] array,
-            EWriteRespone writeresponse = EWriteRespone.response,
-            EWriteMode writeMode = EWriteMode.singlepacket, int delay = 200, byte numberOfTimesToWrite = 1,byte delayBetweenWrite=0)
+            EWriteRespone writeresponse = EWriteRespone.WriteRead,
+            EWriteMode writeMode = EWriteMode.NormalMode, int delay = 200, byte numberOfTimesToWrite = 1,byte delayBetweenWrite=0)
         {
             // A byte, so the offset wraps past 255. Arrays longer than 46 * 6 = 276 bytes send
             // later chunks from the wrong offset.
@@ -155,7 +155,7 @@ namespace PrilaVo
             // singlepacket chunk. An empty array ends with a zero-length write.
             while (totalLengthLeft > dataBytesPerPacket)
             {
-                writeMode = EWriteMode.multipacket;
+                writeMode = EWriteMode.BurstContinuous;
                 Array.Resize(ref arrayTowrite, dataBytesPerPacket);
                 Array.Copy(array, startPositioninArray, arrayTowrite, 0, dataBytesPerPacket);
                 if (SensorInterface == ESensorInterface.SPI)
@@ -178,7 +178,7 @@ namespace PrilaVo
                 {
                     Protocol.Set.SensorWrite(
                         writeMode,
-                        ESensorInterfaceCS.NONE,
+                        ESensorInterfaceCS.I2C,
                         _sensorID,
                         _aswstate,
                         _deviceAddress,
@@ -195,7 +195,7 @@ namespace PrilaVo
 
             // The last packet must be singlepacket so the protocol board sees the end of the
             // burst.
-            writeMode = EWriteMode.singlepacket;
+            writeMode = EWriteMode.NormalMode;
             Array.Resize(ref arrayTowrite, totalLengthLeft);
             Array.Copy(array, startPositioninArray, arrayTowrite, 0, totalLengthLeft);
             if (SensorInterface == ESensorInterface.SPI)
@@ -217,7 +217,7 @@ namespace PrilaVo
             {
                 Protocol.Set.SensorWrite(
                     writeMode,
-                    ESensorInterfaceCS.NONE,
+                    ESensorInterfaceCS.I2C,
                     _sensorID,
                     _aswstate,
                     _deviceAddress,
@@ -246,7 +246,7 @@ namespace PrilaVo
                 // data on SPI reads; I2C asks for the exact count.
                 noOfBytes++;
                 Protocol.Get.SensorRead(
-                                EWriteMode.singlepacket,
+                                EWriteMode.NormalMode,
                                 _chipSelect,
                                 _sensorID,
                                 _aswstate,
@@ -255,14 +255,14 @@ namespace PrilaVo
                                 Convert.ToUInt16(noOfBytes),
                                 noOfTimesToRead,
                                 delayBetweenReads,
-                                EWriteRespone.noresponse,
-                                CommandHeaderType.MemoryMap);
+                                EWriteRespone.WriteOnly,
+                                CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
                 Protocol.Get.SensorRead(
-                                EWriteMode.singlepacket,
-                                ESensorInterfaceCS.NONE,
+                                EWriteMode.NormalMode,
+                                ESensorInterfaceCS.I2C,
                                 _sensorID,
                                 _aswstate,
                                 _deviceAddress,
@@ -270,8 +270,8 @@ namespace PrilaVo
                                 Convert.ToUInt16(noOfBytes),
                                 noOfTimesToRead,
                                 delayBetweenReads,
-                                EWriteRespone.noresponse,
-                                CommandHeaderType.MemoryMap);
+                                EWriteRespone.WriteOnly,
+                                CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
            
         }
@@ -294,7 +294,7 @@ namespace PrilaVo
             byte[] dataToWrite = Utility.ConvertWordArrayToByteArray(registerValue);
             int startpositioninarray = 0;
 
-            writemode = EWriteMode.multipacket; //start packet mode
+            writemode = EWriteMode.BurstContinuous; //start packet mode
             // Strictly greater than, so 48 words go out as one 24-word multipacket and then a
             // 24-word singlepacket. An empty array sends one zero-word singlepacket.
             while (wordsleft > NoOfValues)
@@ -309,16 +309,16 @@ namespace PrilaVo
                                                         1,
                                                         registerAddress,
                                                         NoOfValues,
-                                                        EWriteRespone.response, dataintobytes, WriteIncrement.yes);
+                                                        EWriteRespone.WriteRead, dataintobytes, WriteIncrement.IncrementByOne);
                 }
                 else
                 {
                     Protocol.Set.SensorWrite16Bit(writemode,
-                                                        ESensorInterfaceCS.NONE,
+                                                        ESensorInterfaceCS.I2C,
                                                         1,
                                                         registerAddress,
                                                         NoOfValues,
-                                                        EWriteRespone.response, dataintobytes, WriteIncrement.yes);
+                                                        EWriteRespone.WriteRead, dataintobytes, WriteIncrement.IncrementByOne);
                 
                 }
 
@@ -329,7 +329,7 @@ namespace PrilaVo
 
             // The last chunk closes the multipacket sequence, carrying wordsleft words and
             // actualbytes = wordsleft * 2 bytes.
-            writemode = EWriteMode.singlepacket; //packetmode end
+            writemode = EWriteMode.NormalMode; //packetmode end
             Array.Resize(ref dataintobytes, actualbytes);
             Array.Copy(dataToWrite, startpositioninarray, dataintobytes, 0, actualbytes);
             if (SensorInterface == ESensorInterface.SPI)
@@ -339,16 +339,16 @@ namespace PrilaVo
                                                         1,
                                                         registerAddress,
                                                         Convert.ToUInt16(wordsleft),
-                                                        EWriteRespone.response, dataintobytes, WriteIncrement.yes);
+                                                        EWriteRespone.WriteRead, dataintobytes, WriteIncrement.IncrementByOne);
             }
             else
             {
                 Protocol.Set.SensorWrite16Bit(writemode,
-                                                        ESensorInterfaceCS.NONE,
+                                                        ESensorInterfaceCS.I2C,
                                                         1,
                                                         registerAddress,
                                                         Convert.ToUInt16(wordsleft),
-                                                        EWriteRespone.response, dataintobytes, WriteIncrement.yes);
+                                                        EWriteRespone.WriteRead, dataintobytes, WriteIncrement.IncrementByOne);
             
             }
         }

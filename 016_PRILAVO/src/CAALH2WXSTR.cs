@@ -120,25 +120,25 @@ namespace PrilaVo
             // The skip after a block is one byte longer on a bridged interface than on a direct
             // one. This holds for every branch below, so each offset has to match the interface
             // the packet came through.
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 7 : 8));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 7 : 8));
 
             AssignTemperature(streamingData, startPosition);
             startPosition = (byte)(startPosition + 2);
 
             AssignSensorTime(streamingData, startPosition);
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 5 : 6));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 5 : 6));
 
             AssignInterruptStatus(streamingData, startPosition);
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 5 : 6));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 5 : 6));
 
             // Config words are little-endian 16-bit values. The shifted int always fits in a
             // ushort, so Convert.ToUInt16 cannot overflow here.
             AccConf = System.Convert.ToUInt16((streamingData[startPosition + 1] << 8) | streamingData[startPosition]);
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 3 : 4));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 3 : 4));
 
 
             AccAltConf = System.Convert.ToUInt16((streamingData[startPosition + 1] << 8) | streamingData[startPosition]);
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 3 : 4));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 3 : 4));
 
             AltStatus = streamingData[startPosition];
             ++startPosition;
@@ -221,13 +221,13 @@ namespace PrilaVo
             // After sensor time, the gyro packet skips two bytes more than the four time bytes
             // when bridged, instead of one. The gyro layout is therefore not identical to the
             // accel layout.
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 5 : 7));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 5 : 7));
 
             GyroConf = System.Convert.ToUInt16((streamingData[startPosition + 1] << 8) | streamingData[startPosition]);
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 3 : 4));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 3 : 4));
 
             GyroAltConf = System.Convert.ToUInt16((streamingData[startPosition + 1] << 8) | streamingData[startPosition]);
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 3 : 4));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 3 : 4));
 
             AltGyroStatus = streamingData[startPosition];
         }
@@ -252,21 +252,21 @@ namespace PrilaVo
             // The plotted mode applies to one packet only. Later packets use the latching branch
             // until the flag is set to true again.
             isInterruptsPlotted = false;
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 5 : 6));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 5 : 6));
             _objAccelStreaming.AssignAccelData(streamingData, startPosition, numAccelGyroBytesInt);
             startPosition += numAccelGyroBytesInt;
             _objGyroStreaming.AssignGyroData(streamingData, startPosition, numAccelGyroBytesInt, gyroCrossSense);
             startPosition += numAccelGyroBytesInt;
             // An extra gap follows the gyro block: one byte on a direct interface and two on a
             // bridged one.
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 1 : 2));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 1 : 2));
             AssignTemperature(streamingData, startPosition);
             startPosition += numCompBytesInt; //2bytes
 
             AssignSensorTime(streamingData, startPosition);
             // Sensor time takes four bytes, plus one pad byte when direct or two when bridged.
             // This gives the same +5/+6 step used elsewhere.
-            if (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect) //Sensor Interface is Direct then, starPosition variable is to be added +5 otherwise +6 times for the SPi Interface
+            if (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C) //Sensor Interface is Direct then, starPosition variable is to be added +5 otherwise +6 times for the SPi Interface
             {
                 startPosition += numTempTimeBytesInt;
                 startPosition++; //Directly this is to be added for direct Sensor Interface
@@ -284,7 +284,7 @@ namespace PrilaVo
             startPosition += 2;
 
             GyroConf = (ushort)((streamingData[startPosition + 1] << 8) | streamingData[startPosition]);
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 3 : 4));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 3 : 4));
 
 
             AccAltConf = (ushort)((streamingData[startPosition + 1] << 8) | streamingData[startPosition]);
@@ -292,7 +292,7 @@ namespace PrilaVo
 
 
             GyroAltConf = (ushort)((streamingData[startPosition + 1] << 8) | streamingData[startPosition]);
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.eDirect ? 3 : 4));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 3 : 4));
 
             AltStatus = streamingData[startPosition];
             // The combined packet has a single alt status byte, so the gyro copy mirrors it.

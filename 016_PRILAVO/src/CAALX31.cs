@@ -319,9 +319,9 @@ namespace PrilaVo
 
             // With chip select the device address is 0 and the analog switch is forced off;
             // otherwise the stored address and switch state are used.
-            if (SelectedSensorInterface == ESensorInterface.CS)
+            if (SelectedSensorInterface == ESensorInterface.SPI)
                 Protocol.Set.SensorWrite(
-                EWriteMode.Burst,                    //Step 5 as per protocol
+                EWriteMode.BurstMode,                    //Step 5 as per protocol
                         ChipSelect,
                         SensorID,
                         EONOFF.OFF,
@@ -330,13 +330,13 @@ namespace PrilaVo
                         Convert.ToByte(array.Length),
                         numberOfTimesToWrite,
                         delayBetweenWrite,
-                        EWriteRespone.No,
+                        EWriteRespone.WriteOnly,
                          array);
             else
             {
                 Protocol.Set.SensorWrite(
-                    EWriteMode.Burst,                    //Step 5 as per protocol
-                        ESensorInterfaceCS.NoCSSelected,
+                    EWriteMode.BurstMode,                    //Step 5 as per protocol
+                        ESensorInterfaceCS.I2C,
                         SensorID,
                         AnalogSwitchState,
                         DeviceAddress,
@@ -344,19 +344,19 @@ namespace PrilaVo
                         Convert.ToByte(array.Length),
                         numberOfTimesToWrite,
                         delayBetweenWrite,
-                        EWriteRespone.No,
+                        EWriteRespone.WriteOnly,
                          array);
             }
             // Short pause after each write before the next bridge command.
             Thread.Sleep(2);
         }
-        public override void Write(byte addr, byte value, EWriteRespone writeResponse = EWriteRespone.Yes)
+        public override void Write(byte addr, byte value, EWriteRespone writeResponse = EWriteRespone.WriteRead)
         {
             byte[] _writeValue = { value };
 
-            if (SelectedSensorInterface == ESensorInterface.CS)
+            if (SelectedSensorInterface == ESensorInterface.SPI)
                 Protocol.Set.SensorWrite(
-                        EWriteMode.Single,
+                        EWriteMode.NormalMode,
                         ChipSelect,
                         SensorID,
                         AnalogSwitchState,
@@ -369,8 +369,8 @@ namespace PrilaVo
                         _writeValue);
             else
                 Protocol.Set.SensorWrite(
-                        EWriteMode.Single,
-                        ESensorInterfaceCS.NoCSSelected,
+                        EWriteMode.NormalMode,
+                        ESensorInterfaceCS.I2C,
                         SensorID,
                         AnalogSwitchState,
                         DeviceAddress,
@@ -393,8 +393,8 @@ namespace PrilaVo
         /// <param name="delay"></param>
         /// <param name="numberOfTimesToWrite"></param>
         /// <param name="delayBetweenWrite"></param>
-        public void BurstContinuousWrite(byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.Yes,
-                EWriteMode writeMode = EWriteMode.Burst, int delay = 200,
+        public void BurstContinuousWrite(byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.WriteRead,
+                EWriteMode writeMode = EWriteMode.BurstMode, int delay = 200,
                 byte numberOfTimesToWrite = 1, byte delayBetweenWrite = 0)
         {
             // i is the offset of the next unsent byte in array.
@@ -407,12 +407,12 @@ namespace PrilaVo
             {
                 //Sending only 46 bytes at a time cause in LX7, data buffer is limited to 60 bytes, therfore we are sending
                 //46byte data, 2 group-sub-ID byte + 1 channel id + 1 ackwnowledging + 1 length + 2 register address + 1 delay   =  54 
-                writeMode = EWriteMode.Packet;
+                writeMode = EWriteMode.BurstContinuous;
                 Array.Resize<byte>(ref segmentedArray, dataBytesPerPacket);
 
                 Array.Copy(sourceArray: array, sourceIndex: (int)i, destinationArray: segmentedArray, destinationIndex: 0, length: dataBytesPerPacket);
                 
-                if (SelectedSensorInterface == ESensorInterface.CS)
+                if (SelectedSensorInterface == ESensorInterface.SPI)
                 {
                     Protocol.Set.SensorWrite(
                     writeMode,                    //Step 5 as per protocol
@@ -431,7 +431,7 @@ namespace PrilaVo
                 {
                     Protocol.Set.SensorWrite(
                     writeMode,                    //Step 5 as per protocol
-                        ESensorInterfaceCS.NoCSSelected,
+                        ESensorInterfaceCS.I2C,
                         0,
                         AnalogSwitchState,
                         _deviceAddress,
@@ -447,13 +447,13 @@ namespace PrilaVo
                 // 92.
                 totalLength -= dataBytesPerPacket;
             }
-            writeMode = EWriteMode.Burst;
+            writeMode = EWriteMode.BurstMode;
             // An empty array still sends a last write of zero length.
             Array.Resize<byte>(ref segmentedArray, totalLength);
 
             Array.Copy(sourceArray: array, sourceIndex: (int)i, destinationArray: segmentedArray, destinationIndex: 0, length: totalLength);
             
-            if (SelectedSensorInterface == ESensorInterface.CS)
+            if (SelectedSensorInterface == ESensorInterface.SPI)
             {
                 Protocol.Set.SensorWrite(
                 writeMode,                    //Step 5 as per protocol
@@ -472,7 +472,7 @@ namespace PrilaVo
             {
                 Protocol.Set.SensorWrite(
                 writeMode,                    //Step 5 as per protocol
-                        ESensorInterfaceCS.NoCSSelected,
+                        ESensorInterfaceCS.I2C,
                         0,
                         AnalogSwitchState,
                         _deviceAddress,
@@ -489,24 +489,24 @@ namespace PrilaVo
         public void WriteDelayRead(byte addr, byte value, ushort delay)
         {
             byte[] _writeValue = { value };
-            if (SelectedSensorInterface == ESensorInterface.CS)
+            if (SelectedSensorInterface == ESensorInterface.SPI)
             {
                 Protocol.Set.SensorWrite(
-                        EWriteMode.Single,
+                        EWriteMode.NormalMode,
                         ChipSelect,
                         SensorID,
                         AnalogSwitchState,
                         0x0000,
                         addr,
                         1,
-                        EWriteRespone.No,
+                        EWriteRespone.WriteOnly,
                         _writeValue);
 
                 // With chip select the write and read are two commands with this wait between;
                 // otherwise one combined bridge command does both.
                 Thread.CurrentThread.Join(delay);
 
-                Protocol.Get.SensorRead(EWriteMode.Single,
+                Protocol.Get.SensorRead(EWriteMode.NormalMode,
                     ChipSelect,
                     SensorID,
                     AnalogSwitchState,
@@ -515,20 +515,20 @@ namespace PrilaVo
                     2, //1 for dummy and other for returning 1 byte
                     1, //no of times
                     0,// delay between reads
-                    EWriteRespone.Yes);
+                    EWriteRespone.WriteRead);
             }
             else
             {
                 Protocol.Set.SensorWriteDelayRead(
-                    EWriteMode.Single,
-                    ESensorInterfaceCS.NoCSSelected,
+                    EWriteMode.NormalMode,
+                    ESensorInterfaceCS.I2C,
                     SensorID,
                     AnalogSwitchState,
                     DeviceAddress,
                     addr,
                     1,
                     delay,
-                    EWriteRespone.Yes,
+                    EWriteRespone.WriteRead,
                     _writeValue);
             }
         }
@@ -545,9 +545,9 @@ namespace PrilaVo
         /// <param name="image"></param>
         public void WriteImage(byte[] image)
         {
-            if (SelectedSensorInterface == ESensorInterface.CS)
+            if (SelectedSensorInterface == ESensorInterface.SPI)
                 Protocol.Set.SensorWrite(
-                        EWriteMode.Single,
+                        EWriteMode.NormalMode,
                         ChipSelect,
                         SensorID,
                         AnalogSwitchState,
@@ -556,13 +556,13 @@ namespace PrilaVo
                         (ushort)image.Length,
                         1,
                         0,
-                        EWriteRespone.No,
+                        EWriteRespone.WriteOnly,
                         image);
 
             else
                 Protocol.Set.SensorWrite(
-                        EWriteMode.Single,
-                        ESensorInterfaceCS.NoCSSelected,
+                        EWriteMode.NormalMode,
+                        ESensorInterfaceCS.I2C,
                         SensorID,
                         AnalogSwitchState,
                         DeviceAddress,
@@ -570,7 +570,7 @@ namespace PrilaVo
                         (ushort)image.Length,
                         1,
                         0,
-                        EWriteRespone.No,
+                        EWriteRespone.WriteOnly,
                         image);
             Thread.Sleep(200);
         }
@@ -580,8 +580,8 @@ namespace PrilaVo
         }
         public override void Read(byte byaddr)
         {
-            if (SelectedSensorInterface == ESensorInterface.CS)
-                Protocol.Get.SensorRead(EWriteMode.Single,
+            if (SelectedSensorInterface == ESensorInterface.SPI)
+                Protocol.Get.SensorRead(EWriteMode.NormalMode,
                         ChipSelect,
                         SensorID,
                         AnalogSwitchState,
@@ -590,10 +590,10 @@ namespace PrilaVo
                         2, //1 for dummy and other for returning 1 byte
                         1, //no of times
                         0,// delay between reads
-                        EWriteRespone.Yes);
+                        EWriteRespone.WriteRead);
             else
-                Protocol.Get.SensorRead(EWriteMode.Single,
-                        ESensorInterfaceCS.NoCSSelected,
+                Protocol.Get.SensorRead(EWriteMode.NormalMode,
+                        ESensorInterfaceCS.I2C,
                         SensorID,
                         AnalogSwitchState,
                         DeviceAddress,
@@ -601,15 +601,15 @@ namespace PrilaVo
                         1,
                         1, //no of times
                         0,// delay between reads
-                        EWriteRespone.Yes);
+                        EWriteRespone.WriteRead);
         }
         public override void ReadBytes(byte byaddr, byte noOfBytes = 1, byte delayBetweenReads = 0, byte noOfTimesToRead = 1)
         {
-            if (SelectedSensorInterface == ESensorInterface.CS)
+            if (SelectedSensorInterface == ESensorInterface.SPI)
             {
                 // Chip select reads carry one leading dummy byte, so one extra is requested.
                 noOfBytes += 1;
-                Protocol.Get.SensorRead(EWriteMode.Burst,
+                Protocol.Get.SensorRead(EWriteMode.BurstMode,
                        ChipSelect,
                        SensorID,
                        AnalogSwitchState,
@@ -618,11 +618,11 @@ namespace PrilaVo
                        noOfBytes, //1 for dummy and other for returning 1 byte
                        noOfTimesToRead, //no of times
                        delayBetweenReads,// delay between reads
-                       EWriteRespone.Yes);
+                       EWriteRespone.WriteRead);
             }
             else
-                Protocol.Get.SensorRead(EWriteMode.Burst,
-                        ESensorInterfaceCS.NoCSSelected,
+                Protocol.Get.SensorRead(EWriteMode.BurstMode,
+                        ESensorInterfaceCS.I2C,
                         SensorID,
                         AnalogSwitchState,
                         DeviceAddress,
@@ -630,15 +630,15 @@ namespace PrilaVo
                         noOfBytes,
                         noOfTimesToRead, //no of times
                         delayBetweenReads,// delay between reads
-                        EWriteRespone.Yes);
+                        EWriteRespone.WriteRead);
         }
         public override void ReadImage(byte delayBetweenConsecutiveRead = 0)
         {
-            if (SelectedSensorInterface == ESensorInterface.CS)
+            if (SelectedSensorInterface == ESensorInterface.SPI)
             {
                 // One extra for the dummy byte; a map size of 255 would wrap this to 0.
                 byte l = (byte)(_memoryMapSize + 1);
-                Protocol.Get.SensorRead(EWriteMode.Single,
+                Protocol.Get.SensorRead(EWriteMode.NormalMode,
                        ChipSelect,
                        SensorID,
                        AnalogSwitchState,
@@ -647,13 +647,13 @@ namespace PrilaVo
                        l, //1 for dummy and other for returning 1 byte
                        1, //no of times
                        delayBetweenConsecutiveRead,// delay between reads
-                       EWriteRespone.Yes);
+                       EWriteRespone.WriteRead);
             }
             else
             {
                 byte l = (byte)(_memoryMapSize);
-                Protocol.Get.SensorRead(EWriteMode.Single,
-                        ESensorInterfaceCS.NoCSSelected,
+                Protocol.Get.SensorRead(EWriteMode.NormalMode,
+                        ESensorInterfaceCS.I2C,
                         SensorID,
                         AnalogSwitchState,
                         DeviceAddress,
@@ -661,7 +661,7 @@ namespace PrilaVo
                         l,
                         1, //no of times
                         delayBetweenConsecutiveRead,// delay between reads
-                        EWriteRespone.Yes);
+                        EWriteRespone.WriteRead);
             }
         }
         /// <summary>
@@ -671,11 +671,11 @@ namespace PrilaVo
         /// <param name="dataLength"></param>
         public void ReadDMARegisters(byte registerAddress, UInt16 dataLength)
         {
-            if (SelectedSensorInterface == ESensorInterface.CS)
+            if (SelectedSensorInterface == ESensorInterface.SPI)
             {
                 // Extra byte for the chip-select dummy byte, as in ReadBytes.
                 dataLength++;
-                Protocol.Get.SensorRead(EWriteMode.Burst,
+                Protocol.Get.SensorRead(EWriteMode.BurstMode,
                        ChipSelect,
                        SensorID,
                        AnalogSwitchState,
@@ -684,12 +684,12 @@ namespace PrilaVo
                        dataLength,
                        1, //no of times
                        0,// delay between reads
-                       EWriteRespone.Yes);
+                       EWriteRespone.WriteRead);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.Burst,
-                        ESensorInterfaceCS.NoCSSelected,
+                Protocol.Get.SensorRead(EWriteMode.BurstMode,
+                        ESensorInterfaceCS.I2C,
                         SensorID,
                         AnalogSwitchState,
                         DeviceAddress,
@@ -697,7 +697,7 @@ namespace PrilaVo
                         dataLength,
                         1, //no of times
                         0,// delay between reads
-                        EWriteRespone.Yes);
+                        EWriteRespone.WriteRead);
             }
         }
         /// <summary>
@@ -705,10 +705,10 @@ namespace PrilaVo
         /// </summary>
         public void WriteDMARegisters(int registerAddress, Byte[] singleBlock)
         {
-            if (SelectedSensorInterface == ESensorInterface.CS)
+            if (SelectedSensorInterface == ESensorInterface.SPI)
             {
                 Protocol.Set.SensorWrite(
-                    EWriteMode.Burst,
+                    EWriteMode.BurstMode,
                         ChipSelect,
                         SensorID,
                         AnalogSwitchState,
@@ -717,15 +717,15 @@ namespace PrilaVo
                         (UInt16)singleBlock.Length,
                         1,
                         0,
-                        EWriteRespone.No,
+                        EWriteRespone.WriteOnly,
                         singleBlock);
 
             }
             else
             {
                 Protocol.Set.SensorWrite(
-                        EWriteMode.Burst,
-                        ESensorInterfaceCS.NoCSSelected,
+                        EWriteMode.BurstMode,
+                        ESensorInterfaceCS.I2C,
                         SensorID,
                         AnalogSwitchState,
                         DeviceAddress,
@@ -733,7 +733,7 @@ namespace PrilaVo
                         (UInt16)singleBlock.Length,
                         1,
                         0,
-                        EWriteRespone.No,
+                        EWriteRespone.WriteOnly,
                         singleBlock);
             }
         }

@@ -157,7 +157,7 @@ namespace PrilaVo
             AssignSensorTime(streamingData, startPosition);
             // The interface check comes first, so on I2C the bmi263 flag makes no difference to
             // the step.
-            if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.ESENSOR_INTERFACE_I2C)
+            if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.I2C)
                 startPosition += 5;
             else if (bmi263)
                 startPosition += ((byte)(senstimeLength + 1));
@@ -183,7 +183,7 @@ namespace PrilaVo
             // The BMA4xy temperature is a single signed byte, yet the offset still advances by 2,
             // or 3 on I2C.
             AssignTemperature(streamingData, startPosition, false);
-            if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.ESENSOR_INTERFACE_I2C)
+            if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.I2C)
                 startPosition += ((byte)(tempLength + 1));
             else
                 startPosition += tempLength;
@@ -192,7 +192,7 @@ namespace PrilaVo
             // assume the same width.
             AssignGPInterruptStatus(streamingData, startPosition);
 
-            if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.ESENSOR_INTERFACE_I2C)
+            if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.I2C)
                 startPosition += ((byte)(senstimeLength + 1));
             else
                 startPosition += senstimeLength;
@@ -234,7 +234,7 @@ namespace PrilaVo
                 AssignTemperature(streamingData, startPosition, _isBmi2xy);
 
                 //Temperature
-                if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.ESENSOR_INTERFACE_I2C)
+                if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.I2C)
                     startPosition += 3;
                 else
                     startPosition += 2;
@@ -250,7 +250,7 @@ namespace PrilaVo
                 if (bmiOIS == true)
                 {
                     _objAccelStreaming.AssignAccelData(streamingData, startPosition, 6);
-                    if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.ESENSOR_INTERFACE_I2C)
+                    if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.I2C)
                         startPosition += 6;
                                       
                     AssignHardwareInterruptStatus(streamingData, startPosition);
@@ -260,7 +260,7 @@ namespace PrilaVo
                     _objAccelStreaming.AssignAccelData(streamingData, startPosition, 6);
                     // I2C adds 1 byte and BMI263 adds 2 bytes of padding after the accel data; the
                     // gyro path uses the same steps.
-                    if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.ESENSOR_INTERFACE_I2C)
+                    if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.I2C)
                         startPosition += 7;
                    else if (bmi263)
                         startPosition += 8;
@@ -287,7 +287,7 @@ namespace PrilaVo
             // previous values.
             if (bmiOIS != true)
             {
-                if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.ESENSOR_INTERFACE_I2C)
+                if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.I2C)
                     startPosition += 7;
                 else if (bmi263)
                     startPosition += 8;
@@ -297,7 +297,7 @@ namespace PrilaVo
                 AssignSensorTime(streamingData, startPosition);
                 // This step is one byte shorter than in the accel path because temperature follows
                 // sensor time directly.
-                if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.ESENSOR_INTERFACE_I2C)
+                if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.I2C)
                     startPosition += 4;
                 else if (bmi263)
                     startPosition += 5;

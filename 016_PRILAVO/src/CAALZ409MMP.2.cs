@@ -10,9 +10,7 @@
  * */
 
 using System;
-using GarmeZo.Configuration;
 using System.ComponentModel;
-using AsicUtility;
 using PrilaVo;
 
 namespace PRILAVO

@@ -8,37 +8,12 @@ namespace PRILAVO
 {
     public partial class CAALZ409MMP : INotifyPropertyChanged
     {
-        /// <summary>
-        /// Shadow copy of the register map, indexed by register address. Every setter below reads
-        /// the current byte here and changes only its own field. In shadow mode the array is
-        /// rewritten in place; in direct mode it is only read, so it keeps the old byte.
-        /// </summary>
-        private Byte[] _regValue;
 
-        /// <summary>
-        /// Selects the setter path. When true, setters edit _regValue and refresh the view with no
-        /// device write. When false, setters build a register byte from _regValue and may send it
-        /// to the device, leaving _regValue as it was.
-        /// </summary>
-        private bool _shadowMemoryMap = false;
-
-        /// <summary>
-        /// Device link used by the direct path. It is only dereferenced when _shadowMemoryMap is
-        /// false and TransmitToBoard is true, so it must be set before that combination is used.
-        /// </summary>
-        private PrilaVo.CAALZ409        _bma510Asic = null;
 
         #region Init CFG_TRM register
 
         //cfg_trm registers
 
-        private bool _cfg_trm_adv_i3c_en = false;
-        /// <summary>
-        /// Shares register 131 with the two bit flags. It occupies the field named by
-        /// PositionLen43, while the flags use PositionLen31 and PositionLen71.
-        /// </summary>
-        private byte _cfg_trm_i2c_delay = 0;
-        private bool _cfg_trm_adv_fm_en = false;
 
 
         /// <summary>
@@ -61,7 +36,7 @@ namespace PRILAVO
                        if (UpdateControl == true)
                            OnPropertyChanged("cfg_trm_adv_i3c_en");
                        else
-                           this.BinaryViewUpdateEvent(131);
+                           BinaryViewUpdateEvent(131);
                    }
                    else
                    {
@@ -74,7 +49,7 @@ namespace PRILAVO
                        //Transmit to Device or not, depending on the Transmittoboard property
 
                        if(TransmitToBoard == true)
-                          _bma510Asic.Write(131, transmitData, EWriteRespone.NONE);
+                          _bma510Asic.Write(131, transmitData, EWriteRespone.WriteOnly);
 
                    }
                   
@@ -102,7 +77,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("cfg_trm_i2c_delay");
                     else
-                        this.BinaryViewUpdateEvent(131);
+                        BinaryViewUpdateEvent(131);
 
                 }
                 else
@@ -110,7 +85,7 @@ namespace PRILAVO
                     Byte transmitData = BitMaskPosition.SetParamValue(_regValue[131], BitMaskPosition.PositionLen43, value);
                     //Transmit to Device or not, depending on the Transmittoboard property
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(131, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(131, transmitData, EWriteRespone.WriteOnly);
                 }
             }
         }
@@ -136,7 +111,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("cfg_trm_adv_fm_en");
                     else
-                        this.BinaryViewUpdateEvent(131);
+                        BinaryViewUpdateEvent(131);
                 }
                 else
                 {
@@ -144,7 +119,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(131, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(131, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -161,21 +136,6 @@ namespace PRILAVO
         #region Init PC_TRM register
 
         //pc_trm registers
-        private  byte _pc_trm_ds = 0;
-        /// <summary>
-        /// Each pc_trm backing field mirrors one field of registers 132 to 136. They are only
-        /// updated through their setters, never from the register array, so they can drift from
-        /// _regValue if the array is loaded another way.
-        /// </summary>
-        private  byte _pc_trm_da = 0;
-        private byte _pc_trm_ct = 0;
-        private byte _pc_trm_ib = 0;
-        private byte _pc_trm_aa = 0;
-        private byte _pc_trm_ts = 0;
-        private byte _pc_trm_fo = 0;
-        private byte _pc_trm_ft = 0;
-        private bool _pc_trm_bgp_duty_en = false;
-        private byte _pc_trm_bgp_duty_sel = 0;
        
 
 
@@ -198,7 +158,7 @@ namespace PRILAVO
                        if (UpdateControl == true)
                            OnPropertyChanged("pc_trm_ds");
                        else
-                           this.BinaryViewUpdateEvent(132);
+                           BinaryViewUpdateEvent(132);
                    }
                    else
                    {
@@ -206,7 +166,7 @@ namespace PRILAVO
                        //Transmit to Device or not, depending on the Transmittoboard property
 
                        if (TransmitToBoard == true)
-                           _bma510Asic.Write(132, transmitData, EWriteRespone.NONE);
+                           _bma510Asic.Write(132, transmitData, EWriteRespone.WriteOnly);
 
                    }
 
@@ -233,7 +193,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("pc_trm_da");
                     else
-                        this.BinaryViewUpdateEvent(132);
+                        BinaryViewUpdateEvent(132);
                 }
                 else
                 {
@@ -241,7 +201,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(132, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(132, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -268,7 +228,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("pc_trm_ct");
                     else
-                        this.BinaryViewUpdateEvent(133);
+                        BinaryViewUpdateEvent(133);
                 }
                 else
                 {
@@ -276,7 +236,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(133, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(133, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -304,7 +264,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("pc_trm_ib");
                     else
-                        this.BinaryViewUpdateEvent(133);
+                        BinaryViewUpdateEvent(133);
                 }
                 else
                 {
@@ -312,7 +272,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(133, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(133, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -342,7 +302,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("pc_trm_aa");
                     else
-                        this.BinaryViewUpdateEvent(134);
+                        BinaryViewUpdateEvent(134);
                 }
                 else
                 {
@@ -350,7 +310,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(134, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(134, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -378,7 +338,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("pc_trm_ts");
                     else
-                        this.BinaryViewUpdateEvent(134);
+                        BinaryViewUpdateEvent(134);
                 }
                 else
                 {
@@ -386,7 +346,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(134, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(134, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -413,7 +373,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("pc_trm_fo");
                     else
-                        this.BinaryViewUpdateEvent(135);
+                        BinaryViewUpdateEvent(135);
                 }
                 else
                 {
@@ -421,7 +381,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(135, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(135, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -450,7 +410,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("pc_trm_ft");
                     else
-                        this.BinaryViewUpdateEvent(136);
+                        BinaryViewUpdateEvent(136);
                 }
                 else
                 {
@@ -458,7 +418,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(136, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(136, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -484,7 +444,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("pc_trm_bgp_duty_en");
                     else
-                        this.BinaryViewUpdateEvent(136);
+                        BinaryViewUpdateEvent(136);
                 }
                 else
                 {
@@ -492,7 +452,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(136, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(136, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -523,7 +483,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("pc_trm_bgp_duty_sel");
                     else
-                        this.BinaryViewUpdateEvent(136);
+                        BinaryViewUpdateEvent(136);
                 }
                 else
                 {
@@ -531,7 +491,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(136, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(136, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -546,36 +506,6 @@ namespace PRILAVO
         #region Init ACC_TRM register
 
         //acc_trm registers
-        private bool _acc_trm_gmboost_ch1 = false;
-        /// <summary>
-        /// The acc_trm fields map onto registers 137 to 146, and tmp_trm_dgain onto register 147.
-        /// These are contiguous with the cfg_trm (131) and pc_trm (132 to 136) registers, so
-        /// _regValue must be at least 148 entries long or these setters throw
-        /// IndexOutOfRangeException.
-        /// </summary>
-        private bool _acc_trm_gmboost_ch2 = false;
-        private bool _acc_trm_gmboost_ch3 = false;
-        private bool _acc_trm_os_sign_ch1 = false;
-        private bool _acc_trm_os_sign_ch2 = false;
-        private bool _acc_trm_os_sign_ch3 = false;
-        private byte _acc_trm_os_ch1 = 0;
-        private byte _acc_trm_os_ch2 = 0;
-        private byte _acc_trm_os_ch3 = 0;
-        private byte _acc_trm_c0_ch1 = 0;
-        private byte _acc_trm_c0_ch2 = 0;
-        private byte _acc_trm_c0_ch3 = 0;
-        private byte _acc_trm_cfb_ch1 = 0;
-        private byte _acc_trm_cfb_ch2 = 0;
-        private byte _acc_trm_cfb_ch3 = 0;
-        private byte _acc_trm_lg_ch1 = 0;
-        private byte _acc_trm_lg_ch2 = 0;
-        private byte _acc_trm_lg_ch3 = 0;
-        private byte _acc_trm_afe_settle = 0;
-        private byte _acc_trm_axis_map = 0;
-        private bool _acc_trm_invert_x = false;
-        private bool _acc_trm_invert_y = false;
-        private bool _acc_trm_invert_z = false;
-        private byte _tmp_trm_dgain = 0;
 
         /// <summary>
         /// Register 137 carries six one-bit flags: gmboost for channels 1 to 3 at PositionLen01, 11
@@ -597,7 +527,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_gmboost_ch1");
                     else
-                        this.BinaryViewUpdateEvent(137);
+                        BinaryViewUpdateEvent(137);
                 }
                 else
                 {
@@ -605,7 +535,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -631,7 +561,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_gmboost_ch2");
                     else
-                        this.BinaryViewUpdateEvent(137);
+                        BinaryViewUpdateEvent(137);
                 }
                 else
                 {
@@ -639,7 +569,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -666,7 +596,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_gmboost_ch3");
                     else
-                        this.BinaryViewUpdateEvent(137);
+                        BinaryViewUpdateEvent(137);
                 }
                 else
                 {
@@ -674,7 +604,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -702,7 +632,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_os_sign_ch1");
                     else
-                        this.BinaryViewUpdateEvent(137);
+                        BinaryViewUpdateEvent(137);
                 }
                 else
                 {
@@ -710,7 +640,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -741,7 +671,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_os_sign_ch2");
                     else
-                        this.BinaryViewUpdateEvent(137);
+                        BinaryViewUpdateEvent(137);
                 }
                 else
                 {
@@ -749,7 +679,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -780,7 +710,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_os_sign_ch3");
                     else
-                        this.BinaryViewUpdateEvent(137);
+                        BinaryViewUpdateEvent(137);
                 }
                 else
                 {
@@ -788,7 +718,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -816,7 +746,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_os_ch1");
                     else
-                        this.BinaryViewUpdateEvent(138);
+                        BinaryViewUpdateEvent(138);
                 }
                 else
                 {
@@ -824,7 +754,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(138, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(138, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -853,7 +783,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_os_ch2");
                     else
-                        this.BinaryViewUpdateEvent(139);
+                        BinaryViewUpdateEvent(139);
                 }
                 else
                 {
@@ -861,7 +791,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(139, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(139, transmitData, EWriteRespone.WriteOnly);
 
                 }
             }
@@ -888,7 +818,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_os_ch3");
                     else
-                        this.BinaryViewUpdateEvent(140);
+                        BinaryViewUpdateEvent(140);
                 }
                 else
                 {
@@ -896,7 +826,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(140, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(140, transmitData, EWriteRespone.WriteOnly);
 
                 }
             }
@@ -926,7 +856,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_c0_ch1");
                     else
-                        this.BinaryViewUpdateEvent(141);
+                        BinaryViewUpdateEvent(141);
                 }
                 else
                 {
@@ -934,7 +864,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(141, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(141, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -963,7 +893,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_c0_ch2");
                     else
-                        this.BinaryViewUpdateEvent(141);
+                        BinaryViewUpdateEvent(141);
                 }
                 else
                 {
@@ -971,7 +901,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(141, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(141, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1000,7 +930,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_c0_ch3");
                     else
-                        this.BinaryViewUpdateEvent(142);
+                        BinaryViewUpdateEvent(142);
                 }
                 else
                 {
@@ -1008,7 +938,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(142, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(142, transmitData, EWriteRespone.WriteOnly);
 
                 }
             }
@@ -1035,7 +965,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_cfb_ch1");
                     else
-                        this.BinaryViewUpdateEvent(142);
+                        BinaryViewUpdateEvent(142);
                 }
                 else
                 {
@@ -1043,7 +973,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(142, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(142, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1072,7 +1002,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_cfb_ch2");
                     else
-                        this.BinaryViewUpdateEvent(143);
+                        BinaryViewUpdateEvent(143);
                 }
                 else
                 {
@@ -1080,7 +1010,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(143, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(143, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1106,7 +1036,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_cfb_ch3");
                     else
-                        this.BinaryViewUpdateEvent(143);
+                        BinaryViewUpdateEvent(143);
                 }
                 else
                 {
@@ -1114,7 +1044,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(143, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(143, transmitData, EWriteRespone.WriteOnly);
                 }
             }
         }
@@ -1144,7 +1074,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_lg_ch1");
                     else
-                        this.BinaryViewUpdateEvent(144);
+                        BinaryViewUpdateEvent(144);
                 }
                 else
                 {
@@ -1152,7 +1082,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(144, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(144, transmitData, EWriteRespone.WriteOnly);
 
                 }
             }
@@ -1180,7 +1110,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_lg_ch2");
                     else
-                        this.BinaryViewUpdateEvent(144);
+                        BinaryViewUpdateEvent(144);
                 }
                 else
                 {
@@ -1188,7 +1118,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(144, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(144, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1216,7 +1146,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_lg_ch3");
                     else
-                        this.BinaryViewUpdateEvent(145);
+                        BinaryViewUpdateEvent(145);
                 }
                 else
                 {
@@ -1224,7 +1154,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(145, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(145, transmitData, EWriteRespone.WriteOnly);
 
                 }
             }
@@ -1250,7 +1180,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_afe_settle");
                     else
-                        this.BinaryViewUpdateEvent(145);
+                        BinaryViewUpdateEvent(145);
                 }
                 else
                 {
@@ -1258,7 +1188,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(145, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(145, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1287,7 +1217,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_axis_map");
                     else
-                        this.BinaryViewUpdateEvent(146);
+                        BinaryViewUpdateEvent(146);
                 }
                 else
                 {
@@ -1295,7 +1225,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(146, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(146, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1324,7 +1254,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_invert_x");
                     else
-                        this.BinaryViewUpdateEvent(146);
+                        BinaryViewUpdateEvent(146);
                 }
                 else
                 {
@@ -1332,7 +1262,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(146, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(146, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1359,7 +1289,7 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_invert_y");
                     else
-                        this.BinaryViewUpdateEvent(146);
+                        BinaryViewUpdateEvent(146);
                 }
                 else
                 {
@@ -1367,7 +1297,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(146, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(146, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1394,14 +1324,14 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("acc_trm_invert_z");
                     else
-                        this.BinaryViewUpdateEvent(146);
+                        BinaryViewUpdateEvent(146);
                 }
                 else
                 {
                     Byte transmitData = BitMaskPosition.SetParamValue(_regValue[146], BitMaskPosition.PositionLen51, Convert.ToByte(value));
                     //Transmit to Device or not, depending on the Transmittoboard property
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(146, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(146, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1429,14 +1359,14 @@ namespace PRILAVO
                     if (UpdateControl == true)
                         OnPropertyChanged("tmp_trm_dgain");
                     else
-                        this.BinaryViewUpdateEvent(147);
+                        BinaryViewUpdateEvent(147);
                 }
                 else
                 {
                     Byte transmitData = BitMaskPosition.SetParamValue(_regValue[147], BitMaskPosition.PositionLen08, value);
                     //Transmit to Device or not, depending on the Transmittoboard property
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(147, transmitData, EWriteRespone.NONE);
+                        _bma510Asic.Write(147, transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1447,17 +1377,6 @@ namespace PRILAVO
 
 
         #endregion
-        /// <summary>
-        /// Shadow path only. When true, a setter raises PropertyChanged under its own property
-        /// name. When false, it calls BinaryViewUpdateEvent with the register address, so exactly
-        /// one of the two notifications fires per change.
-        /// </summary>
-        public bool UpdateControl { get; set; }
-        /// <summary>
-        /// Direct path only. When false, a setter in direct mode only updates its backing field,
-        /// and neither the device nor _regValue changes.
-        /// </summary>
-        public bool TransmitToBoard { get; set; }
 
     }
 }

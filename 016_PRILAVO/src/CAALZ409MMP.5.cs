@@ -57,7 +57,7 @@ namespace PRILAVO
                     // When TransmitToBoard is false, this branch has no effect beyond the backing
                     // field. The register map and the view are not touched.
                     if (TransmitToBoard)
-                        _bma510Asic.Write(169, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(169, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -92,7 +92,7 @@ namespace PRILAVO
                     // _regValue[169].
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[169], BitMaskPosition.PositionLen53, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(169, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(169, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -124,7 +124,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[170], BitMaskPosition.PositionLen05, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(170, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(170, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -154,7 +154,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[170], BitMaskPosition.PositionLen53, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(170, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(170, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[171], BitMaskPosition.PositionLen05, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(171, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(171, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[171], BitMaskPosition.PositionLen53, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(171, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(171, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -253,7 +253,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[172], BitMaskPosition.PositionLen02, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(172, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(172, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[172], BitMaskPosition.PositionLen25, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(172, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(172, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -313,7 +313,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[173], BitMaskPosition.PositionLen05, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(173, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(173, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -344,7 +344,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[173], BitMaskPosition.PositionLen53, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(173, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(173, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -375,7 +375,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[174], BitMaskPosition.PositionLen02, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(174, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(174, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -405,7 +405,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[174], BitMaskPosition.PositionLen25, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(174, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(174, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -435,7 +435,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[175], BitMaskPosition.PositionLen05, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(175, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(175, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -465,7 +465,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[175], BitMaskPosition.PositionLen53, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(175, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(175, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -496,7 +496,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[176], BitMaskPosition.PositionLen02, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(176, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(176, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -526,7 +526,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[176], BitMaskPosition.PositionLen25, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(176, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(176, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -557,7 +557,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[177], BitMaskPosition.PositionLen04, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(177, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(177, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -587,7 +587,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[177], BitMaskPosition.PositionLen44, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(177, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(177, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -618,7 +618,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[178], BitMaskPosition.PositionLen04, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(178, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(178, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -649,7 +649,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[178], BitMaskPosition.PositionLen44, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(178, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(178, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -679,7 +679,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[179], BitMaskPosition.PositionLen02, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(179, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(179, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -709,7 +709,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[179], BitMaskPosition.PositionLen26, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(179, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(179, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -739,7 +739,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[180], BitMaskPosition.PositionLen06, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(180, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(180, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -770,7 +770,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[180], BitMaskPosition.PositionLen62, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(180, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(180, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -800,7 +800,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[181], BitMaskPosition.PositionLen04, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(181, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(181, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -831,7 +831,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[181], BitMaskPosition.PositionLen44, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(181, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(181, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -861,7 +861,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[182], BitMaskPosition.PositionLen02, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(182, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(182, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -891,7 +891,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[182], BitMaskPosition.PositionLen26, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(182, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(182, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -922,7 +922,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[183], BitMaskPosition.PositionLen08, value);
                     if (TransmitToBoard)
-                        _bma510Asic.Write(183, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(183, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -954,7 +954,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[192], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard)
-                        _bma510Asic.Write(192, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(192, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -985,7 +985,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[193], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard)
-                        _bma510Asic.Write(193, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(193, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -1015,7 +1015,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[194], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard)
-                        _bma510Asic.Write(194, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(194, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -1045,7 +1045,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[194], BitMaskPosition.PositionLen11, Convert.ToByte(value));
                     if (TransmitToBoard)
-                        _bma510Asic.Write(194, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(194, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -1079,7 +1079,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[201], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard)
-                        _bma510Asic.Write(201, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(201, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -1109,7 +1109,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[201], BitMaskPosition.PositionLen11, Convert.ToByte(value));
                     if (TransmitToBoard)
-                        _bma510Asic.Write(201, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(201, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -1139,7 +1139,7 @@ namespace PRILAVO
                 {
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[201], BitMaskPosition.PositionLen21, Convert.ToByte(value));
                     if (TransmitToBoard)
-                        _bma510Asic.Write(201, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(201, Value, EWriteRespone.WriteRead);
                 }
             }
         }
@@ -1171,7 +1171,7 @@ namespace PRILAVO
                     // which this branch never updates.
                     Byte Value = BitMaskPosition.SetParamValue(_regValue[201], BitMaskPosition.PositionLen31, Convert.ToByte(value));
                     if (TransmitToBoard)
-                        _bma510Asic.Write(201, Value, EWriteRespone.Success);
+                        _bma510Asic.Write(201, Value, EWriteRespone.WriteRead);
                 }
             }
         }

@@ -9,78 +9,9 @@ namespace PRILAVO
 {
     public partial class CAALZ409MMP : INotifyPropertyChanged
     {
-        /// <summary>
-        /// Shadow copy of the register map, indexed directly by register address. The setters here
-        /// touch indices 201 to 214 and 224, so the array must be at least 225 long before any of
-        /// them runs, in either mode, because the board path reads it too.
-        /// </summary>
-        private byte[] _regValue;
-        /// <summary>
-        /// Selects the path every setter takes. True edits _regValue and notifies the display;
-        /// false only builds a byte for the board. Nothing in this file assigns it.
-        /// </summary>
-        private bool _shadowMemoryMap;
-        /// <summary>
-        /// Picks which notification a shadow-mode set raises: true raises the property change for
-        /// bound controls, false asks the binary view to redraw the register instead. Exactly one
-        /// of the two fires per set, never both.
-        /// </summary>
-        public bool UpdateControl { get; set; } = false;
 
-        /// <summary>
-        /// Gate for board writes. With it false, a set outside shadow mode changes only the backing
-        /// field, and the byte built for the board is dropped.
-        /// </summary>
-        public bool TransmitToBoard { get; set; } = false;
 
-        /// <summary>
-        /// Target of every board write. It has to be assigned before TransmitToBoard is turned on,
-        /// since Write is called on it without a check.
-        /// </summary>
-        private CAALZ409 _bma510Asic;
 
-        /// <summary>
-        /// Backing fields hold the last value each property was given in either mode. Getters
-        /// return these and never read back from _regValue or from the board.
-        /// </summary>
-        private bool _set_periodic_timer;
-        private bool _clr_aaf_drdy;
-        private bool _clr_acc_drdy;
-        private bool _clr_gpr_update;
-        private bool _clr_config_change;
-        private bool _clr_periodic_timer;
-        private bool _status_aaf_drdy;
-        private bool _status_acc_drdy;
-        private bool _status_gpr_update;
-        private bool _status_config_change;
-        private bool _status_periodic_timer;
-        private bool _trig_gen_int1_int;
-        private bool _trig_gen_int2_int;
-        private bool _trig_gen_int3_int;
-        private bool _trig_step_det_int;
-        private bool _trig_step_cnt_int;
-        private bool _trig_sig_mo_int;
-        private bool _trig_tilt_int;
-        private bool _trig_orient_int;
-        private bool _trig_acc_foc_int;
-        private bool _trig_mcu_err_int;
-        private byte _fifo_data_in;
-        private bool _fifo_data_source;
-        private bool _fifo_size_lock;
-        private bool _mode_rdy;
-        private bool _cmd_rdy;
-        private byte _otp_ctrl_mode;
-        private bool _read_cmd;
-        private bool _prog_cmd;
-        private byte _byte_addr;
-        private byte _bit_addr;
-        private byte _twlb;
-        private byte _otp_ctrl_data;
-        private byte _sap;
-        private byte _mr;
-        private bool _pwr_en;
-        private byte _atm_addr;
-        private byte _atm_cfg;
         /// <summary>
         /// Single flag in register 201. The pattern here is shared by every property in this class:
         /// store the backing field, then either edit the shadow and notify, or build a board byte

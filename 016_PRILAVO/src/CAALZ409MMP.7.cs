@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using Ixdalin.XMLConfigData;
 using PrilaVo;
-using static BRIVONOR.BRIVONORErrors;
 
 namespace PRILAVO
 {

@@ -13,7 +13,7 @@ namespace PRILAVO
         /// <summary>
         /// Method that triggers the event for when a property value, such as ADC or DAC reading, in the ASIC has changed
         /// </summary>
-        protected virtual void OnPropertyChanged(string property)
+        protected virtual void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string property = null)
         {
             // With no subscribers the event is null, and this check keeps the raise from throwing
             // a NullReferenceException when nobody listens.

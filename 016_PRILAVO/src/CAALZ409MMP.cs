@@ -695,7 +695,7 @@ namespace PRILAVO
                     {
                         // The whole byte goes to the board in one write, so any neighbouring
                         // fields in the register are rewritten along with this one.
-                        _bma510Asic.Write(0x00, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x00, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -726,7 +726,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x01], BitMaskPosition.PositionLen08, (value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x01, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x01, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -761,7 +761,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x02], BitMaskPosition.PositionLen04, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x02, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x02, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -794,7 +794,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x03], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x03, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x03, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -826,7 +826,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x04], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x04, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x04, _value, EWriteRespone.WriteOnly);
 
                     }
                     else
@@ -867,7 +867,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x10], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x10, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x10, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -900,7 +900,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x10], BitMaskPosition.PositionLen11, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x10, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x10, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -935,7 +935,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x11], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x11, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x11, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -969,7 +969,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x11], BitMaskPosition.PositionLen11, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x11, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x11, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -1002,7 +1002,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x11], BitMaskPosition.PositionLen31, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x11, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x11, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -1033,7 +1033,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x11], BitMaskPosition.PositionLen21, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x11, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x11, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -1066,7 +1066,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x11], BitMaskPosition.PositionLen41, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x11, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x11, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -1101,7 +1101,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x22], BitMaskPosition.PositionLen08, (value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x22, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x22, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -1134,7 +1134,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x23], BitMaskPosition.PositionLen03, (value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x23, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x23, _value, EWriteRespone.WriteOnly);
 
                     }
                 }
@@ -1170,7 +1170,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x30], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x30, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x30, _value, EWriteRespone.WriteOnly);
 
                     }
                     else
@@ -1212,7 +1212,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x30], BitMaskPosition.PositionLen11, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x30, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x30, _value, EWriteRespone.WriteOnly);
 
                     }
                     else
@@ -1253,7 +1253,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x30], BitMaskPosition.PositionLen21, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x30, _value, EWriteRespone.None);
+                        _bma510Asic.Write(0x30, _value, EWriteRespone.WriteOnly);
 
                     }
                     else

@@ -182,12 +182,12 @@ namespace PrilaVo
         /// </summary>
         /// <param name="address">Address in sensor memory where the values to be updated (0x00-0x7f)</param>
         /// <param name="value">Value to be written</param>
-        public void WriteByte(byte address, byte value, EWriteRespone writeResponse = EWriteRespone.e_WriteResponseON)
+        public void WriteByte(byte address, byte value, EWriteRespone writeResponse = EWriteRespone.WriteRead)
         {
             if (SensorInterface.Equals(ESensorInterface.SPI))
-                Protocol.Set.SensorWrite(EWriteMode.E_Single, ChipSelect, SensorID, EONOFF.Off, 0x00, address, (byte)0x01, (byte)0x01, 0x0, EWriteRespone.e_WriteResponseOFF, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, EONOFF.OFF, 0x00, address, (byte)0x01, (byte)0x01, 0x0, EWriteRespone.WriteOnly, new byte[] { value });
             else
-                Protocol.Set.SensorWrite(EWriteMode.E_Single, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, address, (byte)0x01, (byte)0x01, 0x00, EWriteRespone.e_WriteResponseOFF, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, address, (byte)0x01, (byte)0x01, 0x00, EWriteRespone.WriteOnly, new byte[] { value });
             // This short pause follows every single write before the next command.
             Thread.Sleep(2);
         }
@@ -202,11 +202,11 @@ namespace PrilaVo
         public void WriteBytes(byte address, byte[] value, byte numberOfTimesToWrite = 0x01, byte delayBetweenWrite = 0x00)
         {
             if (SensorInterface.Equals(ESensorInterface.SPI))
-                Protocol.Set.SensorWrite(EWriteMode.E_Single, ChipSelect, SensorID, EONOFF.Off, 0x00, address, Convert.ToByte(value.Length),
-                    numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.e_WriteResponseOFF, value);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, EONOFF.OFF, 0x00, address, Convert.ToByte(value.Length),
+                    numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, value);
             else
-                Protocol.Set.SensorWrite(EWriteMode.E_Single, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, address,
-                    Convert.ToByte(value.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.e_WriteResponseOFF, value);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, address,
+                    Convert.ToByte(value.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, value);
 
             Thread.Sleep(2);
         }
@@ -220,9 +220,9 @@ namespace PrilaVo
             // A whole-image write starts at register 0, and the image length is passed as a 16-bit
             // count.
             if (SensorInterface.Equals(ESensorInterface.SPI))
-                Protocol.Set.SensorWrite(EWriteMode.E_ImageWrite, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, (UInt16)image.Length, 0x1, 0x0, EWriteRespone.e_WriteResponseOFF, image);
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, (UInt16)image.Length, 0x1, 0x0, EWriteRespone.WriteOnly, image);
             else
-                Protocol.Set.SensorWrite(EWriteMode.E_ImageWrite, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, 0x00, (UInt16)image.Length, 0x1, 0x0, EWriteRespone.e_WriteResponseOFF, image);
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x00, (UInt16)image.Length, 0x1, 0x0, EWriteRespone.WriteOnly, image);
             // The longer pause lets the whole image be written before anything else is sent.
             Thread.Sleep(200);
         }
@@ -236,7 +236,7 @@ namespace PrilaVo
         /// <param name="writeresponse">write response of the hardware</param>
         /// <param name="writeMode">write mode of the command</param>
         /// <param name="delay">delay</param>
-        public void BurstContinuousWrite(byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.e_WriteResponseOFF, EWriteMode writeMode = EWriteMode.E_Single, int delay = 200, byte numberOfTimesToWrite = 0x01, byte delayBetweenWrite = 0x0)
+        public void BurstContinuousWrite(byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.WriteOnly, EWriteMode writeMode = EWriteMode.NormalMode, int delay = 200, byte numberOfTimesToWrite = 0x01, byte delayBetweenWrite = 0x0)
         {
             byte startIndex = 0x00;
             int remaining = array.Length;
@@ -247,13 +247,13 @@ namespace PrilaVo
 
             while (remaining > dataBytesPerPacket)
             {
-                writeMode = EWriteMode.E_Burst;
+                writeMode = EWriteMode.BurstContinuous;
                 Array.Resize(ref dataDivide, dataBytesPerPacket);
                 Array.Copy(array, startIndex, dataDivide, 0x00, dataBytesPerPacket);
                 if (SensorInterface.Equals(ESensorInterface.SPI))
                     Protocol.Set.SensorWrite(writeMode, ChipSelect, 0x00, AnalogSwitchState, 0x00, address, dataBytesPerPacket, numberOfTimesToWrite, delayBetweenWrite, writeresponse, dataDivide);
                 else
-                    Protocol.Set.SensorWrite(writeMode, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, address, dataBytesPerPacket, numberOfTimesToWrite, delayBetweenWrite, writeresponse, dataDivide);
+                    Protocol.Set.SensorWrite(writeMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, address, dataBytesPerPacket, numberOfTimesToWrite, delayBetweenWrite, writeresponse, dataDivide);
 
                 // startIndex is a byte, so it wraps past 255, and input longer than that would
                 // copy from the wrong offset.
@@ -261,7 +261,7 @@ namespace PrilaVo
                 remaining -= dataBytesPerPacket;
             }
 
-            writeMode = EWriteMode.E_Single;
+            writeMode = EWriteMode.NormalMode;
             // The (byte)remaining cast below holds because the loop leaves at most 46 bytes.
             Array.Resize(ref dataDivide, remaining);
             Array.Copy(array, startIndex, dataDivide, 0x00, remaining);
@@ -269,7 +269,7 @@ namespace PrilaVo
             if (SensorInterface.Equals(ESensorInterface.SPI))
                 Protocol.Set.SensorWrite(writeMode, ChipSelect, 0x00, AnalogSwitchState, 0x00, address, (byte)remaining, numberOfTimesToWrite, delayBetweenWrite, writeresponse, dataDivide);
             else
-                Protocol.Set.SensorWrite(writeMode, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, address, (byte)remaining, numberOfTimesToWrite, delayBetweenWrite, writeresponse, dataDivide);
+                Protocol.Set.SensorWrite(writeMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, address, (byte)remaining, numberOfTimesToWrite, delayBetweenWrite, writeresponse, dataDivide);
             Thread.CurrentThread.Join(50);
 
         }
@@ -288,12 +288,12 @@ namespace PrilaVo
                 // The requested length is raised by one on both interfaces before it is passed to
                 // the protocol.
                 noOfBytes++;
-                Protocol.Get.SensorRead(EWriteMode.E_Single, ChipSelect, SensorID, AnalogSwitchState, 0x00, byaddr, noOfBytes, noOfTimesToRead, delayBetweenReads, EWriteRespone.e_WriteResponseON, CommandHeaderType.e_GlobalPing);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, byaddr, noOfBytes, noOfTimesToRead, delayBetweenReads, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
                 noOfBytes++;
-                Protocol.Get.SensorRead(EWriteMode.E_Single, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, byaddr, noOfBytes, noOfTimesToRead, delayBetweenReads, EWriteRespone.e_WriteResponseON, CommandHeaderType.e_GlobalPing);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, byaddr, noOfBytes, noOfTimesToRead, delayBetweenReads, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -308,12 +308,12 @@ namespace PrilaVo
                 // Reads the whole map from address 0. The byte cast wraps to 0 if MemoryMapSize is
                 // 255; the default of 127 gives 128 bytes.
                 byte lenght = (byte)(_memoryMapSize + 1);
-                Protocol.Get.SensorRead(EWriteMode.E_ImageWrite, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x0, lenght, 0x1, delayBetweenConsecutiveRead, EWriteRespone.e_WriteResponseON, CommandHeaderType.e_GlobalPing);
+                Protocol.Get.SensorRead(EWriteMode.BurstMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x0, lenght, 0x1, delayBetweenConsecutiveRead, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
                 byte len = (byte)(_memoryMapSize + 1);
-                Protocol.Get.SensorRead(EWriteMode.E_ImageWrite, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, 0x0, len, 0x1, delayBetweenConsecutiveRead, EWriteRespone.e_WriteResponseON, CommandHeaderType.e_GlobalPing);
+                Protocol.Get.SensorRead(EWriteMode.BurstMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x0, len, 0x1, delayBetweenConsecutiveRead, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -337,7 +337,7 @@ namespace PrilaVo
             int startValue = 0;
             int remaining = len;
 
-            mode = EWriteMode.E_Burst;
+            mode = EWriteMode.BurstContinuous;
 
             // Register data is sent in 24-register bursts while more than 24 remain, and the tail
             // goes out in a single command with the leftover count. For example, 50 registers go
@@ -347,22 +347,22 @@ namespace PrilaVo
                 Array.Resize(ref valuespilt, sizePerCommand);
                 Array.Copy(convertByteRegValue, startValue, valuespilt, 0, sizePerCommand);
                 if (SensorInterface.Equals(ESensorInterface.SPI))
-                    Protocol.Set.SensorWrite16Bit(mode, ChipSelect, 0x01, registerAddress, noOfRegistersWritten, EWriteRespone.e_WriteResponseOFF, valuespilt, WriteIncrement.e_EnableAddrIcr);
+                    Protocol.Set.SensorWrite16Bit(mode, ChipSelect, 0x01, registerAddress, noOfRegistersWritten, EWriteRespone.WriteOnly, valuespilt, WriteIncrement.IncrementByOne);
                 else
-                    Protocol.Set.SensorWrite16Bit(mode, ESensorInterfaceCS.CS1, 0x01, registerAddress, noOfRegistersWritten, EWriteRespone.e_WriteResponseOFF, valuespilt, WriteIncrement.e_EnableAddrIcr);
+                    Protocol.Set.SensorWrite16Bit(mode, ESensorInterfaceCS.SPIChipSelectSensor, 0x01, registerAddress, noOfRegistersWritten, EWriteRespone.WriteOnly, valuespilt, WriteIncrement.IncrementByOne);
                 regLength -= noOfRegistersWritten;
                 remaining -= sizePerCommand;
                 startValue += sizePerCommand;
             }
 
-            mode = EWriteMode.E_Single;
+            mode = EWriteMode.NormalMode;
             Array.Resize(ref valuespilt, remaining);
             Array.Copy(convertByteRegValue, startValue, valuespilt, 0, remaining);
 
             if (SensorInterface.Equals(ESensorInterface.SPI))
-                Protocol.Set.SensorWrite16Bit(mode, ChipSelect, 0x01, registerAddress, (UInt16)regLength, EWriteRespone.e_WriteResponseOFF, valuespilt, WriteIncrement.e_EnableAddrIcr);
+                Protocol.Set.SensorWrite16Bit(mode, ChipSelect, 0x01, registerAddress, (UInt16)regLength, EWriteRespone.WriteOnly, valuespilt, WriteIncrement.IncrementByOne);
             else
-                Protocol.Set.SensorWrite16Bit(mode, ESensorInterfaceCS.CS1, 0x01, registerAddress, (UInt16)regLength, EWriteRespone.e_WriteResponseOFF, valuespilt, WriteIncrement.e_EnableAddrIcr);
+                Protocol.Set.SensorWrite16Bit(mode, ESensorInterfaceCS.SPIChipSelectSensor, 0x01, registerAddress, (UInt16)regLength, EWriteRespone.WriteOnly, valuespilt, WriteIncrement.IncrementByOne);
         }
 
     }

@@ -84,25 +84,25 @@ namespace PrilaVo
                 {
                     if (EInterfaceSelection.Equals(ESensorInterface.I2C))
                     {
-                        Protocol.Set.SensorWrite(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x07, 1, 0x01, 0x00, EWriteRespone.WithResponse, new byte[] { 0x00 });
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x07, 1, 0x01, 0x00, EWriteRespone.WriteRead, new byte[] { 0x00 });
                     }
                     else
                     {
                         // SPI always uses ChipSelect1 and the static DeviceAddress and does not
                         // wait for a response, while I2C uses the chosen ChipSelect with address
                         // 0.
-                        Protocol.Set.SensorWrite(EWriteMode.Register, ESensorInterfaceCS.ChipSelect1, SensorID, AnalogSwitchState, DeviceAddress, 0x07, 1, 0x01, 0x00, EWriteRespone.WithoutResponse, new byte[] { 0x00 });
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x07, 1, 0x01, 0x00, EWriteRespone.WriteOnly, new byte[] { 0x00 });
                     }
                 }
                 else
                 {
                     if (EInterfaceSelection.Equals(ESensorInterface.I2C))
                     {
-                        Protocol.Set.SensorWrite(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x07, 1, 0x01, 0x00, EWriteRespone.WithResponse, new byte[] { 0x01 });
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x07, 1, 0x01, 0x00, EWriteRespone.WriteRead, new byte[] { 0x01 });
                     }
                     else
                     {
-                        Protocol.Set.SensorWrite(EWriteMode.Register, ESensorInterfaceCS.ChipSelect1, SensorID, AnalogSwitchState, DeviceAddress, 0x07, 1, 0x01, 0x00, EWriteRespone.WithoutResponse, new byte[] { 0x01 });
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x07, 1, 0x01, 0x00, EWriteRespone.WriteOnly, new byte[] { 0x01 });
                     }
                 }
                 // This 50 ms block runs on every page set, so each Write, WriteBytes, ReadBytes
@@ -224,7 +224,7 @@ namespace PrilaVo
         /// <param name="writeresponse"> With or without Response.</param>
         /// <param name="numberOfTimesToWrite">Number of times write should be repeated. Default value is 1.</param>
         /// <param name="delayBetweenWrite">adddelay between the writes.</param>
-        public void WriteBytes(byte pageID, byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.WithResponse, byte numberOfTimesToWrite = 1, byte delayBetweenWrite = 0)
+        public void WriteBytes(byte pageID, byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.WriteRead, byte numberOfTimesToWrite = 1, byte delayBetweenWrite = 0)
         {
             if (EInterfaceSelection.Equals(ESensorInterface.I2C))
             {
@@ -232,12 +232,12 @@ namespace PrilaVo
                 // within that page.
                 PageID = pageID;
                 // Convert.ToByte throws OverflowException for arrays longer than 255 bytes.
-                Protocol.Set.SensorWrite(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0x0000, address, (ushort)Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, writeresponse, array);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x0000, address, (ushort)Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, writeresponse, array);
             }
             else
             {
                 PageID = pageID;
-                Protocol.Set.SensorWrite(EWriteMode.Register, ESensorInterfaceCS.ChipSelect1, SensorID, AnalogSwitchState, DeviceAddress, address, (ushort)Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, writeresponse, array);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, address, (ushort)Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, writeresponse, array);
             }
             // The 200 ms pause follows every block write, whether or not a response was requested.
             Thread.Sleep(200);
@@ -250,18 +250,18 @@ namespace PrilaVo
         /// <param name="addr">the register address of the device.</param>
         /// <param name="value"> Value to be written in the register.</param>
         /// <param name="Writeresponse"> With or without Response.</param>
-        public void Write(byte pageId, byte addr, byte value, EWriteRespone Writeresponse = EWriteRespone.WithResponse)
+        public void Write(byte pageId, byte addr, byte value, EWriteRespone Writeresponse = EWriteRespone.WriteRead)
         {
             byte[] by = new byte[] { value };
             if (EInterfaceSelection.Equals(ESensorInterface.I2C))
             {
                 PageID = pageId;
-                Protocol.Set.SensorWrite(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0x0000, addr, 1, 0x01, 0x00, Writeresponse, by);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x0000, addr, 1, 0x01, 0x00, Writeresponse, by);
             }
             else
             {
                 PageID = pageId;
-                Protocol.Set.SensorWrite(EWriteMode.Register, ESensorInterfaceCS.ChipSelect1, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 0x01, 0x00, Writeresponse, by);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 0x01, 0x00, Writeresponse, by);
             }
             Thread.Sleep(1);
         }
@@ -279,16 +279,16 @@ namespace PrilaVo
                 // The whole MemoryMapSize bytes are written from address 0x00, so the shadow map
                 // must hold at least that many bytes.
                 if (pageID == 0)
-                    Protocol.Set.SensorWrite(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x00, Convert.ToUInt16(MemoryMapSize), 0x01, 0x00, EWriteRespone.WithResponse, ObjCAAMN944MMP1Shadow.MemoryMap);
+                    Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x00, Convert.ToUInt16(MemoryMapSize), 0x01, 0x00, EWriteRespone.WriteRead, ObjCAAMN944MMP1Shadow.MemoryMap);
                 else if (pageID == 1)
-                    Protocol.Set.SensorWrite(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x00, Convert.ToUInt16(MemoryMapSize), 0x01, 0x00, EWriteRespone.WithResponse, ObjCAAMN944MMP2Shadow.MemoryMap);
+                    Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x00, Convert.ToUInt16(MemoryMapSize), 0x01, 0x00, EWriteRespone.WriteRead, ObjCAAMN944MMP2Shadow.MemoryMap);
             }
             else
             {
                 if (pageID == 0)
-                    Protocol.Set.SensorWrite(EWriteMode.Register, ESensorInterfaceCS.ChipSelect1, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(MemoryMapSize), 0x01, 0x00, EWriteRespone.WithResponse, ObjCAAMN944MMP1Shadow.MemoryMap);
+                    Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(MemoryMapSize), 0x01, 0x00, EWriteRespone.WriteRead, ObjCAAMN944MMP1Shadow.MemoryMap);
                 else if (pageID == 1)
-                    Protocol.Set.SensorWrite(EWriteMode.Register, ESensorInterfaceCS.ChipSelect1, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(MemoryMapSize), 0x01, 0x00, EWriteRespone.WithResponse, ObjCAAMN944MMP2Shadow.MemoryMap);
+                    Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(MemoryMapSize), 0x01, 0x00, EWriteRespone.WriteRead, ObjCAAMN944MMP2Shadow.MemoryMap);
             }
             Thread.Sleep(200);
         }
@@ -307,12 +307,12 @@ namespace PrilaVo
                 PageID = pageID;
                 // The result is not returned here; the caller has to fetch it from the protocol
                 // layer.
-                Protocol.Get.SensorRead(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0x0000, byaddr, Convert.ToUInt16(noOfBytes), noOfTimesToRead, 0x00, EWriteRespone.WithResponse, CommandHeaderType.CMD_READ_REG);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x0000, byaddr, Convert.ToUInt16(noOfBytes), noOfTimesToRead, 0x00, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
                 PageID = pageID;
-                Protocol.Get.SensorRead(EWriteMode.Register, ESensorInterfaceCS.ChipSelect1, SensorID, AnalogSwitchState, DeviceAddress, byaddr, Convert.ToUInt16(noOfBytes), noOfTimesToRead, 0x00, EWriteRespone.WithResponse, CommandHeaderType.CMD_READ_REG);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, byaddr, Convert.ToUInt16(noOfBytes), noOfTimesToRead, 0x00, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -326,12 +326,12 @@ namespace PrilaVo
             {
                 PageID = pageID;
                 // Reads MemoryMapSize bytes from address 0x00 of the page that was just selected.
-                Protocol.Get.SensorRead(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, 0x00, EWriteRespone.WithResponse, CommandHeaderType.CMD_READ_REG);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, 0x00, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
                 PageID = pageID;
-                Protocol.Get.SensorRead(EWriteMode.Register, ESensorInterfaceCS.ChipSelect1, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, 0x00, EWriteRespone.WithResponse, CommandHeaderType.CMD_READ_REG);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, 0x00, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
     }

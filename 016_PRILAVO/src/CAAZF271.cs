@@ -150,13 +150,13 @@ namespace PrilaVo
             byte[] pValue = { value };
             // On the analog path, the chip select is sent and the device address is zero. On the
             // other path, the chip select is NA and usDeviceAddress is sent instead.
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x0001, 0x01, 0x00, GarmeZo.EWriteRespone.ENABLED, pValue);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x0001, 0x01, 0x00, GarmeZo.EWriteRespone.WriteRead, pValue);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x0001, 0x01, 0x00, GarmeZo.EWriteRespone.ENABLED, pValue);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x0001, 0x01, 0x00, GarmeZo.EWriteRespone.WriteRead, pValue);
             }
             // A 1 ms pause after each single-register write spaces out back-to-back commands to
             // the board.
@@ -165,13 +165,13 @@ namespace PrilaVo
         public override void Write(byte addr, byte value, EWriteRespone writeresponse)
         {
             byte[] pValue = { value };
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x0001, 0x01, 0x00, writeresponse, pValue);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x0001, 0x01, 0x00, writeresponse, pValue);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x0001, 0x01, 0x00, writeresponse, pValue);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x0001, 0x01, 0x00, writeresponse, pValue);
             }
             System.Threading.Thread.Sleep(1);
         }
@@ -179,13 +179,13 @@ namespace PrilaVo
         public override void Write(byte addr, byte value, byte WriteTimes, byte timedelay)
         {
             byte[] pValue = { value };
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x0001, WriteTimes, timedelay, GarmeZo.EWriteRespone.ENABLED, pValue);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x0001, WriteTimes, timedelay, GarmeZo.EWriteRespone.WriteRead, pValue);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x0001, WriteTimes, timedelay, GarmeZo.EWriteRespone.ENABLED, pValue);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x0001, WriteTimes, timedelay, GarmeZo.EWriteRespone.WriteRead, pValue);
             }
             System.Threading.Thread.Sleep(1);
         }
@@ -193,13 +193,13 @@ namespace PrilaVo
         public override void WriteImage()
         {
 
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, 0x01, 0x00, GarmeZo.EWriteRespone.ENABLED, oCAAZF271MMPShadow.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, 0x01, 0x00, GarmeZo.EWriteRespone.WriteRead, oCAAZF271MMPShadow.MemoryMap);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, 0x01, 0x00, GarmeZo.EWriteRespone.ENABLED, oCAAZF271MMPShadow.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, 0x01, 0x00, GarmeZo.EWriteRespone.WriteRead, oCAAZF271MMPShadow.MemoryMap);
             }
            
             // Waits four milliseconds per byte of the full map before returning, so the 0x7F map
@@ -210,13 +210,13 @@ namespace PrilaVo
         public override void WriteImage(byte noOfBytes, byte numberOfTimesToWrite = 1, byte delayBetweenWrite = 0)
         {
             
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.ENABLED, oCAAZF271MMPShadow.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.WriteRead, oCAAZF271MMPShadow.MemoryMap);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.ENABLED, oCAAZF271MMPShadow.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.WriteRead, oCAAZF271MMPShadow.MemoryMap);
             }
             
             // The wait uses noOfBytes, but the frame above always sends byMemoryMapSize bytes from
@@ -231,13 +231,13 @@ namespace PrilaVo
             // within the shadow MemoryMap or BlockCopy throws ArgumentException.
             Buffer.BlockCopy(oCAAZF271MMPShadow.MemoryMap, byaddr, pValue, 0, noOfBytes);
             
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.ENABLED, pValue);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.WriteRead, pValue);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.ENABLED, pValue);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.WriteRead, pValue);
             }
             System.Threading.Thread.Sleep(noOfBytes * 4);
         }
@@ -245,13 +245,13 @@ namespace PrilaVo
         public override void WriteDelayReadValue(byte addr, byte value, UInt16 delay)
         {
             byte[] pValue = { value };
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x0001, delay, GarmeZo.EWriteRespone.ENABLED, pValue);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x0001, delay, GarmeZo.EWriteRespone.WriteRead, pValue);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x0001, delay, GarmeZo.EWriteRespone.ENABLED, pValue);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x0001, delay, GarmeZo.EWriteRespone.WriteRead, pValue);
             }
             System.Threading.Thread.Sleep(1);
         }
@@ -262,26 +262,26 @@ namespace PrilaVo
             byte[] pValue = new byte[NoofBytes];
             // Sends the one shadow byte at byaddr.
             Buffer.BlockCopy(oCAAZF271MMPShadow.MemoryMap, byaddr, pValue, 0, NoofBytes);
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, NoofBytes, 0x01, 0x00, GarmeZo.EWriteRespone.ENABLED, pValue);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, NoofBytes, 0x01, 0x00, GarmeZo.EWriteRespone.WriteRead, pValue);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, NoofBytes, 0x01, 0x00, GarmeZo.EWriteRespone.ENABLED, pValue);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, NoofBytes, 0x01, 0x00, GarmeZo.EWriteRespone.WriteRead, pValue);
             }
             System.Threading.Thread.Sleep(1);
         }
 
         public override void WriteBytes(byte address, byte[] array, byte numberOfTimesToWrite = 1, byte delayBetweenWrite = 0)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.ENABLED, array);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.WriteRead, array);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.ENABLED, array);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.WriteRead, array);
             }
             // Convert.ToByte throws OverflowException for arrays longer than 255 bytes. The same
             // limit applies to the length passed to SensorWrite above.
@@ -293,13 +293,13 @@ namespace PrilaVo
         /// </summary>
         public override void Read(byte byaddr)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, 0x0001, 0x01, 0x00, GarmeZo.EWriteRespone.ENABLED, GarmeZo.CommandHeaderType.CONNECT_IO_MULTIO_1);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, 0x0001, 0x01, 0x00, GarmeZo.EWriteRespone.WriteRead, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 0x0001, 0x01, 0x00, GarmeZo.EWriteRespone.ENABLED, GarmeZo.CommandHeaderType.CONNECT_IO_MULTIO_1);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 0x0001, 0x01, 0x00, GarmeZo.EWriteRespone.WriteRead, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -308,26 +308,26 @@ namespace PrilaVo
         /// </summary>
         public void ReadBytes(byte byaddr, byte NoofBytes, byte byNoofTimestoRead, byte delay = 0x00)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, NoofBytes, byNoofTimestoRead, delay, GarmeZo.EWriteRespone.ENABLED, GarmeZo.CommandHeaderType.CONNECT_IO_MULTIO_1);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, NoofBytes, byNoofTimestoRead, delay, GarmeZo.EWriteRespone.WriteRead, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, NoofBytes, byNoofTimestoRead, delay, GarmeZo.EWriteRespone.ENABLED, GarmeZo.CommandHeaderType.CONNECT_IO_MULTIO_1);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, NoofBytes, byNoofTimestoRead, delay, GarmeZo.EWriteRespone.WriteRead, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
         public override void ReadImage(byte delayBetweenConsecutiveRead = 0)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.ANALOG))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // Reads the whole map from address 0x00. Reads do not wait after sending, unlike
                 // writes.
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.DELAYED, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, 0x01, delayBetweenConsecutiveRead, GarmeZo.EWriteRespone.ENABLED, GarmeZo.CommandHeaderType.CONNECT_IO_MULTIO_1);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, 0x01, delayBetweenConsecutiveRead, GarmeZo.EWriteRespone.WriteRead, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.DELAYED, ESensorInterfaceCS.NA, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, 0x01, delayBetweenConsecutiveRead, GarmeZo.EWriteRespone.ENABLED, GarmeZo.CommandHeaderType.CONNECT_IO_MULTIO_1);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, 0x01, delayBetweenConsecutiveRead, GarmeZo.EWriteRespone.WriteRead, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 

@@ -1,12 +1,8 @@
 #pragma warning disable CS1591
 
 using System;
-using Bst;
-using BSTAPI;
-using BSTAPI.ViewModel;
 using System.ComponentModel;
 using System.Windows.Forms;
-using BSTAPI.View;
 using System.Runtime.CompilerServices;
 
 
@@ -18,6 +14,8 @@ namespace PrilaVo
     /// </summary>
     public partial class CAAZF271MMP : INotifyPropertyChanged
     {
+        public event PropertyChangedEventHandler PropertyChanged;
+
         /// <summary>
         /// Decodes the byte cached at byRegValue[index] into the named properties for that
         /// register. Each register's fields are extracted with a descriptor from CAAZF271BMP. The

@@ -581,9 +581,9 @@ namespace PrilaVo
             this.ObjCAAZH059MMP.MagMode = 1;
             // These three writes request no response, so there is no acknowledgement to wait for.
             // Only the time taken by Write separates them.
-            this.Write(0x7E, 0x37, EWriteRespone.No);
-            this.Write(0x7E, 0x9A, EWriteRespone.No);
-            this.Write(0x7E, 0xC0, EWriteRespone.No);
+            this.Write(0x7E, 0x37, EWriteRespone.WriteOnly);
+            this.Write(0x7E, 0x9A, EWriteRespone.WriteOnly);
+            this.Write(0x7E, 0xC0, EWriteRespone.WriteOnly);
             // From here on, WriteDelayRead writes, waits the given number of ms on the board side,
             // then reads back.
             this.WriteDelayRead(0x007F, 0x90, 50);
@@ -678,11 +678,11 @@ namespace PrilaVo
             if(this.SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
                 // Convert.ToByte throws OverflowException for arrays longer than 255 bytes.
-                Protocol.Set.SensorWrite(EWriteMode.Line, ChipSelect, SensorID, AnalogSwitchState, 0x00, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.Yes, array);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, array);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.Line, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.Yes, array);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, array);
             }
 
             // Blocks the caller for 200 ms after every call.
@@ -697,17 +697,17 @@ namespace PrilaVo
         /// </summary>
         /// <param name="addr">Sets the address of the register</param>
         /// <param name="value">Sets the addresss value</param>
-        public override void Write(byte addr, byte value, EWriteRespone writeResponse = EWriteRespone.Yes)
+        public override void Write(byte addr, byte value, EWriteRespone writeResponse = EWriteRespone.WriteRead)
         {
             byte[] array = new byte[1];
             array[0] = value;
             if(this.SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.Line, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, 0x01, 1, 0, writeResponse, array);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, 0x01, 1, 0, writeResponse, array);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.Line, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, addr, 0x01, 1, 0, writeResponse, array);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, addr, 0x01, 1, 0, writeResponse, array);
             }
 
             // Adds a 1 ms pause after each single-register write. Loops of writes are paced by
@@ -729,11 +729,11 @@ namespace PrilaVo
             // board.
             if(this.SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.Line, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, 0x01, delay, EWriteRespone.Yes, array);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, 0x01, delay, EWriteRespone.WriteRead, array);
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.Line, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, addr, 0x01, delay, EWriteRespone.Yes, array);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, addr, 0x01, delay, EWriteRespone.WriteRead, array);
             }
         }
 
@@ -746,11 +746,11 @@ namespace PrilaVo
             {
                 // Sends the shadow copy, not the live map. The byte count is the current
                 // MemoryMapSize, which the shadow's MemoryMap must be able to hold.
-                Protocol.Set.SensorWrite(EWriteMode.Line, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, 0, EWriteRespone.Yes, this.ObjCAAZH059MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, 0, EWriteRespone.WriteRead, this.ObjCAAZH059MMPShadow.MemoryMap);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.Line, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, 0, EWriteRespone.Yes, this.ObjCAAZH059MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, 0, EWriteRespone.WriteRead, this.ObjCAAZH059MMPShadow.MemoryMap);
             }
 
             Thread.Sleep(200);
@@ -765,11 +765,11 @@ namespace PrilaVo
             // Same as WriteImage() but with a caller-chosen length that starts at register 0.
             if(this.SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.Line, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, Convert.ToUInt16(noOfBytes), 0x01, 0, EWriteRespone.Yes, this.ObjCAAZH059MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, Convert.ToUInt16(noOfBytes), 0x01, 0, EWriteRespone.WriteRead, this.ObjCAAZH059MMPShadow.MemoryMap);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.Line, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(noOfBytes), 0x01, 0, EWriteRespone.Yes, this.ObjCAAZH059MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(noOfBytes), 0x01, 0, EWriteRespone.WriteRead, this.ObjCAAZH059MMPShadow.MemoryMap);
             }
 
             Thread.Sleep(200);
@@ -787,11 +787,11 @@ namespace PrilaVo
             // repetition.
             if(SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.Line, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, Convert.ToUInt16(noOfBytes), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.Yes, this.ObjCAAZH059MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, Convert.ToUInt16(noOfBytes), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, this.ObjCAAZH059MMPShadow.MemoryMap);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.Line, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(noOfBytes), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.Yes, this.ObjCAAZH059MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(noOfBytes), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, this.ObjCAAZH059MMPShadow.MemoryMap);
             }
 
             Thread.Sleep(200);
@@ -810,11 +810,11 @@ namespace PrilaVo
             // response, which is why InitializeMag waits on _resetEvent.
             if(this.SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                Protocol.Get.SensorRead(EWriteMode.Line, ChipSelect, SensorID, AnalogSwitchState, 0x00, byaddr, 0x0001, 0x01, 0, EWriteRespone.Yes, CommandHeaderType.GET_HEADER_OB);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, byaddr, 0x0001, 0x01, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.Line, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, byaddr, 0x0001, 0x01, 0, EWriteRespone.Yes, CommandHeaderType.GET_HEADER_OB);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, byaddr, 0x0001, 0x01, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -830,11 +830,11 @@ namespace PrilaVo
             // noOfBytes is widened to ushort, so at most 255 bytes can be read per call.
             if(this.SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                Protocol.Get.SensorRead(EWriteMode.Line, ChipSelect, SensorID, AnalogSwitchState, 0x00, byaddr, Convert.ToUInt16(noOfBytes), noOfTimesToRead, delayBetweenReads, EWriteRespone.Yes, CommandHeaderType.GET_HEADER_OB);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, byaddr, Convert.ToUInt16(noOfBytes), noOfTimesToRead, delayBetweenReads, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.Line, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, byaddr, Convert.ToUInt16(noOfBytes), noOfTimesToRead, delayBetweenReads, EWriteRespone.Yes, CommandHeaderType.GET_HEADER_OB);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, byaddr, Convert.ToUInt16(noOfBytes), noOfTimesToRead, delayBetweenReads, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -846,11 +846,11 @@ namespace PrilaVo
         {
             if(this.SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                Protocol.Get.SensorRead(EWriteMode.Line, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, delayBetweenConsecutiveRead, EWriteRespone.Yes, CommandHeaderType.GET_HEADER_OB);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, delayBetweenConsecutiveRead, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.Line, ESensorInterfaceCS.CS1, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, delayBetweenConsecutiveRead, EWriteRespone.Yes, CommandHeaderType.GET_HEADER_OB);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x00, Convert.ToUInt16(_memoryMapSize), 0x01, delayBetweenConsecutiveRead, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
         #endregion Read from register with response

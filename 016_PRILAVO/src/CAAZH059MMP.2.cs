@@ -7,6 +7,8 @@ namespace PrilaVo
 {
 	public partial class CAAZH059MMP : INotifyPropertyChanged
 	{
+        public event PropertyChangedEventHandler PropertyChanged;
+
 		public byte OffsetCompenConfigSpareTrimBit
 		{
 			get
@@ -584,7 +586,7 @@ namespace PrilaVo
 				}
 				// The bytes written back use registers 10 and 35 as the current contents.
 				RhallLSB = BitMaskPosition.SetParamValue(_regValue[10], BitMaskPosition.PositionLen08, (byte)value);
-				RhallMSB = BitMaskPosition.SetParamValue(_regValue[35], BitMaskPosition.PositionLen03, (byte)((int)value >> 3));
+				RhallMSB = BitMaskPosition.SetParamValue(_regValue[11], BitMaskPosition.PositionLen03, (byte)((int)value >> 3));
 			}
 		}
 		public short GyroDataY
@@ -883,7 +885,7 @@ namespace PrilaVo
 						_regValue[index] = value;
 						// The decoded properties are refreshed only while PageUser1 is selected;
 						// on other pages just the raw byte is kept.
-						if (PageSelected == Page.PageUser1)
+						if (PageSelected == Page.UserPage)
 						{
 							AssignInterpretedValue(index);
 						}

@@ -115,13 +115,13 @@ namespace PrilaVo
             {
                 // Register 0x4b is written with 0x01 before register 0x4c is written with 0x00.
                 // Both writes request a response.
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x4b, 1, 1, 0, EWriteRespone.RESPONSE, new byte[] { 0x01 });
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x4c, 1, 1, 0, EWriteRespone.RESPONSE, new byte[] { 0x00 });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x4b, 1, 1, 0, EWriteRespone.WriteRead, new byte[] { 0x01 });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x0000, 0x4c, 1, 1, 0, EWriteRespone.WriteRead, new byte[] { 0x00 });
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, SensorID, AnalogSwitchState, usDeviceAddress, 0x4b, 1, 1, 0, EWriteRespone.RESPONSE, new byte[] { 0x01 });
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, SensorID, AnalogSwitchState, usDeviceAddress, 0x4c, 1, 1, 0, EWriteRespone.RESPONSE, new byte[] { 0x00 });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, usDeviceAddress, 0x4b, 1, 1, 0, EWriteRespone.WriteRead, new byte[] { 0x01 });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, usDeviceAddress, 0x4c, 1, 1, 0, EWriteRespone.WriteRead, new byte[] { 0x00 });
             }
         }
         public override void Write(byte addr, byte value)
@@ -129,9 +129,9 @@ namespace PrilaVo
             byte[] wdatabyte = new byte[1];
             wdatabyte[0] = value;
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, addr, 1, 1, 0, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, addr, 1, 1, 0, EWriteRespone.WriteRead, wdatabyte);
             else
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, 1, 0, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, 1, 0, EWriteRespone.WriteRead, wdatabyte);
         }
 
         public override void Write(byte addr, byte value, EWriteRespone writeresponse)
@@ -139,9 +139,9 @@ namespace PrilaVo
             byte[] wdatabyte = new byte[1];
             wdatabyte[0] = value;
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, addr, 1, 1, 0, writeresponse, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, addr, 1, 1, 0, writeresponse, wdatabyte);
             else
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, 1, 0, writeresponse, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, 1, 0, writeresponse, wdatabyte);
         }
 
 
@@ -150,9 +150,9 @@ namespace PrilaVo
             byte[] wdatabyte = new byte[1];
             wdatabyte[0] = value;
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, addr, 1, delay, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, addr, 1, delay, EWriteRespone.WriteRead, wdatabyte);
             else
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, delay, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, delay, EWriteRespone.WriteRead, wdatabyte);
         }
 
         public void WriteDelayRead(byte addr, byte noOfBytes, ushort delay)
@@ -164,9 +164,9 @@ namespace PrilaVo
             Buffer.BlockCopy(this.oCAAZL161MMPShadow.MemoryMap, addr, wdatabyte, 0, noOfBytes);
 
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, addr, noOfBytes, delay, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, addr, noOfBytes, delay, EWriteRespone.WriteRead, wdatabyte);
             else
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, addr, noOfBytes, delay, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, noOfBytes, delay, EWriteRespone.WriteRead, wdatabyte);
         }
 
 
@@ -175,9 +175,9 @@ namespace PrilaVo
             byte[] wdatabyte = new byte[1];
             wdatabyte[0] = value;
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, addr, 1, NoofTimesToWrite, TimeDelay, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, addr, 1, NoofTimesToWrite, TimeDelay, EWriteRespone.WriteRead, wdatabyte);
             else
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, NoofTimesToWrite, TimeDelay, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, NoofTimesToWrite, TimeDelay, EWriteRespone.WriteRead, wdatabyte);
         }
 
 
@@ -186,9 +186,9 @@ namespace PrilaVo
             // The length is converted with Convert.ToByte, so an array longer than 255 bytes
             // throws OverflowException before anything is sent.
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, address, Convert.ToByte(arrayOfBytes.Length), noOfTimesToWrite, delayBetweenWrite, EWriteRespone.RESPONSE, arrayOfBytes);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, address, Convert.ToByte(arrayOfBytes.Length), noOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, arrayOfBytes);
             else
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, address, Convert.ToByte(arrayOfBytes.Length), noOfTimesToWrite, delayBetweenWrite, EWriteRespone.RESPONSE, arrayOfBytes);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, address, Convert.ToByte(arrayOfBytes.Length), noOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, arrayOfBytes);
         }
 
         public override void WriteImage()
@@ -201,13 +201,13 @@ namespace PrilaVo
             Buffer.BlockCopy(this.oCAAZL161MMPShadow.MemoryMap, 0x40, wdatabyte, 0, byNoofBytes);
 
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, 0x40, byNoofBytes, 1, 0, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, 0x40, byNoofBytes, 1, 0, EWriteRespone.WriteRead, wdatabyte);
             else
             {
                 // Over I2C the whole-image write has a 100 ms pause before and after it, while SPI
                 // sends it straight away. Keep these pauses if you reorder the I2C path.
                 System.Threading.Thread.Sleep(100);
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, 0x40, byNoofBytes, 1, 0, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, 0x40, byNoofBytes, 1, 0, EWriteRespone.WriteRead, wdatabyte);
                 System.Threading.Thread.Sleep(100);
             }
         }
@@ -221,9 +221,9 @@ namespace PrilaVo
             Buffer.BlockCopy(this.oCAAZL161MMPShadow.MemoryMap, byaddr, wdatabyte, 0, noOfBytes);
 
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, byaddr, noOfBytes, 1, 0, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, byaddr, noOfBytes, 1, 0, EWriteRespone.WriteRead, wdatabyte);
             else
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noOfBytes, 1, 0, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noOfBytes, 1, 0, EWriteRespone.WriteRead, wdatabyte);
         }
         public void WriteBytes(byte byaddr)
         {
@@ -231,25 +231,25 @@ namespace PrilaVo
             Buffer.BlockCopy(this.oCAAZL161MMPShadow.MemoryMap, byaddr, wdatabyte, 0, 1);
 
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, byaddr, 1, 1, 0, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, byaddr, 1, 1, 0, EWriteRespone.WriteRead, wdatabyte);
             else
-                Protocol.Set.SensorWrite(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.RESPONSE, wdatabyte);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WriteRead, wdatabyte);
         }
 
         public override void Read(byte byaddr)
         {
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Get.SensorRead(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, byaddr, 1, 1, 0, EWriteRespone.RESPONSE, CommandHeaderType.T2);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, byaddr, 1, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             else
-                Protocol.Get.SensorRead(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.RESPONSE, CommandHeaderType.T2);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         public void ReadBytes(byte byaddr, byte Noofbytes)
         {
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Get.SensorRead(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, byaddr, Noofbytes, 1, 0, EWriteRespone.RESPONSE, CommandHeaderType.T2);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, byaddr, Noofbytes, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             else
-                Protocol.Get.SensorRead(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, Noofbytes, 1, 0, EWriteRespone.RESPONSE, CommandHeaderType.T2);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, Noofbytes, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         public override void ReadImage(byte delayBetweenConsecutiveRead = 0)
@@ -258,9 +258,9 @@ namespace PrilaVo
             // followed by a write covers the same registers. The delayBetweenConsecutiveRead
             // argument is not passed to the protocol call.
             if (oInterfaceSelection == ESensorInterface.SPI)
-                Protocol.Get.SensorRead(EWriteMode.BST_EP, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, 0x40, (byte)(byMemoryMapSize - 0x40), 1, 0, EWriteRespone.RESPONSE, CommandHeaderType.T2);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x0000, 0x40, (byte)(byMemoryMapSize - 0x40), 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             else
-                Protocol.Get.SensorRead(EWriteMode.BST_EP, ESensorInterfaceCS.INTSEL_NONE, bySensorID, AnalogSwitchState, usDeviceAddress, 0x40, (byte)(byMemoryMapSize - 0x40), 1, 0, EWriteRespone.RESPONSE, CommandHeaderType.T2);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, 0x40, (byte)(byMemoryMapSize - 0x40), 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         public ESensorInterfaceCS ChipSelect

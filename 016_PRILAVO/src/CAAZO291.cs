@@ -111,11 +111,11 @@ namespace PrilaVo {
             byValue[0] = value;
             if (oInterfaceSelection.Equals(ESensorInterface.I2C)) {
 
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.SPI, this.bySensorID,
-                    EONOFF.Enable, usDeviceAddress, addr, 1, 1, 0, EWriteRespone.Enable, byValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID,
+                    EONOFF.ON, usDeviceAddress, addr, 1, 1, 0, EWriteRespone.WriteRead, byValue);
             } else {
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.I2C, this.bySensorID,
-                    EONOFF.Enable, usDeviceAddress, addr, 1, 1, 0, EWriteRespone.Enable, byValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.bySensorID,
+                    EONOFF.ON, usDeviceAddress, addr, 1, 1, 0, EWriteRespone.WriteRead, byValue);
             }
 
 
@@ -132,11 +132,11 @@ namespace PrilaVo {
             byValue[0] = value;
             if (oInterfaceSelection.Equals(ESensorInterface.I2C)) {
 
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.SPI, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, addr, 1, 1, 0, writeresponse, byValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID,
+                EONOFF.ON, usDeviceAddress, addr, 1, 1, 0, writeresponse, byValue);
             } else {
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.I2C, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, addr, 1, 1, 0, writeresponse, byValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.bySensorID,
+                EONOFF.ON, usDeviceAddress, addr, 1, 1, 0, writeresponse, byValue);
             }
         }
 
@@ -150,13 +150,13 @@ namespace PrilaVo {
             byValue[0] = value;
             if(oInterfaceSelection.Equals(ESensorInterface.I2C)) {
                 // WriteTimes repeats the same single byte, with timedelay between writes.
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.SPI, this.bySensorID,
-                    EONOFF.Enable, usDeviceAddress, addr, 1, WriteTimes,
-                                                            timedelay, EWriteRespone.Enable, byValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID,
+                    EONOFF.ON, usDeviceAddress, addr, 1, WriteTimes,
+                                                            timedelay, EWriteRespone.WriteRead, byValue);
             } else {
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.I2C, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, addr, 1, WriteTimes,
-                                                    timedelay, EWriteRespone.Enable, byValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.bySensorID,
+                EONOFF.ON, usDeviceAddress, addr, 1, WriteTimes,
+                                                    timedelay, EWriteRespone.WriteRead, byValue);
             } 
         }
 
@@ -171,15 +171,15 @@ namespace PrilaVo {
             byte[] temp = new byte[noOfBytes];
             System.Buffer.BlockCopy(this.oCAAZO291MMPShadow.MemoryMap, addr, temp, 0, noOfBytes);
             if(oInterfaceSelection.Equals(ESensorInterface.I2C)) {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.Data,
-                ESensorInterfaceCS.SPI, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, addr,
-                                (ushort)noOfBytes, delay, EWriteRespone.Enable, temp);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode,
+                ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID,
+                EONOFF.ON, usDeviceAddress, addr,
+                                (ushort)noOfBytes, delay, EWriteRespone.WriteRead, temp);
             } else {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.Data,
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode,
                  ESensorInterfaceCS.I2C, this.bySensorID,
-                 EONOFF.Enable, usDeviceAddress, addr,
-                                 (ushort)noOfBytes, delay, EWriteRespone.Enable, temp);
+                 EONOFF.ON, usDeviceAddress, addr,
+                                 (ushort)noOfBytes, delay, EWriteRespone.WriteRead, temp);
             } 
         }
 
@@ -192,15 +192,15 @@ namespace PrilaVo {
             byte[] temp = new byte[1];
             temp[0] = value;
             if(oInterfaceSelection.Equals(ESensorInterface.I2C)) {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.Data,
-                ESensorInterfaceCS.SPI, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, addr,
-                                (ushort)1, delay, EWriteRespone.Enable, temp);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode,
+                ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID,
+                EONOFF.ON, usDeviceAddress, addr,
+                                (ushort)1, delay, EWriteRespone.WriteRead, temp);
             } else {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.Data,
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode,
                 ESensorInterfaceCS.I2C, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, addr,
-                                (ushort)1, delay, EWriteRespone.Enable, temp);
+                EONOFF.ON, usDeviceAddress, addr,
+                                (ushort)1, delay, EWriteRespone.WriteRead, temp);
             } 
         }
 
@@ -212,11 +212,11 @@ namespace PrilaVo {
             if(oInterfaceSelection.Equals(ESensorInterface.I2C)) {
                 // Sends shadow bytes from address 0 up to MemoryMapSize; the shadow array must be
                 // at least that long.
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.SPI, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, 0, (ushort)this.byMemoryMapSize, 1, 0, EWriteRespone.Enable, this.oCAAZO291MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID,
+                EONOFF.ON, usDeviceAddress, 0, (ushort)this.byMemoryMapSize, 1, 0, EWriteRespone.WriteRead, this.oCAAZO291MMPShadow.MemoryMap);
             } else {
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.I2C, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, 0, (ushort)this.byMemoryMapSize, 1, 0, EWriteRespone.Enable, this.oCAAZO291MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.bySensorID,
+                EONOFF.ON, usDeviceAddress, 0, (ushort)this.byMemoryMapSize, 1, 0, EWriteRespone.WriteRead, this.oCAAZO291MMPShadow.MemoryMap);
             } 
         }
 
@@ -229,11 +229,11 @@ namespace PrilaVo {
             System.Buffer.BlockCopy(this.oCAAZO291MMPShadow.MemoryMap, byaddr, temp, 0, noOfBytes);
             if(oInterfaceSelection.Equals(ESensorInterface.I2C)) {
 
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.SPI, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, byaddr, noOfBytes, 1, 0, EWriteRespone.Enable, temp);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID,
+                EONOFF.ON, usDeviceAddress, byaddr, noOfBytes, 1, 0, EWriteRespone.WriteRead, temp);
             } else {
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.I2C, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, byaddr, noOfBytes, 1, 0, EWriteRespone.Enable, temp);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.bySensorID,
+                EONOFF.ON, usDeviceAddress, byaddr, noOfBytes, 1, 0, EWriteRespone.WriteRead, temp);
             }
 
 
@@ -247,11 +247,11 @@ namespace PrilaVo {
             System.Buffer.BlockCopy(this.oCAAZO291MMPShadow.MemoryMap, byaddr, temp, 0, 1);
             if(oInterfaceSelection.Equals(ESensorInterface.I2C)) {
 
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.SPI, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.Enable, temp);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID,
+                EONOFF.ON, usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WriteRead, temp);
             } else {
-                Protocol.Set.SensorWrite(EWriteMode.Data, ESensorInterfaceCS.I2C, this.bySensorID,
-                EONOFF.Enable, usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.Enable, temp);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.bySensorID,
+                EONOFF.ON, usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WriteRead, temp);
             }
 
 
@@ -264,13 +264,13 @@ namespace PrilaVo {
         public void Read(byte byaddr) {
             // Only sends the read request; the returned data is not handled in this method.
             if(oInterfaceSelection.Equals(ESensorInterface.I2C)) {
-                Protocol.Get.SensorRead(EWriteMode.Data, ESensorInterfaceCS.SPI, this.bySensorID, EONOFF.Enable,
-                                              usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.Enable, CommandHeaderType.GetSensorRead);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID, EONOFF.ON,
+                                              usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
 
 
             } else {
-                Protocol.Get.SensorRead(EWriteMode.Data, ESensorInterfaceCS.I2C, this.bySensorID, EONOFF.Enable,
-                                              usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.Enable, CommandHeaderType.GetSensorRead);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.bySensorID, EONOFF.ON,
+                                              usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
 
             }
         }
@@ -281,11 +281,11 @@ namespace PrilaVo {
         /// <param name="byaddr">Address of the shadow location</param>
         public void ReadBytes(byte byaddr, byte NoofBytes) {
             if(oInterfaceSelection.Equals(ESensorInterface.I2C)) {
-                Protocol.Get.SensorRead(EWriteMode.Data, ESensorInterfaceCS.SPI, this.bySensorID, EONOFF.Enable,
-                         usDeviceAddress, byaddr, NoofBytes, 1, 0, EWriteRespone.Enable, CommandHeaderType.GetSensorRead);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID, EONOFF.ON,
+                         usDeviceAddress, byaddr, NoofBytes, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             } else {
-                Protocol.Get.SensorRead(EWriteMode.Data, ESensorInterfaceCS.I2C, this.bySensorID, EONOFF.Enable,
-                        usDeviceAddress, byaddr, NoofBytes, 1, 0, EWriteRespone.Enable, CommandHeaderType.GetSensorRead);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.bySensorID, EONOFF.ON,
+                        usDeviceAddress, byaddr, NoofBytes, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
 
 
@@ -296,11 +296,11 @@ namespace PrilaVo {
         /// </summary>
         public void ReadBytes(byte byaddr, byte NoofBytes, byte Delay) {
             if(oInterfaceSelection.Equals(ESensorInterface.I2C)) {
-                Protocol.Get.SensorRead(EWriteMode.Data, ESensorInterfaceCS.SPI, this.bySensorID, EONOFF.Enable,
-                         usDeviceAddress, byaddr, NoofBytes, 1, Delay, EWriteRespone.Enable, CommandHeaderType.GetSensorRead);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID, EONOFF.ON,
+                         usDeviceAddress, byaddr, NoofBytes, 1, Delay, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             } else {
-                Protocol.Get.SensorRead(EWriteMode.Data, ESensorInterfaceCS.I2C, this.bySensorID, EONOFF.Enable,
-                         usDeviceAddress, byaddr, NoofBytes, 1, Delay, EWriteRespone.Enable, CommandHeaderType.GetSensorRead);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.bySensorID, EONOFF.ON,
+                         usDeviceAddress, byaddr, NoofBytes, 1, Delay, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
 
 
@@ -312,11 +312,11 @@ namespace PrilaVo {
         public void ReadImage() {
             // Requests MemoryMapSize bytes starting from register 0.
             if(oInterfaceSelection.Equals(ESensorInterface.I2C)) {
-                Protocol.Get.SensorRead(EWriteMode.Data, ESensorInterfaceCS.SPI, this.bySensorID, EONOFF.Enable,
-                    usDeviceAddress, 0, (ushort)this.byMemoryMapSize, 1, 0, EWriteRespone.Enable, CommandHeaderType.GetSensorRead);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, this.bySensorID, EONOFF.ON,
+                    usDeviceAddress, 0, (ushort)this.byMemoryMapSize, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             } else {
-                Protocol.Get.SensorRead(EWriteMode.Data, ESensorInterfaceCS.I2C, this.bySensorID, EONOFF.Enable,
-                    usDeviceAddress, 0, (ushort)this.byMemoryMapSize, 1, 0, EWriteRespone.Enable, CommandHeaderType.GetSensorRead);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.bySensorID, EONOFF.ON,
+                    usDeviceAddress, 0, (ushort)this.byMemoryMapSize, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 		#endregion

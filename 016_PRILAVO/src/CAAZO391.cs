@@ -150,19 +150,19 @@ namespace PrilaVo
         #region Write
         public void Write(byte addr, byte value)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // In SPI mode the register address is sent as addr minus 128, so 0x85 (133) goes
                 // out as 5. Addresses below 128 wrap around in the byte cast, for example 5
                 // becomes 133. The I2C branch sends the address unchanged.
                 addr = (byte)((int)addr - 128);
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, addr, 1, 1, 0, EWriteRespone.OkStatus, new byte[1] { value });
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, addr, 1, 1, 0, EWriteRespone.WriteRead, new byte[1] { value });
             }
             else
             {
                 // The I2C path always uses CS_0 and the shared DeviceAddress, and ignores
                 // ChipSelect. The SPI path passes 0 as the device address.
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, 1, 0, EWriteRespone.OkStatus, new byte[1] { value });
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, 1, 0, EWriteRespone.WriteRead, new byte[1] { value });
             }
         }
         /// <summary>
@@ -173,14 +173,14 @@ namespace PrilaVo
         /// <param name="writeresponse"></param>
         public void Write(byte addr, byte value, EWriteRespone writeresponse)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 addr = (byte)((int)addr - 128);
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, addr, 1, 1, 0, writeresponse, new byte[1] { value });
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, addr, 1, 1, 0, writeresponse, new byte[1] { value });
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, 1, 0, writeresponse, new byte[1] { value });
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, 1, 0, writeresponse, new byte[1] { value });
             }
         }
         /// <summary>
@@ -192,14 +192,14 @@ namespace PrilaVo
         /// <param name="timedelay"></param>
         public void Write(byte addr, byte value, byte writeTimes, byte timedelay)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 addr = (byte)((int)addr - 128);
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, addr, 1, writeTimes, timedelay, EWriteRespone.OkStatus, new byte[1] { value });
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, addr, 1, writeTimes, timedelay, EWriteRespone.WriteRead, new byte[1] { value });
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, writeTimes, timedelay, EWriteRespone.OkStatus, new byte[1] { value });
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, writeTimes, timedelay, EWriteRespone.WriteRead, new byte[1] { value });
             }
         }
         /// <summary>
@@ -207,7 +207,7 @@ namespace PrilaVo
         /// </summary>
         /// <param name="addr"></param>
         /// <param name="noOfBytes"></param>
-        /// param responce will be always EWriteRespone.OK status to confirm SPI transaction status
+        /// param responce will be always EWriteRespone.WriteRead status to confirm SPI transaction status
         public void WriteDelayRead(byte addr, byte noOfBytes, ushort delay)
         {
             byte[] data = new byte[noOfBytes];
@@ -216,14 +216,14 @@ namespace PrilaVo
             // shadow map.
             System.Buffer.BlockCopy(OCAAZO391MMPShadow.MemoryMap, addr, data, 0, noOfBytes);
             
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 addr = (byte)((int)addr - 128);
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, addr, noOfBytes, delay, EWriteRespone.OkStatus, data);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, addr, noOfBytes, delay, EWriteRespone.WriteRead, data);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, addr, noOfBytes, delay, EWriteRespone.OkStatus, data);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, noOfBytes, delay, EWriteRespone.WriteRead, data);
             }
         }
         /// <summary>
@@ -237,14 +237,14 @@ namespace PrilaVo
             // Unlike WriteDelayRead, this sends the given value and does not read the shadow map.
             byte[] data = new byte[1];
             data[0] = value;
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 addr = (byte)((int)addr - 128);
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, addr, 1, delay, EWriteRespone.OkStatus, data);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, addr, 1, delay, EWriteRespone.WriteRead, data);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, delay, EWriteRespone.OkStatus, data);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 1, delay, EWriteRespone.WriteRead, data);
             }
         }
         /// <summary>
@@ -252,16 +252,16 @@ namespace PrilaVo
         /// </summary>
         public void WriteImage()
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // The image is sent from register 0 without the SPI subtraction, and its length is
                 // byMemoryMapSize bytes taken from the shadow map. Put any changes into the shadow
                 // map before calling this.
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, 0, byMemoryMapSize, 1, 0, EWriteRespone.OkStatus, OCAAZO391MMPShadow.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, 0, byMemoryMapSize, 1, 0, EWriteRespone.WriteRead, OCAAZO391MMPShadow.MemoryMap);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, 0, byMemoryMapSize, 1, 0, EWriteRespone.OkStatus, OCAAZO391MMPShadow.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, 0, byMemoryMapSize, 1, 0, EWriteRespone.WriteRead, OCAAZO391MMPShadow.MemoryMap);
             }
         }
         /// <summary>
@@ -276,14 +276,14 @@ namespace PrilaVo
             // Copy from the shadow map while byaddr still holds the unmasked address. Moving the
             // SPI subtraction above this line would read the wrong slice of the shadow map.
             System.Buffer.BlockCopy(OCAAZO391MMPShadow.MemoryMap, byaddr, OpData, 0, noOfBytes);
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 byaddr = (byte)((int)byaddr - 128);
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, (byte)byaddr, noOfBytes, 1, 0, EWriteRespone.OkStatus, OpData);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, (byte)byaddr, noOfBytes, 1, 0, EWriteRespone.WriteRead, OpData);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, (byte)byaddr, noOfBytes, 1, 0, EWriteRespone.OkStatus, OpData);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, (byte)byaddr, noOfBytes, 1, 0, EWriteRespone.WriteRead, OpData);
             }
         }
         /// <summary>
@@ -296,14 +296,14 @@ namespace PrilaVo
         {
             byte[] opdata = new byte[noOfBytes];
             System.Buffer.BlockCopy(OCAAZO391MMPShadow.MemoryMap, byaddr, opdata, 0, noOfBytes);
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 byaddr = (byte)((int)byaddr - 128);//For SPI the address shoud be masked by subtracting 128.
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, (byte)byaddr, noOfBytes, 1, 0, writeresponse, opdata);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, (byte)byaddr, noOfBytes, 1, 0, writeresponse, opdata);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, (byte)byaddr, noOfBytes, 1, 0, writeresponse, opdata);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, (byte)byaddr, noOfBytes, 1, 0, writeresponse, opdata);
             }
         }
         /// <summary>
@@ -316,14 +316,14 @@ namespace PrilaVo
             // The single byte comes from the shadow map at the unmasked address, so it must be set
             // there before calling.
             System.Buffer.BlockCopy(OCAAZO391MMPShadow.MemoryMap, byaddr, opdata, 0, 1);
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 byaddr = (byte)((int)byaddr - 128);//For SPI the address shoud be masked by subtracting 128.
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, (byte)byaddr, 1, 1, 0, EWriteRespone.OkStatus, opdata);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, (byte)byaddr, 1, 1, 0, EWriteRespone.WriteRead, opdata);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, (byte)byaddr, 1, 1, 0, EWriteRespone.OkStatus, opdata);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, (byte)byaddr, 1, 1, 0, EWriteRespone.WriteRead, opdata);
             }
         }
         #endregion
@@ -338,14 +338,14 @@ namespace PrilaVo
             {
                 // The bus interface is switched only when enableASWforSPI is true. The wait and
                 // the mode flag below apply either way.
-                Protocol.Set.Interface(ESensorInterface.SPI_MODE, ESDOState.PULL_DOWN);
+                Protocol.Set.Interface(ESensorInterface.SPI, ESDOState.Low);
             }
 
             // The 800 ms pause comes before the mode flag changes, so later Write and Read calls
             // pick the SPI path only after the wait.
             Thread.Sleep(800);
 
-            oInterfaceSelection = ESensorInterface.SPI_MODE;
+            oInterfaceSelection = ESensorInterface.SPI;
         }
         /// <summary>
         /// Configure sensor for I2C interface,Use the ASW State of the sensor, allow to assert SDA and SCL pin, Inform sensor that BMC want to communcate over I2C,
@@ -356,18 +356,18 @@ namespace PrilaVo
             // switched, which is the reverse of the SPI order.
             Thread.Sleep(800);
 
-            oInterfaceSelection = ESensorInterface.I2C_MODE;
+            oInterfaceSelection = ESensorInterface.I2C;
 
             if (enableASWforI2C)
             {
                 // An sdoValue of 0 selects pull-down, and any other value selects pull-up.
                 if( sdoValue == 0)
                 {
-                    Protocol.Set.Interface(ESensorInterface.I2C_MODE, ESDOState.PULL_DOWN);
+                    Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.Low);
                 }
                 else
                 {
-                    Protocol.Set.Interface(ESensorInterface.I2C_MODE, ESDOState.PULL_UP);
+                    Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.High);
                 }
 
             }
@@ -396,15 +396,15 @@ namespace PrilaVo
         /// <param name="byaddr"></param>
         public void Read(byte byaddr)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // Read paths pass byaddr through unchanged in both modes. Unlike the write paths,
                 // no 128 is subtracted for SPI.
-                Protocol.Get.SensorRead(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, byaddr, 1, 1, 0, EWriteRespone.OkStatus);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, byaddr, 1, 1, 0, EWriteRespone.WriteRead);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.OkStatus);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WriteRead);
             }
         }
         /// <summary>
@@ -414,15 +414,15 @@ namespace PrilaVo
         /// <param name="noofBytes"></param>
         public void ReadBytes(byte byaddr, byte noofBytes)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // This overload uses ReadWithoutRestart, while the other reads use
-                // EWriteMode.Write.
-                Protocol.Get.SensorRead(EWriteMode.ReadWithoutRestart, ChipSelect, bySensorID, AnalogSwitchState, 0, byaddr, noofBytes, 1, 0, EWriteRespone.OkStatus);
+                // EWriteMode.NormalMode.
+                Protocol.Get.SensorRead(EWriteMode.BurstMode, ChipSelect, bySensorID, AnalogSwitchState, 0, byaddr, noofBytes, 1, 0, EWriteRespone.WriteRead);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.ReadWithoutRestart, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noofBytes, 1, 0, EWriteRespone.OkStatus);
+                Protocol.Get.SensorRead(EWriteMode.BurstMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noofBytes, 1, 0, EWriteRespone.WriteRead);
             }
         }
         /// <summary>
@@ -433,14 +433,14 @@ namespace PrilaVo
         /// <param name="delay"></param>
         public void ReadBytes(byte byaddr, byte noofBytes, byte delay)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // Here delay is passed to the protocol call, while every other read passes 0.
-                Protocol.Get.SensorRead(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, byaddr, noofBytes, 1, delay, EWriteRespone.OkStatus);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, byaddr, noofBytes, 1, delay, EWriteRespone.WriteRead);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noofBytes, 1, delay, EWriteRespone.OkStatus);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noofBytes, 1, delay, EWriteRespone.WriteRead);
             }
         }
         /// <summary>
@@ -448,15 +448,15 @@ namespace PrilaVo
         /// </summary>
         public void ReadImage()
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.SPI_MODE))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // This reads byMemoryMapSize bytes starting at register 0. These methods return
                 // nothing; they only issue the request.
-                Protocol.Get.SensorRead(EWriteMode.Write, ChipSelect, bySensorID, AnalogSwitchState, 0, 0, byMemoryMapSize, 1, 0, EWriteRespone.OkStatus);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0, 0, byMemoryMapSize, 1, 0, EWriteRespone.WriteRead);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.Write, ESensorInterfaceCS.CS_0, bySensorID, AnalogSwitchState, usDeviceAddress, 0, byMemoryMapSize, 1, 0, EWriteRespone.OkStatus);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, 0, byMemoryMapSize, 1, 0, EWriteRespone.WriteRead);
             }
         }
         /// <summary>

@@ -181,10 +181,10 @@ namespace PrilaVo
         public override void Write(byte addr, byte value)
 		{
 			var byteArray = new []{value};
-		    if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+		    if (oInterfaceSelection.Equals(ESensorInterface.SPI))
 		    {
-		        Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState,
-		            0, addr, 1,1,0, EWriteRespone.WRITE_RESPONSE_ENABLE, byteArray);
+		        Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState,
+		            0, addr, 1,1,0, EWriteRespone.WriteRead, byteArray);
 
                 // In chip-select mode the first sensor uses ChipSelect. Each further sensor i uses
                 // csPin[i] and the ID bySensorID + i, so csPin must have at least NumberOfSensors
@@ -196,9 +196,9 @@ namespace PrilaVo
                     {
                         // The cast to byte wraps around, so bySensorID + i above 255 goes back to
                         // a low ID.
-                        Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i], (byte)(bySensorID + i),
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, csPin[i], (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, addr, 1,1,0, EWriteRespone.WRITE_RESPONSE_DISABLE, byteArray);
+                            0, addr, 1,1,0, EWriteRespone.WriteOnly, byteArray);
                         Thread.Sleep(100);
                     }
 
@@ -208,8 +208,8 @@ namespace PrilaVo
 		    {
                 // On the bus interface the write uses usDeviceAddress and no chip select. The
                 // address 0 is passed only in chip-select mode.
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState,
-		            usDeviceAddress, addr, 1,1,0, EWriteRespone.WRITE_RESPONSE_ENABLE, byteArray);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState,
+		            usDeviceAddress, addr, 1,1,0, EWriteRespone.WriteRead, byteArray);
             }
 			// A 1 ms pause after each single-byte write, before the next command.
 			Thread.Sleep(1);
@@ -224,9 +224,9 @@ namespace PrilaVo
         public override void Write(byte addr, byte value, EWriteRespone writeresponse)
         {
             var byteArray = new [] { value };
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState,
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState,
                     0, addr, 1, 1, 0,writeresponse, byteArray);
 
                 // The same fan-out as the basic Write, except that every sensor gets the caller's
@@ -235,7 +235,7 @@ namespace PrilaVo
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
                     {
-                        Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i], (byte)(bySensorID + i),
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, csPin[i], (byte)(bySensorID + i),
                             AnalogSwitchState,
                             0, addr, 1, 1, 0, writeresponse, byteArray);
                         Thread.Sleep(100);
@@ -245,7 +245,7 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState,
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState,
                     usDeviceAddress, addr, 1, 1, 0, writeresponse, byteArray);
             }
             Thread.Sleep(1);
@@ -261,18 +261,18 @@ namespace PrilaVo
         public override void Write(byte addr, byte value, byte WriteTimes, byte timedelay)
         {
             var byteArray = new[] { value };
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState,
-                    0, addr, 1, WriteTimes, timedelay, EWriteRespone.WRITE_RESPONSE_ENABLE, byteArray);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState,
+                    0, addr, 1, WriteTimes, timedelay, EWriteRespone.WriteRead, byteArray);
 
                 if (NumberOfSensors > 1)
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
                     {
-                        Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i], (byte)(bySensorID + i),
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, csPin[i], (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, addr, 1, WriteTimes, timedelay, EWriteRespone.WRITE_RESPONSE_DISABLE, byteArray);
+                            0, addr, 1, WriteTimes, timedelay, EWriteRespone.WriteOnly, byteArray);
                         Thread.Sleep(100);
                     }
 
@@ -280,8 +280,8 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState,
-                    usDeviceAddress, addr, 1, WriteTimes, timedelay, EWriteRespone.WRITE_RESPONSE_ENABLE, byteArray);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState,
+                    usDeviceAddress, addr, 1, WriteTimes, timedelay, EWriteRespone.WriteRead, byteArray);
             }
             Thread.Sleep(1);
 
@@ -299,19 +299,19 @@ namespace PrilaVo
             // + noOfBytes goes past the end of the shadow map.
             byte[] s = new byte[noOfBytes];
             System.Buffer.BlockCopy(oCAAZZ366MMPShadow.MemoryMap, (int)addr, (Array)s, 0, noOfBytes);
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID,
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID,
                     AnalogSwitchState,
-                    0, addr, noOfBytes, delay, EWriteRespone.WRITE_RESPONSE_ENABLE, s);
+                    0, addr, noOfBytes, delay, EWriteRespone.WriteRead, s);
                 if (NumberOfSensors > 1)
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
                     {
-                        Protocol.Set.SensorWriteDelayRead(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i],
+                        Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, csPin[i],
                             (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, addr, noOfBytes, delay, EWriteRespone.WRITE_RESPONSE_DISABLE, s);
+                            0, addr, noOfBytes, delay, EWriteRespone.WriteOnly, s);
                         Thread.Sleep(100);
                     }
 
@@ -319,9 +319,9 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID,
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID,
                     AnalogSwitchState,
-                    usDeviceAddress, addr, noOfBytes, delay, EWriteRespone.WRITE_RESPONSE_ENABLE, s);
+                    usDeviceAddress, addr, noOfBytes, delay, EWriteRespone.WriteRead, s);
             }
         }
 
@@ -334,20 +334,20 @@ namespace PrilaVo
         public override void WriteDelayReadValue(byte addr, byte value, ushort delay)
         {
             var byteArray = new [] { value };
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID,
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID,
                     AnalogSwitchState,
-                    0, addr, 1, delay, EWriteRespone.WRITE_RESPONSE_ENABLE, byteArray);
+                    0, addr, 1, delay, EWriteRespone.WriteRead, byteArray);
                 if (NumberOfSensors > 1)
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
                     {
                         
-                        Protocol.Set.SensorWriteDelayRead(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i],
+                        Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, csPin[i],
                             (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, addr, 1, delay, EWriteRespone.WRITE_RESPONSE_DISABLE, byteArray);
+                            0, addr, 1, delay, EWriteRespone.WriteOnly, byteArray);
                         Thread.Sleep(100);
                     }
 
@@ -355,9 +355,9 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID,
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID,
                     AnalogSwitchState,
-                    usDeviceAddress, addr, 1, delay, EWriteRespone.WRITE_RESPONSE_ENABLE, byteArray);
+                    usDeviceAddress, addr, 1, delay, EWriteRespone.WriteRead, byteArray);
             }
         }
 
@@ -366,20 +366,20 @@ namespace PrilaVo
 	    /// </summary>
         public override void WriteImage()
 		{
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // Sends the whole shadow image, byMemoryMapSize bytes starting at register 0. The
                 // pause is before each further sensor rather than after it.
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState, 0,
-                0x00, byMemoryMapSize,1,0, EWriteRespone.WRITE_RESPONSE_ENABLE, oCAAZZ366MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0,
+                0x00, byMemoryMapSize,1,0, EWriteRespone.WriteRead, oCAAZZ366MMPShadow.MemoryMap);
                 if (NumberOfSensors > 1)
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
                     {
                         Thread.Sleep(100);
-                        Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i], (byte)(bySensorID + i),
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, csPin[i], (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, 0x00, byMemoryMapSize, 1, 0, EWriteRespone.WRITE_RESPONSE_DISABLE,
+                            0, 0x00, byMemoryMapSize, 1, 0, EWriteRespone.WriteOnly,
                             oCAAZZ366MMPShadow.MemoryMap);
 
                     }
@@ -388,8 +388,8 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState, usDeviceAddress,
-                                0x00, byMemoryMapSize, 1, 0, EWriteRespone.WRITE_RESPONSE_ENABLE, oCAAZZ366MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress,
+                                0x00, byMemoryMapSize, 1, 0, EWriteRespone.WriteRead, oCAAZZ366MMPShadow.MemoryMap);
             }
             
             // Waits 4 ms per image byte, so 127 bytes gives 508 ms.
@@ -401,20 +401,20 @@ namespace PrilaVo
         /// </summary>
         public override void WriteImage(byte noOfBytes, byte numberOfTimesToWrite = 1, byte delayBetweenWrite = 0)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // Always sends the full image of byMemoryMapSize bytes. noOfBytes sets only the
                 // pauses, 4 ms per byte, both between sensors and at the end.
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState, 0,
-                0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_ENABLE, oCAAZZ366MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0,
+                0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, oCAAZZ366MMPShadow.MemoryMap);
                 if (NumberOfSensors > 1)
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
                     {
                         Thread.Sleep(noOfBytes * 4);
-                        Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i], (byte)(bySensorID + i),
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, csPin[i], (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, 0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_DISABLE,
+                            0, 0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly,
                             oCAAZZ366MMPShadow.MemoryMap);
 
 
@@ -424,8 +424,8 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState, usDeviceAddress,
-                                0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_ENABLE, oCAAZZ366MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress,
+                                0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, oCAAZZ366MMPShadow.MemoryMap);
             }
             Thread.Sleep(noOfBytes * 4);
         }
@@ -442,18 +442,18 @@ namespace PrilaVo
             // sending it.
             byte[] s = new byte[noOfBytes];
             System.Buffer.BlockCopy(oCAAZZ366MMPShadow.MemoryMap, (int)byaddr, (Array)s, 0, noOfBytes);
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState, 0,
-                byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_ENABLE, s);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0,
+                byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, s);
                 if (NumberOfSensors > 1)
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
                     {
                         Thread.Sleep(noOfBytes * 4);
-                        Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i], (byte)(bySensorID + i),
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, csPin[i], (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_DISABLE, s);
+                            0, byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, s);
                         
                     }
 
@@ -461,8 +461,8 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState, usDeviceAddress,
-                                byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_ENABLE, s);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress,
+                                byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, s);
             }
             Thread.Sleep(noOfBytes * 4);
         }
@@ -478,19 +478,19 @@ namespace PrilaVo
             byte[] s = new byte[noOfBytes];
             // The same as WriteBytes, but the bytes come from the non-shadow image oCAAZZ366MMP.
             System.Buffer.BlockCopy(oCAAZZ366MMP.MemoryMap, (int)byaddr, (Array)s, 0, noOfBytes);
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState,
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState,
                     0,
-                    byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_ENABLE, s);
+                    byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, s);
                 if (NumberOfSensors > 1)
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
                     {
                         Thread.Sleep(noOfBytes * 4);
-                        Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i], (byte)(bySensorID + i),
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, csPin[i], (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_DISABLE, s);
+                            0, byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, s);
 
                     }
 
@@ -498,9 +498,9 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState,
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState,
                     usDeviceAddress,
-                    byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_ENABLE, s);
+                    byaddr, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, s);
             }
             Thread.Sleep(noOfBytes * 4);
         }
@@ -512,20 +512,20 @@ namespace PrilaVo
         /// <param name="delay"></param>
         public void WriteDelayReadBytes(byte addr, byte[] values, ushort delay)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // The byte count is values.Count() cast to byte, so arrays longer than 255 bytes
                 // are cut short in the count.
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState, 0,
-                addr, (byte)values.Count(), delay, EWriteRespone.WRITE_RESPONSE_ENABLE, values);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0,
+                addr, (byte)values.Count(), delay, EWriteRespone.WriteRead, values);
                 if (NumberOfSensors > 1)
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
                     {
-                        Protocol.Set.SensorWriteDelayRead(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i],
+                        Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, csPin[i],
                             (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, addr, (byte)values.Count(), delay, EWriteRespone.WRITE_RESPONSE_DISABLE, values);
+                            0, addr, (byte)values.Count(), delay, EWriteRespone.WriteOnly, values);
                         Thread.Sleep(100);
                     }
 
@@ -533,8 +533,8 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState, usDeviceAddress,
-                                addr, (byte)values.Count(), delay, EWriteRespone.WRITE_RESPONSE_ENABLE, values);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress,
+                                addr, (byte)values.Count(), delay, EWriteRespone.WriteRead, values);
             }
             // Waits 4 ms per byte after the last sensor, so 10 bytes waits 40 ms.
             Thread.Sleep(values.Count() * 4);
@@ -547,10 +547,10 @@ namespace PrilaVo
         /// <param name="values"></param>
         public override void WriteBytes(byte addr, byte[] values, byte numberOfTimesToWrite = 1, byte delayBetweenWrite = 0)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState,
-                    0, addr, (byte)values.Count(), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_ENABLE, values);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState,
+                    0, addr, (byte)values.Count(), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, values);
                 if (NumberOfSensors > 1)
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
@@ -558,9 +558,9 @@ namespace PrilaVo
                         // The cast to byte truncates the count before the multiply. For example,
                         // 300 values become 44, which waits 176 ms.
                         Thread.Sleep((byte)values.Count() * 4);
-                        Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i], (byte)(bySensorID + i),
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, csPin[i], (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, addr, (byte)values.Count(), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_DISABLE, values);
+                            0, addr, (byte)values.Count(), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, values);
 
                     }
 
@@ -568,8 +568,8 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState,
-                    usDeviceAddress, addr, (byte)values.Count(), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WRITE_RESPONSE_ENABLE, values);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState,
+                    usDeviceAddress, addr, (byte)values.Count(), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, values);
             }
             Thread.Sleep((byte)values.Count() * 4);
         }
@@ -585,17 +585,17 @@ namespace PrilaVo
             byte noOfBytes = 1;
             byte[] s = new byte[noOfBytes];
             System.Buffer.BlockCopy(oCAAZZ366MMPShadow.MemoryMap, (int)byaddr, (Array)s, 0, noOfBytes);
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState, 0,
-                byaddr, noOfBytes, 1, 0, EWriteRespone.WRITE_RESPONSE_ENABLE, s);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0,
+                byaddr, noOfBytes, 1, 0, EWriteRespone.WriteRead, s);
                 if (NumberOfSensors > 1)
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
                     {
-                        Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, csPin[i], (byte)(bySensorID + i),
+                        Protocol.Set.SensorWrite(EWriteMode.NormalMode, csPin[i], (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, byaddr, noOfBytes, 1, 0, EWriteRespone.WRITE_RESPONSE_DISABLE, s);
+                            0, byaddr, noOfBytes, 1, 0, EWriteRespone.WriteOnly, s);
                         Thread.Sleep(100);
                     }
 
@@ -603,8 +603,8 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState, usDeviceAddress,
-                                byaddr, noOfBytes, 1, 0, EWriteRespone.WRITE_RESPONSE_ENABLE, s);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress,
+                                byaddr, noOfBytes, 1, 0, EWriteRespone.WriteRead, s);
             }
             Thread.Sleep(noOfBytes);
         }
@@ -616,17 +616,17 @@ namespace PrilaVo
         /// </summary>
         public override void Read(byte byaddr)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // A read goes only to the first sensor, even when several sensors are chained. The
                 // result is not returned here.
-                Protocol.Get.SensorRead(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState,
-                    0, byaddr, 1, 1, 0, EWriteRespone.WRITE_RESPONSE_ENABLE, CommandHeaderType.STREAMING_CSPIN);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState,
+                    0, byaddr, 1, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState,
-                    usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WRITE_RESPONSE_ENABLE, CommandHeaderType.STREAMING_CSPIN);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState,
+                    usDeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             
 
@@ -639,15 +639,15 @@ namespace PrilaVo
         /// <param name="NoofBytes"></param>
         public void ReadBytes(byte byaddr, byte NoofBytes)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Get.SensorRead(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState,
-                    0, byaddr, NoofBytes, 1, 0, EWriteRespone.WRITE_RESPONSE_ENABLE, CommandHeaderType.STREAMING_CSPIN);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState,
+                    0, byaddr, NoofBytes, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState,
-                    usDeviceAddress, byaddr, NoofBytes, 1, 0, EWriteRespone.WRITE_RESPONSE_ENABLE, CommandHeaderType.STREAMING_CSPIN);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState,
+                    usDeviceAddress, byaddr, NoofBytes, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             
         }
@@ -659,15 +659,15 @@ namespace PrilaVo
         /// <param name="NoofBytes"></param>
         public void ReadBytes(byte byaddr, byte NoofBytes, byte Delay)
         {
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Get.SensorRead(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState,
-                    0, byaddr, NoofBytes, 1, Delay, EWriteRespone.WRITE_RESPONSE_ENABLE, CommandHeaderType.STREAMING_CSPIN);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState,
+                    0, byaddr, NoofBytes, 1, Delay, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState,
-                    usDeviceAddress, byaddr, NoofBytes, 1, Delay, EWriteRespone.WRITE_RESPONSE_ENABLE, CommandHeaderType.STREAMING_CSPIN);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState,
+                    usDeviceAddress, byaddr, NoofBytes, 1, Delay, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
 
         }
@@ -677,16 +677,16 @@ namespace PrilaVo
         /// </summary>
         public override void ReadImage(byte delayBetweenConsecutiveRead = 0)
 		{
-            if (oInterfaceSelection.Equals(ESensorInterface.CS_ESensorInterface))
+            if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // Reads the whole image of byMemoryMapSize bytes starting at register 0.
-                Protocol.Get.SensorRead(EWriteMode.ADDR_AND_DATA_WRITE, ChipSelect, bySensorID, AnalogSwitchState,
-                    0, 0x00, byMemoryMapSize, 1, delayBetweenConsecutiveRead, EWriteRespone.WRITE_RESPONSE_ENABLE, CommandHeaderType.STREAMING_CSPIN);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState,
+                    0, 0x00, byMemoryMapSize, 1, delayBetweenConsecutiveRead, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.ADDR_AND_DATA_WRITE, ESensorInterfaceCS.CS_NONE, bySensorID, AnalogSwitchState,
-                    usDeviceAddress, 0x00, byMemoryMapSize, 1, delayBetweenConsecutiveRead, EWriteRespone.WRITE_RESPONSE_ENABLE, CommandHeaderType.STREAMING_CSPIN);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState,
+                    usDeviceAddress, 0x00, byMemoryMapSize, 1, delayBetweenConsecutiveRead, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
            
 		}

@@ -204,11 +204,11 @@ namespace PrilaVo
             // Every transfer method below repeats this split, so a change to one branch must be
             // mirrored in all of them.
             if (oInterfaceSelection.Equals(ESensorInterface.I2C))
-            { Protocol.Set.SensorWrite(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01, 0x01, 0x00, EWriteRespone.DoNotRespond, s);
+            { Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01, 0x01, 0x00, EWriteRespone.WriteOnly, s);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01, 0x01, 0x00, EWriteRespone.DoNotRespond, s);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01, 0x01, 0x00, EWriteRespone.WriteOnly, s);
             }
         }
         /// <summary>
@@ -222,11 +222,11 @@ namespace PrilaVo
             byte[] s = new byte[1] { value };
             if (oInterfaceSelection.Equals(ESensorInterface.I2C))
             {
-                Protocol.Set.SensorWrite(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01, 0x01, 0x00, writeresponse, s);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01, 0x01, 0x00, writeresponse, s);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01, 0x01, 0x00, writeresponse, s);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01, 0x01, 0x00, writeresponse, s);
             }
         }
 
@@ -239,12 +239,12 @@ namespace PrilaVo
             byte[] s = new byte[1] { value };
             if (oInterfaceSelection.Equals(ESensorInterface.I2C))
             {
-            { Protocol.Set.SensorWrite(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01, WriteTimes, timedelay, EWriteRespone.DoNotRespond, s);
+            { Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01, WriteTimes, timedelay, EWriteRespone.WriteOnly, s);
             }
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01, WriteTimes, timedelay, EWriteRespone.DoNotRespond, s);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01, WriteTimes, timedelay, EWriteRespone.WriteOnly, s);
             }
         }
 
@@ -260,11 +260,11 @@ namespace PrilaVo
             // call for the new values to be sent.
             Buffer.BlockCopy(oCAT8267MMPShadow.MemoryMap, addr, s, 0, noOfBytes);
             if (oInterfaceSelection.Equals(ESensorInterface.I2C))
-            { Protocol.Set.SensorWriteDelayRead(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, noOfBytes, delay, EWriteRespone.DoNotRespond, s);
+            { Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, noOfBytes, delay, EWriteRespone.WriteOnly, s);
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, addr, noOfBytes, delay, EWriteRespone.DoNotRespond, s);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, addr, noOfBytes, delay, EWriteRespone.WriteOnly, s);
             }
         }
 
@@ -276,11 +276,11 @@ namespace PrilaVo
         {
             byte[] s = new byte[1] { value };
             if (oInterfaceSelection.Equals(ESensorInterface.I2C))
-            { Protocol.Set.SensorWriteDelayRead(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01, delay, EWriteRespone.DoNotRespond, s);
+            { Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01, delay, EWriteRespone.WriteOnly, s);
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01, delay, EWriteRespone.DoNotRespond, s);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01, delay, EWriteRespone.WriteOnly, s);
             }
         }
 
@@ -292,11 +292,11 @@ namespace PrilaVo
         {
             if (oInterfaceSelection.Equals(ESensorInterface.I2C))
             {
-                Protocol.Set.SensorWrite(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, 0x01, 0x00, EWriteRespone.DoNotRespond, oCAT8267MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, 0x01, 0x00, EWriteRespone.WriteOnly, oCAT8267MMPShadow.MemoryMap);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, 0x01, 0x00, EWriteRespone.DoNotRespond, oCAT8267MMPShadow.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, 0x01, 0x00, EWriteRespone.WriteOnly, oCAT8267MMPShadow.MemoryMap);
             }
         }
 
@@ -314,12 +314,12 @@ namespace PrilaVo
                 // Same bounds rule as WriteDelayRead: byaddr + noOfBytes must not exceed the
                 // length of the shadow MemoryMap.
                 Buffer.BlockCopy(oCAT8267MMPShadow.MemoryMap, byaddr, s, 0, noOfBytes);
-                Protocol.Set.SensorWrite(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noOfBytes, 0x01, 0x00, EWriteRespone.DoNotRespond, s);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noOfBytes, 0x01, 0x00, EWriteRespone.WriteOnly, s);
             }
             else {
                 Byte[] s = new byte[noOfBytes];
                 Buffer.BlockCopy(oCAT8267MMPShadow.MemoryMap, byaddr, s, 0, noOfBytes);
-                Protocol.Set.SensorWrite(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noOfBytes, 0x01, 0x00, EWriteRespone.DoNotRespond, s);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noOfBytes, 0x01, 0x00, EWriteRespone.WriteOnly, s);
             }
         }
 
@@ -335,11 +335,11 @@ namespace PrilaVo
             // throw.
             Buffer.BlockCopy(oCAT8267MMPShadow.MemoryMap, byaddr, s, 0, 1);
             if (oInterfaceSelection.Equals(ESensorInterface.I2C))
-            { Protocol.Set.SensorWrite(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, 0x01, 0x01, 0x00, EWriteRespone.DoNotRespond, s);
+            { Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, 0x01, 0x01, 0x00, EWriteRespone.WriteOnly, s);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 0x01, 0x01, 0x00, EWriteRespone.DoNotRespond, s);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 0x01, 0x01, 0x00, EWriteRespone.WriteOnly, s);
             }
         }
 
@@ -354,11 +354,11 @@ namespace PrilaVo
             // Only requests the read with ask-reply enabled; no data comes back from this call,
             // and results arrive through the protocol layer.
             if (oInterfaceSelection.Equals(ESensorInterface.I2C))
-            { Protocol.Get.SensorRead(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, 0x01, 0x01, 0x00, EWriteRespone.DoNotRespond, CommandHeaderType.ENABLE_ASKREPLY);
+            { Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, 0x01, 0x01, 0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else 
             {
-                Protocol.Get.SensorRead(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 0x01, 0x01, 0x00, EWriteRespone.DoNotRespond, CommandHeaderType.ENABLE_ASKREPLY);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 0x01, 0x01, 0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -370,11 +370,11 @@ namespace PrilaVo
         public void ReadBytes(byte byaddr, byte NoofBytes)
         {
             if (oInterfaceSelection.Equals(ESensorInterface.I2C))
-            { Protocol.Get.SensorRead(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, NoofBytes, 0x01, 0x00, EWriteRespone.DoNotRespond, CommandHeaderType.ENABLE_ASKREPLY);
+            { Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, NoofBytes, 0x01, 0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, NoofBytes, 0x01, 0x00, EWriteRespone.DoNotRespond, CommandHeaderType.ENABLE_ASKREPLY);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, NoofBytes, 0x01, 0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -388,11 +388,11 @@ namespace PrilaVo
             // Delay goes into the protocol's delay slot between consecutive reads; the repeat
             // count stays 1.
             if (oInterfaceSelection.Equals(ESensorInterface.I2C))
-            { Protocol.Get.SensorRead(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, NoofBytes, 0x01, Delay, EWriteRespone.DoNotRespond, CommandHeaderType.ENABLE_ASKREPLY);
+            { Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, NoofBytes, 0x01, Delay, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, NoofBytes, 0x01, Delay, EWriteRespone.DoNotRespond, CommandHeaderType.ENABLE_ASKREPLY);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, NoofBytes, 0x01, Delay, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -402,11 +402,11 @@ namespace PrilaVo
         public override void ReadImage(byte delayBetweenConsecutiveRead = 0)
         {
             if (oInterfaceSelection.Equals(ESensorInterface.I2C))
-            { Protocol.Get.SensorRead(EWriteMode.BLOCK, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, 0x01, 0x00, EWriteRespone.DoNotRespond, CommandHeaderType.ENABLE_ASKREPLY);
+            { Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, 0x01, 0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.BLOCK, GarmeZo.ESensorInterfaceCS.CS1, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, 0x01, 0x00, EWriteRespone.DoNotRespond, CommandHeaderType.ENABLE_ASKREPLY);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, 0x01, 0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 

@@ -1,0 +1,140 @@
+namespace PrilaVo
+{
+    /// <summary>
+    /// Register map of the BMM150: data and self-test bits 0x42..0x49, power control 0x4B, operation
+    /// mode, data rate and self test 0x4C, repetitions 0x51/0x52 and the trim registers 0x5D..0x71.
+    /// </summary>
+    public class CAAZL161MMP : RegisterMap
+    {
+        /// <summary>The values the power-mode list of the configuration file uses.</summary>
+        public enum OperationMode : byte { Normal = 0, Sleep = 1, ForceMeasurement = 2, Suspend = 3 }
+
+        /// <summary>Same order as MagAsic.OutputDataRate and as the data rate bits of 0x4C.</summary>
+        public enum OutputDataRate : byte { DATARATE10Hz, DATARATE2Hz, DATARATE6Hz, DATARATE8Hz, DATARATE15Hz, DATARATE20Hz, DATARATE25Hz, DATARATE30Hz }
+
+        /// <summary>Same order as MagAsic.OperationalMode: the repetition presets.</summary>
+        public enum OperationalModeValues : byte { LowPower, Regular, HighAccuracy, EnhancedRegular, InterruptMode }
+
+        public delegate void MagAsicProperty(string prop, byte value);
+        public delegate void MagBinaryViewUpdate(byte byindex);
+
+        public static event MagAsicProperty EvtMagASICProperty;
+        public static event MagBinaryViewUpdate EvtMagBinaryViewUpdate;
+
+        /// <summary>Repetitions (REPXY, REPZ) of each preset, in the order of OperationalModeValues.</summary>
+        private static readonly byte[,] Repetitions = { { 0x01, 0x02 }, { 0x04, 0x0E }, { 0x17, 0x52 }, { 0x07, 0x1A } };
+
+        private readonly CAAZL161 _asic;
+
+        public CAAZL161MMP(CAAZL161 asic, bool shadowMemoryMap) : base(shadowMemoryMap)
+        {
+            _asic = asic;
+            TransmitToBoard = true;
+        }
+
+        public bool bTransmittoBoard { get { return TransmitToBoard; } set { TransmitToBoard = value; } }
+        public bool bUpdateControl { get { return UpdateControl; } set { UpdateControl = value; } }
+
+        public bool PowerControl { get { return Flag(0x4B, 0x01); } set { SetFlag(0x4B, 0x01, value); } }
+        public bool SoftReset { get { return Flag(0x4B, 0x82); } set { SetField(0x4B, 0x82, value ? 0x41 : 0); } }
+        public bool SelfTest { get { return Flag(0x4C, 0x01); } set { SetFlag(0x4C, 0x01, value); } }
+        public bool SETADVANCEDSELFTEST { get { return Field(0x4C, 0xC0) == 3; } set { SetField(0x4C, 0xC0, value ? 3 : 0); } }
+
+        public bool NORMAL { set { SetMode(OperationMode.Normal); } }
+        public bool SLEEP { set { SetMode(OperationMode.Sleep); } }
+        public bool FORCEDMEASUREMENT { set { SetMode(OperationMode.ForceMeasurement); } }
+        public bool SUSPEND { set { SetMode(OperationMode.Suspend); } }
+
+        public OperationMode PowerModeValue { get; private set; }
+
+        public OutputDataRate ODRValue
+        {
+            get { return (OutputDataRate)Field(0x4C, 0x38); }
+            set { SetField(0x4C, 0x38, (byte)value); }
+        }
+
+        public OperationalModeValues OperationalMode
+        {
+            get
+            {
+                for (int mode = 0; mode < Repetitions.GetLength(0); mode++)
+                    if (_regValue[0x51] == Repetitions[mode, 0] && _regValue[0x52] == Repetitions[mode, 1])
+                        return (OperationalModeValues)mode;
+                return OperationalModeValues.InterruptMode;
+            }
+            set
+            {
+                if ((int)value >= Repetitions.GetLength(0))
+                    return;
+                SetField(0x51, 0xFF, Repetitions[(int)value, 0]);
+                SetField(0x52, 0xFF, Repetitions[(int)value, 1]);
+            }
+        }
+
+        public bool MODEUPDATE { set { GetModeRegistersValue(); EvtMagASICProperty?.Invoke("PowerMode", (byte)PowerModeValue); } }
+        public bool ODRUpdate { set { EvtMagASICProperty?.Invoke("ODR", (byte)ODRValue); } }
+        public bool OperationalModeUpdate { set { EvtMagASICProperty?.Invoke("Mode", (byte)OperationalMode); } }
+
+        public string SelftestXvalue { get { return SelfTestResult(0x42); } }
+        public string SelftestYvalue { get { return SelfTestResult(0x44); } }
+        public string SelftestZvalue { get { return SelfTestResult(0x46); } }
+
+        public sbyte XOffset { get { return (sbyte)_regValue[0x5D]; } }
+        public sbyte YOffset { get { return (sbyte)_regValue[0x5E]; } }
+        public short DeltaRoverR { get { return Word(0x62); } }
+        public sbyte XGain { get { return (sbyte)_regValue[0x64]; } }
+        public sbyte YGain { get { return (sbyte)_regValue[0x65]; } }
+        public short SVo { get { return Word(0x68); } }
+        public ushort Si { get { return (ushort)Word(0x6A); } }
+        public ushort R25 { get { return (ushort)Word(0x6C); } }
+        public short TCo { get { return Word(0x6E); } }
+        public sbyte Tcs2TCR { get { return (sbyte)_regValue[0x70]; } }
+        public byte Tcs1TCR { get { return _regValue[0x71]; } }
+
+        /// <summary>Takes the power mode from the power control bit and the operation mode bits.</summary>
+        public void GetModeRegistersValue()
+        {
+            if (!PowerControl)
+                PowerModeValue = OperationMode.Suspend;
+            else
+                switch (Field(0x4C, 0x06))
+                {
+                    case 0: PowerModeValue = OperationMode.Normal; break;
+                    case 1: PowerModeValue = OperationMode.ForceMeasurement; break;
+                    default: PowerModeValue = OperationMode.Sleep; break;
+                }
+        }
+
+        private void SetMode(OperationMode mode)
+        {
+            if (mode == OperationMode.Suspend)
+            {
+                PowerControl = false;
+                return;
+            }
+            if (!PowerControl)
+                PowerControl = true;
+            SetField(0x4C, 0x06, mode == OperationMode.Normal ? 0 : mode == OperationMode.ForceMeasurement ? 1 : 3);
+        }
+
+        private string SelfTestResult(byte index)
+        {
+            return Flag(index, 0x01) ? "Pass" : "Fail";
+        }
+
+        private short Word(byte index)
+        {
+            return (short)(_regValue[index] | _regValue[index + 1] << 8);
+        }
+
+        protected override void WriteRegister(byte index, byte value)
+        {
+            _asic.Write(index, value);
+        }
+
+        protected override void UpdateBinaryView(byte index)
+        {
+            EvtMagBinaryViewUpdate?.Invoke(index);
+        }
+    }
+}
