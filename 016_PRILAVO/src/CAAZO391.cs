@@ -91,12 +91,22 @@ namespace PrilaVo
         /// </summary>
         public CAAZO391()
         {
-            OCAAZO391MMP = new CAAZO391MMP(this, false);
-            OCAAZO391MMPShadow = new CAAZO391MMP(this, true);
-            OCAAZO391STR = new CAAZO391STR(this);
+            OCAAZO391MMP = CreateMemoryMap(false);
+            OCAAZO391MMPShadow = CreateMemoryMap(true);
+            OCAAZO391STR = CreateStreaming();
             // This must come after both maps are created, because the MemoryMapSize setter writes
             // into both of them.
             MemoryMapSize = 252;
+        }
+        /// <summary>The register maps of the chip; a chip of the same family brings its own.</summary>
+        protected virtual CAAZO391MMP CreateMemoryMap(bool shadow)
+        {
+            return new CAAZO391MMP(this, shadow);
+        }
+
+        protected virtual CAAZO391STR CreateStreaming()
+        {
+            return new CAAZO391STR(this);
         }
         #endregion
         #region Properties
@@ -416,7 +426,7 @@ namespace PrilaVo
         {
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                // This overload uses ReadWithoutRestart, while the other reads use
+                // This overload reads in EWriteMode.BurstMode, while the other reads use
                 // EWriteMode.NormalMode.
                 Protocol.Get.SensorRead(EWriteMode.BurstMode, ChipSelect, bySensorID, AnalogSwitchState, 0, byaddr, noofBytes, 1, 0, EWriteRespone.WriteRead);
             }

@@ -7,9 +7,19 @@ namespace PrilaVo
     /// </summary>
     public class CAAZO391MMP : RegisterMap
     {
-        public enum OverSampling : byte { Skipped, X1, X2, X4, X8, X16 }
+        /// <summary>The oversampling codes; the other names are the ones the plug-ins write.</summary>
+        public enum OverSampling : byte
+        {
+            Skipped, X1, X2, X4, X8, X16,
+            SkippedSample = Skipped, Oversamplingx1 = X1, OverSampling1 = X1, Oversamplingx2 = X2, Oversamplingx4 = X4, Oversamplingx8 = X8, Oversamplingx16 = X16
+        }
 
-        public enum SensorMode : byte { Sleep = 0, Forced = 1, Normal = 3 }
+        /// <summary>The mode codes; the other names are the ones the plug-ins write.</summary>
+        public enum SensorMode : byte
+        {
+            Sleep = 0, Forced = 1, Normal = 3,
+            SleepMode = Sleep, ForcedMode = Forced, FORCE = Forced, SingleShotMode = Forced, NormalMode = Normal
+        }
 
         public delegate void AsicProperty(string prop, byte value);
         public delegate void BinaryViewUpdate(byte byindex);
@@ -17,7 +27,7 @@ namespace PrilaVo
         public static event AsicProperty EvtPressureASICProperty;
         public static event BinaryViewUpdate EvtBinaryViewUpdate;
 
-        private readonly CAAZO391 _asic;
+        protected readonly CAAZO391 _asic;
 
         public CAAZO391MMP(CAAZO391 asic, bool shadowMemoryMap) : base(shadowMemoryMap)
         {
@@ -26,7 +36,7 @@ namespace PrilaVo
         }
 
         public byte ChipID { get { return _regValue[0xD0]; } }
-        public byte CRC { get { return _regValue[0xA2]; } }
+        public virtual byte CRC { get { return _regValue[0xA2]; } }
         public ushort CWord00 { get { return (ushort)Word(0x88); } }
         public short CWord01 { get { return Word(0x8A); } }
         public short CWord02 { get { return Word(0x8C); } }
@@ -44,7 +54,7 @@ namespace PrilaVo
         public OverSampling PressureOverSampling { get { return (OverSampling)Field(0xF4, 0x1C); } set { SetField(0xF4, 0x1C, (int)value); } }
         public SensorMode Mode { get { return (SensorMode)Field(0xF4, 0x03); } set { SetField(0xF4, 0x03, (int)value); } }
 
-        private short Word(byte index)
+        protected short Word(int index)
         {
             return (short)(_regValue[index] | _regValue[index + 1] << 8);
         }
@@ -62,8 +72,19 @@ namespace PrilaVo
         protected override void RegisterChanged(byte index, string name = null)
         {
             base.RegisterChanged(index, name);
-            if (_shadowMemoryMap && index == 0xF4)
-                EvtPressureASICProperty?.Invoke("Mode", (byte)Mode);
+            if (index == 0xF4)
+            {
+                RaisePressureProperty("Mode", (byte)Mode);
+                RaisePressureProperty("TempOSS", (byte)TemperatureOversampling);
+                RaisePressureProperty("PressureOSS", (byte)PressureOverSampling);
+            }
+        }
+
+        /// <summary>Tells the plug-in a setting the shadow map took from the chip.</summary>
+        protected void RaisePressureProperty(string prop, byte value)
+        {
+            if (_shadowMemoryMap)
+                EvtPressureASICProperty?.Invoke(prop, value);
         }
     }
 
@@ -73,7 +94,7 @@ namespace PrilaVo
     /// </summary>
     public class CAAZO391STR
     {
-        private readonly CAAZO391 _asic;
+        protected readonly CAAZO391 _asic;
 
         public CAAZO391STR(CAAZO391 asic)
         {
@@ -82,15 +103,32 @@ namespace PrilaVo
 
         public double PressureinPascal { get; private set; }
         public double TemperatureinDegC { get; private set; }
+        public byte PressureMSB { get; private set; }
+        public byte PressureLSB { get; private set; }
+        public byte PressureXLSB { get; private set; }
+        public byte TemperatureMSB { get; private set; }
+        public byte TemperatureLSB { get; private set; }
+        public byte TemperatureXLSB { get; private set; }
+        public int UnCompensatedPressure { get; private set; }
+        public int UnCompensatedTemperature { get; private set; }
 
-        public void BitAssignment(byte[] data, byte startPosition, byte length)
+        /// <summary>The fine temperature of the last frame, which the other compensations use.</summary>
+        protected double FineTemperature { get; private set; }
+
+        public virtual void BitAssignment(byte[] data, byte startPosition, byte length)
         {
-            int rawPressure = data[startPosition] << 12 | data[startPosition + 1] << 4 | data[startPosition + 2] >> 4;
-            int rawTemperature = data[startPosition + 3] << 12 | data[startPosition + 4] << 4 | data[startPosition + 5] >> 4;
+            PressureMSB = data[startPosition];
+            PressureLSB = data[startPosition + 1];
+            PressureXLSB = data[startPosition + 2];
+            TemperatureMSB = data[startPosition + 3];
+            TemperatureLSB = data[startPosition + 4];
+            TemperatureXLSB = data[startPosition + 5];
+            int rawPressure = UnCompensatedPressure = PressureMSB << 12 | PressureLSB << 4 | PressureXLSB >> 4;
+            int rawTemperature = UnCompensatedTemperature = TemperatureMSB << 12 | TemperatureLSB << 4 | TemperatureXLSB >> 4;
             CAAZO391MMP map = _asic.OCAAZO391MMP;
             double var1 = (rawTemperature / 16384.0 - map.CWord00 / 1024.0) * map.CWord01;
             double var2 = (rawTemperature / 131072.0 - map.CWord00 / 8192.0) * (rawTemperature / 131072.0 - map.CWord00 / 8192.0) * map.CWord02;
-            double fineTemperature = var1 + var2;
+            double fineTemperature = FineTemperature = var1 + var2;
             TemperatureinDegC = fineTemperature / 5120.0;
             var1 = fineTemperature / 2.0 - 64000.0;
             var2 = var1 * var1 * map.CWord08 / 32768.0 + var1 * map.CWord07 * 2.0;
