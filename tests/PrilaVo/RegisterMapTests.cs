@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using PrilaVo;
+using Tests.Comm;
+using GarmeZo;
+using Xunit;
+
+namespace Tests.PrilaVoTests
+{
+    /// <summary>Register maps: a field set reaches the right bits of the right register.</summary>
+    public class RegisterMapTests
+    {
+        [Fact]
+        public void LiveMapHandsTheMergedRegisterOnToBeWritten()
+        {
+            var map = new BMA400MMP(false);
+            var written = new List<byte[]>();
+            map.DatatoWrite += (address, value, delay) => written.Add(new[] { address, value });
+            map[0x1A] = 0x49;                 // read back: range 1, osr 0, odr 9
+            map.TransmitToBoard = true;
+            map.acc_config1_acc_range = 2;
+            Assert.Equal(new[] { new byte[] { 0x1A, 0x89 } }, written);
+        }
+
+        [Fact]
+        public void ShadowMapDecodesAReadBackRegisterAndTellsTheView()
+        {
+            var map = new BMA400MMP(true) { UpdateControl = true };
+            var changed = new List<string>();
+            map.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+            map[0x1A] = 0x9B;
+            Assert.Equal(new byte[] { 0x0B, 1, 2 }, new[] { map.acc_config1_acc_odr, map.acc_config1_osr, map.acc_config1_acc_range });
+            Assert.Contains("acc_config1_acc_odr", changed);
+            Assert.Equal(0x9B, map.MemoryMap[0x1A]);
+        }
+    }
+
+    /// <summary>A driver's register map writes through the driver to the board stand-in.</summary>
+    [Collection("Board")]
+    public class DriverToBoardTests
+    {
+        private readonly BoardConnection board;
+
+        public DriverToBoardTests(BoardConnection board)
+        {
+            this.board = board;
+        }
+
+        /// <summary>The last value the board answered for each register.</summary>
+        private Dictionary<byte, byte> Answers()
+        {
+            var answers = new Dictionary<byte, byte>();
+            byte[] data;
+            while (board.MemoryMap.TryTake(out data, 500))
+                answers[data[2]] = data[6];
+            return answers;
+        }
+
+        [Fact]
+        public void MagnetometerModeAndRateLandInTheirRegisterBits()
+        {
+            var asic = new CAAZL161 { SelectedSensorInterface = ESensorInterface.I2C, SensorID = 1, I2CAddress = 0x76 };
+            asic.oCAAZL161MMP.ODRValue = CAAZL161MMP.OutputDataRate.DATARATE30Hz;
+            asic.oCAAZL161MMP.FORCEDMEASUREMENT = true;
+            asic.Read(0x4B);
+            asic.Read(0x4C);
+            var answers = Answers();
+            Assert.Equal(0x3A, answers[0x4C]);   // data rate bits 5..3 = 7, opmode bits 2..1 = forced
+            Assert.Equal(0x01, answers[0x4B]);   // power control bit on
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using PrilaVo;
+using Xunit;
+
+namespace Tests.PrilaVoTests
+{
+    /// <summary>Stream decoders: a frame becomes the values it stands for.</summary>
+    public class StreamDecoderTests
+    {
+        [Fact]
+        public void PressureFrameIsCompensatedWithTheChipCalibration()
+        {
+            // The BMP280 datasheet's worked example: its trimming words and raw values give
+            // 25.08 °C and 100653 Pa.
+            short[] words = { 27504, 26435, -1000, -29059 /* 36477 */, -10685, 3024, 2855, 140, -7, 15500, -14600, 6000 };
+            var asic = new CAAZO391();
+            for (int i = 0; i < words.Length; i++)
+            {
+                asic.OCAAZO391MMP[(byte)(0x88 + 2 * i)] = (byte)words[i];
+                asic.OCAAZO391MMP[(byte)(0x89 + 2 * i)] = (byte)(words[i] >> 8);
+            }
+            byte[] frame = { 0xAA, 0x65, 0x5A, 0xC0, 0x7E, 0xED, 0x00 };   // header byte, press 415148, temp 519888
+            asic.OCAAZO391STR.BitAssignment(frame, 1, 6);
+            Assert.Equal(25.08, asic.OCAAZO391STR.TemperatureinDegC, 2);
+            Assert.Equal(100653.27, asic.OCAAZO391STR.PressureinPascal, 0);
+        }
+    }
+}
