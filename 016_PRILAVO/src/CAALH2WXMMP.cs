@@ -1,8 +1,9 @@
 namespace PrilaVo
 {
     /// <summary>
-    /// Register map of the BMI3xy. Its registers are 16 bits wide and 010 reads their layout from
-    /// its configuration files; this map holds the register bytes and their notifications.
+    /// Register map of the BMI3xy. Its registers are 16 bits wide: register r stands in bytes 2r
+    /// (bits 7..0) and 2r + 1 (bits 15..8), and a changed byte is written as the whole register.
+    /// GYR_CONF 0x21 holds gyr_mode in bits 14..12, ALT_CONF 0x28 alt_gyr_mode_en in bit 4.
     /// </summary>
     public class CAALH2WXMMP : RegisterMap
     {
@@ -17,14 +18,18 @@ namespace PrilaVo
             _asic = asic;
         }
 
+        public byte GyrMode { get { return Field(2 * 0x21 + 1, 0x70); } set { SetField(2 * 0x21 + 1, 0x70, value); } }
+        public bool AltGyrEn { get { return Flag(2 * 0x28, 0x10); } set { SetFlag(2 * 0x28, 0x10, value); } }
+
         protected override void WriteRegister(byte index, byte value)
         {
-            _asic.WriteByte(index, value);
+            int register = index / 2;
+            _asic.WriteByte((byte)register, (ushort)(_regValue[2 * register] | _regValue[2 * register + 1] << 8));
         }
 
         protected override void UpdateBinaryView(byte index)
         {
-            BinaryViewUpdateEvent?.Invoke(index);
+            BinaryViewUpdateEvent?.Invoke((byte)(index / 2));
         }
     }
 }
