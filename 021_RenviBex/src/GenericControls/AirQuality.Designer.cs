@@ -130,7 +130,7 @@ namespace GenericControls
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Image = global::MemoryMapByte.Properties.Resources.sad;
+            this.pictureBox2.Image = global::RenviBex.Properties.Resources.sad;
             this.pictureBox2.Location = new System.Drawing.Point(274, 165);
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.Size = new System.Drawing.Size(24, 24);
@@ -139,7 +139,7 @@ namespace GenericControls
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::MemoryMapByte.Properties.Resources.smile;
+            this.pictureBox1.Image = global::RenviBex.Properties.Resources.smile;
             this.pictureBox1.InitialImage = null;
             this.pictureBox1.Location = new System.Drawing.Point(35, 165);
             this.pictureBox1.Name = "pictureBox1";
@@ -152,7 +152,7 @@ namespace GenericControls
             this.pictureBoxIAQArch.BackColor = System.Drawing.Color.Transparent;
             this.pictureBoxIAQArch.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.pictureBoxIAQArch.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureBoxIAQArch.Image = global::MemoryMapByte.Properties.Resources.IAQ_Arch;
+            this.pictureBoxIAQArch.Image = global::RenviBex.Properties.Resources.IAQ_Arch;
             this.pictureBoxIAQArch.Location = new System.Drawing.Point(0, 0);
             this.pictureBoxIAQArch.Name = "pictureBoxIAQArch";
             this.pictureBoxIAQArch.Size = new System.Drawing.Size(329, 327);

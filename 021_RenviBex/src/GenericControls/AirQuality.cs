@@ -79,23 +79,23 @@ namespace GenericControls
             switch(index)
             {
                 case 0:
-                    pictureBoxBSECAccuracy.Image = MemoryMapByte.Properties.Resources.CSImage1;
+                    pictureBoxBSECAccuracy.Image = RenviBex.Properties.Resources.CSImage1;
                     break;
 
                 case 1:
-                    pictureBoxBSECAccuracy.Image = MemoryMapByte.Properties.Resources.CSImage2;
+                    pictureBoxBSECAccuracy.Image = RenviBex.Properties.Resources.CSImage2;
                     break;
 
                 case 2:
-                    pictureBoxBSECAccuracy.Image = MemoryMapByte.Properties.Resources.CSImage3;
+                    pictureBoxBSECAccuracy.Image = RenviBex.Properties.Resources.CSImage3;
                     break;
 
                 case 3:
-                    pictureBoxBSECAccuracy.Image = MemoryMapByte.Properties.Resources.CSImage4;
+                    pictureBoxBSECAccuracy.Image = RenviBex.Properties.Resources.CSImage4;
                     break;
 
                 case 4:
-                    pictureBoxBSECAccuracy.Image = MemoryMapByte.Properties.Resources.CalibrationStatusImage0;
+                    pictureBoxBSECAccuracy.Image = RenviBex.Properties.Resources.CalibrationStatusImage0;
                     break;
 
 

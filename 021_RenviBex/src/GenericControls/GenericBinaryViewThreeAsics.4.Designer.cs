@@ -1,6 +1,5 @@
 namespace GenericControls
 {
-    using BSTMVDLLInterface;
     using Syncfusion.Windows.Forms.Tools;
     using System.Drawing;
     using System.Windows.Forms;

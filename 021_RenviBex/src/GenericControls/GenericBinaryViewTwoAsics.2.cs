@@ -2,12 +2,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using BSTAPI;
 
-using BRIVONOR.UserControl;
-using BRIVONOR.UserControl.Memory;
 
-using BSTMVDLLInterface;
 
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BSTMVDLLInterface;
 using System.Xml.Serialization;
 
 namespace RenviBex

@@ -30,7 +30,7 @@ namespace RenviBex
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackgroundImage = global::MemoryMapByte.Properties.Resources.Altimeter_meter;
+            this.BackgroundImage = global::RenviBex.Properties.Resources.Altimeter_meter;
             this.Name = "Barometer";
             this.Size = new System.Drawing.Size(292, 292);
             this.ResumeLayout(false);

@@ -206,35 +206,35 @@ namespace RenviBex
                 _dialType = value;
                 if (value == _listOfDialNames[0])//ALtimeter_meter
                 {
-                    this.BackgroundImage = global::MemoryMapByte.Properties.Resources.Altimeter_meter;
+                    this.BackgroundImage = global::RenviBex.Properties.Resources.Altimeter_meter;
                 }
                 else if (value == _listOfDialNames[1])//Altimeter_feet
                 {
-                    this.BackgroundImage = global::MemoryMapByte.Properties.Resources.Altimeter_feet;
+                    this.BackgroundImage = global::RenviBex.Properties.Resources.Altimeter_feet;
                 }
                 else if (value == _listOfDialNames[2])//Barometer_hpa
                 {
-                    this.BackgroundImage = global::MemoryMapByte.Properties.Resources.Barometer_hpa;
+                    this.BackgroundImage = global::RenviBex.Properties.Resources.Barometer_hpa;
                 }
                 else if (value == _listOfDialNames[3])//Barometer_mmHg
                 {
-                    this.BackgroundImage = global::MemoryMapByte.Properties.Resources.Barometer_mmHg;
+                    this.BackgroundImage = global::RenviBex.Properties.Resources.Barometer_mmHg;
                 }
                 else if (value == _listOfDialNames[4])//Barometer_PSI
                 {
-                    this.BackgroundImage = global::MemoryMapByte.Properties.Resources.Barometer_PSI;
+                    this.BackgroundImage = global::RenviBex.Properties.Resources.Barometer_PSI;
                 }
                 else if (value == _listOfDialNames[5])//Manometer_hpa
                 {
-                    this.BackgroundImage = global::MemoryMapByte.Properties.Resources.Manometer_hpa;
+                    this.BackgroundImage = global::RenviBex.Properties.Resources.Manometer_hpa;
                 }
                 else if (value == _listOfDialNames[6]) //Manometer_mmHg
                 {
-                    this.BackgroundImage = global::MemoryMapByte.Properties.Resources.Manometer_mmHg;
+                    this.BackgroundImage = global::RenviBex.Properties.Resources.Manometer_mmHg;
                 }
                 else if (value == _listOfDialNames[7])//Manometer_PSI.
                 {
-                    this.BackgroundImage = global::MemoryMapByte.Properties.Resources.Manometer_PSI;
+                    this.BackgroundImage = global::RenviBex.Properties.Resources.Manometer_PSI;
                 }
             }
         }

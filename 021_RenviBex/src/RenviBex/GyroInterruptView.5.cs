@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BSTAPPSTATEDLL;
 using GarmeZo;
-using BRIVONORSensorMetaData;
-using BRIVONORSensorPowerMode;
 using VelviRex;
 
 namespace RenviBex

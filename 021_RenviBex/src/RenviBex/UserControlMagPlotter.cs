@@ -7,7 +7,6 @@ using Iocomp.Classes;
 using Iocomp.Instrumentation.Plotting;
 using Iocomp.Types;
 using Syncfusion.Windows.Forms.Tools.XPMenus;
-using BSTMVDLLInterface;
 using PrilaVo;
 using System.Text;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Syncfusion.Windows.Forms.Tools.XPMenus;
 using Iocomp.Classes;
-using Iocomp.Interfaces;
 using Syncfusion.Windows.Forms;
 using System.ComponentModel;
 

@@ -1,0 +1,40 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RenviBex
+{
+    /// <summary>A status lamp with a caption: green while LedState is set, red while LedStateOOR is set.</summary>
+    public class LedControl : UserControl
+    {
+        private readonly PictureBox _led = new PictureBox { Location = new Point(0, 2), Size = new Size(16, 16), SizeMode = PictureBoxSizeMode.StretchImage };
+        private readonly Label _text = new Label { AutoSize = true, Location = new Point(20, 3) };
+        private bool _state, _stateOOR;
+
+        public LedControl()
+        {
+            Size = new Size(100, 20);
+            Controls.Add(_led);
+            Controls.Add(_text);
+            ShowState();
+        }
+
+        public bool LedState { get => _state; set { _state = value; ShowState(); } }
+
+        /// <summary>Set while a value is out of range; it shows over LedState.</summary>
+        public bool LedStateOOR { get => _stateOOR; set { _stateOOR = value; ShowState(); } }
+
+        public string LedText { get => _text.Text; set => _text.Text = value; }
+
+        protected virtual Image OnImage => Properties.Resources.ledgreen_small;
+        protected virtual Image OffImage => Properties.Resources.GrayLed;
+
+        private void ShowState() { _led.Image = _stateOOR ? Properties.Resources.redled : _state ? OnImage : OffImage; }
+    }
+
+    /// <summary>The square lamp of an interrupt line.</summary>
+    public class IntLedControl : LedControl
+    {
+        protected override Image OnImage => Properties.Resources.squareled_small;
+        protected override Image OffImage => Properties.Resources.squareledgrey_small;
+    }
+}
