@@ -44,8 +44,10 @@ namespace Syncfusion.Windows.Forms.Tools
 {
     public enum RadioButtonAdvStyle { Default, Office2007, PlainText, Metro }
 
-    public partial class GradientPanel : Panel
+    public partial class GradientPanel : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private BrushInfo _background;
         /// <summary>The fill of the panel; its back colour is taken as the panel's colour.</summary>
         public BrushInfo BackgroundColor { get => _background; set { _background = value; if (value != null) BackColor = value.BackColor; } }
@@ -59,13 +61,16 @@ namespace Syncfusion.Windows.Forms.Tools
         private BrushInfo _background;
         /// <summary>The fill of the label; its back colour is taken as the label's colour.</summary>
         public BrushInfo BackgroundColor { get => _background; set { _background = value; if (value != null) BackColor = value.BackColor; } }
-        public BorderStyle BorderAppearance { get => BorderStyle; set => BorderStyle = value; }
+        public BorderStyle BorderAppearance { get => base.BorderStyle; set => base.BorderStyle = value; }
+        public new Border3DStyle BorderStyle { get; set; }
         public Color BorderColor { get; set; }
         public Border3DSide BorderSides { get; set; }
     }
 
-    public partial class ComboBoxAdv : ComboBox
+    public partial class ComboBoxAdv : ComboBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public VisualStyle Style { get; set; }
         public Color MetroColor { get; set; }
         public Office2007Theme Office2007ColorTheme { get; set; }
@@ -86,8 +91,10 @@ namespace Syncfusion.Windows.Forms.Tools
         }
     }
 
-    public partial class RadioButtonAdv : RadioButton
+    public partial class RadioButtonAdv : RadioButton, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public RadioButtonAdv() { CheckedChanged += (s, e) => CheckChanged?.Invoke(this, e); }
         public event EventHandler CheckChanged;
         public RadioButtonAdvStyle Style { get; set; }
@@ -100,7 +107,12 @@ namespace Syncfusion.Windows.Forms.Tools
         public Office2007Theme Office2007ColorScheme { get; set; }
     }
 
-    public partial class TextBoxExt : TextBox { }
+    public partial class TextBoxExt : TextBox, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
     public partial class AutoLabel : Label { }
 
     public partial class NumericUpDownExt : NumericUpDown
@@ -116,7 +128,7 @@ namespace Syncfusion.Windows.Forms.Tools
         public void SetFloatOnly(Control control, bool floatOnly) { }
     }
 
-    public partial class DockHost : Control { }
+    public partial class DockHost : ContainerControl { }
     public partial class FloatingForm : Form { }
 }
 

@@ -43,7 +43,7 @@ namespace RenviBex
             }
             catch (Exception ex)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on creating data log file \n" + ex.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on creating data log file \n" + ex.Message);
                 MessageBox.Show("Log file creation failed. Please ensure that the file is not being used by another application.", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // On failure, logging is switched off and no writer is left, so later writes must
                 // check for null.

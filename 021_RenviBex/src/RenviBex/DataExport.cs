@@ -629,7 +629,7 @@ namespace RenviBex
             }
             catch (Exception e)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on writing data into log file \n" + e.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on writing data into log file \n" + e.Message);
                 MessageBox.Show("Error in data logging.", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // The stream is dropped first so later calls skip writing. The click then switches
                 // the window back to its not-logging state.
@@ -832,7 +832,7 @@ namespace RenviBex
             }
             catch (Exception e)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on creating data log file \n" + e.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on creating data log file \n" + e.Message);
                 this.fileHandler = null;
                 this.btnLogging.PerformClick();
                 return false;
@@ -913,7 +913,7 @@ namespace RenviBex
             }
             catch (Exception logFile)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on creating data log file \n" + logFile.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on creating data log file \n" + logFile.Message);
                 MessageBox.Show("Could not create the file for data logging. Please close the existing log file and try again.", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.fileHandler = null;
                 // This returns the caption and controls to a consistent state after the open
