@@ -1,40 +1,15 @@
 // Stand-in for the Syncfusion types and members that 021 RenviBex calls: plain Windows Forms controls and values.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Syncfusion.Drawing;
-
-namespace Syncfusion.Drawing
-{
-    public enum GradientStyle { None, Vertical, Horizontal, ForwardDiagonal, BackwardDiagonal }
-
-    /// <summary>A fill: one colour, or a gradient between two.</summary>
-    public partial class BrushInfo
-    {
-        public BrushInfo(Color color) { BackColor = ForeColor = color; }
-        public BrushInfo(GradientStyle style, Color foreColor, Color backColor) { Style = style; ForeColor = foreColor; BackColor = backColor; }
-        public GradientStyle Style { get; }
-        public Color ForeColor { get; }
-        public Color BackColor { get; }
-    }
-}
 
 namespace Syncfusion.Windows.Forms
 {
-    public enum ButtonAppearance { Classic, Office2000, OfficeXP, Office2003, Office2007, Metro, Office2010 }
-    public enum Office2007Theme { Custom = -1, Blue, Silver, Black, Managed, Default }
-    public enum VisualStyle { Default, OfficeXP, Office2003, Office2007, Office2010, Metro }
-
-    public partial class ButtonAdv : Button
+    public partial class ButtonAdv
     {
-        public ButtonAppearance Appearance { get; set; }
-        public Office2007Theme Office2007ColorScheme { get; set; }
-        public Size BeforeTouchSize { get; set; }
         public bool KeepFocusRectangle { get; set; }
-        public bool UseVisualStyle { get; set; }
     }
 
     public partial class CaptionLabel : Label { }
@@ -44,44 +19,32 @@ namespace Syncfusion.Windows.Forms.Tools
 {
     public enum RadioButtonAdvStyle { Default, Office2007, PlainText, Metro }
 
-    public partial class GradientPanel : Panel, ISupportInitialize
+    public partial class GradientPanel : ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
-        private BrushInfo _background;
-        /// <summary>The fill of the panel; its back colour is taken as the panel's colour.</summary>
-        public BrushInfo BackgroundColor { get => _background; set { _background = value; if (value != null) BackColor = value.BackColor; } }
-        public Color BorderColor { get; set; }
         public ButtonBorderStyle BorderSingle { get; set; }
         public Border3DStyle Border3DStyle { get; set; }
     }
 
-    public partial class GradientLabel : Label
+    public partial class GradientLabel
     {
-        private BrushInfo _background;
-        /// <summary>The fill of the label; its back colour is taken as the label's colour.</summary>
-        public BrushInfo BackgroundColor { get => _background; set { _background = value; if (value != null) BackColor = value.BackColor; } }
         public BorderStyle BorderAppearance { get => base.BorderStyle; set => base.BorderStyle = value; }
         public new Border3DStyle BorderStyle { get; set; }
         public Color BorderColor { get; set; }
-        public Border3DSide BorderSides { get; set; }
     }
 
-    public partial class ComboBoxAdv : ComboBox, ISupportInitialize
+    public partial class ComboBoxAdv : ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public VisualStyle Style { get; set; }
         public Color MetroColor { get; set; }
-        public Office2007Theme Office2007ColorTheme { get; set; }
         public bool AllowMouseWheelSelection { get; set; } = true;
-        public List<ImageIndexItem> ItemsImageIndexes { get; } = new List<ImageIndexItem>();
 
-        public class ImageIndexItem
+        public partial class ImageIndexItem
         {
-            public ImageIndexItem(ComboBoxAdv owner, string text) { Text = text; }
+            public ImageIndexItem(ComboBoxAdv owner, string text) : this(owner, -1) { Text = text; }
             public string Text { get; }
-            public int ImageIndex { get; set; } = -1;
         }
 
         protected override void OnMouseWheel(MouseEventArgs e)
@@ -93,9 +56,9 @@ namespace Syncfusion.Windows.Forms.Tools
 
     public partial class RadioButtonAdv : RadioButton, ISupportInitialize
     {
+        public RadioButtonAdv() { CheckedChanged += (s, e) => CheckChanged?.Invoke(this, e); }
         public void BeginInit() { }
         public void EndInit() { }
-        public RadioButtonAdv() { CheckedChanged += (s, e) => CheckChanged?.Invoke(this, e); }
         public event EventHandler CheckChanged;
         public RadioButtonAdvStyle Style { get; set; }
         public Color MetroColor { get; set; }
@@ -120,16 +83,6 @@ namespace Syncfusion.Windows.Forms.Tools
         public Color BorderColor { get; set; }
         public Size BeforeTouchSize { get; set; }
     }
-
-    /// <summary>Docks panels in a form; a panel's visibility is the control's own.</summary>
-    public partial class DockingManager : Component
-    {
-        public void SetDockVisibility(Control control, bool visible) { control.Visible = visible; }
-        public void SetFloatOnly(Control control, bool floatOnly) { }
-    }
-
-    public partial class DockHost : ContainerControl { }
-    public partial class FloatingForm : Form { }
 }
 
 namespace Syncfusion.Windows.Forms.Tools.XPMenus
@@ -140,81 +93,107 @@ namespace Syncfusion.Windows.Forms.Tools.XPMenus
     {
         public ImageExt(Image image) { Image = image; }
         public Image Image { get; }
-        public static implicit operator Image(ImageExt image) => image?.Image;
     }
 
-    /// <summary>A toolbar or menu entry; it is shown through a menu item of the strip it sits in.</summary>
-    public partial class BarItem : Component
+    public partial class BarItem
     {
-        internal readonly ToolStripMenuItem Strip = new ToolStripMenuItem { ImageScaling = ToolStripItemImageScaling.None };
-        private ImageExt _image;
-        private ImageList _imageList;
-        private int _imageIndex = -1;
-
-        public BarItem() { Strip.Click += (s, e) => Click?.Invoke(this, e); }
-        public event EventHandler Click;
-        public void PerformClick() { Click?.Invoke(this, EventArgs.Empty); }
-        public string ID { get; set; }
-        public string Text { get => Strip.Text; set => Strip.Text = value; }
-        public string Tooltip { get => Strip.ToolTipText; set => Strip.ToolTipText = value; }
-        public bool Checked { get => Strip.Checked; set => Strip.Checked = value; }
-        public bool Visible { get => Strip.Available; set => Strip.Available = value; }
-        public bool Enabled { get => Strip.Enabled; set => Strip.Enabled = value; }
+        public string Tooltip { get; set; }
         public bool ShowToolTipInPopUp { get; set; }
         public Color CustomActiveTextColor { get; set; }
-        public Color CustomNormalTextColor { get => Strip.ForeColor; set => Strip.ForeColor = value; }
-        public Font CustomTextFont { get => Strip.Font; set => Strip.Font = value; }
-        public ImageExt Image { get => _image; set { _image = value; ShowImage(); } }
-        public ImageList ImageList { get => _imageList; set { _imageList = value; ShowImage(); } }
-        public int ImageIndex { get => _imageIndex; set { _imageIndex = value; ShowImage(); } }
+        public Color CustomNormalTextColor { get; set; }
+        public Font CustomTextFont { get; set; }
+        public ImageExt Image { get; set; }
+        public ImageList ImageList { get; set; }
+        public int ImageIndex { get; set; } = -1;
 
-        private void ShowImage()
+        /// <summary>The image shown: the one of ImageList at ImageIndex, else Image.</summary>
+        internal Image ShownImage => ImageList != null && ImageIndex >= 0 && ImageIndex < ImageList.Images.Count ? ImageList.Images[ImageIndex] : Image?.Image;
+
+        /// <summary>Brings a strip entry in line with this item.</summary>
+        internal void Show(ToolStripItem shown)
         {
-            Strip.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            if (_imageList != null && _imageIndex >= 0 && _imageIndex < _imageList.Images.Count) Strip.Image = _imageList.Images[_imageIndex];
-            else if (_image != null) Strip.Image = _image.Image;
-            else Strip.DisplayStyle = ToolStripItemDisplayStyle.Text;
+            shown.Text = Text;
+            shown.ToolTipText = Tooltip;
+            shown.Available = Visible;
+            shown.Enabled = Enabled;
+            shown.Image = ShownImage;
+            shown.DisplayStyle = shown.Image != null ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.Text;
+            if (CustomTextFont != null) shown.Font = CustomTextFont;
+            if (shown is ToolStripMenuItem menu) menu.Checked = Checked;
+            else if (shown is ToolStripButton button) button.Checked = Checked;
         }
     }
 
-    /// <summary>A bar item that opens a menu of other bar items.</summary>
-    public partial class ParentBarItem : BarItem
+    public partial class ParentBarItem
     {
-        public ParentBarItem() { Items = new BarItems(Strip.DropDownItems); }
-        public BarItems Items { get; }
         public VisualStyle Style { get; set; }
         public void RemoveItem(BarItem item) { Items.Remove(item); }
     }
 
-    /// <summary>The items of a bar or menu, kept in step with the strip that shows them.</summary>
-    public partial class BarItems : Collection<BarItem>
-    {
-        private readonly ToolStripItemCollection _shown;
-        internal BarItems(ToolStripItemCollection shown) { _shown = shown; }
-        public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
-        protected override void InsertItem(int index, BarItem item) { base.InsertItem(index, item); _shown.Insert(index, item.Strip); }
-        protected override void RemoveItem(int index) { _shown.Remove(this[index].Strip); base.RemoveItem(index); }
-        protected override void ClearItems() { foreach (var i in this) _shown.Remove(i.Strip); base.ClearItems(); }
-        protected override void SetItem(int index, BarItem item) { RemoveItem(index); InsertItem(index, item); }
-    }
-
+    /// <summary>The bar of a toolbar: its items are the toolbar's.</summary>
     public partial class Bar
     {
-        internal Bar(ToolStrip strip) { Items = new BarItems(strip.Items); }
+        internal Bar(BarItems items) { Items = items; }
         public string BarName { get; set; }
         public BarItems Items { get; }
         public object Manager { get; set; }
         public List<int> SeparatorIndices { get; } = new List<int>();
     }
 
-    /// <summary>A toolbar: its bar's items are shown on a tool strip that fills it.</summary>
-    public partial class XPToolBar : Control
+    /// <summary>The toolbar shows its items as strip buttons, a parent item as a drop-down of its current items.</summary>
+    public partial class XPToolBar
     {
-        private readonly ToolStrip _strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
-        public XPToolBar() { Bar = new Bar(_strip); Controls.Add(_strip); }
-        public Bar Bar { get; }
-        public BarItems Items => Bar.Items;
+        private Bar _bar;
+        private bool _syncing;
+        public Bar Bar => _bar ?? (_bar = new Bar(Items));
         public List<int> SeparatorIndices => Bar.SeparatorIndices;
         public Office2007Theme Office2007Theme { get; set; }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            if (!_syncing) Sync();
+            base.OnLayout(e);
+        }
+
+        /// <summary>Puts one strip entry per bar item on the strip, in the bar's order, and shows each item's state.</summary>
+        private void Sync()
+        {
+            _syncing = true;
+            try
+            {
+                bool same = base.Items.Count == Items.Count;
+                for (int i = 0; same && i < Items.Count; i++) same = base.Items[i].Tag == Items[i];
+                if (!same)
+                {
+                    base.Items.Clear();
+                    foreach (BarItem item in Items) base.Items.Add(Entry(item));
+                }
+                foreach (ToolStripItem shown in base.Items) ((BarItem)shown.Tag).Show(shown);
+            }
+            finally { _syncing = false; }
+        }
+
+        private ToolStripItem Entry(BarItem item)
+        {
+            if (item is ParentBarItem parent)
+            {
+                var drop = new ToolStripDropDownButton { Tag = item };
+                drop.DropDownOpening += (s, e) =>
+                {
+                    drop.DropDownItems.Clear();
+                    foreach (BarItem child in parent.Items)
+                    {
+                        var entry = new ToolStripMenuItem { Tag = child };
+                        child.Show(entry);
+                        entry.Click += (s2, e2) => { child.PerformClick(); Sync(); };
+                        drop.DropDownItems.Add(entry);
+                    }
+                };
+                return drop;
+            }
+            var button = new ToolStripButton { Tag = item };
+            button.Click += (s, e) => { item.PerformClick(); Sync(); };
+            return button;
+        }
     }
 }
