@@ -341,6 +341,7 @@ namespace RenviBex
             this.PressureReset.ID = "Reset";
             this.PressureReset.Text = "Reset";
             this.PressureReset.Tooltip = "Resets the Pressure plotter to its initial configuration";
+            this.PressureReset.Click += (sender, e) => this.ResetPlotter();
             // 
             // PressurePlotter
             // 

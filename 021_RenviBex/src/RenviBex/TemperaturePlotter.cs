@@ -488,6 +488,7 @@ namespace RenviBex
         /// <param name="e">event arguments</param>
         public void TemperatureReset_Click(object sender, EventArgs e)
         {
+            ResetPlotter();
         }
 
         /// <summary>
