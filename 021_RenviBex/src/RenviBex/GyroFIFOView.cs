@@ -19,6 +19,12 @@ namespace RenviBex
 
         private CAAZF271 _objSensor;
 
+        /// <summary>
+        /// Request values: one response packet per FIFO read; a two-byte register read, done once
+        /// with no delay between reads.
+        /// </summary>
+        private enum Resources : byte { NoShadowUpdate = 0, GyroSingleResponseRead = 1, NormalUpdate = 1, TwoByteEvaluationRequest = 2 }
+
         public enum FIFOMODE
         {
             Bypass,
