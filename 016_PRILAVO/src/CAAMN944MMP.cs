@@ -8,7 +8,7 @@ namespace PrilaVo
     public class CAAMN944MMP1 : RegisterMap
     {
         public delegate void AsicProperty(int memoryMapPage, string prop, byte value);
-        public delegate void BinaryViewUpdate(byte byindex);
+        public delegate void BinaryViewUpdate(byte memoryMapPage, byte byindex);
 
         public static event AsicProperty ASICPropertyUpdateEvent;
         public static event BinaryViewUpdate BinaryViewUpdateEvent;
@@ -47,7 +47,7 @@ namespace PrilaVo
 
         protected override void UpdateBinaryView(byte index)
         {
-            BinaryViewUpdateEvent?.Invoke(index);
+            BinaryViewUpdateEvent?.Invoke(0, index);
         }
 
         protected override void RegisterChanged(byte index, string name = null)
@@ -64,7 +64,7 @@ namespace PrilaVo
     /// </summary>
     public class CAAMN944MMP2 : RegisterMap
     {
-        public delegate void BinaryViewUpdate(byte byindex);
+        public delegate void BinaryViewUpdate(byte memoryMapPage, byte byindex);
 
         public static event BinaryViewUpdate EvtBinaryViewUpdate;
 
@@ -89,7 +89,7 @@ namespace PrilaVo
 
         protected override void UpdateBinaryView(byte index)
         {
-            EvtBinaryViewUpdate?.Invoke(index);
+            EvtBinaryViewUpdate?.Invoke(1, index);
         }
     }
 }

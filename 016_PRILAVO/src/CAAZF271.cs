@@ -37,6 +37,9 @@ namespace PrilaVo
 
         public CAAZF271STR oCAAZF271STR;
 
+        /// <summary>Register addresses of the FIFO and its interrupt set-up, as the FIFO view uses them.</summary>
+        public enum CAAZF271Constants : byte { GYROINT1CFG = 0x15, GYROINT2CFG = 0x16, FIFO_CFG_1 = 0x3D, FIFO_CFG_0 = 0x3E, FIFO_DATA = 0x3F }
+
         #endregion
 
         #region CAAZF271Properities

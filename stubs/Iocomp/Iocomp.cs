@@ -15,7 +15,7 @@ namespace Iocomp.Types
 {
     public enum ScaleGeneratorStyle { Auto, Fixed }
     public enum PlotAutoRotation { Auto, X000, X090, X180, X270, Left, Right, Rotate90, Rotation90L, R270 }
-    public enum PlotDataViewAxesControlStyle { None, Disabled, Enabled, Scroll, ScrollScroll, Zoom, ZoomX, ZoomReset, ZoomSmartReset, ZoomXScrollY, ScrollXZoomY, HorizontalPan, PanAndZoom, Spin, XAxesMove, XYZoomAxesX, XYZoomBox }
+    public enum PlotDataViewAxesControlStyle { None, Disabled, Enabled, Scroll, ScrollScroll, Zoom, ZoomX, ZoomReset, ZoomSmartReset, ZoomXScrollY, ScrollXZoomY, HorizontalPan, PanAndZoom, Spin, XAxesMove, XYZoomAxesX, XYZoomBox, Enabled_and_SuppressServices }
     public enum BorderStyleControl { None, Line, Flat, Raised, Sunken }
     public enum PlotBrushStyle { None, Solid }
     public enum PlotMarkerStyle { None, Square, Circle }
@@ -211,7 +211,7 @@ namespace Iocomp.Classes
     public class PlotXAxis : PlotAxis { }
     public class PlotYAxis : PlotAxis { }
 
-    public class PlotTraceLine { public int Thickness { get; set; } = 1; }
+    public class PlotTraceLine { public double Thickness { get; set; } = 1; }
     public class PlotMarkers { public PlotMarkerStyle Style { get; set; } }
 
     public class PlotChannelBase : PlotObject
@@ -402,7 +402,7 @@ namespace Iocomp.Instrumentation.Plotting
                     PointF[] pts = c.Points.Select(p => new PointF(
                         area.Left + (float)((p.X - x.Min) / x.Span * area.Width),
                         bottom - (float)((p.Y - y.Min) / y.Span * height))).ToArray();
-                    using (var pen = new Pen(c.Color, (c as PlotChannelTrace)?.Trace.Thickness ?? 1))
+                    using (var pen = new Pen(c.Color, (float)((c as PlotChannelTrace)?.Trace.Thickness ?? 1)))
                         g.DrawLines(pen, pts);
                 }
                 g.ResetClip();

@@ -40,6 +40,7 @@ namespace Syncfusion.Windows.Forms.Tools
         public void EndInit() { }
         public Color MetroColor { get; set; }
         public bool AllowMouseWheelSelection { get; set; } = true;
+        public bool UseOffice2007ColorsInActiveMode { get; set; }
 
         public partial class ImageIndexItem
         {

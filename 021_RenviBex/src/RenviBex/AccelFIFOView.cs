@@ -341,16 +341,16 @@ public partial class AccelFIFOView : UserControl
         fIFOSettingStructure.NoofFIFOBytesToRead = bytestoread;
         fIFOSettingStructure.NoofResponsepackets = 1;
         fIFOSettingStructure.SamplingTime = 100;
-        fIFOSettingStructure.SamplingTimeUnits = ESamplingTimeUnit.eMilliSec;
+        fIFOSettingStructure.SamplingTimeUnits = ESamplingTimeUnit.MilliSecond;
         // Over SPI, the first sensor select is always used. Otherwise the selected chip select is
         // used.
-        if (_objAsicAccel.ReadCommunicationType() == ESensorInterface.eSPI)
+        if (_objAsicAccel.ReadCommunicationType() == ESensorInterface.SPI)
         {
-            fIFOSettingStructure.SensorInterface = ESensorAndChipSelect.eSensor1;
+            fIFOSettingStructure.SensorInterface = ESensorAndChipSelect.ChipSelectSensor;
         }
         else
         {
-            fIFOSettingStructure.SensorInterface = _objAsicAccel.ChipSelect;
+            fIFOSettingStructure.SensorInterface = (ESensorAndChipSelect)_objAsicAccel.ChipSelect;
         }
         fIFOSettingStructure.NoofInterruptLines = 0;
         fIFOSettingStructure.InterruptStatusLine1 = 0;
@@ -359,7 +359,7 @@ public partial class AccelFIFOView : UserControl
         // The settings must reach the board before streaming starts, because the board applies
         // them to the stream.
         Protocol.Set.FIFOSettings(fIFOSettingStructure);
-        Protocol.Set.StartStopStreaming(EStreamingFeature.eSensorData);
+        Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.OneSample);
     }
 
     private void FIFOStreamingSettings(byte bytestoread, byte framesize)
@@ -371,21 +371,21 @@ public partial class AccelFIFOView : UserControl
         fIFOSettingStructure.NoofFIFOBytesToRead = bytestoread;
         fIFOSettingStructure.NoofResponsepackets = 1;
         fIFOSettingStructure.SamplingTime = 100;
-        fIFOSettingStructure.SamplingTimeUnits = ESamplingTimeUnit.eMilliSec;
-        if (_objAsicAccel.ReadCommunicationType() == ESensorInterface.eSPI)
+        fIFOSettingStructure.SamplingTimeUnits = ESamplingTimeUnit.MilliSecond;
+        if (_objAsicAccel.ReadCommunicationType() == ESensorInterface.SPI)
         {
-            fIFOSettingStructure.SensorInterface = ESensorAndChipSelect.eSensor1;
+            fIFOSettingStructure.SensorInterface = ESensorAndChipSelect.ChipSelectSensor;
         }
         else
         {
-            fIFOSettingStructure.SensorInterface = _objAsicAccel.ChipSelect;
+            fIFOSettingStructure.SensorInterface = (ESensorAndChipSelect)_objAsicAccel.ChipSelect;
         }
         fIFOSettingStructure.NoofInterruptLines = 0;
         fIFOSettingStructure.InterruptStatusLine1 = 0;
         fIFOSettingStructure.InterruptStatusLine2 = 0;
         fIFOSettingStructure.BytesPerFrame = framesize;
         Protocol.Set.FIFOSettings(fIFOSettingStructure);
-        Protocol.Set.StartStopStreaming(EStreamingFeature.eSensorData);
+        Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.OneSample);
     }
 
     private void radbtnFIFOx_CheckChanged(object sender, EventArgs e)

@@ -219,23 +219,23 @@ namespace RenviBex
             objFifoSettings.NoofResponsepackets = (byte)Resources.GyroSingleResponseRead;
             // This reuses the 100 grid-row constant as a 100 ms sampling time.
             objFifoSettings.SamplingTime = MAXIMUMDATAGRIDLENGTH;
-            objFifoSettings.SamplingTimeUnits = ESamplingTimeUnit.SAMPLING_TIME_UNIT_MILLISECONDS;
+            objFifoSettings.SamplingTimeUnits = ESamplingTimeUnit.MilliSecond;
             // I2C has no chip select, so the no-chip-select value is sent instead.
-            if (_objSensor.SensorInterface==ESensorInterface.I2C)
+            if (_objSensor.SelectedSensorInterface==ESensorInterface.I2C)
             {
-                objFifoSettings.SensorInterface = ESensorAndChipSelect.ADDRESS1_SPI_CS_NONE;    
+                objFifoSettings.SensorInterface = ESensorAndChipSelect.I2C;    
             }
             else
             {
-                objFifoSettings.SensorInterface = _objSensor.ChipSelect;
+                objFifoSettings.SensorInterface = (ESensorAndChipSelect)_objSensor.ChipSelect;
             }
             objFifoSettings.NoofInterruptLines = 0;
             objFifoSettings.InterruptStatusLine1 = 0;
             objFifoSettings.InterruptStatusLine2 = 0;
             objFifoSettings.BytesPerFrame = framesize;
    
-            Protocol.Set.FIFOSettings(objFifoSettings, RegisterType.ASIC_REGISTER);
-            Protocol.Set.StartStopStreaming(EStreamingFeature.ASIC_FIFO_ACCESS, ESamples.Single, CommandHeaderType.START_ASIC_STREAMING);
+            Protocol.Set.FIFOSettings(objFifoSettings, RegisterType.Eightbit);
+            Protocol.Set.StartStopStreaming(EStreamingFeature.FIFOStreaming, ESamples.OneSample);
         }
         public void GyroFIFODataReceived(byte[]FIFODataPackets)
         {
