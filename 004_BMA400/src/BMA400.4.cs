@@ -254,11 +254,11 @@ namespace BMA400
             SensorObject.ObjBAA400.BAA400SHADOWMMP.FirstTimeUpdate = true;
             // Five block reads, each given a start address and a byte count: 0+20, 21+25, 46+28,
             // 74+25 and 99+29. Address 20 is not covered.
-            SensorObject.ObjBAA400.ReadBytes((byte)0, (byte)20, EWriteMode.End_Address);
-            SensorObject.ObjBAA400.ReadBytes((byte)21, (byte)25, EWriteMode.End_Address);
-            SensorObject.ObjBAA400.ReadBytes((byte)46, (byte)28, EWriteMode.End_Address);
-            SensorObject.ObjBAA400.ReadBytes((byte)74, (byte)25, EWriteMode.End_Address);
-            SensorObject.ObjBAA400.ReadBytes((byte)99, (byte)29, EWriteMode.End_Address);
+            SensorObject.ObjBAA400.ReadBytes((byte)0, (byte)20, EWriteMode.NormalMode);
+            SensorObject.ObjBAA400.ReadBytes((byte)21, (byte)25, EWriteMode.NormalMode);
+            SensorObject.ObjBAA400.ReadBytes((byte)46, (byte)28, EWriteMode.NormalMode);
+            SensorObject.ObjBAA400.ReadBytes((byte)74, (byte)25, EWriteMode.NormalMode);
+            SensorObject.ObjBAA400.ReadBytes((byte)99, (byte)29, EWriteMode.NormalMode);
             SensorObject.ObjBAA400.BAA400MMP.FirstTimeUpdate = false;
             SensorObject.ObjBAA400.BAA400SHADOWMMP.FirstTimeUpdate = false;
             if (_binaryView != null)
@@ -571,11 +571,11 @@ namespace BMA400
                 {
                     if (InterruptStreamingEnabled == true)
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.ACCELEROMETER_DATA_INT, ESamples.SAMPLES_100, (CommandHeaderType)CBoard.TargetSlot);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, (CommandHeaderType)CBoard.TargetSlot);
                     }
                     else
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.ACCELEROMETER_DATA, ESamples.SAMPLES_100, (CommandHeaderType)CBoard.TargetSlot);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop, (CommandHeaderType)CBoard.TargetSlot);
                     }
                     // Waits 100 ms after the start command, then clears the buffer so stale
                     // samples are not decoded.
@@ -617,11 +617,11 @@ namespace BMA400
                 {
                     if (InterruptStreamingEnabled == true)
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.ACCELEROMETER_DATA_INT, ESamples.SAMPLES_100, CommandHeaderType.STOPBYTE);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     }
                     else
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.ACCELEROMETER_DATA, ESamples.SAMPLES_100, CommandHeaderType.STOPBYTE);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     }
                     // Header export is checked before the stream flag is cleared and the buffer
                     // emptied.
@@ -740,7 +740,7 @@ namespace BMA400
         {
             SensorObject.ObjBAA400.BAA400MMP.FirstTimeUpdate = true;
             SensorObject.ObjBAA400.BAA400SHADOWMMP.FirstTimeUpdate = true;
-            SensorObject.ObjBAA400.ReadBytes((byte)25, (byte)3, EWriteMode.End_Address);
+            SensorObject.ObjBAA400.ReadBytes((byte)25, (byte)3, EWriteMode.NormalMode);
             SensorObject.ObjBAA400.BAA400MMP.FirstTimeUpdate = false;
             SensorObject.ObjBAA400.BAA400SHADOWMMP.FirstTimeUpdate = false;
         }

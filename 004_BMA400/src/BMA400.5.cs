@@ -5,23 +5,16 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Threading;
 
-using BMA400.Properties;
 
 using PrilaVo;
 using DralaDor;
 using BaseMasterView;
-using Syncfusion.Tools.Windows;
 using BSTMVDLLInterface;
 using LorveZo;
 using XMLConfigData;
 using GarmeZo;
 using RenviBex;
-using static XMLConfigData.CParserXML;
-using XMLParserApp;
-using static XMLConfigData.CConfigXMLManager;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.Skins;
-using Message = GarmeZo.Message;
 
 
 namespace BMA400
@@ -257,7 +250,7 @@ namespace BMA400
             Thread.CurrentThread.Join(200);
             // Reads three bytes from register 21 (0x15, the step-count register) while streaming
             // is active.
-            byte[] dataarray = SensorObject.ObjBAA400.ReadBytes((byte)21, 3, EWriteMode.duringStreaming);
+            byte[] dataarray = SensorObject.ObjBAA400.ReadBytes((byte)21, 3, EWriteMode.NormalMode);
             this.BeginInvoke(new MethodInvoker(() =>
             {
                 // Index 7 means the three step bytes are expected from offset 7 of the returned
@@ -383,7 +376,7 @@ namespace BMA400
             // Order must stay int_config0, int_config1, int1_map, int2_map, int12_map,
             // int12_io_ctrl, which is the register order from 31 to 36.
             byte[] writedata = new byte[6] { int_config0, int_config1, int1_map, int2_map, int12_map, int12_io_ctrl };
-            SensorObject.ObjBAA400.WriteBytes((byte)31, writedata, EWriteRespone.Short, 1, 0);
+            SensorObject.ObjBAA400.WriteBytes((byte)31, writedata, EWriteRespone.WriteRead, 1, 0);
             // The cached display strings are updated by hand to match the bits just written, since
             // the burst write does not go through those properties.
             SensorObject.ObjBAA400.BAA400MMP.int_config1_latch_int_string = "Non-latched";
@@ -406,12 +399,12 @@ namespace BMA400
                     SetInterruptStreamingConditions();
                     AccelInterruptStreamingCommand();
                     AccelInterruptStreamingCommandForFeatureInterrupt();
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.Feature, ESamples._255, CommandHeaderType.eSlotCommand);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Infinite, (CommandHeaderType)CBoard.TargetSlot);
                 }
                 else
                 {
                     AccelPollingStreamingCommand();
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.Polling, ESamples._255, CommandHeaderType.eSlotCommand);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Infinite, (CommandHeaderType)CBoard.TargetSlot);
                 }
             }
             // Plot ranges are recomputed after streaming starts because _samplingTime is updated
@@ -458,15 +451,15 @@ namespace BMA400
             }
             else
             {
-                accelConfiguration.SensorInterface = ESensorInterfaceCS.I3C;
+                accelConfiguration.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 accelConfiguration.DeviceAddress = SensorObject.ObjBAA400.DeviceAddress;
                 data1Settings.NoofDataRegisters = 15;
                 data2Settings.NoofDataRegisters = 3;
             }
             accelConfiguration.SensorID = 0x01;
-            accelConfiguration.AnalogSwitchState = EONOFF.On;
+            accelConfiguration.AnalogSwitchState = EONOFF.ON;
             accelConfiguration.IsPrePostOperationRequired = false;
-            accelConfiguration.TypeOfRead = ReadingChunkMode.BurstContinuousFIFO;
+            accelConfiguration.TypeOfRead = ReadingChunkMode.READNCHUNKS;
             accelConfiguration.ListOfBlockOfRegisters.Add(data1Settings);
             accelConfiguration.ListOfBlockOfRegisters.Add(data2Settings);
             accelConfiguration.NumberOfBlockOfRegisterstoRead = 0x02;
@@ -491,10 +484,10 @@ namespace BMA400
 
             GarmeZo.SSynchronousChunkDataStreamingSetting chunkDataSettingsStruct = new SSynchronousChunkDataStreamingSetting();
 
-            chunkDataSettingsStruct.ChunkMode = ReadingChunkMode.BurstContinuousFIFO;
+            chunkDataSettingsStruct.ChunkMode = ReadingChunkMode.READNCHUNKS;
             chunkDataSettingsStruct.SensorID = 0x02;
             chunkDataSettingsStruct.SensorInterface = ESensorInterfaceCS.I2C;
-            chunkDataSettingsStruct.TimeStamp = TimeStampRequirement.Disable;
+            chunkDataSettingsStruct.TimeStamp = TimeStampRequirement.GETNOSTAMP;
             chunkDataSettingsStruct.StreamDetails = new List<ChunkDataSettingdetails>();
             ChunkDataSettingdetails data1Settings = new ChunkDataSettingdetails();
 
@@ -508,14 +501,14 @@ namespace BMA400
             }
             else
             {
-                chunkDataSettingsStruct.SensorInterface = ESensorInterfaceCS.I3C;
+                chunkDataSettingsStruct.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 chunkDataSettingsStruct.DeviceAddress = SensorObject.ObjBAA400.DeviceAddress;
                 data1Settings.NoofDataRegisters = 3;
             }
             chunkDataSettingsStruct.StreamDetails.Add(data1Settings);
             // The data stream is triggered on IO1 and the feature stream on IO2. Swapping the
             // lines would tag frames with the wrong sensor id.
-            chunkDataSettingsStruct.DataReadyLine = MultiIO.IO2;
+            chunkDataSettingsStruct.DataReadyLine = MultiIO.MultiIO_2;
             chunkDataSettingsStruct.NumberofChunkstoRead = 1;
             chunkDataSettingsStruct.TimeOut = 0xF0F0;
             chunkDataSettingsStruct.NoofInterrupts = 0;
@@ -527,10 +520,10 @@ namespace BMA400
 
             GarmeZo.SSynchronousChunkDataStreamingSetting chunkDataSettingsStruct = new SSynchronousChunkDataStreamingSetting();
 
-            chunkDataSettingsStruct.ChunkMode = ReadingChunkMode.BurstContinuousFIFO;
+            chunkDataSettingsStruct.ChunkMode = ReadingChunkMode.READNCHUNKS;
             chunkDataSettingsStruct.SensorID = 0x01;
             chunkDataSettingsStruct.SensorInterface = ESensorInterfaceCS.I2C;
-            chunkDataSettingsStruct.TimeStamp = TimeStampRequirement.Disable;
+            chunkDataSettingsStruct.TimeStamp = TimeStampRequirement.GETNOSTAMP;
             chunkDataSettingsStruct.StreamDetails = new List<ChunkDataSettingdetails>();
             ChunkDataSettingdetails data1Settings = new ChunkDataSettingdetails();
             ChunkDataSettingdetails data2Settings = new ChunkDataSettingdetails();
@@ -550,7 +543,7 @@ namespace BMA400
             }
             else
             {
-                chunkDataSettingsStruct.SensorInterface = ESensorInterfaceCS.I3C;
+                chunkDataSettingsStruct.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 chunkDataSettingsStruct.DeviceAddress = SensorObject.ObjBAA400.DeviceAddress;
                 data1Settings.NoofDataRegisters = 14;
                 data2Settings.NoofDataRegisters = 1;
@@ -559,7 +552,7 @@ namespace BMA400
             chunkDataSettingsStruct.StreamDetails.Add(data1Settings);
             chunkDataSettingsStruct.StreamDetails.Add(data2Settings);
             chunkDataSettingsStruct.StreamDetails.Add(data3Settings);
-            chunkDataSettingsStruct.DataReadyLine = MultiIO.IO1;
+            chunkDataSettingsStruct.DataReadyLine = MultiIO.MultiIO_1;
             chunkDataSettingsStruct.NumberofChunkstoRead = 3;
             chunkDataSettingsStruct.TimeOut = 0xF0F0;
             chunkDataSettingsStruct.NoofInterrupts = 2;

@@ -2,7 +2,7 @@ using BaseMasterView;
 using PRILAVO;
 using BSTMVDLLInterface;
 using GarmeZo;
-using DRALADOR;
+using DralaDor;
 using RenviBex;
 using VelviRex;
 using Syncfusion.Windows.Forms.Tools;

@@ -50,7 +50,7 @@ namespace BMA400
                 CInterfaceSelection.I2CSPEED = (EI2CSpeed)Convert.ToUInt16(i2cSpeed);
                 I2CCommunicationSetup i2cSetup = new I2CCommunicationSetup(data, i2cSpeed);
 
-                SensorObject.SensorInterface = ESensorInterface.eI2C;
+                SensorObject.SensorInterface = ESensorInterface.I2C;
                 SensorObject.ObjBAA400.DeviceAddress = Convert.ToUInt16(s, 16);
                 i2cSetup.DelayForPowerDown = _delayForPowerDown;
                 i2cSetup.Initialise(false, false);
@@ -61,11 +61,11 @@ namespace BMA400
                 //Update MMO amd MMR with default values with I2C interface
                 SensorObject.ObjBAA400.BAA400MMP.FirstTimeUpdate = true;
                 SensorObject.ObjBAA400.BAA400SHADOWMMP.FirstTimeUpdate = true;
-                SensorObject.ObjBAA400.ReadBytes(0x00, 20, EWriteMode.eSequential);//Register from 0x00 to 0x13	
-                SensorObject.ObjBAA400.ReadBytes(0x15, 25, EWriteMode.eSequential);//Register from 0x15 to 0x2d	
-                SensorObject.ObjBAA400.ReadBytes(0x2E, 28, EWriteMode.eSequential);//Register from 0x2E to 0x49
-                SensorObject.ObjBAA400.ReadBytes(0x4A, 25, EWriteMode.eSequential);//Register from 0x4A to 0x62	
-                SensorObject.ObjBAA400.ReadBytes(0x63, 29, EWriteMode.eSequential);//Register from 0x63 to 0x7f	
+                SensorObject.ObjBAA400.ReadBytes(0x00, 20, EWriteMode.NormalMode);//Register from 0x00 to 0x13	
+                SensorObject.ObjBAA400.ReadBytes(0x15, 25, EWriteMode.NormalMode);//Register from 0x15 to 0x2d	
+                SensorObject.ObjBAA400.ReadBytes(0x2E, 28, EWriteMode.NormalMode);//Register from 0x2E to 0x49
+                SensorObject.ObjBAA400.ReadBytes(0x4A, 25, EWriteMode.NormalMode);//Register from 0x4A to 0x62	
+                SensorObject.ObjBAA400.ReadBytes(0x63, 29, EWriteMode.NormalMode);//Register from 0x63 to 0x7f	
                 SensorObject.ObjBAA400.BAA400MMP.FirstTimeUpdate = false;
                 SensorObject.ObjBAA400.BAA400SHADOWMMP.FirstTimeUpdate = false;
 
@@ -178,11 +178,11 @@ namespace BMA400
             //Update the UI with default values ---Initial
             SensorObject.ObjBAA400.BAA400MMP.FirstTimeUpdate = true;
             SensorObject.ObjBAA400.BAA400SHADOWMMP.FirstTimeUpdate = true;
-            SensorObject.ObjBAA400.ReadBytes(0x00, 20, EWriteMode.eSequential);//Register from 0x00 to 0x13	
-            SensorObject.ObjBAA400.ReadBytes(0x15, 25, EWriteMode.eSequential);//Register from 0x15 to 0x2d	
-            SensorObject.ObjBAA400.ReadBytes(0x2E, 28, EWriteMode.eSequential);//Register from 0x2E to 0x49
-            SensorObject.ObjBAA400.ReadBytes(0x4A, 25, EWriteMode.eSequential);//Register from 0x4A to 0x62	
-            SensorObject.ObjBAA400.ReadBytes(0x63, 29, EWriteMode.eSequential);//Register from 0x63 to 0x7f	
+            SensorObject.ObjBAA400.ReadBytes(0x00, 20, EWriteMode.NormalMode);//Register from 0x00 to 0x13	
+            SensorObject.ObjBAA400.ReadBytes(0x15, 25, EWriteMode.NormalMode);//Register from 0x15 to 0x2d	
+            SensorObject.ObjBAA400.ReadBytes(0x2E, 28, EWriteMode.NormalMode);//Register from 0x2E to 0x49
+            SensorObject.ObjBAA400.ReadBytes(0x4A, 25, EWriteMode.NormalMode);//Register from 0x4A to 0x62	
+            SensorObject.ObjBAA400.ReadBytes(0x63, 29, EWriteMode.NormalMode);//Register from 0x63 to 0x7f	
             SensorObject.ObjBAA400.BAA400MMP.FirstTimeUpdate = false;
             SensorObject.ObjBAA400.BAA400SHADOWMMP.FirstTimeUpdate = false;
 
@@ -432,10 +432,10 @@ namespace BMA400
                     iData9 = BitMaskPosition.SetParamValue(iData9, BitMaskPosition.PositionLen08, ActOrientationHysthx);
 
                     //Load the configuration registers 
-                    SensorObject.ObjBAA400.WriteBytes(iAddressByteStart1, new byte[5] { iData1, iData2, iData3, iData4, iData5 }, EWriteRespone.eWithAcknowledgment, 1, 0);
-                    SensorObject.ObjBAA400.WriteBytes(iAddressByteStart2, new byte[4] { iData6, iData7, iData8, iData9 }, EWriteRespone.eWithAcknowledgment, 1, 0);
-                    SensorObject.ObjBAA400.WriteBytes(iAddressByteStart3, new byte[7] { iData10, iData11, iData12, thetaHigh, thetaLow, actThresholdLow, actThresholdHigh }, EWriteRespone.eWithAcknowledgment, 1, 0);
-                    SensorObject.ObjBAA400.WriteBytes(iAddressByteStart4, new byte[1] { iData13 }, EWriteRespone.eWithAcknowledgment, 1, 0);
+                    SensorObject.ObjBAA400.WriteBytes(iAddressByteStart1, new byte[5] { iData1, iData2, iData3, iData4, iData5 }, EWriteRespone.WriteRead, 1, 0);
+                    SensorObject.ObjBAA400.WriteBytes(iAddressByteStart2, new byte[4] { iData6, iData7, iData8, iData9 }, EWriteRespone.WriteRead, 1, 0);
+                    SensorObject.ObjBAA400.WriteBytes(iAddressByteStart3, new byte[7] { iData10, iData11, iData12, thetaHigh, thetaLow, actThresholdLow, actThresholdHigh }, EWriteRespone.WriteRead, 1, 0);
+                    SensorObject.ObjBAA400.WriteBytes(iAddressByteStart4, new byte[1] { iData13 }, EWriteRespone.WriteRead, 1, 0);
                     SensorObject.ObjBAA400.BAA400MMP.orientch_config_int_orient_refx = (short)(0);
                     SensorObject.ObjBAA400.BAA400MMP.orientch_config_int_orient_refy = (short)(0);
                     SensorObject.ObjBAA400.BAA400MMP.orientch_config_int_orient_refz = (short)(0);
@@ -511,11 +511,11 @@ namespace BMA400
             //Update the UI with default values
             SensorObject.ObjBAA400.BAA400MMP.FirstTimeUpdate = true;
             SensorObject.ObjBAA400.BAA400SHADOWMMP.FirstTimeUpdate = true;
-            SensorObject.ObjBAA400.ReadBytes(0x00, 20, EWriteMode.eSequential);
-            SensorObject.ObjBAA400.ReadBytes(0x15, 25, EWriteMode.eSequential);
-            SensorObject.ObjBAA400.ReadBytes(0x2E, 28, EWriteMode.eSequential);
-            SensorObject.ObjBAA400.ReadBytes(0x4A, 25, EWriteMode.eSequential);
-            SensorObject.ObjBAA400.ReadBytes(0x63, 29, EWriteMode.eSequential);
+            SensorObject.ObjBAA400.ReadBytes(0x00, 20, EWriteMode.NormalMode);
+            SensorObject.ObjBAA400.ReadBytes(0x15, 25, EWriteMode.NormalMode);
+            SensorObject.ObjBAA400.ReadBytes(0x2E, 28, EWriteMode.NormalMode);
+            SensorObject.ObjBAA400.ReadBytes(0x4A, 25, EWriteMode.NormalMode);
+            SensorObject.ObjBAA400.ReadBytes(0x63, 29, EWriteMode.NormalMode);
             SensorObject.ObjBAA400.BAA400MMP.FirstTimeUpdate = false;
             SensorObject.ObjBAA400.BAA400SHADOWMMP.FirstTimeUpdate = false;
 

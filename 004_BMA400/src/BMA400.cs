@@ -736,7 +736,7 @@ namespace BMA400
                         spiLength = "8";
                     }
 
-                    CInterfaceSelection.SPILength = ESPILength.BIT8;
+                    CInterfaceSelection.SPILength = ESPILength.SPI8BIT;
                 }
 
                 _objinterfaceSelection.UpdateComboboxCollection(_objinterfaceSelection.ComboSPILength, objCommunicationSetting.SPISettings.SPILengthCollection, spiLength);

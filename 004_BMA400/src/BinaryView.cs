@@ -1,4 +1,3 @@
-using BaseClasses;
 using DralaDor;
 using System;
 using System.Globalization;
@@ -128,11 +127,11 @@ namespace BMA400
             // The register reads are split into five ReadBytes calls. After all of them finish,
             // the whole 128-byte view is refreshed from the shadow map, not only the bytes read
             // here.
-            _objBMA400.SensorObject.ObjBAA400.ReadBytes(0x00, 0x14, EWriteMode.UpdateControlDisable);
-            _objBMA400.SensorObject.ObjBAA400.ReadBytes(0x15, 0x19, EWriteMode.UpdateControlDisable);
-            _objBMA400.SensorObject.ObjBAA400.ReadBytes(0x2E, 0x1C, EWriteMode.UpdateControlDisable);
-            _objBMA400.SensorObject.ObjBAA400.ReadBytes(0x4A, 0x19, EWriteMode.UpdateControlDisable);
-            _objBMA400.SensorObject.ObjBAA400.ReadBytes(0x63, 0x1D, EWriteMode.UpdateControlDisable);
+            _objBMA400.SensorObject.ObjBAA400.ReadBytes(0x00, 0x14, EWriteMode.NormalMode);
+            _objBMA400.SensorObject.ObjBAA400.ReadBytes(0x15, 0x19, EWriteMode.NormalMode);
+            _objBMA400.SensorObject.ObjBAA400.ReadBytes(0x2E, 0x1C, EWriteMode.NormalMode);
+            _objBMA400.SensorObject.ObjBAA400.ReadBytes(0x4A, 0x19, EWriteMode.NormalMode);
+            _objBMA400.SensorObject.ObjBAA400.ReadBytes(0x63, 0x1D, EWriteMode.NormalMode);
             UpdateBinaryView();
         }
         private void BinaryViewNumericValueChanged(byte address, byte memvalue)

@@ -197,7 +197,7 @@ namespace BMA400
                 // Streaming is stopped on the board first. After 100 ms the receive buffer is
                 // cleared, so packets still in flight are discarded rather than decoded on the
                 // next start.
-                Protocol.Set.StartStopStreaming(EStreamingFeature.fifo, ESamples.stop, CommandHeaderType.READ);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
                 Thread.CurrentThread.Join(100);
                 Protocol.ProtocolDecoder.StreamingData.M_ClearBuffer();
                 _bma400.SensorObject.ObjBAA400.BAA400MMP.cmd_cmd = (byte)0xB0;
@@ -789,7 +789,7 @@ namespace BMA400
             //Set stream registers
             var sStreamingSettings = new SSynchronousChunkDataStreamingSetting((ushort)0xF0F0);
             sStreamingSettings.SensorID = 1;
-            sStreamingSettings.TimeStamp = TimeStampRequirement.InitialTimeStampOnlySensorTimeStamp;
+            sStreamingSettings.TimeStamp = TimeStampRequirement.GETFROMSENSOR;
             var stream1Setting = new ChunkDataSettingdetails();
             stream1Setting.DataRegisterStartAddress = 0x14;
             if (_bma400.SensorObject.SensorInterface == ESensorInterface.SPI)
@@ -797,7 +797,7 @@ namespace BMA400
                 // Over SPI one more register is read than the watermark. This matches the extra
                 // leading byte skipped in the first SPI packet.
                 stream1Setting.NoofDataRegisters = (ushort)(watermark + 1);
-                sStreamingSettings.SensorInterface = ESensorInterfaceCS.SPI;
+                sStreamingSettings.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
             }
             else
             {
@@ -807,16 +807,16 @@ namespace BMA400
             }
             // The board reads a chunk when IO1 signals. This is why CheckForMessageBox requires
             // the watermark interrupt on interrupt 1.
-            sStreamingSettings.DataReadyLine = MultiIO.IO1;
-            sStreamingSettings.ChunkMode = (ReadingChunkMode.ReadSequential);
+            sStreamingSettings.DataReadyLine = MultiIO.MultiIO_1;
+            sStreamingSettings.ChunkMode = (ReadingChunkMode.READNCHUNKS);
             // One chunk of watermark size is read per data-ready signal, sequentially from the
             // start address.
             sStreamingSettings.NumberofChunkstoRead = (1);
             sStreamingSettings.StreamDetails = new List<ChunkDataSettingdetails>();
             sStreamingSettings.StreamDetails.Add(stream1Setting);
             Protocol.Set.SynchronousChunkDataStreamingSettings(sStreamingSettings, (CommandHeaderType)(byte)CBoard.TargetSlot,
-                                                                       RegisterType.WriteToRegister, ClearOnWrite.NoAction);
-            Protocol.Set.StartStopStreaming(EStreamingFeature.fifo, (ESamples)255, CommandHeaderType.READ);
+                                                                       RegisterType.Eightbit, ClearOnWrite.no);
+            Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, (ESamples)255, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         /// <summary>Enable/Disable the FIFO controls before/after streaming</summary>FIFO controls are being disabled before starting the streaming and enabled after the streaming is stopped

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using BMA400; 
-using ElneRix.BST.BMA400.Components; 
-using ElneRix.BST.IxdalinAccelerometerDemoApp; 
 
 namespace BMA400 
 { 

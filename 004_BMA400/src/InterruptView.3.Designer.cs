@@ -5,15 +5,8 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using System.Resources;
-using Brivonor;
-using Brivonor.UsbAdapter;
-using Ixdalin.AccShuttleV2;
-using BRIVONOR_ACC_SHUTTLE;
 using Syncfusion.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.Windows.Forms.ColorUIAdapter;
-using BRIVONOR_Algo_mapping;
-using SDK_ComparisonBase;
 
 #endregion Using directives
 

@@ -24,7 +24,7 @@ namespace BMA400
             // the cancelled ones where the window is only hidden.
             if (this.UpdateToolStripMenuEvent != null)
             {
-                this.UpdateToolStripMenuEvent(MenuItem.InterruptView, false);
+                this.UpdateToolStripMenuEvent(BMA400.MenuItem.InterruptView, false);
             }
 
             // When CloseForm is false, the close is cancelled and the window only hidden, so this
@@ -86,36 +86,36 @@ namespace BMA400
 
             // Read Int_en_1 (0x1F), Int_map_1 (0x20), Int_en_2 (0x21), and Int_map_2 (0x22)
             _objBMA400.SensorObject.ObjBAA400.ReadBytes
-                (0x1F, 6, EWriteMode.AsyncMode);
+                (0x1F, 6, EWriteMode.NormalMode);
 
             // Read Int1_Cfg_Data (0x2A), Int1_Cfg_Fwr (0x2B), Int1_Cfg_Lpd (0x2C), and Int1_Cfg_Hysteresis (0x2D)
             _objBMA400.SensorObject.ObjBAA400.ReadBytes
-                (0x2A, 4, EWriteMode.AsyncMode);
+                (0x2A, 4, EWriteMode.NormalMode);
 
             // Read Int2_Cfg_Data (0x2F), Int2_Cfg_Fwr (0x30), Int2_Cfg_Lpd (0x31), Int2_Cfg_Hysteresis (0x32), and Int_latch (0x33)
             _objBMA400.SensorObject.ObjBAA400.ReadBytes
-                (0x2F, 5, EWriteMode.AsyncMode);
+                (0x2F, 5, EWriteMode.NormalMode);
 
             //Read Int1_Wakeup_Config_0 (0x35), Int1_Wakeup_Config_1 (0x36), Int1_Wakeup_Config_2 (0x37), Int1_Wakeup_Config_3 (0x38) 
             //Int1_Wakeup_Config_4 (0x39), Int1_Wakeup_Config_5 (0x3A), Int1_Wakeup_Config_6 (0x3B), Int1_Wakeup_Config_7 (0x3C)
             //Int1_Wakeup_Config_8 (0x3D), Int1_Wakeup_Config_9 (0x3E)
             _objBMA400.SensorObject.ObjBAA400.ReadBytes
-                (0x35, 10, EWriteMode.AsyncMode);
+                (0x35, 10, EWriteMode.NormalMode);
 
             //Read Int1_gen1_config_0 (0x3F), Int1_gen1_config_1 (0x40), Int1_gen1_config_2 (0x41), Int1_gen1_config_3 (0x42), INT1_GEN1_CONFIG_4 (0x43),
             //Int1_gen1_config_5 (0x44), Int1_gen1_config_6 (0x45), Int1_gen1_config_7 (0x46), Int1_gen1_config_8 (0x47), Int1_gen1_config_9 (0x48)
             //Int2_gen1_config_0 (0x49), Int2_gen1_config_1 (0x4A), Int2_gen1_config_2 (0x4B), Int2_gen1_config_3 (0x4C), Int2_gen1_config_4 (0x4D),
             //Int2_gen1_config_5 (0x4E), Int2_gen1_config_6 (0x4F), Int2_gen1_config_7 (0x50), Int2_gen1_config_8 (0x51), Int2_gen1_config_9 (0x52)
             _objBMA400.SensorObject.ObjBAA400.ReadBytes
-                (0x3F, 22, EWriteMode.AsyncMode);
+                (0x3F, 22, EWriteMode.NormalMode);
 
             //Read Int1_orient_config_0 (0x55) and Int2_orient_config_0 (0x56)
             _objBMA400.SensorObject.ObjBAA400.ReadBytes
-                (0x55, 2, EWriteMode.AsyncMode);
+                (0x55, 2, EWriteMode.NormalMode);
 
             //Read ACT_CH_CONFIG_0(0x57) and ACT_CH_CONFIG_1(0x58)
             _objBMA400.SensorObject.ObjBAA400.ReadBytes
-                (0x57, 2, EWriteMode.AsyncMode);
+                (0x57, 2, EWriteMode.NormalMode);
 
             // Show default cursor.
             this.Cursor = System.Windows.Forms.Cursors.Default;
@@ -133,36 +133,36 @@ namespace BMA400
 
             // Write Int_en_1 (0x1F), Int_map_1 (0x20), Int_en_2 (0x21), and Int_map_2 (0x22)
             _objBMA400.SensorObject.ObjBAA400.WriteBytes
-                (0x1F, 6, EWriteRespone.Acknowledge);
+                (0x1F, 6, EWriteRespone.WriteRead);
 
             // Write Int1_Cfg_Data (0x2A), Int1_Cfg_Fwr (0x2B), Int1_Cfg_Lpd (0x2C), and Int1_Cfg_Hysteresis (0x2D)
             _objBMA400.SensorObject.ObjBAA400.WriteBytes
-                (0x2A, 4, EWriteRespone.Acknowledge);
+                (0x2A, 4, EWriteRespone.WriteRead);
 
             // Write Int2_Cfg_Data (0x2F), Int2_Cfg_Fwr (0x30), Int2_Cfg_Lpd (0x31), Int2_Cfg_Hysteresis (0x32), and Int_latch (0x33)
             _objBMA400.SensorObject.ObjBAA400.WriteBytes
-                (0x2F, 5, EWriteRespone.Acknowledge);
+                (0x2F, 5, EWriteRespone.WriteRead);
 
             //Write Int1_Wakeup_Config_0 (0x35), Int1_Wakeup_Config_1 (0x36), Int1_Wakeup_Config_2 (0x37), Int1_Wakeup_Config_3 (0x38) 
             //Int1_Wakeup_Config_4 (0x39), Int1_Wakeup_Config_5 (0x3A), Int1_Wakeup_Config_6 (0x3B), Int1_Wakeup_Config_7 (0x3C)
             //Int1_Wakeup_Config_8 (0x3D), Int1_Wakeup_Config_9 (0x3E)
             _objBMA400.SensorObject.ObjBAA400.WriteBytes
-                (0x35, 10, EWriteRespone.Acknowledge);
+                (0x35, 10, EWriteRespone.WriteRead);
 
             //Write Int1_gen1_config_0 (0x3F), Int1_gen1_config_1 (0x40), Int1_gen1_config_2 (0x41), Int1_gen1_config_3 (0x42), INT1_GEN1_CONFIG_4 (0x43)
             //Int1_gen1_config_5 (0x44), Int1_gen1_config_6 (0x45), Int1_gen1_config_7 (0x46), Int1_gen1_config_8 (0x47), Int1_gen1_config_9 (0x48)
             //Int2_gen1_config_0 (0x49), Int2_gen1_config_1 (0x4A), Int2_gen1_config_2 (0x4B), Int2_gen1_config_3 (0x4C), Int2_gen1_config_4 (0x4D)
             //Int2_gen1_config_5 (0x4E), Int2_gen1_config_6 (0x4F), Int2_gen1_config_7 (0x50), Int2_gen1_config_8 (0x51), Int2_gen1_config_9 (0x52)
             _objBMA400.SensorObject.ObjBAA400.WriteBytes
-                (0x3F, 22, EWriteRespone.Acknowledge);
+                (0x3F, 22, EWriteRespone.WriteRead);
 
             //Write Int1_orient_config_0 (0x55) and Int2_orient_config_0 (0x56)
             _objBMA400.SensorObject.ObjBAA400.WriteBytes
-                (0x55, 2, EWriteRespone.Acknowledge);
+                (0x55, 2, EWriteRespone.WriteRead);
 
             //Write ACT_CH_CONFIG_0(0x57) and ACT_CH_CONFIG_1(0x58)
             _objBMA400.SensorObject.ObjBAA400.WriteBytes
-                (0x57, 2, EWriteRespone.Acknowledge);
+                (0x57, 2, EWriteRespone.WriteRead);
 
             // Show default cursor.
             this.Cursor = System.Windows.Forms.Cursors.Default;

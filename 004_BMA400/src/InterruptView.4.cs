@@ -5,13 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MVDComponentInterface;
-using MVDComponentInterface.BaseClasses;
-using MVDComponentInterface.Delegates;
-using MVDComponentInterface.Enum;
-using MVDComponentInterface.ValueTypes;
-using MVDComponentInterface.Interfaces;
-using MVDComponentInterface.Classes;
 
 #endregion
 

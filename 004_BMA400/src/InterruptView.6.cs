@@ -17,7 +17,7 @@ namespace BMA400
         /// <summary>
         /// Callback signature that receives a menu item and a boolean state flag.
         /// </summary>
-        public delegate void UpdateToolstripDelgate(MenuItem dialog, bool state);
+        public delegate void UpdateToolstripDelgate(BMA400.MenuItem dialog, bool state);
         #endregion
     }
 }

@@ -2,13 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Threading;
 
-using ElneRix.BST;
-using ElneRix.BST.IxdalinSensor;
-using ElneRix.BST.CommunicationProtocol.UniversalController;
 using Syncfusion.Windows.Forms.Tools;
-using ElneRix.BST.IxdalinBoard;
-using ElneRix.BST.CommunicationProtocol.Utilities;
-using ElneRix.BST.CommunicationProtocol.UniversalController.Utils;
 using RenviBex;
 
 namespace BMA400
@@ -30,7 +24,6 @@ namespace BMA400
 
         #region Controls
 
-        private IContainer components;
         private TabControl tabControlInterruptView;
         private TabPage tabPageInterruptMapping;
         private TabPage tabPageWakeupAutoLowPower;
@@ -313,11 +306,6 @@ namespace BMA400
         }
         [DefaultValue(false)]
         public bool CloseForm { get; set; }        
-        /// <summary>
-        /// Subscribers are notified through this delegate type; an event with no handlers is null,
-        /// so raising it needs a null check.
-        /// </summary>
-        public delegate void UpdateToolstripDelgate();
         public event UpdateToolstripDelgate UpdateToolStripMenuEvent;
 
         /// <summary>

@@ -125,7 +125,7 @@ namespace BMA400
             byte[] readData = this._objSensorObject.ObjBAA400.ReadBytes(
                 (byte)BMA400.BMA400Defs.BMA400_ADDRESS.BMA400_ACC_X_LSB_ADDRESS,
                 (byte)AppResources.Constants.REGISTER_LEN_6,    // Number of register to be read
-                EWriteMode.eWriteMode_I2C);
+                EWriteMode.NormalMode);
 
             // On a short buffer nothing is updated, and the stored data for this sign keeps its
             // previous values.

@@ -85,11 +85,13 @@ namespace PrilaVo
         public string _thresholdUnit = " mg";
         public string _durationUnit = " ms";
         public string _referenceXYZUnit1 = "";
-        public string int12_io_ctrl_int1_lvl_string { get { return int12_io_ctrl_int1_lvl ? "Active High" : "Active Low"; } }
+        // The texts follow their bits; 004 sets two of them after a burst write of their registers,
+        // which tells the views bound to them.
+        public string int12_io_ctrl_int1_lvl_string { get { return int12_io_ctrl_int1_lvl ? "Active High" : "Active Low"; } set { OnPropertyChanged(nameof(int12_io_ctrl_int1_lvl_string)); } }
         public string int12_io_ctrl_int2_lvl_string { get { return int12_io_ctrl_int2_lvl ? "Active High" : "Active Low"; } }
         public string int12_io_ctrl_int1_od_string { get { return int12_io_ctrl_int1_od ? "Open Drain" : "Push Pull"; } }
         public string int12_io_ctrl_int2_od_string { get { return int12_io_ctrl_int2_od ? "Open Drain" : "Push Pull"; } }
-        public string int_config1_latch_int_string { get { return int_config1_latch_int ? "Latched" : "Non Latched"; } }
+        public string int_config1_latch_int_string { get { return int_config1_latch_int ? "Latched" : "Non Latched"; } set { OnPropertyChanged(nameof(int_config1_latch_int_string)); } }
 
         public byte _chipid_chipid_7_0;
         public byte _revid_revid_7_0;
