@@ -28,9 +28,17 @@ namespace VelviRex
             List<Info> devices = new List<Info>();
 
             ManagementObjectCollection collection;
-            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * From Win32_PnPEntity"))
+            try
             {
-                collection = searcher.Get();
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * From Win32_PnPEntity"))
+                {
+                    collection = searcher.Get();
+                }
+            }
+            catch (System.NotImplementedException)
+            {
+                // No WMI (Mono): no device list.
+                return devices;
             }
 
             foreach (ManagementBaseObject device in collection)

@@ -79,14 +79,26 @@ namespace VelviRex
         public static double GetCpuSpeed()
         {
             double GetCpuSpeedInGHz = 0.0;
-            using (ManagementClass mangnmt = new ManagementClass("Win32_Processor"))
+            try
             {
-                ManagementObjectCollection mCollection = mangnmt.GetInstances();
-
-                foreach (ManagementObject objMObject in mCollection)
+                using (ManagementClass mangnmt = new ManagementClass("Win32_Processor"))
                 {
-                    GetCpuSpeedInGHz = (0.001 * (((uint)(objMObject.Properties["CurrentClockSpeed"].Value))));
-                    break;
+                    ManagementObjectCollection mCollection = mangnmt.GetInstances();
+
+                    foreach (ManagementObject objMObject in mCollection)
+                    {
+                        GetCpuSpeedInGHz = (0.001 * (((uint)(objMObject.Properties["CurrentClockSpeed"].Value))));
+                        break;
+                    }
+                }
+            }
+            catch (NotImplementedException)
+            {
+                // No WMI (Mono): the clock of the first processor in /proc/cpuinfo, in MHz.
+                string line = File.Exists("/proc/cpuinfo") ? File.ReadLines("/proc/cpuinfo").FirstOrDefault(l => l.StartsWith("cpu MHz")) : null;
+                if (line != null)
+                {
+                    GetCpuSpeedInGHz = 0.001 * double.Parse(line.Split(':')[1], CultureInfo.InvariantCulture);
                 }
             }
             return (GetCpuSpeedInGHz);

@@ -30,7 +30,8 @@ namespace NextGen
         public ECommunicationChannel m_objComMode;
         public string m_strBootPortname;
         ManagementEventWatcher watcher = new ManagementEventWatcher();
-        WqlEventQuery query = new WqlEventQuery("SELECT * FROM Win32_DeviceChangeEvent WHERE EventType = 2");
+        // Made when the watch starts: Mono has no WMI queries, and the dialog must open without them.
+        WqlEventQuery query;
         private string[] Serialportnames = null;
         public bool m_bCommunicationConnectionStatus = false;
         public bool m_bUserDidADisconnectOnce = false;
@@ -257,7 +258,7 @@ namespace NextGen
                             bool RStatus = m_objParentForm.m_objBootResetEvent.WaitOne(2000);
                             if (RStatus == false)
                             {
-                                BoardType = EBoardtype.NUWA;
+                                BoardType = EBoardtype.ApplicationBoardV3;
                             }
                         }
                     }
@@ -277,10 +278,10 @@ namespace NextGen
                 }
                 else
                 {
-                    bOpenConnection = InitialBoardCommunication(ECommunicationChannel.SERIALPORT, usbPortName);
+                    bOpenConnection = InitialBoardCommunication(ECommunicationChannel.SERIAL, usbPortName);
                     if (!bOpenConnection)
                     {
-                        bOpenConnection = InitialBootCommunication(ECommunicationChannel.SERIALPORT, usbPortName);
+                        bOpenConnection = InitialBootCommunication(ECommunicationChannel.SERIAL, usbPortName);
 
                         if (bOpenConnection)
                         {
@@ -327,10 +328,10 @@ namespace NextGen
                             }
                             else
                             {
-                                BootStatus = InitialBoardCommunication(ECommunicationChannel.SERIALPORT, usbPortName);
+                                BootStatus = InitialBoardCommunication(ECommunicationChannel.SERIAL, usbPortName);
                                 if (!BootStatus)
                                 {
-                                    BootModeChk = InitialBootCommunication(ECommunicationChannel.SERIALPORT, usbPortName);
+                                    BootModeChk = InitialBootCommunication(ECommunicationChannel.SERIAL, usbPortName);
                                 }
                             }
 
@@ -351,7 +352,7 @@ namespace NextGen
                                 bool RStatus = m_objParentForm.m_objBootResetEvent.WaitOne(2000);
                                 if (RStatus == false)
                                 {
-                                    BoardType = EBoardtype.NUWA;
+                                    BoardType = EBoardtype.ApplicationBoardV3;
                                 }
                             }
                             else
@@ -439,7 +440,7 @@ namespace NextGen
             }
             else
             {
-                m_objParentForm.CommunicationInterfaceChanged(ECommunicationChannel.SERIALPORT);
+                m_objParentForm.CommunicationInterfaceChanged(ECommunicationChannel.SERIAL);
             }
 
             this.Cursor = Cursors.Default;
@@ -450,7 +451,7 @@ namespace NextGen
             bool bSuccess = false;
             int retVal = -1;
             // BoardType is reset to NUWA at the start of every attempt.
-            BoardType = EBoardtype.NUWA;
+            BoardType = EBoardtype.ApplicationBoardV3;
             this.lblVersion.Text = "UI Ver: " + Utility.GetBuildVersion();
             // The channel is stored as its underlying enum number.
             CBoard.CommunicationType = Convert.ToByte(channel);
@@ -492,7 +493,7 @@ namespace NextGen
 
                 // Serial ports get a second request and a second 2000 ms window, so a silent
                 // serial board costs about 4 s here.
-                if (channel == ECommunicationChannel.SERIALPORT)
+                if (channel == ECommunicationChannel.SERIAL)
                 {
                     this.TransmitSIDCommand();
                 }
@@ -555,8 +556,8 @@ namespace NextGen
                 }
                 else
                 {
-                    bOpenConnection = InitialBootCommunication(ECommunicationChannel.SERIALPORT, m_strBootPortname);
-                    if (bOpenConnection) m_objParentForm.CommunicationInterfaceChanged(ECommunicationChannel.SERIALPORT);
+                    bOpenConnection = InitialBootCommunication(ECommunicationChannel.SERIAL, m_strBootPortname);
+                    if (bOpenConnection) m_objParentForm.CommunicationInterfaceChanged(ECommunicationChannel.SERIAL);
                 }
             }
         }
@@ -606,7 +607,7 @@ namespace NextGen
         {
             bool bSuccess = false;
             int retVal = -1;
-            BoardType = EBoardtype.NUWA;
+            BoardType = EBoardtype.ApplicationBoardV3;
 
             switch (channel)
             {
@@ -638,7 +639,7 @@ namespace NextGen
                 TransmitBootCommand();
                 m_objParentForm.m_objBootResetEvent.WaitOne(2000);
 
-                if (channel == ECommunicationChannel.SERIALPORT)
+                if (channel == ECommunicationChannel.SERIAL)
                 {
                     m_objParentForm.m_objBootResetEvent.Reset();
                     TransmitBootCommand();
@@ -823,7 +824,7 @@ namespace NextGen
         public void ConnectEvent()
         {
             watcher.EventArrived += watcher_EventArrived;
-            watcher.Query = query;
+            watcher.Query = query = new WqlEventQuery("SELECT * FROM Win32_DeviceChangeEvent WHERE EventType = 2");
             watcher.Start();
         }
 

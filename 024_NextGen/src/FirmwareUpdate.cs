@@ -214,13 +214,13 @@ namespace NextGen
                             // App31 match changes the board type alone.
                             _nuwaBoardInBootMode = true;
                             // Assign the board type
-                            CBoard.BoardType = CBoard.EBoardtype.nuwa;
+                            CBoard.BoardType = CBoard.EBoardtype.ApplicationBoardV3;
                         }
                         // Check if it is app3.1 device PID 0xAB39 and VID 108c
                         else if (i.DeviceID.Contains(m_objParentForm._objCommunication.objUSB.PIDAPP31) && i.DeviceID.Contains(m_objParentForm._objCommunication.objUSB.VIDNUWA))
                         {
                             // Assign the board type
-                            CBoard.BoardType = CBoard.EBoardtype.App31;
+                            CBoard.BoardType = CBoard.EBoardtype.ApplicationBoardV31;
                         }
                     }
                 }
@@ -277,7 +277,7 @@ namespace NextGen
             // The three board types here are flashed by external tools on the app3 tab. All others
             // use the packet protocol on the legacy tab, and only that branch starts the two
             // background workers.
-            if (CBoard.BoardType == CBoard.EBoardtype.nuwa || CBoard.BoardType == CBoard.EBoardtype.App31 || CBoard.BoardType == CBoard.EBoardtype.nicla)
+            if (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 || CBoard.BoardType == CBoard.EBoardtype.NiclaBoard)
             {
                 fetchInitialDirectoryPath();
 
@@ -504,7 +504,7 @@ namespace NextGen
             }
 
             // Over BLE the interface box shows 'BLUETOOTH', whichever branch ran above.
-            if (SerializerUtility.CommunicationInterface == CoinesCommIntf.BleCoines3)
+            if (SerializerUtility.CommunicationInterface == CoinesCommIntf.PbCoinesCommIntfBle)
             {
                 txtapp3ComInterface.Text = BleText;
             }
@@ -532,7 +532,7 @@ namespace NextGen
         /// <param name="e"></param>
         private void btnSelectFile_MouseHover(object sender, EventArgs e)
         {
-            if (CBoard.BoardType == CBoard.EBoardtype.BNOUSBSTICK)
+            if (CBoard.BoardType == CBoard.EBoardtype.BNOUSBStick)
             {
                 ToolTip1.SetToolTip(this.btnSelectFile, "Select:\n.fwu for Application / Development Board\n.fwu2 for Application BoardV2\n.fwu3 for BNOUSBStick");
             }
@@ -550,7 +550,7 @@ namespace NextGen
 
             // Boards flashed by external tools keep the initial directory chosen by
             // fetchInitialDirectoryPath during Load.
-            if (CBoard.BoardType != CBoard.EBoardtype.nuwa && CBoard.BoardType != CBoard.EBoardtype.App31 && CBoard.BoardType != CBoard.EBoardtype.nicla)
+            if (CBoard.BoardType != CBoard.EBoardtype.ApplicationBoardV3 && CBoard.BoardType != CBoard.EBoardtype.ApplicationBoardV31 && CBoard.BoardType != CBoard.EBoardtype.NiclaBoard)
             {
                 if (Directory.Exists(_firmwarePath))
                 {
@@ -562,12 +562,12 @@ namespace NextGen
                 }
             }
 
-            if (CBoard.BoardType == CBoard.EBoardtype.APP2 || CBoard.BoardType == CBoard.EBoardtype.DEVBOARD)
+            if (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV2 || CBoard.BoardType == CBoard.EBoardtype.DevelopmentBoard)
             {
                 openFileDialog1.Title = " Select a .fwu file to flash";
                 openFileDialog1.Filter = "Contoso Specific FWU files  (*.fwu)|*.fwu;|All Files (*.*)|*.*";
             }
-            else if (CBoard.BoardType == CBoard.EBoardtype.APPV2)
+            else if (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV2)
             {
                 openFileDialog1.Title = " Select a .fwu2 file to flash";
                 openFileDialog1.Filter = "Contoso Specific FWU files  (*.fwu2)|*.fwu2|All Files (*.*)|*.*";
@@ -577,12 +577,12 @@ namespace NextGen
                 openFileDialog1.Title = " Select a .fwu3 file to flash";
                 openFileDialog1.Filter = "Contoso Specific FWU files  (*.fwu3)|*.fwu3|All Files (*.*)|*.*";
             }
-            else if (CBoard.BoardType == CBoard.EBoardtype.nuwa || CBoard.BoardType == CBoard.EBoardtype.App31)
+            else if (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31)
             {
                 openFileDialog1.Title = " Select a .bin file to flash";
                 openFileDialog1.Filter = "Binary files  (*.bin)|*.bin|All Files (*.*)|*.*";
             }
-            else if (CBoard.BoardType == CBoard.EBoardtype.nicla)
+            else if (CBoard.BoardType == CBoard.EBoardtype.NiclaBoard)
             {
                 openFileDialog1.Title = " Select a .hex file to flash";
                 openFileDialog1.Filter = "Binary files  (*.hex)|*.hex|All Files (*.*)|*.*";
@@ -646,12 +646,12 @@ namespace NextGen
 
                         // BNOUSBSTICK files get no content check. Every other board type is
                         // checked below.
-                        if (!(CBoard.BoardType == CBoard.EBoardtype.BNOUSBSTICK))
+                        if (!(CBoard.BoardType == CBoard.EBoardtype.BNOUSBStick))
                         {
                             //
                             // Verify FW file is supported for APPV2 / Neptune board
                             //
-                            if (CBoard.BoardType == CBoard.EBoardtype.APPV2 || CBoard.BoardType == CBoard.EBoardtype.Neptune_6AXIS)
+                            if (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV2 || CBoard.BoardType == CBoard.EBoardtype.Neptune_6AXIS)
                             {
                                 // For APPV2 and Neptune_6AXIS the signature test is inverted: a
                                 // file that passes the V1 test is refused. For APPV1 and
@@ -667,7 +667,7 @@ namespace NextGen
                             //
                             // Verify FW file is supported for NUWA/Nicla board
                             //
-                            else if (CBoard.BoardType == CBoard.EBoardtype.nuwa || CBoard.BoardType == CBoard.EBoardtype.App31 || CBoard.BoardType == CBoard.EBoardtype.nicla)
+                            else if (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 || CBoard.BoardType == CBoard.EBoardtype.NiclaBoard)
                             {
                                 if (_nuwaBoardInBootMode)
                                 {
@@ -720,7 +720,7 @@ namespace NextGen
                             //
                             if (!m_bBootEnterStatus)
                             {
-                                if (!(CBoard.BoardType == CBoard.EBoardtype.nuwa && CBoard.BoardType == CBoard.EBoardtype.App31 && CBoard.BoardType == CBoard.EBoardtype.nicla))
+                                if (!(CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 && CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 && CBoard.BoardType == CBoard.EBoardtype.NiclaBoard))
                                 {
                                     toolStripStatusLabelMessage.Text = statusmessage[4];
                                 }
@@ -797,7 +797,7 @@ namespace NextGen
         {
             // The BLE interface takes precedence over board type: any board connected over BLE is
             // flashed through ble-dfu.
-            if (SerializerUtility.CommunicationInterface == CoinesCommIntf.BleCoines3)
+            if (SerializerUtility.CommunicationInterface == CoinesCommIntf.PbCoinesCommIntfBle)
             {
                 UnloadSerializerBleConnection();
 
@@ -807,7 +807,7 @@ namespace NextGen
                 BleFirmwareUpdate();
             }
             // NUWA firmware update handling
-            else if ((CBoard.BoardType == CBoard.EBoardtype.nuwa) || (CBoard.BoardType == CBoard.EBoardtype.App31) || (CBoard.BoardType == CBoard.EBoardtype.nicla))
+            else if ((CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3) || (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31) || (CBoard.BoardType == CBoard.EBoardtype.NiclaBoard))
             {
                 _firmwareUpdated = false;
                 //
@@ -834,7 +834,7 @@ namespace NextGen
                 UpdateFWInNUWABoard();
             }
             // USB stick firmware update handling
-            else if (CBoard.BoardType == CBoard.EBoardtype.BNOUSBSTICK)
+            else if (CBoard.BoardType == CBoard.EBoardtype.BNOUSBStick)
             {
                 // For BNOUSBSTICK the click acts only when the constructor found the device in
                 // boot mode.
@@ -1591,7 +1591,7 @@ namespace NextGen
             }
             else
             {
-                m_objParentForm.m_objCommunicationInterface.m_objComMode = ECommunicationChannel.COM;
+                m_objParentForm.m_objCommunicationInterface.m_objComMode = ECommunicationChannel.SERIAL;
                 m_objParentForm.m_objCommunicationInterface.m_strBootPortname = cFwportselection.SelectedItem.ToString();
             }
         }
@@ -1609,7 +1609,7 @@ namespace NextGen
             // On legacy boards, closing chooses a disconnect and a message depending on boot and
             // completion state. Boards flashed by external tools reconnect here instead, but only
             // when a manual update reached 100%.
-            if (CBoard.BoardType != CBoard.EBoardtype.nuwa && CBoard.BoardType != CBoard.EBoardtype.App31 && CBoard.BoardType != CBoard.EBoardtype.nicla)
+            if (CBoard.BoardType != CBoard.EBoardtype.ApplicationBoardV3 && CBoard.BoardType != CBoard.EBoardtype.ApplicationBoardV31 && CBoard.BoardType != CBoard.EBoardtype.NiclaBoard)
             {
                 if (m_objParentForm.m_bStartBootMode)
                 {
@@ -1713,7 +1713,7 @@ namespace NextGen
                 if (UploadComplete)
                 {
                     Cursor = Cursors.WaitCursor;
-                    if (SerializerUtility.CommunicationInterface == CoinesCommIntf.BleCoines3)
+                    if (SerializerUtility.CommunicationInterface == CoinesCommIntf.PbCoinesCommIntfBle)
                     {
                         m_objParentForm.m_objCommunicationInterface.DisConnectCommunication();
                         bool connectBoard = false;
@@ -1723,7 +1723,7 @@ namespace NextGen
                         {
                             // Retries without a limit or pause until InitialBoardCommunication
                             // succeeds. The UI thread is blocked for the whole time.
-                            connectBoard = m_objParentForm.m_objCommunicationInterface.InitialBoardCommunication(ECommunicationChannel.BLE, BleText);
+                            connectBoard = m_objParentForm.m_objCommunicationInterface.InitialBoardCommunication(ECommunicationChannel.BLUETOOTH, BleText);
                         }
                         m_objParentForm.m_objCommunicationInterface.LoadMasterview(BleText);
                     }
@@ -1745,7 +1745,7 @@ namespace NextGen
                             // Candidates are tried in order: 'USB' first, then each serial port as
                             // GetSerialPorts returns it. The first success stops the search. If
                             // none succeeds, closing continues with no error shown.
-                            ECommunicationChannel communicationChannel = comPortName == _interfaceUSB ? ECommunicationChannel.USB : ECommunicationChannel.COM;
+                            ECommunicationChannel communicationChannel = comPortName == _interfaceUSB ? ECommunicationChannel.USB : ECommunicationChannel.SERIAL;
                             // USB is opened with a null port name. A serial port is opened by its
                             // name.
                             string comPort = comPortName == _interfaceUSB ? null : comPortName;
@@ -1838,7 +1838,7 @@ namespace NextGen
                 {
                     result = MessageBox.Show("To set the board to boot mode before flashing the firmware, \nplease follow the below steps:\n   Place the switch to “L”\n    Plug the USB stick to power OFF and ON the board \n  click OK.", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                else if (CBoard.BoardType == CBoard.EBoardtype.nuwa || CBoard.BoardType == CBoard.EBoardtype.App31 || CBoard.BoardType == CBoard.EBoardtype.nicla)
+                else if (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 || CBoard.BoardType == CBoard.EBoardtype.NiclaBoard)
                 {
                     result = MessageBox.Show("To set the board to boot mode before flashing the firmware, \nplease follow the below steps:\n   Press switch T2 \n    Power OFF and power ON the board \n    click OK.", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -1852,7 +1852,7 @@ namespace NextGen
                 if (result == DialogResult.OK)
                 {
                     Cursor = Cursors.WaitCursor;
-                    if (!(CBoard.BoardType == CBoard.EBoardtype.nuwa && CBoard.BoardType == CBoard.EBoardtype.App31 && CBoard.BoardType == CBoard.EBoardtype.nicla))
+                    if (!(CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 && CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 && CBoard.BoardType == CBoard.EBoardtype.NiclaBoard))
                     {
                         // Tries boot-mode communication over USB first, then normal board
                         // communication over USB. If both fail, this dialog closes and the
@@ -2073,10 +2073,10 @@ namespace NextGen
             //
             if (!result)
             {
-                CBoard.BoardType = CBoard.EBoardtype.BNOUSBSTICK;
+                CBoard.BoardType = CBoard.EBoardtype.BNOUSBStick;
             }
 
-            if (CBoard.BoardType == CBoard.EBoardtype.BNOUSBSTICK)
+            if (CBoard.BoardType == CBoard.EBoardtype.BNOUSBStick)
             {
                 //
                 //restore old board setting
@@ -2155,7 +2155,7 @@ namespace NextGen
                     }
                     else
                     {
-                        m_objParentForm._objCommunication.Activechannel = ECommunicationChannel.COM;
+                        m_objParentForm._objCommunication.Activechannel = ECommunicationChannel.SERIAL;
                     }
 
                     if (tbcomm.Text == _interfaceUSB.ToString())
@@ -2164,7 +2164,7 @@ namespace NextGen
                     }
                     else
                     {
-                        m_objParentForm._objCommunication.Activechannel = ECommunicationChannel.COM;
+                        m_objParentForm._objCommunication.Activechannel = ECommunicationChannel.SERIAL;
                     }
                 }
                 else
@@ -2444,7 +2444,7 @@ namespace NextGen
                 // This branch handles ble-dfu output. For example, a line ending in '[#####     ]
                 // 45%' splits on ']' to ' 45%', then on '%' to ' 45', which is trimmed to '45'. A
                 // line without ']' is taken whole.
-                if (SerializerUtility.CommunicationInterface == CoinesCommIntf.BleCoines3 && e.Data.Contains("Download") && e.Data.Contains("%"))
+                if (SerializerUtility.CommunicationInterface == CoinesCommIntf.PbCoinesCommIntfBle && e.Data.Contains("Download") && e.Data.Contains("%"))
                 {
                     var lines = e.Data.Split(']');
                     var lastLine = lines.LastOrDefault();
@@ -2524,7 +2524,7 @@ namespace NextGen
                                 toolStripStatusLabelMessageapp3.Text = "Firmware update completed. Please close this popup to reload the application.";
                             }
                             //Application restart required for FIRMWAREUPGRADE
-                            if (SerializerUtility.CommunicationInterface == CoinesCommIntf.BleCoines3)
+                            if (SerializerUtility.CommunicationInterface == CoinesCommIntf.PbCoinesCommIntfBle)
                             {
                                 CloseApplication();
                             }
@@ -2648,7 +2648,7 @@ namespace NextGen
         public void ControlVisibility()
         {
             //Application fw upgrade fourm
-            if (CBoard.BoardType == CBoard.EBoardtype.nuwa || CBoard.BoardType == CBoard.EBoardtype.App31 || CBoard.BoardType == CBoard.EBoardtype.nicla)
+            if (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 || CBoard.BoardType == CBoard.EBoardtype.NiclaBoard)
             {
                 // Only one tab is kept: app3 for the three externally flashed board types, app2
                 // for all others.
@@ -2706,12 +2706,12 @@ namespace NextGen
             // ManualFileSearch stays true while this handler runs, including when rdbFlash is
             // checked below, so rdbRAM_CheckedChanged does not replace the chosen file.
             ManualFileSearch = true;
-            if (CBoard.BoardType == CBoard.EBoardtype.App31 || CBoard.BoardType == CBoard.EBoardtype.nuwa)
+            if (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3)
             {
                 openFileDialog1.Title = " Select a .bin file to flash";
                 openFileDialog1.Filter = "Binary files  (*.bin)|*.bin|All Files (*.*)|*.*";
             }
-            else if (CBoard.BoardType == CBoard.EBoardtype.nicla)
+            else if (CBoard.BoardType == CBoard.EBoardtype.NiclaBoard)
             {
                 openFileDialog1.Title = " Select a .hex file to flash";
                 openFileDialog1.Filter = "Hex files  (*.hex)|*.hex|All Files (*.*)|*.*";
@@ -2764,11 +2764,11 @@ namespace NextGen
                 // the dialog's initial directory. A nuwa board refuses 'APP3.1' in the file path,
                 // an App31 board refuses 'APP3.0', and a nicla board refuses 'APP3.0' in the file
                 // path or 'APP3.1' in the initial directory.
-                if ((CBoard.BoardType == CBoard.EBoardtype.nuwa && openFileDialog1.FileName.Contains("APP3.1")) || (CBoard.BoardType == CBoard.EBoardtype.nuwa && openFileDialog1.InitialDirectory.Contains("NICLA")) ||
+                if ((CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 && openFileDialog1.FileName.Contains("APP3.1")) || (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 && openFileDialog1.InitialDirectory.Contains("NICLA")) ||
 
-                     (CBoard.BoardType == CBoard.EBoardtype.App31 && openFileDialog1.FileName.Contains("APP3.0")) || (CBoard.BoardType == CBoard.EBoardtype.App31 && openFileDialog1.InitialDirectory.Contains("NICLA")) ||
+                     (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 && openFileDialog1.FileName.Contains("APP3.0")) || (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 && openFileDialog1.InitialDirectory.Contains("NICLA")) ||
 
-                     (CBoard.BoardType == CBoard.EBoardtype.nicla) && (openFileDialog1.FileName.Contains("APP3.0") || openFileDialog1.InitialDirectory.Contains("APP3.1")))
+                     (CBoard.BoardType == CBoard.EBoardtype.NiclaBoard) && (openFileDialog1.FileName.Contains("APP3.0") || openFileDialog1.InitialDirectory.Contains("APP3.1")))
                 {
                     isFWCorrectFWPath = false;
                 }
@@ -2829,7 +2829,7 @@ namespace NextGen
         /// </summary>
         private void fetchInitialDirectoryPath()
         {
-            if (CBoard.BoardType == CBoard.EBoardtype.nuwa)
+            if (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3)
             {
                 if (Directory.Exists(_firmwarePathForAPP3))
                 {
@@ -2840,7 +2840,7 @@ namespace NextGen
                     openFileDialog1.InitialDirectory = Application.StartupPath;
                 }
             }
-            else if (CBoard.BoardType == CBoard.EBoardtype.App31)
+            else if (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31)
             {
                 if (Directory.Exists(_firmwarePathForAPP31))
                 {
@@ -2851,7 +2851,7 @@ namespace NextGen
                     openFileDialog1.InitialDirectory = Application.StartupPath;
                 }
             }
-            else if (CBoard.BoardType == CBoard.EBoardtype.nicla)
+            else if (CBoard.BoardType == CBoard.EBoardtype.NiclaBoard)
             {
                 if (Directory.Exists(_firmwarePathForNicla))
                 {
@@ -2883,7 +2883,7 @@ namespace NextGen
             // There are three paths. BLE uses ble-dfu. A board already found in boot mode goes
             // straight to dfu-util. Otherwise app_switch switches it first, and any output from
             // app_switch counts as failure and ends the application.
-            if (SerializerUtility.CommunicationInterface == CoinesCommIntf.BleCoines3)
+            if (SerializerUtility.CommunicationInterface == CoinesCommIntf.PbCoinesCommIntfBle)
             {
                 UnloadSerializerBleConnection();
 
@@ -2947,7 +2947,7 @@ namespace NextGen
                 // Loop until the board is connected
                 while (!connectBoard)
                 {
-                    connectBoard = m_objParentForm.m_objCommunicationInterface.InitialBoardCommunication(ECommunicationChannel.BLE, BleText);
+                    connectBoard = m_objParentForm.m_objCommunicationInterface.InitialBoardCommunication(ECommunicationChannel.BLUETOOTH, BleText);
                 }
                 this.Cursor = Cursors.Default;
             }

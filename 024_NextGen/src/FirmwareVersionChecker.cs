@@ -120,7 +120,7 @@ namespace NextGen
                 case CBoard.EBoardtype.BST_SERIAL:
                     firmwareKey = "abdb";
                     break;
-                case CBoard.EBoardtype.AppBoard:
+                case CBoard.EBoardtype.ApplicationBoardV2:
                     firmwareKey = "app2.0";
                     break;
                 case CBoard.EBoardtype.AppShuttle:
@@ -146,7 +146,7 @@ namespace NextGen
                 // No key for this board type, so the required version comes back empty.
                 case CBoard.EBoardtype.IxdalinNextGenStick:
                     break;
-                case CBoard.EBoardtype.BNOInUSBStick:
+                case CBoard.EBoardtype.BNOUSBStick:
                     firmwareKey = "bnoinusbstick";
                     break;
                 case CBoard.EBoardtype.BWT:

@@ -65,7 +65,17 @@ namespace NextGen {
             // The mutex is created whether or not another copy was found, so a second copy still
             // runs. Its name carries the Global prefix so one lock spans all sessions on the
             // machine, and the Everyone rule lets processes under other accounts open it.
-            using (Mutex objMutex = new Mutex(false, "Global\\DevelopmentDesktop", out blnMutex, objMutexSecurity))
+            Mutex objMutex;
+            try
+            {
+                objMutex = new Mutex(false, "Global\\DevelopmentDesktop", out blnMutex, objMutexSecurity);
+            }
+            catch (NotImplementedException)
+            {
+                // Mono has no access rules for mutexes: the same mutex without them.
+                objMutex = new Mutex(false, "Global\\DevelopmentDesktop", out blnMutex);
+            }
+            using (objMutex)
             {
                 try
                 {
