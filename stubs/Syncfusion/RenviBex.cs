@@ -94,6 +94,7 @@ namespace Syncfusion.Windows.Forms.Tools.XPMenus
     {
         public ImageExt(Image image) { Image = image; }
         public Image Image { get; }
+        public static implicit operator ImageExt(Image image) => image == null ? null : new ImageExt(image);
     }
 
     public partial class BarItem
