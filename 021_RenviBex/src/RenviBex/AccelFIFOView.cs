@@ -68,6 +68,8 @@ public partial class AccelFIFOView : UserControl
 
     public void RemoveDataBinding()
     {
+        foreach (Control control in new Control[] { cmbFIFOAccelOperatingMode, numFIFOAccelWatermark, txtFIFOAccelFrameCounter, AccelLedFIFOOverrun, cmbTrgSource, cmbTrgAction, chkFifoAccelInterruptsWatermark, chkFifoAccelInterruptsFIFOFull, chkFifoAccelInterruptsFIFOWatermarkInt1, chkFifoAccelInterruptsFIFOWatermarkInt2, chkFifoAccelInterruptsFIFOFullInt1, chkFifoAccelInterruptsFIFOFullInt2 })
+            control.DataBindings.Clear();
     }
 
     public void UpdateFIFORadioButtons(byte bAddr, byte bValue)

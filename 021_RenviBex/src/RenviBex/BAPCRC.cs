@@ -42,8 +42,8 @@ namespace RenviBex
             CRCPressure = true;
             _objICrcReaderUtility.Read(0xE8);
             Thread.CurrentThread.Join(200);
-            // Reset just before the block reads so an earlier Set cannot end this wait. After 1000
-            // ms it returns with no error either way.
+            // Reset just before the block reads so an earlier Set cannot end this wait; UpdateCRCValue
+            // sets it. After 1000 ms it returns with no error either way.
             crcCalculation.Reset();
             _objICrcReaderUtility.ReadBytes(0x88, 0x1a);
             _objICrcReaderUtility.ReadBytes(0xE1, 0x7);
@@ -68,6 +68,7 @@ namespace RenviBex
             string calculatedString = string.Format("0x{0:X2}", CalculatedCRC);
             txtCRCCalculated.Text = calculatedString;
             CRCPressure = false;
+            crcCalculation.Set();
             return CalculatedCRC;
         }
 

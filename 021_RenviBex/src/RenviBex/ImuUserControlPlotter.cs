@@ -208,9 +208,9 @@ namespace RenviBex
             this.plot1.DataViews[0].AxesControlEnabled = true;
             // Getting local folder path for plot setting saves
             string folder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            // Settings files live under the user's local application data. SavePlotterSettings
-            // does not create this folder.
-            _localFolderPath = Path.Combine(folder, _folderPath);
+            // Settings files live under the user's local application data.
+            _localFolderPath = Path.Combine(folder, _folderPath.Replace('\\', Path.DirectorySeparatorChar));
+            Directory.CreateDirectory(_localFolderPath);
         }
         #endregion
 
@@ -626,8 +626,7 @@ namespace RenviBex
             this.plot1.ToolBarAdapter.DoButtonClickZoomBox();
         }
         /// <summary>
-        /// Only the Y-Axis 7 properties are written. The folder must already exist, because
-        /// StreamWriter does not create it.
+        /// Only the Y-Axis 7 properties are written.
         /// </summary>
         public void SavePlotterSettings(string fileName)
         {

@@ -302,7 +302,8 @@ namespace RenviBex
 
             string localAppDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             // Settings files are kept per user under the local application data folder.
-            _localFolderPath = Path.Combine(localAppDataFolder, _folderPath);
+            _localFolderPath = Path.Combine(localAppDataFolder, _folderPath.Replace('\\', Path.DirectorySeparatorChar));
+            Directory.CreateDirectory(_localFolderPath);
         }
         #endregion
 
@@ -1032,8 +1033,7 @@ namespace RenviBex
         /// <param name="fileName">Name of the file.</param>
         public void SavePlotterSettings(string fileName)
         {
-            // The folder must already exist, because StreamWriter does not create directories. An
-            // existing file with the same name is overwritten.
+            // An existing file with the same name is overwritten.
             using (StreamWriter text = new StreamWriter(Path.Combine(_localFolderPath, fileName)))
             {
                 this.plot1.YAxes["Y-Axis 3"].SavePropertiesToStream(text);

@@ -140,7 +140,8 @@ namespace RenviBex
             GyroPlot.DataViews[0].AxesControlEnabled = true;
 
             string appDataUserFolder = GetFolderPath(SpecialFolder.LocalApplicationData);
-            _localFolderPath = Path.Combine(appDataUserFolder, _folderPath);
+            _localFolderPath = Path.Combine(appDataUserFolder, _folderPath.Replace('\\', Path.DirectorySeparatorChar));
+            Directory.CreateDirectory(_localFolderPath);
         }
         /// <summary>
         /// Toggles its own check state. The dock percentages come from getDockPosition, so it must
@@ -361,7 +362,6 @@ namespace RenviBex
 
         /// <summary>
         /// Only Y-Axis 3 (index 2) settings are written, and an existing file is overwritten.
-        /// StreamWriter throws if the folder under LocalApplicationData does not exist.
         /// </summary>
         public void SavePlotterSettings(string fileName)
         {

@@ -56,10 +56,12 @@ namespace RenviBex
             plot1.XAxes[0].GridLines.Visible = false;
             plot1.XAxes[0].GridLines.Major.Visible = false;
             this.plot1.DataViews[0].AxesControlEnabled = true;
+            this.plot1.DataViews[0].BeforeZoomBox += AccelBeforeZoomBox;
 
             string appDataPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             // Settings files are saved and loaded relative to this folder.
-            _localFolderPath = Path.Combine(appDataPath, _folderPath);
+            _localFolderPath = Path.Combine(appDataPath, _folderPath.Replace('\\', Path.DirectorySeparatorChar));
+            Directory.CreateDirectory(_localFolderPath);
             InitInterruptEventHanlders();
             InitInterruptColorEventHandlers();
 
@@ -184,7 +186,7 @@ namespace RenviBex
         public void SavePlotterSettings(string fileName)
         {
             // The file lives under the user's local application data folder. StreamWriter
-            // overwrites an existing file but does not create the folder.
+            // overwrites an existing file.
             string filePath = System.IO.Path.Combine(_localFolderPath, fileName);
             //Setting first Y axis
             using (StreamWriter stream = new StreamWriter(filePath))

@@ -79,6 +79,7 @@ namespace RenviBex
             this.plot2.XAxes[0].GridLines.Visible = false;
             this.plot2.XAxes[0].GridLines.Major.Visible = false;
             this.plot2.DataViews[0].AxesControlEnabled = true; // add axiss scroll aand zoom to scroll bar in plotter
+            this.plot2.DataViews[0].BeforeZoomBox += this.BAM050Plotter_BeforeZoomBox;
         }
 
         public void AssignReference(CAAZL161 ObjTempBAMAsic)

@@ -336,7 +336,8 @@ namespace RenviBex
             var folderPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             // Fixed at construction; SavePlotterSettings and LoadPlotterSettings resolve file
             // names against it.
-            _localFolderPath = Path.Combine(folderPath, _folderPath);
+            _localFolderPath = Path.Combine(folderPath, _folderPath.Replace('\\', Path.DirectorySeparatorChar));
+            Directory.CreateDirectory(_localFolderPath);
         }
         /* END : UserControlPowerPlotter_Name_USER_INTERFACE */
 
@@ -898,8 +899,7 @@ namespace RenviBex
         **********************************************************/
         public void SavePlotterSettings(string fileName)
         {
-            // Saves only the main Y axis properties, overwriting any existing file. The folder
-            // must already exist.
+            // Saves only the main Y axis properties, overwriting any existing file.
             using (StreamWriter plotterConfiurationFile = new StreamWriter(Path.Combine(_localFolderPath, fileName)))
                 plot1.YAxes["Y-Axis 3"].SavePropertiesToStream(plotterConfiurationFile);
         }
