@@ -52,14 +52,28 @@ namespace PrilaVo
         public byte SensorID { get { return _regValue[0xE8]; } }
         public byte SensorId { get { return SensorID; } }
 
+        /// <summary>
+        /// The calibration bytes as words: CWord00..CWord12 over 0x88..0xA1, CWord13..CWord20 over
+        /// 0xE1..0xF0 (dig_H1 is the high byte of CWord12, dig_H3 the low byte of CWord14).
+        /// </summary>
+        public short CWord12 { get { return Word(0xA0); } }
         public byte CWord12MSB { get { return _regValue[0xA1]; } }
         public short CWord13 { get { return Word(0xE1); } }
+        public short CWord14 { get { return Word(0xE3); } }
+        public short CWord15 { get { return Word(0xE5); } }
+        public short CWord16 { get { return Word(0xE7); } }
+        public short CWord17 { get { return Word(0xE9); } }
+        public short CWord18 { get { return Word(0xEB); } }
+        public short CWord19 { get { return Word(0xED); } }
+        public short CWord20 { get { return Word(0xEF); } }
         public byte CWord14LSB { get { return _regValue[0xE3]; } }
         public short Cword15DigH4 { get { return (short)((sbyte)_regValue[0xE4] << 4 | _regValue[0xE5] & 0x0F); } }
         public short Cword15DigH5 { get { return (short)((sbyte)_regValue[0xE6] << 4 | _regValue[0xE5] >> 4); } }
         public sbyte Cword15DigH6 { get { return (sbyte)_regValue[0xE7]; } }
 
         public OverSampling HumidityOverSampling { get { return (OverSampling)Field(0xF2, 0x07); } set { SetField(0xF2, 0x07, (int)value); } }
+        /// <summary>Standby time between normal-mode measurements, t_sb bits 7..5 of config.</summary>
+        public int StandbyTime { get { return Field(0xF5, 0xE0); } set { SetField(0xF5, 0xE0, value); } }
         public FilterValues Filter { get { return (FilterValues)Field(0xF5, 0x1C); } set { SetField(0xF5, 0x1C, (int)value); } }
 
         /// <summary>Soft reset: 0xB6 written to the reset register.</summary>

@@ -91,6 +91,36 @@ namespace PrilaVo
         public sbyte Tcs2TCR { get { return (sbyte)_regValue[0x70]; } }
         public byte Tcs1TCR { get { return _regValue[0x71]; } }
 
+        /// <summary>Interrupt status (0x4A), interrupt enables (0x4D) and interrupt pin settings (0x4E).</summary>
+        public bool Overflow { get { return Flag(0x4A, 0x40); } }
+        public bool OverrunIntEn { get { return Flag(0x4D, 0x80); } set { SetFlag(0x4D, 0x80, value); } }
+        public bool IntEnablePinEn { get { return Flag(0x4E, 0x40); } set { SetFlag(0x4E, 0x40, value); } }
+        public bool IntLatchEn { get { return Flag(0x4E, 0x02); } set { SetFlag(0x4E, 0x02, value); } }
+        public bool IntPolarityXEn { get { return Flag(0x4E, 0x01); } set { SetFlag(0x4E, 0x01, value); } }
+
+        /// <summary>Low (0x4F) and high (0x50) threshold, 6 µT a step.</summary>
+        public byte LowThreshold { get { return _regValue[0x4F]; } set { SetField(0x4F, 0xFF, value); } }
+        public byte HighThreshold { get { return _regValue[0x50]; } set { SetField(0x50, 0xFF, value); } }
+        public string LowThresholdValue { get { return LowThreshold * 6 + " µT"; } }
+        public string HighThresholdValue { get { return HighThreshold * 6 + " µT"; } }
+
+        /// <summary>Repetitions: 1 + 2 × REPXY (0x51) and 1 + REPZ (0x52).</summary>
+        public string XYRepetitionsValue { get { return (1 + 2 * _regValue[0x51]).ToString(); } }
+        public string ZRepetitionsValue { get { return (1 + _regValue[0x52]).ToString(); } }
+
+        /// <summary>The trim registers under their data sheet names.</summary>
+        public string DigX1Value { get { return XOffset.ToString(); } }
+        public string DigY1Value { get { return YOffset.ToString(); } }
+        public string DigZ4Value { get { return DeltaRoverR.ToString(); } }
+        public string DigX2Value { get { return XGain.ToString(); } }
+        public string DigY2Value { get { return YGain.ToString(); } }
+        public string DigZ2Value { get { return SVo.ToString(); } }
+        public string DigZ1Value { get { return Si.ToString(); } }
+        public string DigXYZ1Value { get { return R25.ToString(); } }
+        public string DigZ3Value { get { return TCo.ToString(); } }
+        public string DigXY2Value { get { return Tcs2TCR.ToString(); } }
+        public string DigXY1Value { get { return Tcs1TCR.ToString(); } }
+
         /// <summary>Takes the power mode from the power control bit and the operation mode bits.</summary>
         public void GetModeRegistersValue()
         {

@@ -63,7 +63,12 @@ namespace PrilaVo
         protected virtual void RegisterChanged(byte index, string name = null)
         {
             if (UpdateControl)
-                OnPropertyChanged(name);
+            {
+                // A field may show in texts worked out from it, so the views refresh them all.
+                if (name != null)
+                    OnPropertyChanged(name);
+                OnPropertyChanged(null);
+            }
             else
                 UpdateBinaryView(index);
         }
