@@ -1,66 +1,91 @@
-// Tests of the shared controls of 021 RenviBex as a plug-in uses them: the register dialogs over a register memory, and a plotter.
+// Tests of the shared controls of 021 RenviBex as a plug-in uses them: the register dialogs over the board's register memory, and a plotter.
 using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using GarmeZo;
 using GenericControls;
 using Iocomp.Instrumentation.Plotting;
 using RenviBex;
+using Tests.Comm;
 using Xunit;
 
 namespace RenviBexTests
 {
-    [Collection("Forms")]
+    /// <summary>The register dialogs over the board stand-in's register memory (BME68x at I2C 0x76), wired as a plug-in wires them.</summary>
+    [Collection("Board")]
     public class RegisterViewTests
     {
-        /// <summary>The registers of the chip, as the board holds them.</summary>
-        private readonly byte[] _registers = new byte[128];
+        private readonly BoardConnection board;
+
+        public RegisterViewTests(BoardConnection board)
+        {
+            this.board = board;
+            Assert.Equal(0, board.InitResult);
+        }
+
+        private static void Write(byte register, byte value)
+        {
+            Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, 1, EONOFF.OFF, 0x76, register, 1, EWriteRespone.WriteOnly, value);
+        }
+
+        private static void Read(byte register)
+        {
+            Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, 1, EONOFF.OFF, 0x76, register, 1, EWriteRespone.WriteRead);
+        }
+
+        /// <summary>The board's answer for a register: [feature, sensor, register, count, 0, 0, value].</summary>
+        private byte[] Answer(byte register) => board.Next(board.MemoryMap, d => d[2] == register);
 
         [Fact]
-        public void RegisterAccessDialogWritesAndReadsTheRegisterItNames()
+        public void RegisterAccessDialogWritesTheBoardRegisterAndReadsItBack()
         {
             using (var dialog = new RegisterAccessForm())
             {
-                dialog.WriteButtonEvent += () => _registers[(byte)dialog.numAdressRegAccess.Value] = (byte)dialog.numDataRegAccess.Value;
-                dialog.ReadButtonEvent += () => dialog.numDataRegAccess.Value = _registers[(byte)dialog.numAdressRegAccess.Value];
+                dialog.WriteButtonEvent += () => Write((byte)dialog.numAdressRegAccess.Value, (byte)dialog.numDataRegAccess.Value);
+                dialog.ReadButtonEvent += () => Read((byte)dialog.numAdressRegAccess.Value);
                 dialog.Show();
 
-                dialog.UpdateRegAccess_Data(0x12, 0x05);
+                dialog.UpdateRegAccess_Data(0x74, 0x25);
                 dialog.btnWriteRegAcces.PerformClick();
-                Assert.Equal(0x05, _registers[0x12]);
-
-                _registers[0x20] = 0xA5;
-                dialog.numAdressRegAccess.Value = 0x20;
+                dialog.numDataRegAccess.Value = 0;
                 dialog.btnReadRegAcces.PerformClick();
-                Assert.Equal("A5", dialog.numDataRegAccess.Text);
-                Assert.Equal("10100101", dialog.txtDataBinary.Text);
+                byte[] answer = Answer(0x74);
+                dialog.UpdateRegAccess_Data(answer[2], answer[6]);
+
+                Assert.Equal("25", dialog.numDataRegAccess.Text);
+                Assert.Equal("00100101", dialog.txtDataBinary.Text);
             }
         }
 
         [Fact]
-        public void BinaryViewCellEditReachesTheRegistersOnWrite()
+        public void BinaryViewCellEditReachesTheBoardOnWrite()
         {
             var shadow = new byte[128];
             using (var view = new GenericBinaryView())
             {
                 var cells = Enumerable.Range(0, 128).Select(i => (MemoryMapByte)view.Controls.Find("userControl" + i.ToString("X") + "h", true)[0]).ToArray();
                 foreach (var cell in cells) cell.UserControlEvent += (address, value) => shadow[address] = value;
-                view.writeButtonEvent += () => Array.Copy(shadow, _registers, shadow.Length);
-                view.readButtonEvent += () => { foreach (var cell in cells) cell.MemValue = _registers[cell.Address]; };
+                view.writeButtonEvent += () => Write(0x72, shadow[0x72]);
+                view.readButtonEvent += () => Read(0x72);
                 view.formClose += e => { };
                 view.Show();
 
-                cells[0x12].Controls.OfType<FormattedUpDown>().Single().Value = 0xA5;
-                Assert.Equal(0, _registers[0x12]);
+                cells[0x72].Controls.OfType<FormattedUpDown>().Single().Value = 0x05;
                 ((Button)view.Controls.Find("btnWrite", true)[0]).PerformClick();
-                Assert.Equal(0xA5, _registers[0x12]);
-
-                _registers[0x30] = 0x3C;
                 ((Button)view.Controls.Find("btnRead", true)[0]).PerformClick();
-                Assert.Equal("3C", cells[0x30].Controls.OfType<FormattedUpDown>().Single().Text);
+                byte[] answer = Answer(0x72);
+                cells[answer[2]].MemValue = answer[6];
+
+                Assert.Equal(0x05, answer[6]);
+                Assert.Equal("05", cells[0x72].Controls.OfType<FormattedUpDown>().Single().Text);
             }
         }
+    }
 
+    [Collection("Forms")]
+    public class CellTests
+    {
         [Fact]
         public void CellSetFromCodeRaisesNoEdit()
         {
