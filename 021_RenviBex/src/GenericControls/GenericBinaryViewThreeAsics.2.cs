@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using Syncfusion.Windows.Forms.Tools;
 using System.Globalization;
 using System.Runtime.CompilerServices;
-using PRILAVO;
 
 
 

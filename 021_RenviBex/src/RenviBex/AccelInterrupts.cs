@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using PrilaVo;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.Drawing;
 using System.Drawing;
 using System.ComponentModel;
 

@@ -2,7 +2,6 @@ using Syncfusion.Windows.Forms.Tools;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using PRILAVO;
 
 namespace RenviBex
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Syncfusion.Windows.Forms.Tools;
 
 namespace RenviBex
 {

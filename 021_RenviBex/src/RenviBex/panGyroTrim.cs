@@ -2,10 +2,8 @@ using PrilaVo;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using LorveZo;
 using System.Threading;
 using System.ComponentModel;
-using Syncfusion.Windows.Forms.Tools;
 
 namespace RenviBex
 {
