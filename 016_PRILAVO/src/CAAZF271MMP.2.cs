@@ -113,7 +113,11 @@ namespace PrilaVo
             {
                 byRegValue[index] = registerValue;
                 if (bUpdateControl)
+                {
                     OnPropertyChanged(name);
+                    // The texts of the views are worked out from the fields.
+                    OnPropertyChanged(string.Empty);
+                }
                 else
                     EvtBinaryViewUpdate?.Invoke(index);
             }
