@@ -68,7 +68,8 @@ namespace PrilaVo
                 if (UpdateControl)
                 {
                     OnPropertyChanged(name);
-                    OnPropertyChanged(name + "_string");
+                    // The texts of the views are worked out from the fields.
+                    OnPropertyChanged(string.Empty);
                 }
                 else
                 {
@@ -84,7 +85,18 @@ namespace PrilaVo
 
         public string _thresholdUnit = " mg";
         public string _durationUnit = " ms";
-        public string _referenceXYZUnit1 = "";
+        public string _referenceXYZUnit1 = "= ";
+        /// <summary>Thresholds are 8 mg a step, as the views of 004 count them.</summary>
+        private string Threshold(byte value)
+        {
+            return _referenceXYZUnit1 + (value * 8) + _thresholdUnit;
+        }
+
+        private string Time(double milliseconds)
+        {
+            return _referenceXYZUnit1 + milliseconds.ToString(System.Globalization.CultureInfo.InvariantCulture) + _durationUnit;
+        }
+
         public string int12_io_ctrl_int1_lvl_string { get { return int12_io_ctrl_int1_lvl ? "Active High" : "Active Low"; } }
         public string int12_io_ctrl_int2_lvl_string { get { return int12_io_ctrl_int2_lvl ? "Active High" : "Active Low"; } }
         public string int12_io_ctrl_int1_od_string { get { return int12_io_ctrl_int1_od ? "Open Drain" : "Push Pull"; } }
@@ -549,53 +561,33 @@ namespace PrilaVo
         public short _gen2int_referencez;
         public short gen2int_referencez { get { return _gen2int_referencez; } set { _gen2int_referencez = value; OnPropertyChanged("gen2int_referencez"); } }
 
-        public string _ActivityThresholdValue;
-        public string ActivityThresholdValue { get { return _ActivityThresholdValue; } set { _ActivityThresholdValue = value; OnPropertyChanged("ActivityThresholdValue"); } }
-        public string _AutoLowPowerTimeoutThreshold;
-        public string AutoLowPowerTimeoutThreshold { get { return _AutoLowPowerTimeoutThreshold; } set { _AutoLowPowerTimeoutThreshold = value; OnPropertyChanged("AutoLowPowerTimeoutThreshold"); } }
-        public string _AutoWakeUpTimeOutThresholdValue;
-        public string AutoWakeUpTimeOutThresholdValue { get { return _AutoWakeUpTimeOutThresholdValue; } set { _AutoWakeUpTimeOutThresholdValue = value; OnPropertyChanged("AutoWakeUpTimeOutThresholdValue"); } }
-        public string _Gen1IntDurationValue;
-        public string Gen1IntDurationValue { get { return _Gen1IntDurationValue; } set { _Gen1IntDurationValue = value; OnPropertyChanged("Gen1IntDurationValue"); } }
-        public string _Gen1IntReferenceXValue;
-        public string Gen1IntReferenceXValue { get { return _Gen1IntReferenceXValue; } set { _Gen1IntReferenceXValue = value; OnPropertyChanged("Gen1IntReferenceXValue"); } }
-        public string _Gen1IntReferenceYValue;
-        public string Gen1IntReferenceYValue { get { return _Gen1IntReferenceYValue; } set { _Gen1IntReferenceYValue = value; OnPropertyChanged("Gen1IntReferenceYValue"); } }
-        public string _Gen1IntReferenceZValue;
-        public string Gen1IntReferenceZValue { get { return _Gen1IntReferenceZValue; } set { _Gen1IntReferenceZValue = value; OnPropertyChanged("Gen1IntReferenceZValue"); } }
-        public string _Gen1IntThresholdValue;
-        public string Gen1IntThresholdValue { get { return _Gen1IntThresholdValue; } set { _Gen1IntThresholdValue = value; OnPropertyChanged("Gen1IntThresholdValue"); } }
-        public string _Gen2DurationValue;
-        public string Gen2DurationValue { get { return _Gen2DurationValue; } set { _Gen2DurationValue = value; OnPropertyChanged("Gen2DurationValue"); } }
-        public string _Gen2IntReferenceXValue;
-        public string Gen2IntReferenceXValue { get { return _Gen2IntReferenceXValue; } set { _Gen2IntReferenceXValue = value; OnPropertyChanged("Gen2IntReferenceXValue"); } }
-        public string _Gen2IntReferenceYValue;
-        public string Gen2IntReferenceYValue { get { return _Gen2IntReferenceYValue; } set { _Gen2IntReferenceYValue = value; OnPropertyChanged("Gen2IntReferenceYValue"); } }
-        public string _Gen2IntReferenceZValue;
-        public string Gen2IntReferenceZValue { get { return _Gen2IntReferenceZValue; } set { _Gen2IntReferenceZValue = value; OnPropertyChanged("Gen2IntReferenceZValue"); } }
+        public string ActivityThresholdValue { get { return Threshold(actch_config0_actch_thres); } }
+        public string AutoLowPowerTimeoutThreshold { get { return Time(autolowpow_timeout_thres * 2.5); } }
+        public string AutoWakeUpTimeOutThresholdValue { get { return Time(autowakeup_timeout_thres * 2.5); } }
+        public string Gen1IntDurationValue { get { return Time(gen1int_duration * 10); } }
+        public string Gen1IntReferenceXValue { get { return _referenceXYZUnit1 + gen1int_referencex; } }
+        public string Gen1IntReferenceYValue { get { return _referenceXYZUnit1 + gen1int_referencey; } }
+        public string Gen1IntReferenceZValue { get { return _referenceXYZUnit1 + gen1int_referencez; } }
+        public string Gen1IntThresholdValue { get { return Threshold(gen1int_config2_gen_int_thres); } }
+        public string Gen2DurationValue { get { return Time(gen2int_duration * 10); } }
+        public string Gen2IntReferenceXValue { get { return _referenceXYZUnit1 + gen2int_referencex; } }
+        public string Gen2IntReferenceYValue { get { return _referenceXYZUnit1 + gen2int_referencey; } }
+        public string Gen2IntReferenceZValue { get { return _referenceXYZUnit1 + gen2int_referencez; } }
         public string _Gen2IntThresholdValue;
         public string Gen2IntThresholdValue { get { return _Gen2IntThresholdValue; } set { _Gen2IntThresholdValue = value; OnPropertyChanged("Gen2IntThresholdValue"); } }
-        public string _IntWkupThresText;
-        public string IntWkupThresText { get { return _IntWkupThresText; } set { _IntWkupThresText = value; OnPropertyChanged("IntWkupThresText"); } }
-        public string _OrientReferenceXValue;
-        public string OrientReferenceXValue { get { return _OrientReferenceXValue; } set { _OrientReferenceXValue = value; OnPropertyChanged("OrientReferenceXValue"); } }
-        public string _OrientReferenceYValue;
-        public string OrientReferenceYValue { get { return _OrientReferenceYValue; } set { _OrientReferenceYValue = value; OnPropertyChanged("OrientReferenceYValue"); } }
-        public string _OrientReferenceZValue;
-        public string OrientReferenceZValue { get { return _OrientReferenceZValue; } set { _OrientReferenceZValue = value; OnPropertyChanged("OrientReferenceZValue"); } }
+        public string IntWkupThresText { get { return _referenceXYZUnit1 + wkup_int_config1_int_wkup_thres; } }
+        public string OrientReferenceXValue { get { return _referenceXYZUnit1 + orientch_config_int_orient_refx; } }
+        public string OrientReferenceYValue { get { return _referenceXYZUnit1 + orientch_config_int_orient_refy; } }
+        public string OrientReferenceZValue { get { return _referenceXYZUnit1 + orientch_config_int_orient_refz; } }
         public string _OrientStabilityThreshold;
         public string OrientStabilityThreshold { get { return _OrientStabilityThreshold; } set { _OrientStabilityThreshold = value; OnPropertyChanged("OrientStabilityThreshold"); } }
         public string _OrientationDurationValue;
         public string OrientationDurationValue { get { return _OrientationDurationValue; } set { _OrientationDurationValue = value; OnPropertyChanged("OrientationDurationValue"); } }
         public string _OrientationThresholdValue;
         public string OrientationThresholdValue { get { return _OrientationThresholdValue; } set { _OrientationThresholdValue = value; OnPropertyChanged("OrientationThresholdValue"); } }
-        public string _WakeupDuration;
-        public string WakeupDuration { get { return _WakeupDuration; } set { _WakeupDuration = value; OnPropertyChanged("WakeupDuration"); } }
-        public string _WakeupReferernceXValue;
-        public string WakeupReferernceXValue { get { return _WakeupReferernceXValue; } set { _WakeupReferernceXValue = value; OnPropertyChanged("WakeupReferernceXValue"); } }
-        public string _WakeupReferernceYValue;
-        public string WakeupReferernceYValue { get { return _WakeupReferernceYValue; } set { _WakeupReferernceYValue = value; OnPropertyChanged("WakeupReferernceYValue"); } }
-        public string _WakeupReferernceZValue;
-        public string WakeupReferernceZValue { get { return _WakeupReferernceZValue; } set { _WakeupReferernceZValue = value; OnPropertyChanged("WakeupReferernceZValue"); } }
+        public string WakeupDuration { get { return _referenceXYZUnit1 + wkup_num_of_samples_duration + " samples"; } }
+        public string WakeupReferernceXValue { get { return _referenceXYZUnit1 + wkup_refx; } }
+        public string WakeupReferernceYValue { get { return _referenceXYZUnit1 + wkup_refy; } }
+        public string WakeupReferernceZValue { get { return _referenceXYZUnit1 + wkup_refz; } }
     }
 }
