@@ -25,3 +25,23 @@ namespace Tests.PrilaVoTests
         }
     }
 }
+
+namespace Tests.PrilaVoTests
+{
+    public class GyroStreamDecoderTests
+    {
+        [Fact]
+        public void GyroFrameGivesRatesAndInterruptFlags()
+        {
+            var gyro = new CAAZF271();
+            // header, X 0x1234, Y -1, Z -32768, temperature, four interrupt status registers, two pin levels
+            byte[] frame = { 0xAA, 0x34, 0x12, 0xFF, 0xFF, 0x00, 0x80, 0x17, 0x04, 0x20, 0x08, 0x01, 1, 0 };
+            gyro.AssignData(frame, 1, 13);
+            var decoded = gyro.oCAAZF271STR;
+            Assert.Equal(new short[] { 0x1234, -1, -32768 }, new[] { decoded.Xvalue, decoded.Yvalue, decoded.Zvalue });
+            Assert.True(decoded.AnyMotionStatus && decoded.FastOffsetStatus && decoded.AnyMotionSignStatus && decoded.HighRateFirstXStatus);
+            Assert.False(decoded.HighRateStatus || decoded.AutoOffsetStatus || decoded.HighRateSignStatus);
+            Assert.Equal(1, decoded.HWINT1);
+        }
+    }
+}
