@@ -10,6 +10,9 @@ namespace PrilaVo
     /// </summary>
     public class CAAMN944
     {
+        /// <summary>Page-0 registers the system configuration view reads and writes: AXIS_MAP_CONFIG, then AXIS_MAP_SIGN.</summary>
+        public enum CAAMN944MMP1Type : byte { CAASN944MMRemappedXRegister = 0x41 }
+
         #region Private Fields
 
         /// <summary>
