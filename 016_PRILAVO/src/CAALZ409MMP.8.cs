@@ -238,7 +238,10 @@ namespace PRILAVO
             acc_bw,
             acc_perf_mode,
             cmd,
-            Suspend
+            Suspend,
+            /// <summary>The view's requests to read the register map again and to show the FIFO view.</summary>
+            MktTitle,
+            ShowFifoView
         }
 
     }   // End of Class
