@@ -91,7 +91,7 @@ namespace PrilaVo
                     }
                     else
                     {
-                        // SPI always uses ChipSelect1 and the static DeviceAddress and does not
+                        // SPI always uses SPIChipSelectSensor and the static DeviceAddress and does not
                         // wait for a response, while I2C uses the chosen ChipSelect with address
                         // 0.
                         Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x07, 1, 0x01, 0x00, EWriteRespone.WriteOnly, new byte[] { 0x00 });

@@ -883,7 +883,7 @@ namespace PrilaVo
 					if (_regValue[index] != value)
 					{
 						_regValue[index] = value;
-						// The decoded properties are refreshed only while PageUser1 is selected;
+						// The decoded properties are refreshed only while UserPage is selected;
 						// on other pages just the raw byte is kept.
 						if (PageSelected == Page.UserPage)
 						{
