@@ -18,6 +18,13 @@ namespace PrilaVo
             _asic = asic;
         }
 
+        /// <summary>The number of 16-bit registers; the map holds two bytes for each.</summary>
+        public override byte MemorymapSize
+        {
+            get { return (byte)(_regValue.Length / 2); }
+            set { _regValue = new byte[2 * value]; }
+        }
+
         public byte GyrMode { get { return Field(2 * 0x21 + 1, 0x70); } set { SetField(2 * 0x21 + 1, 0x70, value); } }
         public bool AltGyrEn { get { return Flag(2 * 0x28, 0x10); } set { SetFlag(2 * 0x28, 0x10, value); } }
 

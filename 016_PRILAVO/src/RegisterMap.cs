@@ -28,7 +28,7 @@ namespace PrilaVo
 
         public byte[] MemoryMap { get { return _regValue; } }
 
-        public byte MemorymapSize
+        public virtual byte MemorymapSize
         {
             get { return (byte)_regValue.Length; }
             set { _regValue = new byte[value]; }
