@@ -219,14 +219,14 @@ namespace DralaDor
         public void Write(byte addr, byte value)
         {
             // Under SPI the board addresses the sensor by chip select, and the device address is
-            // sent as 0. Other interfaces send ESensorInterfaceCS.n together with the shared
+            // sent as 0. Other interfaces send ESensorInterfaceCS.I2C together with the shared
             // static device address.
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01,
-                    0x01, 0x00, EWriteRespone.Write, value);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01,
+                    0x01, 0x00, EWriteRespone.WriteOnly, value);
             else
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01,
-                   0x01, 0x00, EWriteRespone.Write, value);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01,
+                   0x01, 0x00, EWriteRespone.WriteOnly, value);
         }
 
         /// <summary>
@@ -238,10 +238,10 @@ namespace DralaDor
         public void Write(byte addr, byte value, EWriteRespone writeresponse)
         {
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01,
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01,
                     0x01, 0x00, writeresponse, value);
             else
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01,
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01,
                     0x01, 0x00, writeresponse, value);
         }
 
@@ -260,11 +260,11 @@ namespace DralaDor
             NumberofBytes = 1;
             writeSucess = false;
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01,
-                    0x01, 0x00, EWriteRespone.ACK, value);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01,
+                    0x01, 0x00, EWriteRespone.WriteRead, value);
             else
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01,
-                    0x01, 0x00, EWriteRespone.ACK, value);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01,
+                    0x01, 0x00, EWriteRespone.WriteRead, value);
             // This blocks for at most two seconds. If no matching reply arrives in that time,
             // writeSucess keeps the false set above, and this method returns false.
             WriteResetEventEnable();
@@ -281,11 +281,11 @@ namespace DralaDor
         public void Write(byte addr, byte value, byte writeTimes, byte timedelay)
         {
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01,
-                    writeTimes, timedelay, EWriteRespone.Write, value);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01,
+                    writeTimes, timedelay, EWriteRespone.WriteOnly, value);
             else
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01,
-                    writeTimes, timedelay, EWriteRespone.Write, value);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr, 0x01,
+                    writeTimes, timedelay, EWriteRespone.WriteOnly, value);
         }
 
         /// <summary>
@@ -301,11 +301,11 @@ namespace DralaDor
             // noOfBytes runs past the image length, BlockCopy throws.
             Buffer.BlockCopy(BAPE680SHADOWMMP.MemoryMap, addr, data, 0, noOfBytes);
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, noOfBytes,
-                    delay, EWriteRespone.Write, data);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, noOfBytes,
+                    delay, EWriteRespone.WriteOnly, data);
             else
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, addr,
-                   noOfBytes, delay, EWriteRespone.Write, data);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr,
+                   noOfBytes, delay, EWriteRespone.WriteOnly, data);
         }
 
         /// <summary>
@@ -319,11 +319,11 @@ namespace DralaDor
             byte[] data = new byte[1];
             data[0] = value;
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01,
-                    delay, EWriteRespone.Write, data);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, addr, 0x01,
+                    delay, EWriteRespone.WriteOnly, data);
             else
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, addr,
-                   0x01, delay, EWriteRespone.Write, data);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, addr,
+                   0x01, delay, EWriteRespone.WriteOnly, data);
         }
 
 
@@ -335,11 +335,11 @@ namespace DralaDor
             // This sends the whole shadow image from address 0 with length byMemoryMapSize (255 by
             // default). If the image array is longer, only that many bytes are covered.
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize,
-                    0x01, 0x00, EWriteRespone.Write, _objBAPE680ShadowMMP.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize,
+                    0x01, 0x00, EWriteRespone.WriteOnly, _objBAPE680ShadowMMP.MemoryMap);
             else
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize,
-                    0x01, 0x00, EWriteRespone.Write, _objBAPE680ShadowMMP.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize,
+                    0x01, 0x00, EWriteRespone.WriteOnly, _objBAPE680ShadowMMP.MemoryMap);
         }
 
         /// <summary>
@@ -354,11 +354,11 @@ namespace DralaDor
             // BAPE680SHADOWMMP before calling this method.
             Buffer.BlockCopy(BAPE680SHADOWMMP.MemoryMap, byaddr, data, 0, noOfBytes);
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noOfBytes,
-                    0x01, 0x00, EWriteRespone.Write, data);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noOfBytes,
+                    0x01, 0x00, EWriteRespone.WriteOnly, data);
             else
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noOfBytes,
-                    0x01, 0x00, EWriteRespone.Write, data);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noOfBytes,
+                    0x01, 0x00, EWriteRespone.WriteOnly, data);
         }
 
         /// <summary>
@@ -372,10 +372,10 @@ namespace DralaDor
             byte[] data = new byte[noOfBytes];
             Buffer.BlockCopy(BAPE680SHADOWMMP.MemoryMap, byaddr, data, 0, noOfBytes);
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noOfBytes,
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noOfBytes,
                     0x01, 0x00,writeresponse, data);
             else
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noOfBytes,
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noOfBytes,
                     0x01, 0x00,writeresponse, data);
         }
         /// <summary>
@@ -387,11 +387,11 @@ namespace DralaDor
         public void WriteBytes(byte address, byte[] array,EWriteRespone writeresponse,byte numberOfTimesToWrite=1, byte delayBetweenWrite=0)
         {
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ChipSelect, SensorID, AnalogSwitchState, 0x00, address, Convert.ToByte(array.Length),
-                    numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.Write, array);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, address, Convert.ToByte(array.Length),
+                    numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, array);
             else
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ESensorInterfaceCS.n, SensorID, AnalogSwitchState, usDeviceAddress, address, Convert.ToByte(array.Length),
-                    numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.Write, array);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, usDeviceAddress, address, Convert.ToByte(array.Length),
+                    numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, array);
             // Joining the current thread with a timeout simply blocks it for 200 ms after the
             // send.
             System.Threading.Thread.CurrentThread.Join(200);
@@ -406,11 +406,11 @@ namespace DralaDor
             byte[] data = new byte[1];
             Buffer.BlockCopy(BAPE680SHADOWMMP.MemoryMap, byaddr, data, 0, 1);
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, 1,
-                    0x01, 0x00, EWriteRespone.Write, data);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, 1,
+                    0x01, 0x00, EWriteRespone.WriteOnly, data);
             else
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 1,
-                    0x01, 0x00, EWriteRespone.Write, data);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 1,
+                    0x01, 0x00, EWriteRespone.WriteOnly, data);
         }
 
         /// <summary>
@@ -420,11 +420,11 @@ namespace DralaDor
         public void Read(byte byaddr)
         {
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, 0x01, 0x01,
-                         0x00, EWriteRespone.Write, CommandHeaderType.SensorWrite);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, 0x01, 0x01,
+                         0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             else
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 0x01, 0x01,
-             0x00, EWriteRespone.Write, CommandHeaderType.SensorWrite);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, 0x01, 0x01,
+             0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         /// <summary>
@@ -435,11 +435,11 @@ namespace DralaDor
         public void ReadBytes(byte byaddr, byte noofBytes)
         {
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.Mux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noofBytes, 0x01,
-                0x00, EWriteRespone.Write, CommandHeaderType.SensorWrite);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noofBytes, 0x01,
+                0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             else
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.Mux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noofBytes, 0x01,
-             0x00, EWriteRespone.Write, CommandHeaderType.SensorWrite);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noofBytes, 0x01,
+             0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         /// <summary>
@@ -451,11 +451,11 @@ namespace DralaDor
         public void ReadBytes(byte byaddr, byte noofBytes, byte delay)
         {
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noofBytes, 0x01,
-                 delay, EWriteRespone.Write, CommandHeaderType.SensorWrite);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noofBytes, 0x01,
+                 delay, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             else
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noofBytes, 0x01,
-                 delay, EWriteRespone.Write, CommandHeaderType.SensorWrite);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noofBytes, 0x01,
+                 delay, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         /// <summary>
@@ -464,11 +464,11 @@ namespace DralaDor
         public void ReadImage()
         {
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, 0x01,
-                0x00, EWriteRespone.Write, CommandHeaderType.SensorWrite);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, 0x01,
+                0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             else
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, 0x01,
-             0x00, EWriteRespone.Write, CommandHeaderType.SensorWrite);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, 0x01,
+             0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         /// <summary>
@@ -484,11 +484,11 @@ namespace DralaDor
             // frame that matched, or is empty if none has.
             NumberofBytes = noofBytes;
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.Demux, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noofBytes, 0x01,
-                0x00, EWriteRespone.Write, CommandHeaderType.SensorWrite);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noofBytes, 0x01,
+                0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             else
-                GarmeZo.Protocol.Get.SensorRead(EWriteMode.Demux, ESensorInterfaceCS.n, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noofBytes, 0x01,
-             0x00, EWriteRespone.Write, CommandHeaderType.SensorWrite);
+                GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, byaddr, noofBytes, 0x01,
+             0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             ReadResetEventEnable();
             // ToArray takes a copy, so later replies that clear Data do not change the returned
             // array.

@@ -70,13 +70,13 @@ namespace DralaDor
             base.AddresstoWriteRead = addr;
             // Any interface other than I2C is driven on SPI chip select 0 with the device address;
             // I2C passes address 0 and the configured chip select.
-            if (!base.EInterfaceSelection.Equals(GarmeZo.ESensorInterface.SI_I2C))
+            if (!base.EInterfaceSelection.Equals(GarmeZo.ESensorInterface.I2C))
             {
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(GarmeZo.EWriteMode.Write_only, GarmeZo.ESensorInterfaceCS.SI_SPI_CS0, base.SensorID, base.AnalogSwitchState, base.DeviceAddress, addr, (ushort)count, delay, GarmeZo.EWriteRespone.Write_Response, writeData);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(GarmeZo.EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, base.SensorID, base.AnalogSwitchState, base.DeviceAddress, addr, (ushort)count, delay, GarmeZo.EWriteRespone.WriteRead, writeData);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWriteDelayRead(GarmeZo.EWriteMode.Write_only, base.ChipSelect, base.SensorID, base.AnalogSwitchState, (ushort)0, addr, (ushort)count, delay, GarmeZo.EWriteRespone.Write_Response, writeData);
+                GarmeZo.Protocol.Set.SensorWriteDelayRead(GarmeZo.EWriteMode.NormalMode, base.ChipSelect, base.SensorID, base.AnalogSwitchState, (ushort)0, addr, (ushort)count, delay, GarmeZo.EWriteRespone.WriteRead, writeData);
             }
             // Waits for the board reply, then copies the returned frame into both maps before
             // handing it back.
@@ -94,13 +94,13 @@ namespace DralaDor
             Buffer.BlockCopy(this.BAA400SHADOWMMP.MemoryMap, (int)addr, writeData, 0, 1);
             base.NumberofBytes = (byte)((int)writeData.Length);
             base.AddresstoWriteRead = addr;
-            if (!base.EInterfaceSelection.Equals(GarmeZo.ESensorInterface.SI_I2C))
+            if (!base.EInterfaceSelection.Equals(GarmeZo.ESensorInterface.I2C))
             {
-                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.Write_only, GarmeZo.ESensorInterfaceCS.SI_SPI_CS0, base.SensorID, base.AnalogSwitchState, base.DeviceAddress, addr, 1, 1, 0, GarmeZo.EWriteRespone.Write_Response, writeData);
+                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, base.SensorID, base.AnalogSwitchState, base.DeviceAddress, addr, 1, 1, 0, GarmeZo.EWriteRespone.WriteRead, writeData);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.Write_only, base.ChipSelect, base.SensorID, base.AnalogSwitchState, (ushort)0, addr, 1, 1, 0, GarmeZo.EWriteRespone.Write_Response, writeData);
+                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.NormalMode, base.ChipSelect, base.SensorID, base.AnalogSwitchState, (ushort)0, addr, 1, 1, 0, GarmeZo.EWriteRespone.WriteRead, writeData);
             }
             base.ReadResetEventEnable();
             this.BAA400Configuration_ProcessedData(base.RegistersData.ToArray());
@@ -117,13 +117,13 @@ namespace DralaDor
             Buffer.BlockCopy(this.BAA400SHADOWMMP.MemoryMap, (int)addr, writeData, 0, (int)count);
             base.AddresstoWriteRead = addr;
             base.NumberofBytes = (byte)((int)writeData.Length);
-            if (!base.EInterfaceSelection.Equals(GarmeZo.ESensorInterface.SI_I2C))
+            if (!base.EInterfaceSelection.Equals(GarmeZo.ESensorInterface.I2C))
             {
-                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.Write_only, GarmeZo.ESensorInterfaceCS.SI_SPI_CS0, base.SensorID, base.AnalogSwitchState, base.DeviceAddress, addr, (ushort)count, 1, 0, writeresponse, writeData);
+                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, base.SensorID, base.AnalogSwitchState, base.DeviceAddress, addr, (ushort)count, 1, 0, writeresponse, writeData);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.Write_only, base.ChipSelect, base.SensorID, base.AnalogSwitchState, (ushort)0, addr, (ushort)count, 1, 0, writeresponse, writeData);
+                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.NormalMode, base.ChipSelect, base.SensorID, base.AnalogSwitchState, (ushort)0, addr, (ushort)count, 1, 0, writeresponse, writeData);
             }
             base.ReadResetEventEnable();
             this.BAA400Configuration_ProcessedData(base.RegistersData.ToArray());
@@ -139,13 +139,13 @@ namespace DralaDor
             Buffer.BlockCopy(this.BAA400SHADOWMMP.MemoryMap, (int)addr, writeData, 0, (int)count);
             base.NumberofBytes = (byte)((int)writeData.Length);
             base.AddresstoWriteRead = addr;
-            if (!base.EInterfaceSelection.Equals(GarmeZo.ESensorInterface.SI_I2C))
+            if (!base.EInterfaceSelection.Equals(GarmeZo.ESensorInterface.I2C))
             {
-                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.Write_only, GarmeZo.ESensorInterfaceCS.SI_SPI_CS0, base.SensorID, base.AnalogSwitchState, base.DeviceAddress, addr, (ushort)count, 1, 0, GarmeZo.EWriteRespone.Do_not_Write_Response, writeData);
+                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, base.SensorID, base.AnalogSwitchState, base.DeviceAddress, addr, (ushort)count, 1, 0, GarmeZo.EWriteRespone.WriteOnly, writeData);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.Write_only, base.ChipSelect, base.SensorID, base.AnalogSwitchState, (ushort)0, addr, (ushort)count, 1, 0, GarmeZo.EWriteRespone.Do_not_Write_Response, writeData);
+                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.NormalMode, base.ChipSelect, base.SensorID, base.AnalogSwitchState, (ushort)0, addr, (ushort)count, 1, 0, GarmeZo.EWriteRespone.WriteOnly, writeData);
             }
             base.ReadResetEventEnable();
             this.BAA400Configuration_ProcessedData(base.RegistersData.ToArray());
@@ -160,13 +160,13 @@ namespace DralaDor
         {
             base.NumberofBytes = base.RegistersSize;
             base.AddresstoWriteRead = 0;
-            if (!base.EInterfaceSelection.Equals(GarmeZo.ESensorInterface.SI_I2C))
+            if (!base.EInterfaceSelection.Equals(GarmeZo.ESensorInterface.I2C))
             {
-                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.Write_only, GarmeZo.ESensorInterfaceCS.SI_SPI_CS0, base.SensorID, base.AnalogSwitchState, base.DeviceAddress, 0, (ushort)base.RegistersSize, 1, 0, GarmeZo.EWriteRespone.Write_Response, this.BAA400SHADOWMMP.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.SPIChipSelectSensor, base.SensorID, base.AnalogSwitchState, base.DeviceAddress, 0, (ushort)base.RegistersSize, 1, 0, GarmeZo.EWriteRespone.WriteRead, this.BAA400SHADOWMMP.MemoryMap);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.Write_only, base.ChipSelect, base.SensorID, base.AnalogSwitchState, (ushort)0, 0, (ushort)base.RegistersSize, 1, 0, GarmeZo.EWriteRespone.Write_Response, this.BAA400SHADOWMMP.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(GarmeZo.EWriteMode.NormalMode, base.ChipSelect, base.SensorID, base.AnalogSwitchState, (ushort)0, 0, (ushort)base.RegistersSize, 1, 0, GarmeZo.EWriteRespone.WriteRead, this.BAA400SHADOWMMP.MemoryMap);
             }
             base.ReadResetEventEnable();
             this.BAA400Configuration_ProcessedData(base.RegistersData.ToArray());
@@ -240,8 +240,8 @@ namespace DralaDor
         /// </summary>
         private void BMA400MMP_DatatoWrite(byte address, byte memorymapvalue, byte delay)
         {
-            this.Write(address, memorymapvalue, GarmeZo.EWriteRespone.Do_not_Write_Response);
-            this.BAA400Configuration_ProcessedData(this.ReadBytes(address, 1, GarmeZo.EWriteMode.Write_only));
+            this.Write(address, memorymapvalue, GarmeZo.EWriteRespone.WriteOnly);
+            this.BAA400Configuration_ProcessedData(this.ReadBytes(address, 1, GarmeZo.EWriteMode.NormalMode));
         }
     }
 

@@ -132,11 +132,11 @@ namespace DralaDor
                 // SPI addresses are offset by Maximum. The byte subtraction wraps, so an addr
                 // below Maximum becomes a large address; for example, 0x10 minus 0x20 gives 0xF0.
                 addr = (byte)(addr - (byte)Maximum);
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.RegOperation, ChipSelect, this.SensorID, this.AnalogSwitchState, 0, addr, noOfBytes, delay, EWriteRespone.Response, registerValue);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, this.SensorID, this.AnalogSwitchState, 0, addr, noOfBytes, delay, EWriteRespone.WriteRead, registerValue);
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.RegOperation, ESensorInterfaceCS.I2C, this.SensorID, this.AnalogSwitchState, DeviceAddress, addr, noOfBytes, delay, EWriteRespone.Response, registerValue);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.SensorID, this.AnalogSwitchState, DeviceAddress, addr, noOfBytes, delay, EWriteRespone.WriteRead, registerValue);
             }
             // This waits for the board's response before RegistersData is read on the next line.
             ReadResetEventEnable();
@@ -160,11 +160,11 @@ namespace DralaDor
             if (EInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 addr = (Byte)(addr - (Byte)Maximum);
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ChipSelect, SensorID, AnalogSwitchState, 0, addr, 1, 1, 0, EWriteRespone.Response, RegisterValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, addr, 1, 1, 0, EWriteRespone.WriteRead, RegisterValue);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, EWriteRespone.Response, RegisterValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, EWriteRespone.WriteRead, RegisterValue);
             }
             ReadResetEventEnable();
             Bai262Configuration_ProcessedData(RegistersData.ToArray());
@@ -187,11 +187,11 @@ namespace DralaDor
             this.NumberofBytes = (byte)RegisterValue.Length;
             if (EInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ChipSelect, SensorID, AnalogSwitchState, 0, addr, noOfBytes, 1, 0, writeresponse, RegisterValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, addr, noOfBytes, 1, 0, writeresponse, RegisterValue);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 1, 0, writeresponse, RegisterValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 1, 0, writeresponse, RegisterValue);
             }
             ReadResetEventEnable();
             Bai262Configuration_ProcessedData(RegistersData.ToArray());
@@ -213,11 +213,11 @@ namespace DralaDor
             this.AddresstoWriteRead = addr;
             if (EInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ChipSelect, SensorID, AnalogSwitchState, 0, addr, noOfBytes, 1, 0, EWriteRespone.Response, RegisterValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, addr, noOfBytes, 1, 0, EWriteRespone.WriteRead, RegisterValue);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 1, 0, EWriteRespone.Response, RegisterValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 1, 0, EWriteRespone.WriteRead, RegisterValue);
             }
             ReadResetEventEnable();
             Bai262Configuration_ProcessedData(RegistersData.ToArray());
@@ -235,11 +235,11 @@ namespace DralaDor
             if (EInterfaceSelection.Equals(ESensorInterface.SPI))
             {
 
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ChipSelect, SensorID, AnalogSwitchState, 0, 0, RegistersSize, 1, 0, EWriteRespone.Response, BAI262SHADOWMMP.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, 0, RegistersSize, 1, 0, EWriteRespone.WriteRead, BAI262SHADOWMMP.MemoryMap);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, 0, RegistersSize, 1, 0, EWriteRespone.Response, BAI262SHADOWMMP.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, 0, RegistersSize, 1, 0, EWriteRespone.WriteRead, BAI262SHADOWMMP.MemoryMap);
             }
             ReadResetEventEnable();
             Bai262Configuration_ProcessedData(RegistersData.ToArray());
@@ -295,14 +295,14 @@ namespace DralaDor
         {
             this.SensorID = 0x01;  //setting the connected sensor as 1
             // MULTIO_6 is cleared before the chip-select switch is turned on.
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MULTIO_6, 0x00, 0x00);
-            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.Cs);  //setting the sensorselect to CS gives SPI Normal interface.
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_6, 0x00, 0x00);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.CS_SW);  //setting the sensorselect to CS gives SPI Normal interface.
 
             //to reset the MultioIO7 to 0 in case of some common/other sensor in the iss is operated in SPI mode
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MULTIO_7, 0x00, 0x00);
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_7, 0x00, 0x00);
             // The power switch is turned on last, after both multi-IO lines are cleared and chip
             // select is routed.
-            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.PwMs);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MULTIIO_7_SW);
         }
         #endregion
     }

@@ -131,11 +131,11 @@ namespace DralaDor
             {
                 // The byte subtraction wraps when addr is below Maximum.
                 addr = (byte)(addr - (byte)Maximum);
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.RegOperation, ChipSelect, this.SensorID, this.AnalogSwitchState, 0, addr, noOfBytes, delay, EWriteRespone.Response, registerValue);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, this.SensorID, this.AnalogSwitchState, 0, addr, noOfBytes, delay, EWriteRespone.WriteRead, registerValue);
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.RegOperation, ESensorInterfaceCS.I2C, this.SensorID, this.AnalogSwitchState, DeviceAddress, addr, noOfBytes, delay, EWriteRespone.Response, registerValue);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this.SensorID, this.AnalogSwitchState, DeviceAddress, addr, noOfBytes, delay, EWriteRespone.WriteRead, registerValue);
             }
             ReadResetEventEnable();
             Bai284Configuration_ProcessedData(RegistersData.ToArray());
@@ -157,11 +157,11 @@ namespace DralaDor
             if (EInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 addr = (Byte)(addr - (Byte)Maximum);
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, 1, 1, 0, EWriteRespone.Response, RegisterValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, 1, 1, 0, EWriteRespone.WriteRead, RegisterValue);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, EWriteRespone.Response, RegisterValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, EWriteRespone.WriteRead, RegisterValue);
             }
             ReadResetEventEnable();
             Bai284Configuration_ProcessedData(RegistersData.ToArray());
@@ -184,11 +184,11 @@ namespace DralaDor
             this.NumberofBytes = (byte)RegisterValue.Length;
             if (EInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, noOfBytes, 1, 0, writeresponse, RegisterValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, noOfBytes, 1, 0, writeresponse, RegisterValue);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 1, 0, writeresponse, RegisterValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 1, 0, writeresponse, RegisterValue);
             }
             ReadResetEventEnable();
             Bai284Configuration_ProcessedData(RegistersData.ToArray());
@@ -210,11 +210,11 @@ namespace DralaDor
             this.AddresstoWriteRead = addr;
             if (EInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-               Protocol.Set.SensorWrite(EWriteMode.RegOperation, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, noOfBytes, 1, 0, EWriteRespone.Response, RegisterValue);
+               Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, noOfBytes, 1, 0, EWriteRespone.WriteRead, RegisterValue);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.RegOperation, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 1, 0, EWriteRespone.Response, RegisterValue);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 1, 0, EWriteRespone.WriteRead, RegisterValue);
             }
             ReadResetEventEnable();
             Bai284Configuration_ProcessedData(RegistersData.ToArray());
@@ -266,7 +266,7 @@ namespace DralaDor
             var startOffset = 0;
 
             // Packets before the last use burst mode and expect no response.
-            EWriteMode writeMode = EWriteMode.RegBurstWriteBurstRead;
+            EWriteMode writeMode = EWriteMode.BurstMode;
             // Max payload is 48 bytes.  Each individual sensor register is a WORD.
             // Calculate how many packets are necessary to send all data.
             this.NumberofBytes = (Byte)registerValue.Length;
@@ -278,7 +278,7 @@ namespace DralaDor
                 Array.Copy(reg, startOffset, data, 0, maxNumberOfBytesPerPacket);
 
                 // Every packet goes to the same address; the packets do not advance the address.
-                Protocol.Set.SensorWrite16Bit(writeMode, ChipSelect, 0x01, address, maxNumberOfWordsPerPacket, EWriteRespone.NoResponse, data, WriteIncrement.TwoBytes);
+                Protocol.Set.SensorWrite16Bit(writeMode, ChipSelect, 0x01, address, maxNumberOfWordsPerPacket, EWriteRespone.WriteOnly, data, WriteIncrement.IncrementByTwo);
 
                 numberOfWords2write -= maxNumberOfWordsPerPacket;
                 numberOfBytes2write -= maxNumberOfBytesPerPacket;
@@ -288,11 +288,11 @@ namespace DralaDor
             }
 
             // last packet, always perform sensor write
-            writeMode = EWriteMode.SensorOperation;
+            writeMode = EWriteMode.NormalMode;
             Array.Resize(ref data, numberOfBytes2write);
 
             Array.Copy(reg, startOffset, data, 0, numberOfBytes2write);
-            Protocol.Set.SensorWrite16Bit(writeMode, ChipSelect, 0x01, address, Convert.ToUInt16(numberOfWords2write), EWriteRespone.NoResponse, data, WriteIncrement.TwoBytes);
+            Protocol.Set.SensorWrite16Bit(writeMode, ChipSelect, 0x01, address, Convert.ToUInt16(numberOfWords2write), EWriteRespone.WriteOnly, data, WriteIncrement.IncrementByTwo);
             ReadResetEventEnable();
             Bai284Configuration_ProcessedData(RegistersData.ToArray());
             return RegistersData.ToArray();
@@ -311,7 +311,7 @@ namespace DralaDor
             // The buffer is cleared first so that stale bytes from an earlier transfer are not
             // decoded as this read.
             RegistersData.Clear();
-            Protocol.Get.SensorRead16Bit(EWriteMode.SensorOperation, ChipSelect, 0x01, endAddress, noOfWords, EWriteRespone.Response, WriteIncrement.TwoBytes);
+            Protocol.Get.SensorRead16Bit(EWriteMode.NormalMode, ChipSelect, 0x01, endAddress, noOfWords, EWriteRespone.WriteRead, WriteIncrement.IncrementByTwo);
             ReadResetEventEnable();
             // Processing is skipped when nothing arrived; the caller then gets an empty array.
             if (RegistersData != null && RegistersData.Count > 0)
@@ -380,12 +380,12 @@ namespace DralaDor
         public void SensorInit()
         {
             this.SensorID = 0x01;  //setting the connected sensor as 1
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MULTIO_6, 0x00, 0x00);
-            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.Cs);  //setting the sensorselect to CS gives SPI Normal interface.
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_6, 0x00, 0x00);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.CS_SW);  //setting the sensorselect to CS gives SPI Normal interface.
 
             //to reset the MultioIO7 to 0 in case of some common/other sensor in the iss is operated in SPI mode
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MULTIO_7, 0x00, 0x00);
-            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.PwMs);
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_7, 0x00, 0x00);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MULTIIO_7_SW);
         }
         #endregion
     }

@@ -135,12 +135,12 @@ namespace DralaDor
                 // over I2C the map address is sent unchanged.
                 addr -= (byte)Maximum;
 
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.WriteReadwithSectorSelection, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, (UInt16)noOfBytes, delay, EWriteRespone.HasResponse, byWriteBuffer);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, (UInt16)noOfBytes, delay, EWriteRespone.WriteRead, byWriteBuffer);
             }
 
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.WriteReadwithSectorSelection, ESensorInterfaceCS.SPI1, SensorID, AnalogSwitchState, DeviceAddress, addr, (UInt16)noOfBytes, delay, EWriteRespone.HasResponse, byWriteBuffer);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, (UInt16)noOfBytes, delay, EWriteRespone.WriteRead, byWriteBuffer);
             }
 
             // This waits for the board reply before RegistersData is read. Without the wait, the
@@ -172,13 +172,13 @@ namespace DralaDor
             {
                 addr -= (byte)Maximum;
 
-                Protocol.Set.SensorWrite(EWriteMode.WriteReadwithSectorSelection, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, 1, 1, 0, EWriteRespone.HasResponse, byWriteBuffer);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, 1, 1, 0, EWriteRespone.WriteRead, byWriteBuffer);
 
             }
 
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.WriteReadwithSectorSelection, ESensorInterfaceCS.SPI1, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, EWriteRespone.HasResponse, byWriteBuffer);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, EWriteRespone.WriteRead, byWriteBuffer);
             }
 
             ReadResetEventEnable();
@@ -205,12 +205,12 @@ namespace DralaDor
             {
                 addr -= (byte)Maximum;
 
-                Protocol.Set.SensorWrite(EWriteMode.WriteReadwithSectorSelection, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, (UInt16)noOfBytes, 1, 0, writeresponse, byWriteBuffer);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, (UInt16)noOfBytes, 1, 0, writeresponse, byWriteBuffer);
             }
 
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.WriteReadwithSectorSelection, ESensorInterfaceCS.SPI1, SensorID, AnalogSwitchState, DeviceAddress, addr, (UInt16)noOfBytes, 1, 0, writeresponse, byWriteBuffer);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, (UInt16)noOfBytes, 1, 0, writeresponse, byWriteBuffer);
             }
 
             ReadResetEventEnable();
@@ -239,12 +239,12 @@ namespace DralaDor
             {
                 addr -= (byte)Maximum;
 
-                Protocol.Set.SensorWrite(EWriteMode.WriteReadwithSectorSelection, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, (UInt16)noOfBytes, 1, 0, EWriteRespone.HasResponse, byWriteBuffer);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, (UInt16)noOfBytes, 1, 0, EWriteRespone.WriteRead, byWriteBuffer);
             }
 
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.WriteReadwithSectorSelection, ESensorInterfaceCS.SPI1, SensorID, AnalogSwitchState, DeviceAddress, addr, (UInt16)noOfBytes, 1, 0, EWriteRespone.HasResponse, byWriteBuffer);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, (UInt16)noOfBytes, 1, 0, EWriteRespone.WriteRead, byWriteBuffer);
             }
 
             ReadResetEventEnable();
@@ -265,12 +265,12 @@ namespace DralaDor
             {
                 // The whole shadow map is sent from address 0. The SPI path has no Maximum offset
                 // here, unlike the single-range writes.
-                Protocol.Set.SensorWrite(EWriteMode.WriteReadwithSectorSelection, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, (UInt16)(RegistersSize), 1, 0, EWriteRespone.HasResponse, BAP284SHADOWMMP.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, (UInt16)(RegistersSize), 1, 0, EWriteRespone.WriteRead, BAP284SHADOWMMP.MemoryMap);
 
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.WriteReadwithSectorSelection, ESensorInterfaceCS.SPI1, SensorID, AnalogSwitchState, DeviceAddress, 0x00, (UInt16)RegistersSize, 1, 0, EWriteRespone.HasResponse, BAP284SHADOWMMP.MemoryMap);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, 0x00, (UInt16)RegistersSize, 1, 0, EWriteRespone.WriteRead, BAP284SHADOWMMP.MemoryMap);
             }
 
             ReadResetEventEnable();

@@ -138,15 +138,15 @@ namespace DralaDor
         /// </summary>
         void BMP380MMP_DatatoWrite(byte Address, byte MemoryMapValue, byte delay)
         {
-            BAP380Configuration_ProcessedData(Write(Address, MemoryMapValue, EWriteRespone.Enable));
+            BAP380Configuration_ProcessedData(Write(Address, MemoryMapValue, EWriteRespone.WriteRead));
         }
         void BMP482MMP_DatatoWrite(byte Address, byte MemoryMapValue, byte delay)
         {
-            BAP482Configuration_ProcessedData(Write(Address, MemoryMapValue, EWriteRespone.Enable));
+            BAP482Configuration_ProcessedData(Write(Address, MemoryMapValue, EWriteRespone.WriteRead));
         }
         void BMP580MMP_DatatoWrite(byte Address, byte MemoryMapValue, byte delay)
         {
-            BAP580Configuration_ProcessedData(Write(Address, MemoryMapValue, EWriteRespone.Enable));
+            BAP580Configuration_ProcessedData(Write(Address, MemoryMapValue, EWriteRespone.WriteRead));
         }
         /// <summary>
         /// Sends noOfBytes shadow bytes starting at addr, waits delay and reads back. The BlockCopy
@@ -174,11 +174,11 @@ namespace DralaDor
             {
                 // Over I2C the selected ChipSelect is used with a device field of 0x00. SPI
                 // instead uses the SPI select line with DeviceAddress.
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.Normal, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, noOfBytes, delay, EWriteRespone.Disable, dataToWrite);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, noOfBytes, delay, EWriteRespone.WriteOnly, dataToWrite);
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.Normal, ESensorInterfaceCS.SPI, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, delay, EWriteRespone.Disable, dataToWrite);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, delay, EWriteRespone.WriteOnly, dataToWrite);
             }
             // Blocks until the board answers, so that RegistersData holds this response before it
             // is copied into the maps.
@@ -224,11 +224,11 @@ namespace DralaDor
             AddresstoWriteRead = addr;
             if (EInterfaceSelection.Equals(ESensorInterface.I2C))
             {
-                Protocol.Set.SensorWrite(EWriteMode.Normal, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, 0x01, 0x01, 0x00, EWriteRespone.Disable, dataToWrite);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, 0x01, 0x01, 0x00, EWriteRespone.WriteOnly, dataToWrite);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.Normal, ESensorInterfaceCS.SPI, SensorID, AnalogSwitchState, DeviceAddress, addr, 0x01, 0x01, 0x00, EWriteRespone.Disable, dataToWrite);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, addr, 0x01, 0x01, 0x00, EWriteRespone.WriteOnly, dataToWrite);
             }
             ReadResetEventEnable();
 
@@ -275,11 +275,11 @@ namespace DralaDor
             if (NumberofBytes >= 54) _firstEntry = true;
             if (EInterfaceSelection.Equals(ESensorInterface.I2C))
             {
-                Protocol.Set.SensorWrite(EWriteMode.Normal, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, noOfBytes, 1, 0, writeresponse, dataToWrite);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, noOfBytes, 1, 0, writeresponse, dataToWrite);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.Normal, ESensorInterfaceCS.SPI, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 0x01, 0x00, writeresponse, dataToWrite);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 0x01, 0x00, writeresponse, dataToWrite);
             }
             ReadResetEventEnable();
             if (_objBAP380MMP != null)
@@ -319,11 +319,11 @@ namespace DralaDor
             AddresstoWriteRead = addr;
             if (EInterfaceSelection.Equals(ESensorInterface.I2C))
             {
-                Protocol.Set.SensorWrite(EWriteMode.Normal, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, noOfBytes, 0x01, 0x00, EWriteRespone.Disable, dataToWrite);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, addr, noOfBytes, 0x01, 0x00, EWriteRespone.WriteOnly, dataToWrite);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.Normal, ESensorInterfaceCS.SPI, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 0x01, 0x00, EWriteRespone.Disable, dataToWrite);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 0x01, 0x00, EWriteRespone.WriteOnly, dataToWrite);
             }
             ReadResetEventEnable();
             if (_objBAP380MMP != null)
@@ -355,15 +355,15 @@ namespace DralaDor
             {
                 if (BAP380SHADOWMMP != null)
                 {
-                    Protocol.Set.SensorWrite(EWriteMode.Normal, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, (ushort)RegistersSize, 1, 0x00, EWriteRespone.Disable, BAP380SHADOWMMP.MemoryMap);
+                    Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, (ushort)RegistersSize, 1, 0x00, EWriteRespone.WriteOnly, BAP380SHADOWMMP.MemoryMap);
                 }
                 else if (BAP482SHADOWMMP != null)
                 {
-                    Protocol.Set.SensorWrite(EWriteMode.Normal, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, (ushort)RegistersSize, 1, 0x00, EWriteRespone.Disable, BAP482SHADOWMMP.MemoryMap);
+                    Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, (ushort)RegistersSize, 1, 0x00, EWriteRespone.WriteOnly, BAP482SHADOWMMP.MemoryMap);
                 }
                 else if (BAP580SHADOWMMP != null)
                 {
-                    Protocol.Set.SensorWrite(EWriteMode.Normal, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, (ushort)RegistersSize, 1, 0x00, EWriteRespone.Disable, BAP580SHADOWMMP.MemoryMap);
+                    Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, 0x00, (ushort)RegistersSize, 1, 0x00, EWriteRespone.WriteOnly, BAP580SHADOWMMP.MemoryMap);
 
                 }
             }
@@ -371,15 +371,15 @@ namespace DralaDor
             {
                 if (BAP380SHADOWMMP != null)
                 {
-                    Protocol.Set.SensorWrite(EWriteMode.Normal, ESensorInterfaceCS.SPI, SensorID, AnalogSwitchState, DeviceAddress, 0x00, (ushort)RegistersSize, 0x01, 0x00, EWriteRespone.Disable, BAP380SHADOWMMP.MemoryMap);
+                    Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x00, (ushort)RegistersSize, 0x01, 0x00, EWriteRespone.WriteOnly, BAP380SHADOWMMP.MemoryMap);
                 }
                 else if (BAP482SHADOWMMP != null)
                 {
-                    Protocol.Set.SensorWrite(EWriteMode.Normal, ESensorInterfaceCS.SPI, SensorID, AnalogSwitchState, DeviceAddress, 0x00, (ushort)RegistersSize, 0x01, 0x00, EWriteRespone.Disable, BAP482SHADOWMMP.MemoryMap);
+                    Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x00, (ushort)RegistersSize, 0x01, 0x00, EWriteRespone.WriteOnly, BAP482SHADOWMMP.MemoryMap);
                 }
                 else if (BAP580SHADOWMMP != null)
                 {
-                    Protocol.Set.SensorWrite(EWriteMode.Normal, ESensorInterfaceCS.SPI, SensorID, AnalogSwitchState, DeviceAddress, 0x00, (ushort)RegistersSize, 0x01, 0x00, EWriteRespone.Disable, BAP580SHADOWMMP.MemoryMap);
+                    Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x00, (ushort)RegistersSize, 0x01, 0x00, EWriteRespone.WriteOnly, BAP580SHADOWMMP.MemoryMap);
                 }
             }
             ReadResetEventEnable();
@@ -479,7 +479,7 @@ namespace DralaDor
             }
             catch (Exception ex)
             {
-                BRIVONORTraceLog.WriteLineIf(BRIVONORTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in BAP580Configuration_ProcessedData function.\n" + ex.Message);
+                BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception in BAP580Configuration_ProcessedData function.\n" + ex.Message);
             }
         }
         void BAP580Configuration_dataEvent(byte[] meoryMapdata)

@@ -333,7 +333,7 @@ namespace DralaDor
                 BitConverter.GetBytes(_maxLatency).CopyTo(configValue, 2);
                 BitConverter.GetBytes(_sensitivity).CopyTo(configValue, 4);
                 BitConverter.GetBytes(reserved).CopyTo(configValue, 6);
-                _bhyAsic.WriteBytes(_LOAD_PARAMETER_START_ADDR, configValue, EWriteRespone.WriteNoRespose, EWriteMode.WriteOverI2C, 200, 1, 0);
+                _bhyAsic.WriteBytes(_LOAD_PARAMETER_START_ADDR, configValue, EWriteRespone.WriteOnly, EWriteMode.NormalMode, 200, 1, 0);
             }
             catch (Exception ex)
             {
@@ -350,7 +350,7 @@ namespace DralaDor
             BitConverter.GetBytes(_samplingRate).CopyTo(configValue, 0);
             BitConverter.GetBytes(_latency).CopyTo(configValue, 2);
 
-            _bhyAsic.WriteBytes(_LOAD_PARAMETER_START_ADDR, configValue, EWriteRespone.WriteNoRespose, EWriteMode.WriteOverI2C, (byte)200, (byte)1, (byte)0);
+            _bhyAsic.WriteBytes(_LOAD_PARAMETER_START_ADDR, configValue, EWriteRespone.WriteOnly, EWriteMode.NormalMode, (byte)200, (byte)1, (byte)0);
         }
 
         /// <summary>
@@ -388,7 +388,7 @@ namespace DralaDor
                     }
                     else
                     {
-                        _bhyAsic.ReadBytes(0x3B, 8, 1, EWriteMode.WriteOverI2C);
+                        _bhyAsic.ReadBytes(0x3B, 8, 1, EWriteMode.NormalMode);
                         break;
                     }
                 }
@@ -438,7 +438,7 @@ namespace DralaDor
         {
             // Reset first so a signal left from an earlier read cannot end the wait early.
             _bhyAsic.ReadAcknowledge.Reset();
-            _bhyAsic.ReadBytes(0x3A, 0x01, 0x01, EWriteMode.WriteOverI2C);
+            _bhyAsic.ReadBytes(0x3A, 0x01, 0x01, EWriteMode.NormalMode);
             // The wait result is ignored. After a 500 ms timeout, the comparison uses whatever
             // ReadAckValue already holds.
             _bhyAsic.ReadAcknowledge.WaitOne(500);

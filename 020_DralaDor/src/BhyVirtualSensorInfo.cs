@@ -277,7 +277,7 @@ namespace DralaDor
                     else
                     {
                         // 16 bytes, matching the layout LoadSensorInfomationValues expects.
-                        _bhyAsic.ReadBytes(0x3B, 16, 1, EWriteMode.WriteOverI2C);
+                        _bhyAsic.ReadBytes(0x3B, 16, 1, EWriteMode.NormalMode);
                         break;
                     }
                 }
@@ -316,7 +316,7 @@ namespace DralaDor
             // Reset before the read so a stale signal cannot satisfy the wait. The WaitOne result
             // is ignored, so a timeout goes on with the old ReadAckValue.
             _bhyAsic.ReadAcknowledge.Reset();
-            _bhyAsic.ReadBytes(0x3A, 0x01, 0x01, EWriteMode.WriteOverI2C);
+            _bhyAsic.ReadBytes(0x3A, 0x01, 0x01, EWriteMode.NormalMode);
             _bhyAsic.ReadAcknowledge.WaitOne(500);
         }
         #endregion

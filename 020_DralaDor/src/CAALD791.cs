@@ -127,14 +127,14 @@ namespace DralaDor
             {
                 addr -= _MaximumDatatoWrite;
                 // SPI sends device address 0 and routes through the configured ChipSelect; I2C
-                // always uses SelectASW0 together with DeviceAddress.
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate, ChipSelect, this._sensorID, 
-                        AnalogSwitchState, 0x00, addr, 1, 1, 0, EWriteRespone.NoReply, new byte[] { value });
+                // always uses the I2C channel together with DeviceAddress.
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode, ChipSelect, this._sensorID, 
+                        AnalogSwitchState, 0x00, addr, 1, 1, 0, EWriteRespone.WriteOnly, new byte[] { value });
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate, ESensorInterfaceCS.SelectASW0, this._sensorID, 
-                    AnalogSwitchState, _deviceAddress, addr, 1, 1, 0x00, EWriteRespone.NoReply, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode, ESensorInterfaceCS.I2C, this._sensorID, 
+                    AnalogSwitchState, _deviceAddress, addr, 1, 1, 0x00, EWriteRespone.WriteOnly, new byte[] { value });
             }
         }
         /// <summary>
@@ -156,11 +156,11 @@ namespace DralaDor
             if (this._objInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 addr -= _MaximumDatatoWrite;
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate, ChipSelect, this._sensorID, AnalogSwitchState, 0x00, addr, 1, 1, 0x00, writeresponse, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode, ChipSelect, this._sensorID, AnalogSwitchState, 0x00, addr, 1, 1, 0x00, writeresponse, new byte[] { value });
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate, ESensorInterfaceCS.SelectASW0, this._sensorID, AnalogSwitchState, _deviceAddress, addr, 1, 1, 0x00, writeresponse, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode, ESensorInterfaceCS.I2C, this._sensorID, AnalogSwitchState, _deviceAddress, addr, 1, 1, 0x00, writeresponse, new byte[] { value });
             }
         }
         /// <summary>
@@ -183,13 +183,13 @@ namespace DralaDor
             if (this._objInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 addr -= _MaximumDatatoWrite;
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate, ChipSelect, this._sensorID, AnalogSwitchState, 0x00,
-                     addr, 1, writeTimes, timedelay, EWriteRespone.NoReply, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode, ChipSelect, this._sensorID, AnalogSwitchState, 0x00,
+                     addr, 1, writeTimes, timedelay, EWriteRespone.WriteOnly, new byte[] { value });
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate, ESensorInterfaceCS.SelectASW0, this._sensorID, AnalogSwitchState, _deviceAddress,
-                        addr, 1, writeTimes, timedelay, EWriteRespone.NoReply, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode, ESensorInterfaceCS.I2C, this._sensorID, AnalogSwitchState, _deviceAddress,
+                        addr, 1, writeTimes, timedelay, EWriteRespone.WriteOnly, new byte[] { value });
             }
         }
         /// <summary>
@@ -213,13 +213,13 @@ namespace DralaDor
             {
                 // The 128 offset applies here as it does for every SPI write path.
                 addr -= _MaximumDatatoWrite;
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.WriteWithAutoAddrUpdate, ChipSelect, this._sensorID, 
-                        AnalogSwitchState, 0x00, addr, numberoffBytes, delay, EWriteRespone.NoReply, dataArray);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.BurstMode, ChipSelect, this._sensorID, 
+                        AnalogSwitchState, 0x00, addr, numberoffBytes, delay, EWriteRespone.WriteOnly, dataArray);
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.WriteWithAutoAddrUpdate, ESensorInterfaceCS.SelectASW0, 
-                    this._sensorID, AnalogSwitchState, _deviceAddress, addr, numberoffBytes, delay, EWriteRespone.NoReply, dataArray);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.BurstMode, ESensorInterfaceCS.I2C, 
+                    this._sensorID, AnalogSwitchState, _deviceAddress, addr, numberoffBytes, delay, EWriteRespone.WriteOnly, dataArray);
             }
         }
         /// <summary>
@@ -235,13 +235,13 @@ namespace DralaDor
             if (this._objInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 addr -= _MaximumDatatoWrite;
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.WriteWithAutoAddrUpdate, ChipSelect, this._sensorID, 
-                    AnalogSwitchState, 0x00, addr, 1, delay, EWriteRespone.NoReply, dataArray);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.BurstMode, ChipSelect, this._sensorID, 
+                    AnalogSwitchState, 0x00, addr, 1, delay, EWriteRespone.WriteOnly, dataArray);
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.WriteWithAutoAddrUpdate, ESensorInterfaceCS.SelectASW0, 
-                    this._sensorID, AnalogSwitchState, _deviceAddress, addr, 1, delay, EWriteRespone.NoReply, dataArray);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.BurstMode, ESensorInterfaceCS.I2C, 
+                    this._sensorID, AnalogSwitchState, _deviceAddress, addr, 1, delay, EWriteRespone.WriteOnly, dataArray);
             }
         }
         /// <summary>
@@ -268,13 +268,13 @@ namespace DralaDor
             if ((this._objInterfaceSelection.Equals(ESensorInterface.SPI)))
             {
                 addr -= _MaximumDatatoWrite;
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate,
-                    ChipSelect, this._sensorID, AnalogSwitchState, 0x00, addr, numberofBytes, 1, 0x00, EWriteRespone.NoReply, dataArray);
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode,
+                    ChipSelect, this._sensorID, AnalogSwitchState, 0x00, addr, numberofBytes, 1, 0x00, EWriteRespone.WriteOnly, dataArray);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate,
-                    ESensorInterfaceCS.SelectASW0, this._sensorID, AnalogSwitchState, _deviceAddress, addr, numberofBytes, 1, 0x00, EWriteRespone.NoReply, dataArray);
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode,
+                    ESensorInterfaceCS.I2C, this._sensorID, AnalogSwitchState, _deviceAddress, addr, numberofBytes, 1, 0x00, EWriteRespone.WriteOnly, dataArray);
             }
         }
         /// <summary>
@@ -299,13 +299,13 @@ namespace DralaDor
             if ((this._objInterfaceSelection.Equals(ESensorInterface.SPI)))
             {
                 byaddr -= _MaximumDatatoWrite;
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate,
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode,
                     ChipSelect, this._sensorID, AnalogSwitchState, 0x00, byaddr, numberofBytes, 1, 0x00, writeresponse, dataArray);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate,
-                    ESensorInterfaceCS.SelectASW0, this._sensorID, AnalogSwitchState,
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode,
+                    ESensorInterfaceCS.I2C, this._sensorID, AnalogSwitchState,
                     _deviceAddress, byaddr, numberofBytes, 1, 0x00, writeresponse, dataArray);
             }
         }
@@ -326,15 +326,15 @@ namespace DralaDor
                 byaddr -= _MaximumDatatoWrite;
                 // This overload always passes a count of 1, so only the first byte of dataArray is
                 // sent, whatever the array's length.
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate,
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode,
                     ChipSelect, this._sensorID, AnalogSwitchState, 0x00, 
-                    byaddr, (byte)1, 1, 0x00, EWriteRespone.NoReply, dataArray);
+                    byaddr, (byte)1, 1, 0x00, EWriteRespone.WriteOnly, dataArray);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.WriteWithAutoAddrUpdate,
-                    ESensorInterfaceCS.SelectASW0, this._sensorID, AnalogSwitchState, _deviceAddress,
-                    byaddr, (byte)1, 1, 0x00, EWriteRespone.NoReply, dataArray);
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode,
+                    ESensorInterfaceCS.I2C, this._sensorID, AnalogSwitchState, _deviceAddress,
+                    byaddr, (byte)1, 1, 0x00, EWriteRespone.WriteOnly, dataArray);
             }
         }
         /// <summary>
@@ -350,7 +350,7 @@ namespace DralaDor
             // SPI selection still take effect.
             if (enableASWforSPI)
             {
-                Protocol.Set.Interface(ESensorInterface.SPI, ESDOState.Low, CommandHeaderType.Normal);
+                Protocol.Set.Interface(ESensorInterface.SPI, ESDOState.Low, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             // The fixed 800 ms wait gives the board time to settle after an interface change; it
             // blocks the calling thread.
@@ -381,11 +381,11 @@ namespace DralaDor
                 // Any nonzero sdoValue selects SDO high.
                 if (sdoValue == 0)
                 {
-                    Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.Low, CommandHeaderType.Normal);
+                    Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.Low, CommandHeaderType.NORMAL_COMMAND_HEADER);
                 }
                 else
                 {
-                    Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.High, CommandHeaderType.Normal);
+                    Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.High, CommandHeaderType.NORMAL_COMMAND_HEADER);
                 }
 
             }
@@ -397,7 +397,7 @@ namespace DralaDor
         {
             // The same mask is passed as both the first and second argument.
             Protocol.Set.MultiIOConfiguration((ushort)(this.ProtocolSelect), 
-                            (ushort)(this.ProtocolSelect), 0, CommandHeaderType.Normal);
+                            (ushort)(this.ProtocolSelect), 0, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         /// <summary>
@@ -406,8 +406,8 @@ namespace DralaDor
         public void HardwareIntPinConfiguration()
         {
             // P6 and P7 are set up one pin at a time, each with zero in the other two arguments.
-            Protocol.Set.MultiIOConfiguration((ushort)(MultioIOMASKS.P6), 0, 0, CommandHeaderType.Normal);
-            Protocol.Set.MultiIOConfiguration((ushort)(MultioIOMASKS.P7), 0, 0, CommandHeaderType.Normal);
+            Protocol.Set.MultiIOConfiguration((ushort)(MultioIOMASKS.MultiIO_6), 0, 0, CommandHeaderType.NORMAL_COMMAND_HEADER);
+            Protocol.Set.MultiIOConfiguration((ushort)(MultioIOMASKS.MultiIO_7), 0, 0, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
         /// <summary>
         ///     It reads 1 byte value from sensor
@@ -422,13 +422,13 @@ namespace DralaDor
 
                 // Reads do not subtract 128 from the address, unlike writes on SPI. Results are
                 // not returned here; they arrive through the protocol layer.
-                Protocol.Get.SensorRead(EWriteMode.ReadWithAutoAddrUpdate,
-                    ChipSelect, this._sensorID, AnalogSwitchState, 0x00, byaddr, 1, 1, 0x00, EWriteRespone.NoReply, CommandHeaderType.Normal);
+                Protocol.Get.SensorRead(EWriteMode.BurstMode,
+                    ChipSelect, this._sensorID, AnalogSwitchState, 0x00, byaddr, 1, 1, 0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.ReadWithAutoAddrUpdate,
-                    ESensorInterfaceCS.SelectASW0, this._sensorID, AnalogSwitchState, _deviceAddress, byaddr, 1, 1, 0x00, EWriteRespone.NoReply, CommandHeaderType.Normal);
+                Protocol.Get.SensorRead(EWriteMode.BurstMode,
+                    ESensorInterfaceCS.I2C, this._sensorID, AnalogSwitchState, _deviceAddress, byaddr, 1, 1, 0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
 
         }
@@ -448,13 +448,13 @@ namespace DralaDor
             {
                 // This overload reads without auto address update, unlike the overload that takes
                 // a delay.
-                Protocol.Get.SensorRead(EWriteMode.ReadWithoutAddrUpdate, ChipSelect, this._sensorID, AnalogSwitchState, 0x00, byaddr, 
-                    noofBytes, 1, 0x00, EWriteRespone.NoReply, CommandHeaderType.Normal);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, this._sensorID, AnalogSwitchState, 0x00, byaddr, 
+                    noofBytes, 1, 0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.ReadWithoutAddrUpdate, ESensorInterfaceCS.SelectASW0, this._sensorID, AnalogSwitchState, 
-                    _deviceAddress, byaddr, noofBytes, 1, 0x00, EWriteRespone.NoReply, CommandHeaderType.Normal);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, this._sensorID, AnalogSwitchState, 
+                    _deviceAddress, byaddr, noofBytes, 1, 0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
 
             }
         }
@@ -475,14 +475,14 @@ namespace DralaDor
 
             if (this._objInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Get.SensorRead(EWriteMode.ReadWithAutoAddrUpdate, ChipSelect, this._sensorID, AnalogSwitchState, 0x00, 
-                    byaddr, noofBytes, 1, delay, EWriteRespone.NoReply, CommandHeaderType.Normal);
+                Protocol.Get.SensorRead(EWriteMode.BurstMode, ChipSelect, this._sensorID, AnalogSwitchState, 0x00, 
+                    byaddr, noofBytes, 1, delay, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
 
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.ReadWithAutoAddrUpdate, ESensorInterfaceCS.SelectASW0, this._sensorID, AnalogSwitchState, _deviceAddress, 
-                    byaddr, noofBytes, 1, delay, EWriteRespone.NoReply, CommandHeaderType.Normal);
+                Protocol.Get.SensorRead(EWriteMode.BurstMode, ESensorInterfaceCS.I2C, this._sensorID, AnalogSwitchState, _deviceAddress, 
+                    byaddr, noofBytes, 1, delay, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
 
             }
         }

@@ -80,7 +80,7 @@ namespace DralaDor
 
             // The values are stored before they are sent, so the properties reflect the request
             // even if the board call fails.
-            Protocol.Set.SPISettings(ESPIInterface.SPI_VG2_TO_SENS, oSpiMode, oSpiLength, oSpiSpeed);
+            Protocol.Set.SPISettings(ESPIInterface.SPI0, oSpiMode, oSpiLength, oSpiSpeed);
         }
 
         //******************************
@@ -91,7 +91,7 @@ namespace DralaDor
 
             oI2cSpeed = i2cspeed;
 
-            Protocol.Set.I2CSpeed(EI2CInterface.I2C_VG2_TO_SENS, oI2cSpeed);
+            Protocol.Set.I2CSpeed(EI2CInterface.I2C0, oI2cSpeed);
         }
 
         //*******************************
@@ -111,18 +111,18 @@ namespace DralaDor
             {
 			    switch (I2CSPEED)
                 {
-                    case EI2CSpeed.SLOW:
+                    case EI2CSpeed.STANDARDMODE:
 			            dDelay = ((bNoofBytes + 1)* 10) * (1 / (100.0 * 1000))*1000;
                         break;
-                    case EI2CSpeed.FAST:
+                    case EI2CSpeed.FASTMODE:
 				        dDelay = ((bNoofBytes + 1 )* 10) * (1 / (400.0 * 1000))*1000;
                         break;
-                     case EI2CSpeed.HIGH_800:
+                     case EI2CSpeed.HSMODE:
                         // HIGH_800 uses 1700 kHz and HIGH_1700 uses 3400 kHz, so these two rates
                         // are not the ones in the enum names.
                         dDelay = ((bNoofBytes + 1) * 10) * (1 / (1700.0 * 1000)) * 1000;
                         break;
-                     case EI2CSpeed.HIGH_1700:
+                     case EI2CSpeed.HSMODE2:
                         dDelay = ((bNoofBytes + 1) * 10) * (1 / (3400.0 * 1000)) * 1000;
                         break;
 
@@ -134,64 +134,64 @@ namespace DralaDor
                 // MHz) gives 48 / 30000000 s = 0.0016 ms. Speeds not listed leave the delay at 0.
                 switch (SPISPEED)
                 {
-				    case ESPISpeed.SPI_TWO:
+				    case ESPISpeed.SPI30000KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(30000.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_FOUR:
+				    case ESPISpeed.SPI15000KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(15000.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_SIX:
+				    case ESPISpeed.SPI10000KBIT:
 					    dDelay = (bNoofBytes * 8) * (1 / (10000.0 * 1000)) * 1000;
 					    break;
-				    case ESPISpeed.SPI_EIGHT:
+				    case ESPISpeed.SPI7500KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(7500.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_TEN:
+				    case ESPISpeed.SPI6000KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(6000.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_TWELVE:
+				    case ESPISpeed.SPI5000KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(5000.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_SIXTEEN:
+				    case ESPISpeed.SPI3750KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(3750.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_TWENTY:
+				    case ESPISpeed.SPI3000KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(3000.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_TWENTYFOUR:
+				    case ESPISpeed.SPI2500KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(2500.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_THIRTY:
+				    case ESPISpeed.SPI2000KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(2000.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_FOURTY:
+				    case ESPISpeed.SPI1500KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(1500.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_FORTYEIGHT:
+				    case ESPISpeed.SPI1250KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(1250.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_FIFTY:
+				    case ESPISpeed.SPI1200KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(1200.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_SIXTY:
+				    case ESPISpeed.SPI1000KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(1000.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_EIGHTY:
+				    case ESPISpeed.SPI750KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(750.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_ONE_HUNDRED:
+				    case ESPISpeed.SPI600KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(600.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_ONE_HUNDRED_TWENTY:
+				    case ESPISpeed.SPI500KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(500.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_ONE_HUNDRED_FIFTY:
+				    case ESPISpeed.SPI400KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(400.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_TWO_HUNDRED:
+				    case ESPISpeed.SPI300KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(300.0 * 1000))*1000;
 					    break;
-				    case ESPISpeed.SPI_TWO_HUNDRED_FORTY:
+				    case ESPISpeed.SPI250KBIT:
 					    dDelay = (bNoofBytes * 8) * (1/(250.0 * 1000))*1000;
 					    break;
                 }
@@ -345,7 +345,7 @@ namespace DralaDor
             double dvalue2 = 0;
             SensorSamplingTime oTime = new SensorSamplingTime();
 
-            if (value1.timeInUnits == ESamplingTimeUnit.MILLS)
+            if (value1.timeInUnits == ESamplingTimeUnit.MilliSecond)
             {
                 dvalue1 = value1.SamplingTime / 1000.0;
             }
@@ -354,7 +354,7 @@ namespace DralaDor
                 dvalue1 = value1.SamplingTime;
             }
 
-            if (value2.timeInUnits == ESamplingTimeUnit.MILLS)
+            if (value2.timeInUnits == ESamplingTimeUnit.MilliSecond)
             {
                 dvalue2 = value2.SamplingTime / 1000.0;
             }
@@ -374,12 +374,12 @@ namespace DralaDor
             {
                 //Decimal value
                 oTime.SamplingTime = (UInt16)(dvalue1 * 1000);
-                oTime.timeInUnits = ESamplingTimeUnit.MILLS;
+                oTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
             }
             else
             {
                 oTime.SamplingTime = (UInt16)(dvalue1);
-                oTime.timeInUnits = ESamplingTimeUnit.SECONDS;
+                oTime.timeInUnits = ESamplingTimeUnit.Second;
             }
 
             return oTime;
@@ -392,7 +392,7 @@ namespace DralaDor
         public static double NumberOfSamples(SensorSamplingTime samplingTime, Int16 bySec)
         {
             double time = 0;
-            if (samplingTime.timeInUnits == ESamplingTimeUnit.MILLS)
+            if (samplingTime.timeInUnits == ESamplingTimeUnit.MilliSecond)
             {
                 time = samplingTime.SamplingTime / 1000.0;
             }
@@ -429,7 +429,7 @@ namespace DralaDor
                 if (iDigits > 2)
                 {
                     SamplingTime.SamplingTime = (UInt16)Math.Round(dTime);
-                    SamplingTime.timeInUnits = ESamplingTimeUnit.SECONDS;
+                    SamplingTime.timeInUnits = ESamplingTimeUnit.Second;
                 }
                 else if (iDigits == 2)   //Milliseconds
                 {
@@ -438,25 +438,25 @@ namespace DralaDor
                     if ((dTime * 1000) > 65535)
                     {
                         SamplingTime.SamplingTime = (UInt16)Math.Round(dTime);
-                        SamplingTime.timeInUnits = ESamplingTimeUnit.SECONDS;
+                        SamplingTime.timeInUnits = ESamplingTimeUnit.Second;
                     }
                     else
                     {
                         SamplingTime.SamplingTime = (UInt16)(dTime * 1000);
-                        SamplingTime.timeInUnits = ESamplingTimeUnit.MILLS;
+                        SamplingTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
                     }
                 }
                 else
                 {
                     SamplingTime.SamplingTime = (UInt16)(dTime * 1000);
-                    SamplingTime.timeInUnits = ESamplingTimeUnit.MILLS;
+                    SamplingTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
                 }
 
             }
             else
             {
                 SamplingTime.SamplingTime = (UInt16)Math.Round(dTime);
-                SamplingTime.timeInUnits = ESamplingTimeUnit.SECONDS;
+                SamplingTime.timeInUnits = ESamplingTimeUnit.Second;
             }
 
             return SamplingTime;

@@ -77,17 +77,17 @@ namespace DralaDor
 
             // Four line and switch pairs, each multi-IO setting applied before its switch; the
             // last connects the common ground switch.
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.Dout7_30KOHM_VDDIO_PD_350KOHM_PU_0x10, 0, 0);
-            CSensorGeneralSettings.SetAsw(EONOFF.On, AswMultiIO.VDDIO_AND_VS_ASW10_0xA);
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_4, 0, 0);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MULTIIO_4_SW);
 
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.Dout2_30KOHM_VDDIO_PD_NA_0x40, 0, 0);
-            CSensorGeneralSettings.SetAsw(EONOFF.On, AswMultiIO.VDDIO_AND_VS_ASW11_0xB);
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_6, 0, 0);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MULTIIO_6_SW);
 
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.Dout3_30KOHM_VDDIO_PD_NA_0x80, 0, 0);
-            CSensorGeneralSettings.SetAsw(EONOFF.On, AswMultiIO.VDDIO_AND_VS_ASW12_0xC);
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_7, 0, 0);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MULTIIO_7_SW);
 
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.Dout11_30KOHM_PD_0x100, 0, 0);
-            CSensorGeneralSettings.SetAsw(EONOFF.On, AswMultiIO.VSS_COMMON_ASW13_0xD);
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_8, 0, 0);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MULTIIO_8_SW);
         }
 
         #endregion

@@ -72,14 +72,14 @@ namespace DralaDor
         {
             this._objBmiAsic.SensorID = 0x01;  //setting the connected sensor as 1
             // MULTIO_6 is cleared before chip select is switched on.
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MULTIO_6, 0x00, 0x00);
-            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.Cs);  //setting the sensorselect to CS gives SPI Normal interface.
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_6, 0x00, 0x00);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.CS_SW);  //setting the sensorselect to CS gives SPI Normal interface.
 
             //to reset the MultioIO7 to 0 in case of some common/other sensor in the iss is operated in SPI mode
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MULTIO_7, 0x00, 0x00);
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_7, 0x00, 0x00);
             // Power is switched on only after both multi-IO lines are cleared and chip select is
             // routed.
-            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.PwMs);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MULTIIO_7_SW);
         }
 
         #endregion

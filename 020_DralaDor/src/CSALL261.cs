@@ -52,8 +52,8 @@ namespace DralaDor
             ((Asic)oCAAZL161).SensorID = 0x01;
             // Init configures multi-IO pin P5 and turns on analog switch ASW4 besides setting the
             // sensor ID; call it after choosing the interface.
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.P5, 0, 0);
-            CSensorGeneralSettings.SetAsw(EONOFF.On, AswMultiIO.ASW4);
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_5, 0, 0);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MULTIIO_0_SW);
         }
     }
 }

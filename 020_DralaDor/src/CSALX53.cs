@@ -65,10 +65,10 @@ namespace DralaDor
         public void SensorInit()
         {
             _objBmiAsic.SensorID = 1;
-            PrilaVo.CSensorGeneralSettings.SetMultiIOConfig(GarmeZo.MultioIOMASKS.IO4, 0, 0);
-            PrilaVo.CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MultiIO3);
-            PrilaVo.CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.IO5, 0, 0);
-            PrilaVo.CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MultiIO4);
+            CSensorGeneralSettings.SetMultiIOConfig(GarmeZo.MultioIOMASKS.MultiIO_4, 0, 0);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MULTIIO_3_SW);
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_5, 0, 0);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MULTIIO_4_SW);
         }
         #endregion PublicMethods
     }

@@ -57,15 +57,15 @@ namespace DralaDor
             // BMA550 and BMA551 get 0x40 as the third multi-IO argument; other sensors get 0.
             if (CBoard.SensorName == "BMA550" || CBoard.SensorName == "BMA551")
             {
-                CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.Dout2_30KOHM_VDDIO_PD_NA_0x40, (byte) 0, (byte) 0x40);
+                CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_6, (byte) 0, (byte) 0x40);
             }
             else
             {
-                CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.Dout2_30KOHM_VDDIO_PD_NA_0x40, (byte) 0, (byte) 0);
+                CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_6, (byte) 0, (byte) 0);
             }
             // 500 ms pauses around turning the switch on, before any register access.
             Thread.CurrentThread.Join(500);
-            CSensorGeneralSettings.SetAsw(GarmeZo.EONOFF.On, AswMultiIO.VDDIO_AND_VS_ASW11_0xB);
+            CSensorGeneralSettings.SetAsw(GarmeZo.EONOFF.ON, AswMultiIO.MULTIIO_6_SW);
             Thread.CurrentThread.Join(500);
         }
     }

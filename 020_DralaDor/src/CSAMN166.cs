@@ -63,8 +63,8 @@ namespace DralaDor
         /// </summary>
         public void SensorInit()
         {
-            PrilaVo.CSensorGeneralSettings.SetMultiIOConfig(GarmeZo.MultioIOMASKS.IO5, 0, 0);
-            PrilaVo.CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MultiIO4);
+            CSensorGeneralSettings.SetMultiIOConfig(GarmeZo.MultioIOMASKS.MultiIO_5, 0, 0);
+            CSensorGeneralSettings.SetAsw(EONOFF.ON, AswMultiIO.MULTIIO_4_SW);
         }
         #endregion PublicMethods
     }

@@ -176,7 +176,7 @@ namespace DralaDor
         {
             // The payload goes into the load buffer first; the request below makes the hub consume
             // it, so this order must stay.
-            _bhyasics.WriteBytes(address, value, EWriteRespone.WithResponse, EWriteMode.BystCarp, 200, 1, 0);
+            _bhyasics.WriteBytes(address, value, EWriteRespone.WriteRead, EWriteMode.BurstMode, 200, 1, 0);
             _bhyasics.WriteOnly(_PARAMETER_PAGE_SELECT, pageId);
             int temp = 0x80;
             // Setting bit 7 marks a write, for example parameter 0x0B gives request 0x8B.
@@ -225,7 +225,7 @@ namespace DralaDor
         /// </summary>
         public void ReadI2CRegisters()
         {
-            _bhyasics.ReadBytes(0x00, _TOTAL_I2C_ADDRESSES, 1, EWriteMode.None);
+            _bhyasics.ReadBytes(0x00, _TOTAL_I2C_ADDRESSES, 1, EWriteMode.NormalMode);
         }
 
         /// <summary>
@@ -251,7 +251,7 @@ namespace DralaDor
                     // reset its range.
                     BitConverter.GetBytes((short)virtualSensor.Sensitivity).CopyTo(writeBytes, 4);
                     BitConverter.GetBytes(position).CopyTo(writeBytes, 6);
-                    _bhyasics.WriteBytes(_LOAD_PARAMETER_START_ADDR, writeBytes, EWriteRespone.None, EWriteMode.BystCarp, 200, 1, 0);
+                    _bhyasics.WriteBytes(_LOAD_PARAMETER_START_ADDR, writeBytes, EWriteRespone.WriteOnly, EWriteMode.BurstMode, 200, 1, 0);
                     _bhyasics.WriteOnly(_PARAMETER_PAGE_SELECT, 0x03);
                     int temp = 0x80;
                     temp = temp | virtualSensor.WriteConfigNumber;
@@ -282,7 +282,7 @@ namespace DralaDor
                 BitConverter.GetBytes((ushort)position).CopyTo(writeBytes, 2);
                 BitConverter.GetBytes((short)virtualSensor.Sensitivity).CopyTo(writeBytes, 4);
                 BitConverter.GetBytes((ushort)position).CopyTo(writeBytes, 6);
-                _bhyasics.WriteBytes(_LOAD_PARAMETER_START_ADDR, writeBytes, EWriteRespone.None, EWriteMode.BystCarp, 200, 1, 0);
+                _bhyasics.WriteBytes(_LOAD_PARAMETER_START_ADDR, writeBytes, EWriteRespone.WriteOnly, EWriteMode.BurstMode, 200, 1, 0);
                 _bhyasics.WriteOnly(_PARAMETER_PAGE_SELECT, 0x03);
                 int temp = 0x80;
                 temp = temp | virtualSensor.WriteConfigNumber;
@@ -298,8 +298,8 @@ namespace DralaDor
         public void GetHardwareAndFirmwareVersions()
         {
             // Results arrive through the ASIC read handling, not as return values.
-            _bhyasics.ReadBytes(0x90, 0x02, 1, EWriteMode.BystCarp); // Get Hardware Registers
-            _bhyasics.ReadBytes(0x70, 0x04, 1, EWriteMode.BystCarp); // Get Firmware Registers         
+            _bhyasics.ReadBytes(0x90, 0x02, 1, EWriteMode.BurstMode); // Get Hardware Registers
+            _bhyasics.ReadBytes(0x70, 0x04, 1, EWriteMode.BurstMode); // Get Firmware Registers         
         }
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace DralaDor
         public void GetHardwareAndFirmwareVersionsBhy2()
         {
             // Reads six bytes from 0x1C that hold both versions in one transfer.
-            _bhyasics.ReadBytes(0x1c, 0x6, 1, EWriteMode.BystCarp); // Get Hardware and Firmware Registers        
+            _bhyasics.ReadBytes(0x1c, 0x6, 1, EWriteMode.BurstMode); // Get Hardware and Firmware Registers        
         }
 
         /// <summary>
@@ -351,7 +351,7 @@ namespace DralaDor
                     // Write requests have bit 7 set and return no data, so the loop ends here.
                     if (_paramterRequestValue >> 7 == 1)
                         break;
-                    _bhyasics.ReadBytes(0x3B, _numberOfBytes, 1, EWriteMode.BystCarp);
+                    _bhyasics.ReadBytes(0x3B, _numberOfBytes, 1, EWriteMode.BurstMode);
                     break;
                 }
                 else
@@ -370,7 +370,7 @@ namespace DralaDor
             // The event is reset before the read so a signal from an earlier read cannot satisfy
             // this wait.
             _bhyasics.ReadAcknowledge.Reset();
-            _bhyasics.ReadBytes(0x3A, 1, 1, EWriteMode.BystCarp);
+            _bhyasics.ReadBytes(0x3A, 1, 1, EWriteMode.BurstMode);
             // Waits at most 500 ms; on timeout ReadAckValue keeps whatever value it had before.
             _bhyasics.ReadAcknowledge.WaitOne(500);
         }

@@ -83,7 +83,7 @@ namespace DralaDor
         {
             // This is a background burst read starting at register 0x04. Results arrive through
             // the device object, not through a return value.
-            _bhyasics.ReadBytes((byte)0x04, numOfBytes, (byte)1 /* ReadModeBurst = 1 */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.WriteModeBackground);
+            _bhyasics.ReadBytes((byte)0x04, numOfBytes, (byte)1 /* ReadModeBurst = 1 */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.BurstMode);
         }
 
         // Sets the scale factor and enable streaming of sensors.
@@ -129,7 +129,7 @@ namespace DralaDor
             parameterWriteWithLength.AddRange(valueWithZeroPadding);
             // Unlike the sensor-disable writes, this write does not wait for a response, so the
             // parameter may not be applied yet when the method returns.
-            _bhyasics.WriteBytes((byte)0x00, parameterWriteWithLength.ToArray(), GarmeZo.EWriteRespone.writeResponeNoWait, GarmeZo.EWriteMode.WriteModeSync, 200, (byte)0x01, 0x00);
+            _bhyasics.WriteBytes((byte)0x00, parameterWriteWithLength.ToArray(), GarmeZo.EWriteRespone.WriteOnly, GarmeZo.EWriteMode.NormalMode, 200, (byte)0x01, 0x00);
         }
 
         //This function stops all the sensors except the batching sensor
@@ -153,7 +153,7 @@ namespace DralaDor
                     configDataBytes.AddRange(BitConverter.GetBytes(disable_SamplingRate));
                     configDataBytes.AddRange(BitConverter.GetBytes(disable_Latency));
                     Array.Copy(configDataBytes.ToArray(), 0, configDataSet, 0, 12);
-                    _bhyasics.WriteBytes((byte)0x00, configDataSet, GarmeZo.EWriteRespone.writeRespone, GarmeZo.EWriteMode.WriteModeSync, 200, (byte)0x01, 0x00);
+                    _bhyasics.WriteBytes((byte)0x00, configDataSet, GarmeZo.EWriteRespone.WriteRead, GarmeZo.EWriteMode.NormalMode, 200, (byte)0x01, 0x00);
                     // The local sensor model is updated only after its write, so it matches what
                     // was sent to the device.
                     _virtualSensor.SamplingRate = disable_SamplingRate;
@@ -170,7 +170,7 @@ namespace DralaDor
             // the event is signalled; if it is not signalled within 500 ms, the older property
             // value is used.
             _bhyasics.HostInterfaceControl.Reset();
-            _bhyasics.ReadBytes((byte)0x06, 1, 0x01 /* ReadModeBurst */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.WriteModeSync);
+            _bhyasics.ReadBytes((byte)0x06, 1, 0x01 /* ReadModeBurst */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.NormalMode);
             _bhyasics.HostInterfaceControl.WaitOne(500);
             byte bhiRegHostCtrl = HostInterfaceControl;
 
@@ -187,21 +187,21 @@ namespace DralaDor
                 if ((((IrqStatus & 0x20) >> 5) != 1)) // Reset line
                 {
                     _bhyasics.IrqStatus.Reset();
-                    _bhyasics.ReadBytes((byte)0x2D, 0x01, 0x01 /* ReadModeBurst */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.WriteModeSync);
+                    _bhyasics.ReadBytes((byte)0x2D, 0x01, 0x01 /* ReadModeBurst */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.NormalMode);
                     _bhyasics.IrqStatus.WaitOne(100);
                 }
             }
             _bhyasics.StatusFifo.Reset();
             // The first 4-byte read is expected to set StatusFifoLength. The second read fetches
             // that many bytes only when the length is non-zero.
-            _bhyasics.ReadBytes((byte)0x03, 4, 0x01 /* ReadModeBurst */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.WriteModeSync);
+            _bhyasics.ReadBytes((byte)0x03, 4, 0x01 /* ReadModeBurst */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.NormalMode);
             _bhyasics.StatusFifo.WaitOne(500);
 
             if (StatusFifoLength != 0)
             {
                 _bhyasics.StatusFifo.Reset();
                 // The length is cast to a byte, so a status length over 255 would wrap.
-                _bhyasics.ReadBytes((byte)0x03, (byte)StatusFifoLength, 0x01 /* ReadModeBurst */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.WriteModeSync);
+                _bhyasics.ReadBytes((byte)0x03, (byte)StatusFifoLength, 0x01 /* ReadModeBurst */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.NormalMode);
                 _bhyasics.StatusFifo.WaitOne(500);
             }
             // Restoring the saved control value undoes the bit-7 change even when the earlier
@@ -213,7 +213,7 @@ namespace DralaDor
         {
             // This is a 6-byte burst read starting at register 0x1C. The version values are
             // delivered through the device object, so nothing is returned here.
-            _bhyasics.ReadBytes((byte)0x1C, 6, 0x01 /* ReadModeBurst */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.WriteModeSync);
+            _bhyasics.ReadBytes((byte)0x1C, 6, 0x01 /* ReadModeBurst */, (GarmeZo.EWriteMode)GarmeZo.EWriteMode.NormalMode);
         }
 
         // Resets the current sensor configurations from UI
@@ -230,7 +230,7 @@ namespace DralaDor
             byte regLSB = (byte)(register & 0xFF);
             byte regMSB = (byte)((register & 0xFF00) >> 8);
             byte[] pageWriteCommand = new byte[] { (byte)regLSB, (byte)regMSB, 0x00, 0x00 };
-            _bhyasics.WriteBytes((byte)0x00, pageWriteCommand, GarmeZo.EWriteRespone.writeResponeNoWait, GarmeZo.EWriteMode.WriteModeSync, 200, (byte)0x01, 0x00);
+            _bhyasics.WriteBytes((byte)0x00, pageWriteCommand, GarmeZo.EWriteRespone.WriteOnly, GarmeZo.EWriteMode.NormalMode, 200, (byte)0x01, 0x00);
         }
 
         #region Virtual Sensors

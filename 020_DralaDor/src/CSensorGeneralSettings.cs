@@ -124,20 +124,20 @@ namespace DralaDor
             // Switches go off in two groups with a 100 ms pause after each group. Asw4, Asw5, Asw8
             // and Asw9 go first, then the rest. Keep this grouping and order when adding switches.
             // The whole call blocks the calling thread for at least 200 ms.
-            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.Asw4);
-            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.Asw5);
+            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.MULTIIO_0_SW);
+            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.MULTIIO_1_SW);
 
-            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.Asw8);
-            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.Asw9);
+            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.MULTIIO_2_SW);
+            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.MULTIIO_3_SW);
 
             // Lets the first group settle before the second group is switched.
             System.Threading.Thread.Sleep(100);
-            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.Asw10);
-            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.Asw6);
+            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.MULTIIO_4_SW);
+            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.MULTIIO_5_SW);
 
-            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.Asw11);
-            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.Asw12);
-            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.Asw13);
+            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.MULTIIO_6_SW);
+            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.MULTIIO_7_SW);
+            CSensorGeneralSettings.SetAsw(EONOFF.OFF, AswMultiIO.MULTIIO_8_SW);
 
             // Gives the last group time to settle before the caller goes on.
             System.Threading.Thread.Sleep(100);
@@ -154,48 +154,48 @@ namespace DralaDor
             // Asw10, Asw6, Asw11, Asw12 and Asw13 map in that order to AswMultiIO0 through
             // AswMultiIO8, so Asw6 lands in AswMultiIO5, not AswMultiIO2. Keep this mapping in
             // step with any code that reads oAsw by field.
-            if (aswmultiIo.Equals(AswMultiIO.Asw4))
+            if (aswmultiIo.Equals(AswMultiIO.MULTIIO_0_SW))
             {
                 // Convert.ToBoolean on an enum converts its underlying numeric value, so any
                 // nonzero value caches as true. The cached flag is false only for a zero-valued
                 // member.
                 oAsw.AswMultiIO0 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(AswMultiIO.Asw5))
+            else if (aswmultiIo.Equals(AswMultiIO.MULTIIO_1_SW))
             {
                 oAsw.AswMultiIO1 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(AswMultiIO.Asw8))
+            else if (aswmultiIo.Equals(AswMultiIO.MULTIIO_2_SW))
             {
                 oAsw.AswMultiIO2 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(AswMultiIO.Asw9))
+            else if (aswmultiIo.Equals(AswMultiIO.MULTIIO_3_SW))
             {
                 oAsw.AswMultiIO3 = Convert.ToBoolean(state); 
             }
-            else if (aswmultiIo.Equals(AswMultiIO.Asw10))
+            else if (aswmultiIo.Equals(AswMultiIO.MULTIIO_4_SW))
             {
                 oAsw.AswMultiIO4 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(AswMultiIO.Asw6))
+            else if (aswmultiIo.Equals(AswMultiIO.MULTIIO_5_SW))
             {
                 oAsw.AswMultiIO5 = Convert.ToBoolean(state); 
             }
-            else if (aswmultiIo.Equals(AswMultiIO.Asw11))
+            else if (aswmultiIo.Equals(AswMultiIO.MULTIIO_6_SW))
             {
                 oAsw.AswMultiIO6 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(AswMultiIO.Asw12))
+            else if (aswmultiIo.Equals(AswMultiIO.MULTIIO_7_SW))
             {
                 oAsw.AswMultiIO7 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(AswMultiIO.Asw13))
+            else if (aswmultiIo.Equals(AswMultiIO.MULTIIO_8_SW))
             {
                 oAsw.AswMultiIO8 = Convert.ToBoolean(state);
             }
             // This command is sent even when no branch above matched. A switch outside the nine
             // listed still reaches the board, but the cached state is left unchanged for it.
-            Protocol.Set.AnalogSwitch(state, aswmultiIo, CommandHeaderType.Standard);
+            Protocol.Set.AnalogSwitch(state, aswmultiIo, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         /// <summary>
@@ -208,39 +208,39 @@ namespace DralaDor
             // The cached direction is written before the command is sent. If the send throws,
             // oIODir already holds the new value. A pin outside IO0 to IO8 is still sent but not
             // cached.
-            if (aswmultiIo.Equals(MultiIO.IO0))                          // Configure IO direction for pin 0
+            if (aswmultiIo.Equals(MultiIO.MultiIO_0))                          // Configure IO direction for pin 0
             {
                 oIODir.MultiIO0 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO1))                     // Configure IO direction for pin 1
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_1))                     // Configure IO direction for pin 1
             {
                 oIODir.MultiIO1 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO2))                    // Configure IO direction for pin 2
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_2))                    // Configure IO direction for pin 2
             {
                 oIODir.MultiIO2 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO3))                     // Configure IO direction for pin 3
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_3))                     // Configure IO direction for pin 3
             {
                 oIODir.MultiIO3 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO4))                  // Configure IO direction for pin 4
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_4))                  // Configure IO direction for pin 4
             {
                 oIODir.MultiIO4 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO5))                   // Configure IO direction for pin 5
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_5))                   // Configure IO direction for pin 5
             {
                 oIODir.MultiIO5 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO6))                      // Configure IO direction for pin 6
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_6))                      // Configure IO direction for pin 6
             {
                 oIODir.MultiIO6 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO7))                      // Configure IO direction for pin 7
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_7))                      // Configure IO direction for pin 7
             {
                 oIODir.MultiIO7 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO8))                          // Configure IO direction for pin 8
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_8))                          // Configure IO direction for pin 8
             {
                 oIODir.MultiIO8 = Convert.ToBoolean(state);
             }
@@ -257,44 +257,44 @@ namespace DralaDor
         {
             // As with the direction, the level is cached before sending and is not rolled back on
             // failure. Pins outside IO0 to IO8 are sent but not cached.
-            if (aswmultiIo.Equals(MultiIO.IO0))                          // Configure IO  for pin 0
+            if (aswmultiIo.Equals(MultiIO.MultiIO_0))                          // Configure IO  for pin 0
             {
                 oIOPin.MultiIO0 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO1))                     // Configure IO for pin 1
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_1))                     // Configure IO for pin 1
             {
                 oIOPin.MultiIO1 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO2))                    // Configure IO for pin 2
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_2))                    // Configure IO for pin 2
             {
                 oIOPin.MultiIO2 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO3))                     // Configure IO for pin 3
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_3))                     // Configure IO for pin 3
             {
                 oIOPin.MultiIO3 = Convert.ToBoolean(state); 
             }
-            else if (aswmultiIo.Equals(MultiIO.IO4))                  // Configure IO for pin 4
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_4))                  // Configure IO for pin 4
             {
                 oIOPin.MultiIO4 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO5))                   // Configure IO for pin 5
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_5))                   // Configure IO for pin 5
             {
                 oIOPin.MultiIO5 = Convert.ToBoolean(state); 
             }
-            else if (aswmultiIo.Equals(MultiIO.IO6))                      // Configure IO for pin 6
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_6))                      // Configure IO for pin 6
             {
                 oIOPin.MultiIO6 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO7))                      // Configure IO for pin 7
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_7))                      // Configure IO for pin 7
             {
                 oIOPin.MultiIO7 = Convert.ToBoolean(state);
             }
-            else if (aswmultiIo.Equals(MultiIO.IO8))                          // Configure IO for pin 8
+            else if (aswmultiIo.Equals(MultiIO.MultiIO_8))                          // Configure IO for pin 8
             {
                 oIOPin.MultiIO8 = Convert.ToBoolean(state);
             }
        
-            Protocol.Set.IOState(state, aswmultiIo, CommandHeaderType.Standard);            
+            Protocol.Set.IOState(state, aswmultiIo, CommandHeaderType.NORMAL_COMMAND_HEADER);            
         }
 
 
@@ -374,7 +374,7 @@ namespace DralaDor
 
         public static void GetIOState(MultiIO aswmultiIo)
         {
-            Protocol.Get.IOState(aswmultiIo, CommandHeaderType.Standard);
+            Protocol.Get.IOState(aswmultiIo, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         public static void GetADC(EADCChannel channel)

@@ -19,7 +19,7 @@ namespace DralaDor
             // EI2CSpeed; "0" gives the enum's zero value.
             _selectedI2CSpeed = "0";
             SpeedSettings();
-            Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.Low, 0xAA);
+            Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.Low, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
         /// <summary>
         /// Copies the list, so later changes to the caller's list do not reach this object; the
@@ -73,8 +73,8 @@ namespace DralaDor
                                  }
                                  else if (p.MultiIOPinNo == 9)
                                  {
-                                     Protocol.Set.AnalogSwitch(EONOFF.On, AswMultiIO.ASW_CS, 0xAA);
-                                     Protocol.Set.SPIChipSelect(EHIGHLOW.Low, ESPIChipSelect.ONBOARD_MCU);
+                                     Protocol.Set.AnalogSwitch(EONOFF.ON, AswMultiIO.CS_SW, CommandHeaderType.NORMAL_COMMAND_HEADER);
+                                     Protocol.Set.SPIChipSelect(EHIGHLOW.LOW, ESPIChipSelect.ChipSelectSensor);
                                  }
                              }
                          }
@@ -92,8 +92,8 @@ namespace DralaDor
                                 // For pin 9, ProtocolSelectionConfig is called before the CS line
                                 // is pulled low.
                                 ProtocolSelectionConfig(dd.PSPin, bma552, false, true, true);
-                                Protocol.Set.AnalogSwitch(EONOFF.On, AswMultiIO.ASW_CS, 0xAA);
-                                Protocol.Set.SPIChipSelect(EHIGHLOW.Low, ESPIChipSelect.ONBOARD_MCU);
+                                Protocol.Set.AnalogSwitch(EONOFF.ON, AswMultiIO.CS_SW, CommandHeaderType.NORMAL_COMMAND_HEADER);
+                                Protocol.Set.SPIChipSelect(EHIGHLOW.LOW, ESPIChipSelect.ChipSelectSensor);
   
 
                             }
@@ -124,9 +124,9 @@ namespace DralaDor
                 // The SDO state follows only the first pin of the load address configuration; with
                 // no pins, the interface is not set here.
                 if (i2cd.PinConfigurations[0].MultiIOPinstate)
-                    Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.High, 0xAA);
+                    Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.High, CommandHeaderType.NORMAL_COMMAND_HEADER);
                 else
-                    Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.Low, 0xAA);
+                    Protocol.Set.Interface(ESensorInterface.I2C, ESDOState.Low, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -140,11 +140,11 @@ namespace DralaDor
                     EstablishPin(p.MultiIOPinNo, p.PinDirection, System.Convert.ToBoolean(p.MultiIOPinstate), true);
                 else if (p.PinType.ToLower() == "cs")
                 {
-                    Protocol.Set.AnalogSwitch(EONOFF.On, AswMultiIO.ASW_CS, 0xAA);
+                    Protocol.Set.AnalogSwitch(EONOFF.ON, AswMultiIO.CS_SW, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     if (p.MultiIOPinstate)
-                        Protocol.Set.SPIChipSelect(EHIGHLOW.High, ESPIChipSelect.ONBOARD_MCU);
+                        Protocol.Set.SPIChipSelect(EHIGHLOW.HIGH, ESPIChipSelect.ChipSelectSensor);
                     else
-                        Protocol.Set.SPIChipSelect(EHIGHLOW.Low, ESPIChipSelect.ONBOARD_MCU);
+                        Protocol.Set.SPIChipSelect(EHIGHLOW.LOW, ESPIChipSelect.ChipSelectSensor);
                 }
             }
         }

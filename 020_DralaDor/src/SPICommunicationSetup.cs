@@ -79,7 +79,7 @@ namespace DralaDor
         /// </summary>
         protected override void SetInterface()
         {
-            Protocol.Set.Interface(ESensorInterface.SPI);
+            Protocol.Set.Interface(ESensorInterface.SPI, ESDOState.Low);
         }
 
         /// <summary>

@@ -46,10 +46,10 @@ namespace DralaDor
         public void SensorInit()
         {
             this.ObjBAA400.SensorID = 1;
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.Dout2_30KOHM_VDDIO_PD_NA_0x40, (byte) 0, (byte) 0);
-            CSensorGeneralSettings.SetAsw(GarmeZo.EONOFF.On, AswMultiIO.VDDIO_AND_VS_ASW11_0xB);
-            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.Dout3_30KOHM_VDDIO_PD_NA_0x80, (byte) 0, (byte) 0);
-            CSensorGeneralSettings.SetAsw(GarmeZo.EONOFF.On, AswMultiIO.VDDIO_AND_VS_ASW12_0xC);
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_6, (byte) 0, (byte) 0);
+            CSensorGeneralSettings.SetAsw(GarmeZo.EONOFF.ON, AswMultiIO.MULTIIO_6_SW);
+            CSensorGeneralSettings.SetMultiIOConfig(MultioIOMASKS.MultiIO_7, (byte) 0, (byte) 0);
+            CSensorGeneralSettings.SetAsw(GarmeZo.EONOFF.ON, AswMultiIO.MULTIIO_7_SW);
         }
     }
 }

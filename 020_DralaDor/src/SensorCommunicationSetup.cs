@@ -93,7 +93,7 @@ namespace DralaDor
 
             ASWConfiguration(protocolSelectPinNo, analogSwitchState); 
          
-            Protocol.Set.MultiIOConfiguration(pinExtract, pinDir, pinState1, 0xAA);
+            Protocol.Set.MultiIOConfiguration(pinExtract, pinDir, pinState1, CommandHeaderType.NORMAL_COMMAND_HEADER);
             Thread.Sleep(50);
 
             ushort vdd = CBoard.VDDValue;
@@ -136,7 +136,7 @@ namespace DralaDor
 
             ASWConfiguration(pinno, analogSwitchState);
 
-            Protocol.Set.MultiIOConfiguration(pinExtract, pinDir, pinState1, 0xAA);
+            Protocol.Set.MultiIOConfiguration(pinExtract, pinDir, pinState1, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         private void ASWConfiguration(UInt16 pinno, bool analogSwitchState)
@@ -147,9 +147,9 @@ namespace DralaDor
             string strPin = Enum.GetName(typeof(MultiIOPIN), pinno);
             byte aswEnu = _pinandASWMapping[strPin.ToUpper()];
             if (analogSwitchState)
-                Protocol.Set.AnalogSwitch(EONOFF.On, (AswMultiIO)aswEnu, 0xAA);
+                Protocol.Set.AnalogSwitch(EONOFF.ON, (AswMultiIO)aswEnu, CommandHeaderType.NORMAL_COMMAND_HEADER);
             else
-                Protocol.Set.AnalogSwitch(EONOFF.Off, (AswMultiIO)aswEnu, 0xAA);
+                Protocol.Set.AnalogSwitch(EONOFF.OFF, (AswMultiIO)aswEnu, CommandHeaderType.NORMAL_COMMAND_HEADER);
 
 
         }

@@ -186,7 +186,7 @@ namespace DralaDor
                        
             Array.Copy(data_list.ToArray(), 0, data, 0, 12);
             // command to FW
-             _bhyAsic.WriteBytes(0x00, data, EWriteRespone.OnSuccess, EWriteMode.Single, 200, 1);
+             _bhyAsic.WriteBytes(0x00, data, EWriteRespone.WriteRead, EWriteMode.NormalMode, 200, 1);
              // Join on the current thread blocks that caller for the full second, whichever thread
              // it is.
              Thread.CurrentThread.Join(1000); // sleeps for 1 sec to allow the asic to update for the set sampling rate before clearing the FIFO
@@ -372,7 +372,7 @@ namespace DralaDor
             }
             catch(Exception ex)
             {
-                BRIVONORTraceLog.WriteLine("Development DesktopException in LoadSensorConfigurationValues" + ex.Message);
+                BSTTraceLog.WriteLine("Development DesktopException in LoadSensorConfigurationValues" + ex.Message);
             }
         }
         #endregion Load Sensor Configuration values into binding variables

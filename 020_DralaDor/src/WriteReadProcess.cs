@@ -256,13 +256,13 @@ namespace DralaDor
                     addr -= Maximum;
                 }
 
-                Protocol.Set.SensorWrite(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0, addr, 1, 1, 0, EWriteRespone.ByteResponse, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, addr, 1, 1, 0, EWriteRespone.WriteRead, new byte[] { value });
             }
             else
             {
                 // Non-SPI interfaces always use ChipSelect0 and address the chip through
                 // DeviceAddress.
-                Protocol.Set.SensorWrite(EWriteMode.Register, ESensorInterfaceCS.ChipSelect0, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, EWriteRespone.ByteResponse, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, EWriteRespone.WriteRead, new byte[] { value });
             }
             ReadResetEventEnable();
             dataEvent?.Invoke(Data.ToArray());
@@ -283,11 +283,11 @@ namespace DralaDor
                     addr -= Maximum;
                 }
 
-                Protocol.Set.SensorWrite(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0, addr, 1, 1, 0, writeresponse, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, addr, 1, 1, 0, writeresponse, new byte[] { value });
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.Register, ESensorInterfaceCS.ChipSelect0, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, writeresponse, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, writeresponse, new byte[] { value });
             }
 
             ReadResetEventEnable();
@@ -309,11 +309,11 @@ namespace DralaDor
                     addr -= Maximum;
                 }
 
-                Protocol.Set.SensorWrite(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0, addr, 1, writeTimes, timedelay, EWriteRespone.ByteResponse, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, addr, 1, writeTimes, timedelay, EWriteRespone.WriteRead, new byte[] { value });
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.Register, ESensorInterfaceCS.ChipSelect0, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, writeTimes, timedelay, EWriteRespone.ByteResponse, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, writeTimes, timedelay, EWriteRespone.WriteRead, new byte[] { value });
             }
             ReadResetEventEnable();
             dataEvent?.Invoke(Data.ToArray());
@@ -336,7 +336,7 @@ namespace DralaDor
             NumberofBytes = 1;
             InitialAddress = address;
             //Sensor Write
-            Protocol.Set.SensorWrite16Bit(EWriteMode.Register, ChipSelect, SensorID, address, 1, EWriteRespone.NoResponse, array, WriteIncrement.Yes);
+            Protocol.Set.SensorWrite16Bit(EWriteMode.NormalMode, ChipSelect, SensorID, address, 1, EWriteRespone.WriteOnly, array, WriteIncrement.IncrementByOne);
             ReadResetEventEnable();
             dataEvent?.Invoke(Data.ToArray());
             return Data.ToArray();
@@ -363,11 +363,11 @@ namespace DralaDor
                     addr -= Maximum;
                 }
 
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0, addr, 1, delay, EWriteRespone.ByteResponse, array);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, addr, 1, delay, EWriteRespone.WriteRead, array);
             }
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.Register, ESensorInterfaceCS.ChipSelect0, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, delay, EWriteRespone.ByteResponse, array);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, delay, EWriteRespone.WriteRead, array);
             }
 
             ReadResetEventEnable();
@@ -397,11 +397,11 @@ namespace DralaDor
                     address -= Maximum;
                 }
 
-                Protocol.Set.SensorWrite(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.ByteResponse, array);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, array);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.Register, ESensorInterfaceCS.ChipSelect0, SensorID, AnalogSwitchState, DeviceAddress, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.ByteResponse, array);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, array);
             }
             ReadResetEventEnable();
             dataEvent?.Invoke(Data.ToArray());
@@ -472,11 +472,11 @@ namespace DralaDor
 
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                Protocol.Get.SensorRead(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0, byaddr, 1, 1, 0, EWriteRespone.ByteResponse, CommandHeaderType.Write_working_page_dim);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, byaddr, 1, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.Register, ESensorInterfaceCS.ChipSelect0, SensorID, AnalogSwitchState, DeviceAddress, byaddr, 1, 1, 0, EWriteRespone.ByteResponse, CommandHeaderType.Write_working_page_dim);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             ReadResetEventEnable();
             dataEvent?.Invoke(Data.ToArray());
@@ -489,7 +489,7 @@ namespace DralaDor
         /// <param name="byaddr"></param>
         /// <param name="noofBytes"></param>
         /// <returns></returns>
-        public byte[] ReadBytes(byte byaddr, byte noofBytes, EWriteMode mode= EWriteMode.Register)
+        public byte[] ReadBytes(byte byaddr, byte noofBytes, EWriteMode mode= EWriteMode.NormalMode)
         {
             NumberofBytes = noofBytes;
             AddresstoWriteRead = byaddr;
@@ -511,13 +511,13 @@ namespace DralaDor
                 if (ReadDummyByte)
                 {
                     noofBytes++;
-                    tempMode = EWriteMode.Page;
+                    tempMode = EWriteMode.NormalMode;
                 }
-                Protocol.Get.SensorRead(tempMode, ChipSelect, SensorID, AnalogSwitchState, 0, byaddr, (ushort)noofBytes, 1, 0, EWriteRespone.ByteResponse, CommandHeaderType.Write_working_page_dim);
+                Protocol.Get.SensorRead(tempMode, ChipSelect, SensorID, AnalogSwitchState, 0, byaddr, (ushort)noofBytes, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(tempMode, ESensorInterfaceCS.ChipSelect0, SensorID, AnalogSwitchState, DeviceAddress, byaddr, (ushort)noofBytes, 1, 0, EWriteRespone.ByteResponse, CommandHeaderType.Write_working_page_dim);
+                Protocol.Get.SensorRead(tempMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, byaddr, (ushort)noofBytes, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             //Resetevent
             ReadResetEventEnable();
@@ -541,11 +541,11 @@ namespace DralaDor
             {
                 //SPI r/w 0x80 = r/w
                 //r/w 4bits + I2c addr 12bits = 16bits
-                Protocol.Get.SensorRead(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0, byaddr, (ushort)noofBytes, 1, delay, EWriteRespone.ByteResponse, CommandHeaderType.Write_working_page_dim);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, byaddr, (ushort)noofBytes, 1, delay, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.Register, ESensorInterfaceCS.ChipSelect0, SensorID, AnalogSwitchState, DeviceAddress, byaddr, (ushort)noofBytes, 1, delay, EWriteRespone.ByteResponse, CommandHeaderType.Write_working_page_dim);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, byaddr, (ushort)noofBytes, 1, delay, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             //Resetevent
             ReadResetEventEnable();
@@ -561,13 +561,13 @@ namespace DralaDor
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
                 // The image read always starts at register 0 and spans RegistersSize registers.
-                Protocol.Get.SensorRead(EWriteMode.Register, ChipSelect, SensorID, AnalogSwitchState, 0, 0, (ushort)RegistersSize, 1, 0,
-                                                              EWriteRespone.ByteResponse, CommandHeaderType.Write_working_page_dim);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0, 0, (ushort)RegistersSize, 1, 0,
+                                                              EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.Register, ESensorInterfaceCS.ChipSelect0, SensorID, AnalogSwitchState, DeviceAddress, 0,
-                                                             (ushort)RegistersSize, 1, 0, EWriteRespone.ByteResponse, CommandHeaderType.Write_working_page_dim);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, 0,
+                                                             (ushort)RegistersSize, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             // These are set only after the request is sent. A reply that arrives first is compared
             // against the previous NumberofBytes.

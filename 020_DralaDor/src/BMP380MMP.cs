@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+
+namespace DralaDor
+{
+    /// <summary>
+    /// BMP380 (BMP388/BMP390) register map: fields of ERR_REG 0x02, FIFO_CONFIG_1/2 0x17/0x18,
+    /// INT_CTRL 0x19, PWR_CTRL 0x1B, OSR 0x1C, ODR 0x1D, CONFIG 0x1F and CMD 0x7E, and the
+    /// calibration words NVM_PAR_T1..P11 at 0x31..0x45 under the names the compensation reads
+    /// (DO = PAR_T1, DTK1 = T2, DTK2C = T3, S = P1, TK1S = P2, TK2SC = P3, TK3SC = P4, O = P5,
+    /// TK10 = P6, TK20C = P7, TK30C = P8, NLS = P9, TKNLSC = P10, NLS3C = P11).
+    /// </summary>
+    public class BMP380MMP : RegisterMap<BMP380MMP>
+    {
+        private static readonly Dictionary<string, (byte, int, int)> Fields = new Dictionary<string, (byte, int, int)>
+        {
+            ["conf_err"] = (0x02, 2, 1), ["fifo_mode"] = (0x17, 0, 1), ["fifo_time_en"] = (0x17, 2, 1),
+            ["fifo_press_en"] = (0x17, 3, 1), ["fifo_temp_en"] = (0x17, 4, 1), ["pth_data_select"] = (0x18, 3, 2),
+            ["fwtm_en"] = (0x19, 3, 1), ["ffull_en"] = (0x19, 4, 1), ["press_en"] = (0x1B, 0, 1), ["temp_en"] = (0x1B, 1, 1),
+            ["mode"] = (0x1B, 4, 2), ["osrs_p"] = (0x1C, 0, 3), ["osrs_t"] = (0x1C, 3, 3), ["subdiv_pow"] = (0x1D, 0, 5),
+            ["pt_iir_filter"] = (0x1F, 1, 3), ["cmd"] = (0x7E, 0, 8), ["IXDALIN_CRC"] = (0x30, 0, 8),
+        };
+
+        public BMP380MMP(bool shadowMemoryMap) : base(shadowMemoryMap, Fields) { }
+
+        public bool conf_err { get => Get() != 0; set => Set(value ? 1 : 0); }
+        public bool fifo_mode { get => Get() != 0; set => Set(value ? 1 : 0); }
+        public bool fifo_time_en { get => Get() != 0; set => Set(value ? 1 : 0); }
+        public bool fifo_press_en { get => Get() != 0; set => Set(value ? 1 : 0); }
+        public bool fifo_temp_en { get => Get() != 0; set => Set(value ? 1 : 0); }
+        public byte pth_data_select { get => Get(); set => Set(value); }
+        public bool fwtm_en { get => Get() != 0; set => Set(value ? 1 : 0); }
+        public bool ffull_en { get => Get() != 0; set => Set(value ? 1 : 0); }
+        public bool press_en { get => Get() != 0; set => Set(value ? 1 : 0); }
+        public bool temp_en { get => Get() != 0; set => Set(value ? 1 : 0); }
+        public byte mode { get => Get(); set => Set(value); }
+        public byte osrs_p { get => Get(); set => Set(value); }
+        public byte osrs_t { get => Get(); set => Set(value); }
+        public byte subdiv_pow { get => Get(); set => Set(value); }
+        public byte pt_iir_filter { get => Get(); set => Set(value); }
+        public byte cmd { get => Get(); set => Set(value); }
+        /// <summary>Stored CRC of the calibration bytes 0x31..0x45, kept in the byte before them.</summary>
+        public byte IXDALIN_CRC { get => Get(); set => Set(value); }
+
+        public ushort DO => U16(0x31);
+        public ushort DTK1 => U16(0x33);
+        public sbyte DTK2C => S8(0x35);
+        public short S => S16(0x36);
+        public short TK1S => S16(0x38);
+        public sbyte TK2SC => S8(0x3A);
+        public sbyte TK3SC => S8(0x3B);
+        public ushort O => U16(0x3C);
+        public ushort TK10 => U16(0x3E);
+        public sbyte TK20C => S8(0x40);
+        public sbyte TK30C => S8(0x41);
+        public short NLS => S16(0x42);
+        public sbyte TKNLSC => S8(0x44);
+        public sbyte NLS3C => S8(0x45);
+    }
+}
