@@ -14,9 +14,9 @@ namespace DralaDor
     /// </summary>
     public class BAPE680MMP : RegisterMap<BAPE680MMP>
     {
-        private static readonly Dictionary<string, (byte, int, int)> Fields = new Dictionary<string, (byte, int, int)>
+        private static readonly Dictionary<string, (byte, byte)> Fields = new Dictionary<string, (byte, byte)>
         {
-            ["NbConv"] = (0x71, 0, 4), ["RunGasL"] = (0x71, 4, 1), ["RunGasH"] = (0x71, 5, 1), ["MemPage"] = (0x73, 4, 1),
+            ["NbConv"] = (0x71, 0x0F), ["RunGasL"] = (0x71, 0x10), ["RunGasH"] = (0x71, 0x20), ["MemPage"] = (0x73, 0x10),
         };
 
         public BAPE680MMP(bool shadowMemoryMap) : base(shadowMemoryMap, Fields) { }
@@ -25,18 +25,18 @@ namespace DralaDor
         public bool RunGasL { get => Get() != 0; set => Set(value ? 1 : 0); }
         public bool RunGasH { get => Get() != 0; set => Set(value ? 1 : 0); }
         public bool MemPage { get => Get() != 0; set => Set(value ? 1 : 0); }
-        public byte ResHeat0 { get => this[0x5A]; set => WriteRegister(0x5A, value); }
-        public byte GasWait0 { get => this[0x64]; set => WriteRegister(0x64, value); }
-        public byte GasWait1 { get => this[0x65]; set => WriteRegister(0x65, value); }
-        public byte GasWait2 { get => this[0x66]; set => WriteRegister(0x66, value); }
-        public byte GasWait3 { get => this[0x67]; set => WriteRegister(0x67, value); }
-        public byte GasWait4 { get => this[0x68]; set => WriteRegister(0x68, value); }
-        public byte GasWait5 { get => this[0x69]; set => WriteRegister(0x69, value); }
-        public byte GasWait6 { get => this[0x6A]; set => WriteRegister(0x6A, value); }
-        public byte GasWait7 { get => this[0x6B]; set => WriteRegister(0x6B, value); }
-        public byte GasWait8 { get => this[0x6C]; set => WriteRegister(0x6C, value); }
-        public byte GasWait9 { get => this[0x6D]; set => WriteRegister(0x6D, value); }
-        public byte GasWaitShared { get => this[0x6E]; set => WriteRegister(0x6E, value); }
+        public byte ResHeat0 { get => _regValue[0x5A]; set => SetField(0x5A, 0xFF, value); }
+        public byte GasWait0 { get => _regValue[0x64]; set => SetField(0x64, 0xFF, value); }
+        public byte GasWait1 { get => _regValue[0x65]; set => SetField(0x65, 0xFF, value); }
+        public byte GasWait2 { get => _regValue[0x66]; set => SetField(0x66, 0xFF, value); }
+        public byte GasWait3 { get => _regValue[0x67]; set => SetField(0x67, 0xFF, value); }
+        public byte GasWait4 { get => _regValue[0x68]; set => SetField(0x68, 0xFF, value); }
+        public byte GasWait5 { get => _regValue[0x69]; set => SetField(0x69, 0xFF, value); }
+        public byte GasWait6 { get => _regValue[0x6A]; set => SetField(0x6A, 0xFF, value); }
+        public byte GasWait7 { get => _regValue[0x6B]; set => SetField(0x6B, 0xFF, value); }
+        public byte GasWait8 { get => _regValue[0x6C]; set => SetField(0x6C, 0xFF, value); }
+        public byte GasWait9 { get => _regValue[0x6D]; set => SetField(0x6D, 0xFF, value); }
+        public byte GasWaitShared { get => _regValue[0x6E]; set => SetField(0x6E, 0xFF, value); }
         public sbyte ResHeatValue => S8(0x00);
 
         public ushort DIGT1 => U16(0xE9);
@@ -51,33 +51,33 @@ namespace DralaDor
         public sbyte DIGP7 => S8(0x98);
         public short DIGP8 => S16(0x9C);
         public short DIGP9 => S16(0x9E);
-        public byte DIGP10 => this[0xA0];
-        public ushort DIGH1 => (ushort)(this[0xE3] << 4 | this[0xE2] & 0x0F);
-        public ushort DIGH2 => (ushort)(this[0xE1] << 4 | this[0xE2] >> 4);
+        public byte DIGP10 => _regValue[0xA0];
+        public ushort DIGH1 => (ushort)(_regValue[0xE3] << 4 | _regValue[0xE2] & 0x0F);
+        public ushort DIGH2 => (ushort)(_regValue[0xE1] << 4 | _regValue[0xE2] >> 4);
         public sbyte DIGH3 => S8(0xE4);
         public sbyte DIGH4 => S8(0xE5);
         public sbyte DIGH5 => S8(0xE6);
-        public byte DIGH6 => this[0xE7];
+        public byte DIGH6 => _regValue[0xE7];
         public sbyte DIGH7 => S8(0xE8);
         public sbyte DIGGH1 => S8(0xED);
         public short DIGGH2 => S16(0xEB);
         public sbyte DIGGH3 => S8(0xEE);
-        public byte DIGT4 => this[0x89];
-        public byte DIGT5 => this[0x8D];
-        public byte DIGP11 => this[0x93];
-        public byte DIGP12 => this[0x9A];
-        public byte DIGP13 => this[0x9B];
-        public byte XPosition => this[0xA1];
-        public byte YPosition => this[0xEF];
-        public byte WaferId => this[0xF0];
-        public byte SensorID => this[0xF1];
-        public byte SAMPLEVERSION => this[0xF2];
-        public byte HeatLoopCtrl0 => this[0x01];
-        public byte HeatLoopCtrl1 => this[0x02];
-        public byte Currlim => this[0x03];
-        public byte SensorCondRes => this[0x04];
-        public byte Calib42 => this[0x05];
-        public byte Calib43 => this[0x06];
-        public byte Calib44 => this[0x07];
+        public byte DIGT4 => _regValue[0x89];
+        public byte DIGT5 => _regValue[0x8D];
+        public byte DIGP11 => _regValue[0x93];
+        public byte DIGP12 => _regValue[0x9A];
+        public byte DIGP13 => _regValue[0x9B];
+        public byte XPosition => _regValue[0xA1];
+        public byte YPosition => _regValue[0xEF];
+        public byte WaferId => _regValue[0xF0];
+        public byte SensorID => _regValue[0xF1];
+        public byte SAMPLEVERSION => _regValue[0xF2];
+        public byte HeatLoopCtrl0 => _regValue[0x01];
+        public byte HeatLoopCtrl1 => _regValue[0x02];
+        public byte Currlim => _regValue[0x03];
+        public byte SensorCondRes => _regValue[0x04];
+        public byte Calib42 => _regValue[0x05];
+        public byte Calib43 => _regValue[0x06];
+        public byte Calib44 => _regValue[0x07];
     }
 }

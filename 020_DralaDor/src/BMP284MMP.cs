@@ -13,11 +13,11 @@ namespace DralaDor
     {
         public enum SensorMode : byte { SLEEP_MODE = 0, FORCED_MODE = 1, NORMAL_MODE = 3 }
 
-        private static readonly Dictionary<string, (byte, int, int)> Fields = new Dictionary<string, (byte, int, int)>
+        private static readonly Dictionary<string, (byte, byte)> Fields = new Dictionary<string, (byte, byte)>
         {
-            ["fifo_mode"] = (0xF1, 0, 2), ["en_fifowatermark"] = (0xF1, 2, 1), ["ent_fifo_full"] = (0xF1, 3, 1),
-            ["mode"] = (0xF4, 0, 2), ["osrs_pressure"] = (0xF4, 2, 3), ["osrs_temperature"] = (0xF4, 5, 3),
-            ["filter"] = (0xF5, 2, 3), ["t_sb"] = (0xF5, 5, 3),
+            ["fifo_mode"] = (0xF1, 0x03), ["en_fifowatermark"] = (0xF1, 0x04), ["ent_fifo_full"] = (0xF1, 0x08),
+            ["mode"] = (0xF4, 0x03), ["osrs_pressure"] = (0xF4, 0x1C), ["osrs_temperature"] = (0xF4, 0xE0),
+            ["filter"] = (0xF5, 0x1C), ["t_sb"] = (0xF5, 0xE0),
         };
 
         public BMP284MMP(bool shadowMemoryMap) : base(shadowMemoryMap, Fields) { }
@@ -31,7 +31,7 @@ namespace DralaDor
         public byte filter { get => Get(); set => Set(value); }
         public byte t_sb { get => Get(); set => Set(value); }
         /// <summary>Setting it writes the soft-reset word 0xB6 to register 0xE0.</summary>
-        public bool reset { get => this[0xE0] == 0xB6; set { if (value) WriteRegister(0xE0, 0xB6); } }
+        public bool reset { get => _regValue[0xE0] == 0xB6; set { if (value) SetField(0xE0, 0xFF, 0xB6); } }
 
         // Oversampling presets of the BMP280 datasheet: pressure x1/x2/x4/x8/x16, temperature x1 (x2 for ultra high).
         public bool UltraLowPower { get => Preset(1, 1); set => SetPreset(value, 1, 1); }
@@ -44,7 +44,7 @@ namespace DralaDor
 
         private void SetPreset(bool value, int osrsP, int osrsT)
         {
-            if (value) WriteRegister(0xF4, (byte)((osrsT << 5) | (osrsP << 2) | (this[0xF4] & 0x03)), "osrs_pressure");
+            if (value) SetField(0xF4, 0xFC, osrsT << 3 | osrsP, "osrs_pressure");
         }
 
         public ushort DIGT1 => U16(0x88);

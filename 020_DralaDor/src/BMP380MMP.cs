@@ -11,13 +11,13 @@ namespace DralaDor
     /// </summary>
     public class BMP380MMP : RegisterMap<BMP380MMP>
     {
-        private static readonly Dictionary<string, (byte, int, int)> Fields = new Dictionary<string, (byte, int, int)>
+        private static readonly Dictionary<string, (byte, byte)> Fields = new Dictionary<string, (byte, byte)>
         {
-            ["conf_err"] = (0x02, 2, 1), ["fifo_mode"] = (0x17, 0, 1), ["fifo_time_en"] = (0x17, 2, 1),
-            ["fifo_press_en"] = (0x17, 3, 1), ["fifo_temp_en"] = (0x17, 4, 1), ["pth_data_select"] = (0x18, 3, 2),
-            ["fwtm_en"] = (0x19, 3, 1), ["ffull_en"] = (0x19, 4, 1), ["press_en"] = (0x1B, 0, 1), ["temp_en"] = (0x1B, 1, 1),
-            ["mode"] = (0x1B, 4, 2), ["osrs_p"] = (0x1C, 0, 3), ["osrs_t"] = (0x1C, 3, 3), ["subdiv_pow"] = (0x1D, 0, 5),
-            ["pt_iir_filter"] = (0x1F, 1, 3), ["cmd"] = (0x7E, 0, 8), ["IXDALIN_CRC"] = (0x30, 0, 8),
+            ["conf_err"] = (0x02, 0x04), ["fifo_mode"] = (0x17, 0x01), ["fifo_time_en"] = (0x17, 0x04),
+            ["fifo_press_en"] = (0x17, 0x08), ["fifo_temp_en"] = (0x17, 0x10), ["pth_data_select"] = (0x18, 0x18),
+            ["fwtm_en"] = (0x19, 0x08), ["ffull_en"] = (0x19, 0x10), ["press_en"] = (0x1B, 0x01), ["temp_en"] = (0x1B, 0x02),
+            ["mode"] = (0x1B, 0x30), ["osrs_p"] = (0x1C, 0x07), ["osrs_t"] = (0x1C, 0x38), ["subdiv_pow"] = (0x1D, 0x1F),
+            ["pt_iir_filter"] = (0x1F, 0x0E), ["cmd"] = (0x7E, 0xFF), ["IXDALIN_CRC"] = (0x30, 0xFF),
         };
 
         public BMP380MMP(bool shadowMemoryMap) : base(shadowMemoryMap, Fields) { }

@@ -10,7 +10,7 @@ namespace DralaDor
     /// </summary>
     public class BMP482MMP : RegisterMap<BMP482MMP>
     {
-        public BMP482MMP(bool shadowMemoryMap) : base(shadowMemoryMap, new Dictionary<string, (byte, int, int)>()) { }
+        public BMP482MMP(bool shadowMemoryMap) : base(shadowMemoryMap, new Dictionary<string, (byte, byte)>()) { }
 
         public short D0 => S16(0x31);
         public short DTK1 => S16(0x33);

@@ -8,6 +8,6 @@ namespace DralaDor
     /// </summary>
     public class BMP580MMP : RegisterMap<BMP580MMP>
     {
-        public BMP580MMP(bool shadowMemoryMap) : base(shadowMemoryMap, new Dictionary<string, (byte, int, int)>()) { }
+        public BMP580MMP(bool shadowMemoryMap) : base(shadowMemoryMap, new Dictionary<string, (byte, byte)>()) { }
     }
 }

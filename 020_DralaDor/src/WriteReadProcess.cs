@@ -260,7 +260,7 @@ namespace DralaDor
             }
             else
             {
-                // Non-SPI interfaces always use ChipSelect0 and address the chip through
+                // Non-SPI interfaces always use the I2C channel and address the chip through
                 // DeviceAddress.
                 Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, EWriteRespone.WriteRead, new byte[] { value });
             }
