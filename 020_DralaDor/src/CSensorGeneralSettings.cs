@@ -117,6 +117,15 @@ namespace DralaDor
         }
 
         /// <summary>
+        /// Configuration times the board reports in its configuration-time reply (plug-in 013
+        /// stores them); like AX..AMUX they are held only here.
+        /// </summary>
+        public static byte IEC_I2C_BYTE { get; set; }
+        public static byte IEC_SPI { get; set; }
+        public static byte PM_RES { get; set; }
+        public static byte AM_RES { get; set; }
+
+        /// <summary>
         /// Unitialise Asw
         /// </summary>
         public static void UnInitialiseASW()

@@ -9,26 +9,6 @@ namespace DralaDor
     /// </summary>
     public class GasSensorStreaming
     {
-        private enum Tempertureunit
-        {
-            Celcius = 0,
-            Farenheit = 1,
-            Kelvin = 2
-        }
-
-        private enum Pressureunit
-        {
-            hpa = 0,
-            mmHg = 1,
-            PSI = 2
-        }
-
-        private enum Altitudeunit
-        {
-            meter = 0,
-            feet = 1
-        }
-
         public enum SensorMode
         {
             AltiMeter = 1,
@@ -488,7 +468,7 @@ namespace DralaDor
         public string AltitudeUnitValue(double altitudeinMeter, byte unit)
         {
             string convertedAltitude;
-            if (unit == (byte)Altitudeunit.meter)
+            if (unit == (byte)PressureDomain.Altitudeunit.meter)
             {
                 convertedAltitude = Math.Round(altitudeinMeter, 2).ToString();
                 return convertedAltitude;
@@ -532,12 +512,12 @@ namespace DralaDor
         public string GetTemperatureForSelectedUnit(double temperatureinDegC, byte temperatureUnit)
         {
             string convertedTemperature;
-            if (temperatureUnit == (byte)Tempertureunit.Celcius)
+            if (temperatureUnit == (byte)PressureDomain.Temperatureunit.Celsius)
             {
                 convertedTemperature = Math.Round(temperatureinDegC, 2).ToString();
                 return convertedTemperature;
             }
-            else if (temperatureUnit == (byte)Tempertureunit.Farenheit)
+            else if (temperatureUnit == (byte)PressureDomain.Temperatureunit.Fahrenheit)
             {
                 convertedTemperature = Math.Round(temperatureinDegC * 1.8 + 32, 2).ToString();
                 return convertedTemperature;
@@ -557,13 +537,13 @@ namespace DralaDor
         public string GetAbsolutePressureForSelcetedUnit(double pressureInPascal, byte absolutePressureUnit)
         {
             string convertedAbsPressure;
-            if (absolutePressureUnit == (byte)Pressureunit.hpa)
+            if (absolutePressureUnit == (byte)PressureDomain.Pressureunit.hpa)
             {
                 convertedAbsPressure = Math.Round(pressureInPascal*ONEPASCAL, 4).ToString();
 
                 return convertedAbsPressure;
             }
-            else if (absolutePressureUnit == (byte)Pressureunit.mmHg)
+            else if (absolutePressureUnit == (byte)PressureDomain.Pressureunit.mmHg)
             {
                 // Pa times 0.0075006 gives mmHg. For example, 101325 Pa gives 760.0.
                 convertedAbsPressure = Math.Round(ONETORR * pressureInPascal, 3).ToString();
@@ -586,7 +566,7 @@ namespace DralaDor
         {
             string convertedSealevelPressure;
             // Here 0 means hPa, 1 means mmHg, and any other value means PSI, matching
-            // Pressureunit.
+            // PressureDomain.Pressureunit.
             if (seaLevelPressureUnit == 0)
             {
                 convertedSealevelPressure = Math.Round(seaLevelPressureInhPa, 3).ToString();
