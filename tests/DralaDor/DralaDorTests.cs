@@ -52,4 +52,30 @@ namespace Tests.DralaDorTests
             Assert.Empty(hub.StreamingManager.GetDataForVirtualSensor("Gyroscope Corrected(Non-Wakeup)"));
         }
     }
+
+    public class RegisterMapTests
+    {
+        /// <summary>
+        /// A field set on the live map goes to the board as its whole register, merged with the
+        /// other fields read back before; a byte read back announces its fields to the view.
+        /// </summary>
+        [Fact]
+        public void LiveMapSendsMergedRegisterAndAnnouncesReadBackFields()
+        {
+            var map = new BMP380MMP(false) { MemorymapSize = 0x7F };
+            var announced = new System.Collections.Generic.List<(string, byte)>();
+            BMP380MMP.AsicProperty handler = (name, value) => announced.Add((name, value));
+            BMP380MMP.ASICPropertyUpdateEvent += handler;
+            map[0x1C] = 0x10;
+            BMP380MMP.ASICPropertyUpdateEvent -= handler;
+            (byte, byte) sent = default;
+            map.DatatoWrite += (address, value, delay) => sent = (address, value);
+            map.TransmitToBoard = true;
+
+            map.osrs_p = 5;
+
+            Assert.Equal(new[] { ("osrs_p", (byte)0), ("osrs_t", (byte)2) }, announced);
+            Assert.Equal(((byte)0x1C, (byte)0x15), sent);
+        }
+    }
 }
