@@ -676,6 +676,8 @@ namespace BMA400
             Visible = false;
             xmlName = xmlFileName;
             InitUserInterface();
+            // Mono raises Load again when MdiParent changes inside Load; set here, Load's assignment changes nothing.
+            MdiParent = (Syncfusion.Windows.Forms.Office2007Form)_nextGenHost;
             Show();
         }
         /// <summary>

@@ -57,7 +57,19 @@ namespace Syncfusion.Windows.Forms.Tools
 
     public partial class RadioButtonAdv : RadioButton, ISupportInitialize
     {
-        public RadioButtonAdv() { CheckedChanged += (s, e) => CheckChanged?.Invoke(this, e); }
+        /// <summary>Groups only with the RadioButtonAdv beside it, not with plain radio buttons in the same container.</summary>
+        public RadioButtonAdv()
+        {
+            AutoCheck = false;
+            CheckedChanged += (s, e) =>
+            {
+                if (Checked && Parent != null)
+                    foreach (Control sibling in Parent.Controls)
+                        if (sibling != this && sibling is RadioButtonAdv) ((RadioButtonAdv)sibling).Checked = false;
+                CheckChanged?.Invoke(this, e);
+            };
+        }
+        protected override void OnClick(EventArgs e) { Checked = true; base.OnClick(e); }
         public void BeginInit() { }
         public void EndInit() { }
         public event EventHandler CheckChanged;
