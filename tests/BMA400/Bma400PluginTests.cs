@@ -1,0 +1,211 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BraviTra;
+using BSTMVDLLInterface;
+using GarmeZo;
+using LorveZo;
+using Syncfusion.Windows.Forms;
+using Tests.Comm;
+using Xunit;
+
+namespace Tests.Bma400
+{
+    /// <summary>The host's side of the plug-in: an MDI window that records what the plug-in asks of it.</summary>
+    public class TestHost : Office2007Form, IMVDLLPluginHost
+    {
+        public TestHost() { IsMdiContainer = true; }
+        public void Register(IMVDLLPlugin plugin) { }
+        public void EnableStartStreamingButton(bool enable) { }
+        public void DataFromDll(string command, bool flag) { }
+        public void DisableLoadAndSaveSettingsMenuItems(bool enabled) { }
+        public void LoadSaveRequired(bool required) { }
+        public void DisablePanelMenuItems(bool enabled) { }
+        public void DisableSensorInterfaceMenuItem(bool enabled) { }
+        public void EnableHostMenus(bool enable) { }
+        public void EnableMenus(bool enable) { }
+        public void SetWindowText(string text) { }
+        public void SetWindowState(FormWindowState state) { }
+        public void USBUnsubscribeEvent(bool unsubscribe, bool reconnect) { }
+        public void UnloadUI() { }
+        public void CloseApplication() { }
+        public void CloseSplashScreen() { }
+        public void ConfigErrorMessage(string message) { }
+    }
+
+    /// <summary>
+    /// The BMA400 plug-in as the host starts it (ShowUI with its configuration file) on the simulated
+    /// board with a BMA400 shuttle (0x141, I2C address 0x14); each job goes through the plug-in's own
+    /// handlers, and the registers are read back from the board.
+    /// </summary>
+    [Collection("Board")]
+    public class Bma400PluginTests : IDisposable
+    {
+        private readonly BoardConnection board;
+        private readonly string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
+        private readonly Communication communication = new Communication();
+        private readonly TestHost host = new TestHost();
+        private readonly BMA400.BMA400 plugin = new BMA400.BMA400();
+
+        public Bma400PluginTests(BoardConnection board)
+        {
+            this.board = board;
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "0x141");
+            new Protocol(communication);
+            Assert.Equal(0, communication.Initialisation(ECommunicationChannel.USB));
+            host.Show();
+            plugin.Host = host;
+            plugin.ShowUI(ConfigurationFile());
+            Pump(300);
+        }
+
+        public void Dispose()
+        {
+            plugin.DisposeAll();
+            host.Close();
+            communication.Dispose();
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
+            new Protocol(board.Communication);
+        }
+
+        /// <summary>
+        /// The shipped file is keyed to NextGen.exe's version; the test runner is another entry
+        /// assembly, so the file is keyed again with the key the configuration reader derives here.
+        /// </summary>
+        private static string ConfigurationFile()
+        {
+            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "BMA400.xml");
+            string plain = Path.GetTempFileName(), keyed = Path.Combine(Path.GetTempPath(), "BMA400.test.xml");
+            Type cryptor = typeof(VelviRex.Utility).Assembly.GetType("VelviRex.Cryptor");
+            Func<string, object> create = key => Activator.CreateInstance(cryptor, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { key }, null);
+            cryptor.GetMethod("DecryptFile").Invoke(create("BSTDD2.11.0"), new object[] { shipped, plain });
+            cryptor.GetMethod("EncryptFile").Invoke(create("BSTDD2.1" + VelviRex.Utility.GetMajorMinorVersion()), new object[] { plain, keyed });
+            return keyed;
+        }
+
+        private static void Pump(int milliseconds)
+        {
+            var until = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < until) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        private T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        private void Call(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>The register's value on the board, read by the plug-in's sensor object.</summary>
+        private byte BoardRegister(byte address)
+        {
+            return plugin.SensorObject.ObjBAA400.ReadBytes(address, 1)[7];
+        }
+
+        [Fact]
+        public void OpeningPowersTheBoardAndReadsTheRegisterImage()
+        {
+            Assert.True(CBoard.VDDState);
+            Assert.Equal(3300, CBoard.VDDValue);
+            Assert.Equal(ESensorInterface.I2C, plugin.SensorObject.SensorInterface);
+            Assert.Equal(0x90, plugin.SensorObject.ObjBAA400.BAA400SHADOWMMP.MemoryMap[0x00]);
+        }
+
+        [Fact]
+        public void PowerModeOdrAndRangeChangeTheirRegistersOnTheBoard()
+        {
+            var power = Field<ComboBox>(plugin, "cmbPowerMode");
+            power.SelectedIndex = 1;                       // Normal, power mode 2
+            Call(plugin, "cmbPowerMode_SelectionChangeCommitted");
+            var odr = Field<ComboBox>(plugin, "cmbODR");
+            odr.SelectedIndex = 3;                         // 100 Hz, ODR code 8
+            Call(plugin, "cmbODR_SelectionChangeCommitted");
+            var range = Field<ComboBox>(plugin, "cmbRange");
+            range.SelectedIndex = 2;                       // 8 g, range code 2
+            Pump(200);
+            Assert.Equal(2, BoardRegister(0x19) & 0x03);
+            Assert.Equal(0x08, BoardRegister(0x1A) & 0x0F);
+            Assert.Equal(2, BoardRegister(0x1A) >> 6);
+        }
+
+        [Fact]
+        public void StreamingFeedsTheAccelerometerDataUntilStopped()
+        {
+            plugin.HandleStreamingData(true, true);
+            Pump(1500);
+            Assert.True(plugin.AccelData.AccelValidData);
+            short first = plugin.AccelData.XValue;
+            Pump(1500);
+            Assert.NotEqual(first, plugin.AccelData.XValue);
+            plugin.HandleStreamingData(false);
+            Assert.False(plugin.IsStreamingStarted);
+        }
+
+        [Fact]
+        public void RegisterAccessWritesAndReadsOneRegister()
+        {
+            Call(plugin, "RegisterAccessToolStripMenuItem_Click");
+            var access = Field<RenviBex.RegisterAccessForm>(plugin, "_objRegisterAccess");
+            access.numAdressRegAccess.Value = 0x2A;
+            access.numDataRegAccess.Value = 0x5C;
+            plugin.GetType().GetMethod("ObjRegisterAccess_WriteButtonEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(plugin, null);
+            access.numDataRegAccess.Value = 0;
+            plugin.GetType().GetMethod("ObjRegisterAccess_ReadButtonEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(plugin, null);
+            Assert.Equal(0x5C, (int)access.numDataRegAccess.Value);
+            Assert.Equal(0x5C, BoardRegister(0x2A));
+        }
+
+        [Fact]
+        public void SelfTestShowsItsResultForEachAxis()
+        {
+            Call(plugin, "SelfTestViewToolStripMenuItem_Click");
+            var selfTest = Field<BMA400.SelfTest>(plugin, "_objSelfTestControl");
+            Call(selfTest, "BtnTriggerSelfTest_Click");
+            Assert.Equal(2, BoardRegister(0x19) & 0x03);   // the test runs in normal mode
+            foreach (string axis in new[] { "X", "Y", "Z" })
+            {
+                string text = Field<Label>(selfTest, "lbl" + axis + "AxisStatus").Text;
+                Assert.StartsWith("Self Test " + axis, text);
+                Assert.NotEqual("Self Test " + axis + " : ", text);
+            }
+        }
+
+        /// <summary>
+        /// A FIFO watermark register value below one frame (X, Y, Z at 12 bit: 7 bytes) is refused
+        /// with its message, and the FIFO does not stream.
+        /// </summary>
+        [Fact]
+        public void FifoWatermarkBelowOneFrameGivesItsMessage()
+        {
+            Field<ComboBox>(plugin, "cmbPowerMode").SelectedIndex = 1;
+            Call(plugin, "cmbPowerMode_SelectionChangeCommitted");
+            var sensor = plugin.SensorObject.ObjBAA400;
+            sensor.Write(0x26, 0xE0);                      // FIFO X, Y, Z
+            sensor.Write(0x27, 3);                         // watermark 3 bytes
+            sensor.Write(0x28, 0);
+            sensor.Write(0x1F, 0x40);                      // watermark interrupt on ...
+            sensor.Write(0x21, 0x40);                      // ... mapped to interrupt 1
+            Call(plugin, "FifoViewToolStripMenuItem_Click");
+            var fifo = Field<BMA400.FifoView>(plugin, "_objFifoView");
+            string shown = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null) { shown = (string)text.GetValue(form); timer.Stop(); form.Close(); return; }
+                }
+            };
+            timer.Start();
+            Call(fifo, "BtnStartStreaming_Click");
+            Assert.Equal("Please enter minimum valid watermark value of 7 bytes", shown);
+            Assert.False(fifo.FifoInStreaming);
+        }
+    }
+}
