@@ -506,6 +506,7 @@ namespace BMA400
                 backgroundWorker1.Dispose();
                 Protocol.MemoryMapUpdate -= Protocol_MemoryMapUpdate;
                 Protocol.ReadWriteFullResponseEvent -= Protocol_MemoryMapUpdate;
+                BMA400MMP.ASICPropertyUpdateEvent -= BMA400MMP_ASICPropertyUpdateEvent;
                 // _binaryView is dereferenced here before the null check further down.
                 BMA400MMP.BinaryViewUpdateEvent -= _binaryView.BMA400MMP_BinaryViewUpdateEvent;
 

@@ -37,26 +37,27 @@ namespace Tests.Bma400
 
     /// <summary>
     /// The BMA400 plug-in as the host starts it (ShowUI with its configuration file) on the simulated
-    /// board with a BMA400 shuttle (0x141, I2C address 0x14); each job goes through the plug-in's own
-    /// handlers, and the registers are read back from the board.
+    /// board with a BMA400 shuttle (0x141, I2C address 0x14; the board link is opened again on it for
+    /// each test); each job goes through the plug-in's own handlers, and the registers are read back
+    /// from the board.
     /// </summary>
     [Collection("Board")]
     public class Bma400PluginTests : IDisposable
     {
         private readonly BoardConnection board;
         private readonly string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
-        private readonly Communication communication = new Communication();
         private readonly TestHost host = new TestHost();
-        private readonly BMA400.BMA400 plugin = new BMA400.BMA400();
+        private readonly BMA400.BMA400 plugin;
 
         public Bma400PluginTests(BoardConnection board)
         {
             this.board = board;
             Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "0x141");
-            new Protocol(communication);
-            Assert.Equal(0, communication.Initialisation(ECommunicationChannel.USB));
+            // Sensor objects that earlier tests left behind still take (and may change) the register replies.
+            typeof(Protocol).GetField("MemoryMapSyncUpdate", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            Assert.Equal(0, board.Communication.Initialisation(ECommunicationChannel.USB));
             host.Show();
-            plugin.Host = host;
+            plugin = new BMA400.BMA400 { Host = host };
             plugin.ShowUI(ConfigurationFile());
             Pump(300);
         }
@@ -65,9 +66,8 @@ namespace Tests.Bma400
         {
             plugin.DisposeAll();
             host.Close();
-            communication.Dispose();
             Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
-            new Protocol(board.Communication);
+            board.Communication.Initialisation(ECommunicationChannel.USB);
         }
 
         /// <summary>
@@ -99,6 +99,11 @@ namespace Tests.Bma400
         private void Call(object owner, string handler)
         {
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        private void Run(object owner, string method)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, null);
         }
 
         /// <summary>The register's value on the board, read by the plug-in's sensor object.</summary>
@@ -173,6 +178,57 @@ namespace Tests.Bma400
                 Assert.StartsWith("Self Test " + axis, text);
                 Assert.NotEqual("Self Test " + axis + " : ", text);
             }
+        }
+
+        [Fact]
+        public void InterruptViewWritesAndReadsItsSettings()
+        {
+            Call(plugin, "InterruptViewToolStripMenuItem_Click");
+            var view = Field<BMA400.InterruptView>(plugin, "_objInterruptView");
+            Field<TabControl>(view, "tabControlInterruptView").SelectedTab = Field<TabPage>(view, "tabPageOrientationConfiguration");
+            Pump(200);
+            Field<CheckBox>(view, "chkOrientationXEnable").Checked = true;
+            Run(view, "StartWriteOperation");
+            Assert.Equal(0x20, BoardRegister(0x35) & 0x20);   // orientation X enable, bit 5
+            plugin.SensorObject.ObjBAA400.Write(0x35, 0x00);
+            Field<CheckBox>(view, "chkOrientationXEnable").Checked = false;
+            Field<CheckBox>(view, "chkOrientationXEnable").Checked = true;   // the view's map differs from the board again
+            Run(view, "StartReadOperation");
+            Assert.False(plugin.SensorObject.ObjBAA400.BAA400SHADOWMMP.orientch_config0_orient_x_en);
+        }
+
+        [Fact]
+        public void DataExportWritesTheStreamedSamplesToItsFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bma400-export.csv");
+            File.Delete(file);
+            Call(plugin, "DataExportToolStripMenuItem_Click");
+            Pump(200);
+            var export = Field<RenviBex.DataExport>(plugin, "_objDataExportUserControl");
+            export.CharacterDelimiter = ";";               // NextGen's App.config: LogFileDelimiter
+            export.txtFileLocation.Text = file;
+            Field<Button>(export, "btnLogging").PerformClick();
+            // The header names the program's build (its entry assembly), which a test runner has not.
+            plugin.GetType().GetField("isHeaderExportNeeded", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(plugin, false);
+            plugin.HandleStreamingData(true, true);
+            Pump(2500);
+            plugin.HandleStreamingData(false);
+            export.CloseDatalog();
+            string[] lines = File.ReadAllLines(file);
+            Assert.True(lines.Length >= 3, string.Join("\n", lines));
+            Assert.All(lines, line => Assert.Equal(21, line.Split(';').Length));   // the 21 columns of the header
+        }
+
+        [Fact]
+        public void InterfaceDialogSwitchesToSpi()
+        {
+            var dialog = new RenviBex.InterfaceSelection();
+            plugin.GetType().GetField("_objinterfaceSelection", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(plugin, dialog);
+            plugin.GetType().GetMethod("ObjinterfaceSelection_LoadUIEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(plugin, null);
+            dialog.RadioButtonSPI.Checked = true;
+            plugin.GetType().GetMethod("ObjinterfaceSelection_ApplyButtonEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(plugin, null);
+            Assert.Equal(ESensorInterface.SPI, plugin.SensorObject.SensorInterface);
+            Assert.Equal(0x90, plugin.SensorObject.ObjBAA400.ReadBytes(0x00, 1)[7]);
         }
 
         /// <summary>
