@@ -181,6 +181,20 @@ namespace Tests.Bma400
         }
 
         [Fact]
+        public void BinaryViewEditsAndShowsTheMap()
+        {
+            Call(plugin, "BinaryViewToolStripMenuItem_Click");
+            var view = Field<BMA400.BinaryView>(plugin, "_binaryView");
+            view.GetType().GetMethod("BinaryViewNumericValueChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { (byte)0x2A, (byte)0x33 });
+            Run(view, "WriteBinaryVeiwData");
+            Assert.Equal(0x33, BoardRegister(0x2A));
+            plugin.SensorObject.ObjBAA400.Write(0x2B, 0x44);
+            Run(view, "ReadDataandUpdateData");
+            var cell = (RenviBex.MemoryMapByte)plugin.GenericBinaryView.Controls.Find("userControl2Bh", true)[0];
+            Assert.Equal(0x44, cell.MemValue);
+        }
+
+        [Fact]
         public void InterruptViewWritesAndReadsItsSettings()
         {
             Call(plugin, "InterruptViewToolStripMenuItem_Click");
@@ -229,6 +243,17 @@ namespace Tests.Bma400
             plugin.GetType().GetMethod("ObjinterfaceSelection_ApplyButtonEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(plugin, null);
             Assert.Equal(ESensorInterface.SPI, plugin.SensorObject.SensorInterface);
             Assert.Equal(0x90, plugin.SensorObject.ObjBAA400.ReadBytes(0x00, 1)[7]);
+        }
+
+        [Fact]
+        public void FifoViewWritesItsConfiguration()
+        {
+            Call(plugin, "FifoViewToolStripMenuItem_Click");
+            var fifo = Field<BMA400.FifoView>(plugin, "_objFifoView");
+            Pump(200);
+            Field<CheckBox>(fifo, "chkFIFOXEnable").Checked = true;
+            Call(fifo, "BtnWrite_Click");
+            Assert.Equal(0x20, BoardRegister(0x26) & 0x20);   // FIFO X enable, bit 5
         }
 
         /// <summary>
