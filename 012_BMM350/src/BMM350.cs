@@ -19,6 +19,7 @@ using System.Collections;
 using System.Diagnostics;
 using XMLConfigLib;
 using BSTMVDLLInterface;
+using RenviBex;
 
 namespace BMM350
 {
@@ -356,7 +357,7 @@ namespace BMM350
             RemoveControls();
 
             Host.USBUnsubscribeEvent(true, true);
-            I2CSpeed = Convert.ToByte(CoinesMde.Normal);
+            I2CSpeed = Convert.ToByte(CoinesMde.CoinesStdMode);
             // A return value of 0 means the board answered. Any other value ends the process after
             // the message.
             if (InitializeInterface() == 0)
@@ -742,7 +743,7 @@ namespace BMM350
         private void OutofRangeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Over BLE the menu does nothing and only shows a message.
-            if (SensorSerializerManager.SerializerUtility.CommunicationInterface == CoinesCommIntf.BLE)
+            if (SensorSerializerManager.SerializerUtility.CommunicationInterface == CoinesCommIntf.PbCoinesCommIntfBle)
             {
                 MessageBox.Show("This feature not supported over bluetooth.", @"Development Desktop",
                                           MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1074,9 +1075,9 @@ namespace BMM350
             Bmm350InterruptConfig intConfig = new Bmm350InterruptConfig();           
             intConfig.Latch = (Bmm350InterruptLatch)_objInterruptView.IntMode;
             intConfig.Polarity = (Bmm350InterruptPolarity)_objInterruptView.IntPolarity;
-            intConfig.MapNoMap = Bmm350InterruptMap.DataReadyMap;
+            intConfig.MapNoMap = Bmm350InterruptMap.Bmm350MapPin;
             intConfig.DriverType = (Bmm350InterruptDrive)_objInterruptView.IntDrive;
-            streamingConfig.GeneralSettingsIndex = ConfigurationIndex.InterruptSettings;
+            streamingConfig.GeneralSettingsIndex = ConfigurationIndex.InterruptConfig;
             streamingConfig.InterruptConfiguration = intConfig;
             bmm350Configuration.StreamingConfig = streamingConfig;
             return JsonFormatter.Default.Format(bmm350Configuration);
@@ -1096,11 +1097,11 @@ namespace BMM350
         {
             CoinesConfig coinesConfig = new CoinesConfig();
             CoinesConfigurationParameters coinesConfigurationParameters = new CoinesConfigurationParameters();
-            coinesConfigurationParameters.InterfaceTypeValue = InterfaceType.InterfaceI2c;
-            coinesConfigurationParameters.I2CBusConfig = CoinesBusCfg.I2CPrim;
+            coinesConfigurationParameters.InterfaceTypeValue = InterfaceType.I2C;
+            coinesConfigurationParameters.I2CBusConfig = CoinesBusCfg.CoinesBus0Cfg;
             coinesConfigurationParameters.I2CMode = (CoinesMde)i2cSpeed;
             // Any communication interface other than USB is treated as BLE.
-            coinesConfigurationParameters.CommunicationType = SensorSerializerManager.SerializerUtility.CommunicationInterface == CoinesCommIntf.USB ? CommunicationIntf.Usb : CommunicationIntf.Ble;
+            coinesConfigurationParameters.CommunicationType = SensorSerializerManager.SerializerUtility.CommunicationInterface == CoinesCommIntf.PbCoinesCommIntfUsb ? CommunicationIntf.CommIntfUsb : CommunicationIntf.CommIntfBle;
             coinesConfigurationParameters.BleAddress = string.IsNullOrEmpty(SensorSerializerManager.SerializerUtility.BleDeviceAddress) ? string.Empty : SensorSerializerManager.SerializerUtility.BleDeviceAddress;
             coinesConfigurationParameters.BleDeviceId = string.IsNullOrEmpty(SensorSerializerManager.SerializerUtility.BleDeviceId) ? string.Empty : SensorSerializerManager.SerializerUtility.BleDeviceId;
             if(objMagSensorConfig.GetConfiguredMagData().PerformanceEnhancement == true)
@@ -1596,7 +1597,7 @@ namespace BMM350
             // bmm350Plotter
             // 
             this.bmm350Plotter.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(226)))));
-            this.bmm350Plotter.Channels = ((uint)(0u));
+            this.bmm350Plotter.Channels = 0;
             this.bmm350Plotter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.bmm350Plotter.Location = new System.Drawing.Point(0, 0);
             this.bmm350Plotter.Margin = new System.Windows.Forms.Padding(4, 7, 4, 7);

@@ -1,5 +1,3 @@
-using ElneRix.Boards;
-using ElneRix.Common.LorveZoEngine.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Linq;

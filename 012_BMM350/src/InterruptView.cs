@@ -177,7 +177,7 @@ namespace BMM350
             interruptConfig.Polarity = (Bmm350InterruptPolarity)IntPolarity;
             interruptConfig.DriverType = (Bmm350InterruptDrive)IntDrive;
             interruptConfig.MapNoMap = (Bmm350InterruptMap)1;
-            gSlConfig.GeneralSettingsIndex = ConfigurationIndex.Configuration;
+            gSlConfig.GeneralSettingsIndex = ConfigurationIndex.InterruptConfig;
             gSlConfig.InterruptConfiguration = interruptConfig;
             bmm350Config.StreamingConfig = gSlConfig;
             string Messages = Google.Protobuf.JsonFormatter.Default.Format(bmm350Config);

@@ -17,7 +17,7 @@ namespace Syncfusion.Windows.Forms
 
 namespace Syncfusion.Windows.Forms.Tools
 {
-    public enum RadioButtonAdvStyle { Default, Office2007, PlainText, Metro }
+    public enum RadioButtonAdvStyle { Default, Office2007, PlainText, Metro, IndependentRound }
 
     public partial class GradientPanel : ISupportInitialize
     {
