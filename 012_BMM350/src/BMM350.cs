@@ -1272,7 +1272,8 @@ namespace BMM350
         public void ResizeMagPanel(bool visible)
         {
             // With the note visible, the axis rows move down one row to make room for the note in
-            // row 3.
+            // row 3. The table is laid out once, after the moves and the new row count.
+            tlbMagnetometerSettings.SuspendLayout();
             if (visible)
             {
                 tlbMagnetometerSettings.Controls.Add(lblEnableZ, 0, 6);
@@ -1281,7 +1282,7 @@ namespace BMM350
                 tlbMagnetometerSettings.Controls.Add(chkEnableY, 1, 5);
                 tlbMagnetometerSettings.Controls.Add(lblEnableX, 0, 4);
                 tlbMagnetometerSettings.Controls.Add(chkEnableX, 1, 4);
-                tlbMagnetometerSettings.Controls.Add(lblNoteWarning, 1,7);
+                tlbMagnetometerSettings.Controls.Add(lblNoteWarning, 0, 7);
                 tlbMagnetometerSettings.Controls.Add(lblNote, 0, 3);
                 tlbMagnetometerSettings.RowCount = 8;
                 tlbMagnetometerSettings.RowStyles.Add(new RowStyle(SizeType.Absolute, 45F));
@@ -1313,6 +1314,7 @@ namespace BMM350
                 tlbMagnetometerSettings.RowStyles.Add(new RowStyle(SizeType.Percent, 45F));
                 tlbMagnetometerSettings.Size = new System.Drawing.Size(262, 280);
             }                        
+            tlbMagnetometerSettings.ResumeLayout(true);
             // Re-reading the axis register puts the checkboxes back in their new table cells after
             // the rows move.
             List<uint> result = PerformReadRegisters(AxisRegister, 1);
@@ -2261,6 +2263,8 @@ namespace BMM350
             InitXmlConfiguration();
             SetBoardPowerDetails(objMagSensorConfig);
             InitViewManager(dockingManager, false);
+            // Mono raises Load again when MdiParent changes inside Load; set here, Load's assignment changes nothing.
+            MdiParent = (Office2007Form)NextGenHost;
             Show();
         }
 
@@ -2602,7 +2606,16 @@ namespace BMM350
             // board's VID/PID string.
             using (var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity WHERE Name LIKE '%(COM[0-9]%'"))
             {
-                var ports = searcher.Get().Cast<ManagementBaseObject>().ToList();
+                List<ManagementBaseObject> ports;
+                try
+                {
+                    ports = searcher.Get().Cast<ManagementBaseObject>().ToList();
+                }
+                catch (NotImplementedException)
+                {
+                    // No WMI (Mono): no port is listed.
+                    ports = new List<ManagementBaseObject>();
+                }
                 if (ports.Count > 0)
                 {
                     var portnames = ports.Select(p => p + " - " + p["Name"]).ToList();

@@ -650,7 +650,16 @@ namespace OutOfRangeDetection
             string comPortName = string.Empty;
             using (var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity WHERE Name LIKE '%(COM[0-9]%'"))
             {
-                var deviceInfo = searcher.Get().Cast<ManagementBaseObject>().ToList();
+                List<ManagementBaseObject> deviceInfo;
+                try
+                {
+                    deviceInfo = searcher.Get().Cast<ManagementBaseObject>().ToList();
+                }
+                catch (NotImplementedException)
+                {
+                    // No WMI (Mono): no port is listed.
+                    deviceInfo = new List<ManagementBaseObject>();
+                }
                 if (deviceInfo.Count > 0)
                 {
                     var ports = deviceInfo.Select(p => p?.ToString() + " - " + p["Name"])
