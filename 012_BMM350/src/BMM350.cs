@@ -2716,7 +2716,7 @@ namespace BMM350
                         // code in the upper field.
                         byte odr = BitMaskPosition.GetParamValue((byte)value, BitMaskPosition.PositionLen04);
                         UpdateOdrComboBox(_powerMode, odr);
-                        if (cmbAveragingSamples.Items.Count + 1 > BitMaskPosition.GetParamValue((byte)value, BitMaskPosition.PositionLen42))
+                        if (BitMaskPosition.GetParamValue((byte)value, BitMaskPosition.PositionLen42) + 1 > cmbAveragingSamples.Items.Count)
                         {
                             break;
                         }
