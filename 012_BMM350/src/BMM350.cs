@@ -763,7 +763,8 @@ namespace BMM350
                 Host.UnloadUI();
                 OutofRangeProcess.EnableRaisingEvents = true;
                 ProcessStartInfo startInfo = new ProcessStartInfo();
-                string appName = "\\OutOfRangeDetection.exe";
+                // The separator of this system: Mono takes the program folder from a path with "/".
+                string appName = System.IO.Path.DirectorySeparatorChar + "OutOfRangeDetection.exe";
                 startInfo.WindowStyle = ProcessWindowStyle.Normal;
                 startInfo.CreateNoWindow = true;
                 startInfo.FileName = Path + appName;
