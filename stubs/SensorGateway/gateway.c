@@ -20,7 +20,7 @@ static const struct { int chip_reg, chip_id, data_reg, data_len; } maps[SENSORS]
     [BME688] = {0xD0, 0x61, 0x1D, 15},   [BME690] = {0xD0, 0x61, 0x1D, 15}, [BMI330] = {0x00, 0x48, 0x03, 18}};
 #define MEMORY 512
 static unsigned char memory[SENSORS][MEMORY];
-static int active = BMM350, bme_mode, streaming, bmm350_streaming;
+static int active = BMM350, bme_mode, streaming, bmm350_streaming, bmm350_selftest;
 static double bmm350_rate = 100, bmm350_last;
 static char bme_conf[SENSORS][512], bme_heater[SENSORS][512];
 static struct { int sensor, start, length, spi; double period, last; } channels[8];
@@ -323,7 +323,9 @@ signed char updateSensorConfiguration(const char *configuration)
     const char *odr = value_of(configuration, "odr");
     start();
     const char *soft_reset = value_of(configuration, "performSoftReset");
+    const char *self_test = value_of(configuration, "selfTestEnabled");
     if (soft_reset && strncmp(soft_reset, "true", 4) == 0) reset(BMM350);
+    bmm350_selftest = self_test && strncmp(self_test, "true", 4) == 0;
     if (odr) { /* "BMM350_DATA_RTE_12_5HZ" -> 12.5 */
         char digits[16] = {0};
         int n = 0;
@@ -335,7 +337,7 @@ signed char updateSensorConfiguration(const char *configuration)
 
 const char *fetchSensorData(void)
 {
-    double t = now();
+    double t = now(), last_x = 0, last_y = 0;
     int samples = bmm350_streaming ? (int)((t - bmm350_last) * bmm350_rate) : 1, n;
     start();
     if (samples > 50) { samples = 50; bmm350_last = t - 50 / bmm350_rate; }
@@ -347,13 +349,19 @@ const char *fetchSensorData(void)
         bmm350_last += 1 / bmm350_rate;
         read_registers(BMM350, maps[BMM350].data_reg, 15, d, bmm350_last);
         for (int k = 0; k < 5; k++) raw[k] = ((long)(d[3 * k] | d[3 * k + 1] << 8 | d[3 * k + 2] << 16) ^ 0x800000) - 0x800000;
+        last_x = raw[0] * 0.0025;
+        last_y = raw[1] * 0.0025;
         n += snprintf(reply + n, sizeof reply - n,
                       "%s{\"magX\":%.3f,\"magY\":%.3f,\"magZ\":%.3f,\"temperature\":%.2f,\"sensorTime\":%ld,\"sensorTimeMilliSec\":%ld,"
                       "\"rawMagX\":%ld,\"rawMagY\":%ld,\"rawMagZ\":%ld,\"rawTemperature\":%ld}",
                       i ? "," : "", raw[0] * 0.0025, raw[1] * 0.0025, raw[2] * 0.0025, raw[3] / 10000.0, raw[4] & 0xFFFFFF,
                       (long)(bmm350_last * 1000), raw[0], raw[1], raw[2], raw[3]);
     }
-    snprintf(reply + n, sizeof reply - n, "]}}");
+    /* After a configuration that asks for the self test: the X and Y fields of the last sample, which this sensor passes. */
+    n += snprintf(reply + n, sizeof reply - n, "]");
+    if (bmm350_selftest && samples > 0)
+        n += snprintf(reply + n, sizeof reply - n, ",\"selfTestData\":{\"outX\":%.3f,\"outY\":%.3f,\"isSuccess\":true}", last_x, last_y);
+    snprintf(reply + n, sizeof reply - n, "}}");
     return reply;
 }
 

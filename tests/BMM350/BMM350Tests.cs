@@ -195,6 +195,17 @@ namespace Tests.BMM350
         }
 
         [Fact]
+        public void SelfTestShowsTheResultTheSensorReports()
+        {
+            _loaded.Field<ToolStripMenuItem>("selfTestViewToolStripMenuItem").PerformClick();
+            var selfTest = _loaded.Field<global::BMM350.Selftest>("_objSelfTest");
+            LoadedBmm350.Of<Button>(selfTest, "btnSelfTest").PerformClick();
+
+            Assert.Equal("Self test succeed", selfTest.lblSelftestResult.Text);
+            Assert.NotEqual("", selfTest.txtoutustX.Text);
+        }
+
+        [Fact]
         public void ResetSensorRestoresResetValuesThenNormalMode()
         {
             using (var access = new global::BMM350.RegisterAccess(Bmm350))
