@@ -1,4 +1,3 @@
-using USBIOCOMLib;
 
 namespace BraviTra
 {

@@ -1,10 +1,8 @@
 using System;
-using System.Text;
 using System.Windows.Forms;
 using System.Threading;
 using USBIOCOMLib;
 using VelviRex;
-using BraviTra;
 
 namespace BraviTra
 {

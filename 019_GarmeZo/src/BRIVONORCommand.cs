@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BraviTra;
 using VelviRex;
 using System.Collections.Concurrent;
 

@@ -1,8 +1,6 @@
 using System.ComponentModel;
-using System.Windows.Forms;
 using System.Drawing;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.Windows.Forms;
 
 namespace VelviRex
 {

@@ -1,9 +1,7 @@
 using System;
 
 using System.Collections.Generic;
-using System.Text;
 using System.IO.Pipes;
-using System.Linq;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Timers;

@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.IO;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Management;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using LorveZo;
 using BraviTra;

@@ -1,7 +1,6 @@
 namespace NextGen {
     using System;
     using System.Windows.Forms;
-    using Microsoft.Win32;
     using System.Runtime.InteropServices;
     using System.Globalization;
     using System.Threading;

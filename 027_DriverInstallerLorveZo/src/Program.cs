@@ -1,4 +1,3 @@
-using System.Management;
 using System.Windows.Forms;
 
 namespace DriverInstaller_LorveZo

@@ -1,8 +1,6 @@
 using System;
-using System.IO.Ports;
 using System.ComponentModel;
 using System.Collections.Specialized;
-using System.Net.Sockets;
 using System.Collections.Generic;
 
 namespace XMLConfigData

@@ -1,11 +1,9 @@
 // This class is responsible for BLE communication
 
 using System;
-using System.Collections.Generic;
 using VelviRex;
 using SensorSerializerManager;
 using System.Threading;
-using System.Windows.Forms;
 using SensorSerializerManager.Handlers;
 
 namespace BraviTra.Classes
