@@ -273,8 +273,8 @@ namespace BMI3xy
             // Accel and gyro configuration are rewritten only after the soft reset and a further
             // 250 ms pause. The reset would otherwise overwrite settings written before it.
             System.Threading.Thread.CurrentThread.Join(250);
-            UpdateSensorConfiguration(Bmi3SensorTypePB.Accel);
-            UpdateSensorConfiguration(Bmi3SensorTypePB.Gyro);
+            UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
+            UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Gyro);
 
             this.Cursor = System.Windows.Forms.Cursors.Default;
         }
@@ -285,7 +285,7 @@ namespace BMI3xy
             // being set. Acting only when checked applies each profile switch once.
             if (rdbWearable.Checked)
             {
-                PerformContextSwitchSelection(Bmi323ContextSel.Wearable, false);
+                PerformContextSwitchSelection(Bmi323ContextSel.PbBmi323WearableSel, false);
             }
         }
 
@@ -296,7 +296,7 @@ namespace BMI3xy
         {
             if (rdbSmartPhone.Checked)
             {
-                PerformContextSwitchSelection(Bmi323ContextSel.SmartPhone, false);
+                PerformContextSwitchSelection(Bmi323ContextSel.PbBmi323SmartPhoneSel, false);
             }
         }
 
@@ -307,7 +307,7 @@ namespace BMI3xy
         {
             if (rdbHearable.Checked)
             {
-                PerformContextSwitchSelection(Bmi323ContextSel.HearableContInFsync, false);
+                PerformContextSwitchSelection(Bmi323ContextSel.PbBmi323HearableSel, false);
             }
         }
     }

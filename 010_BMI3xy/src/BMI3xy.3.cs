@@ -1,17 +1,7 @@
-using BMI3;
-using BMI3.WatchFace_Bmi3x;
 using BMI3xy.Model;
-using BMI3xy.NVM_Model;
-using BMI3xy.NVM_Model.Bmi3xyMMP;
-using BMI3xy.Properties;
-using BMI3xy.Read;
-using BMI3xy.Write;
 using LorveZo;
-using LorveZo.BST_3x;
-using BSTConfig;
 using RenviBex;
 using VelviRex;
-using BSTXML;
 using DataValidationUtility;
 using Google.Protobuf;
 using BaseMasterView;
@@ -101,7 +91,7 @@ namespace BMI3xy
 				float accelodr = Bmi3Utility.ConvertInputStringtoFloat(AccelODR);
 				RateOdr rateOdr = new RateOdr
 				{
-					Type = (gyroodr > accelodr ? RateType.Gyro : RateType.Accel), Rate = (int)(gyroodr > accelodr ? gyroodr / accelodr : accelodr / gyroodr)
+					Type = (gyroodr > accelodr ? RateType.GyroAccel : RateType.AccelGryo), Rate = (int)(gyroodr > accelodr ? gyroodr / accelodr : accelodr / gyroodr)
 				};
 
 				return rateOdr;
@@ -417,7 +407,7 @@ namespace BMI3xy
 			if (AltConfigFlag)
 			{
 				Bmi3AltAccelConfigDefault.AltAccOdr = item.Value;
-				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3AltAccel);
+				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3AltAccel);
 
 			}
 			else
@@ -442,7 +432,7 @@ namespace BMI3xy
 				{
 					Bmi3AltAccelConfigDefault.AltAccOdr = item.Value;
 				}
-				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Accel);
+				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
 				AccelODR = item.Key.ToString();
 				double defaultAccelSamplingRate = 0.00;
 				// The sampling-rate box is filled only when the default option is checked and the
@@ -483,7 +473,7 @@ namespace BMI3xy
 			}
 			var item = (KeyValuePair<string, byte>)cmbAccBandwidth.Items[cmbAccBandwidth.SelectedIndex];
 			Bmi3AccelConfig.Bwp = item.Value;
-			_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Accel);
+			_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
 			AccelBW = item.Key.ToString();
 
 		}
@@ -530,7 +520,7 @@ namespace BMI3xy
 			if (AltConfigFlag)
 			{
 				Bmi3AltAccelConfigDefault.AltAccMode = item.Value;
-				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3AltAccel);
+				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3AltAccel);
 			}
 			else
 			{
@@ -539,7 +529,7 @@ namespace BMI3xy
 				{
 					Bmi3AltAccelConfigDefault.AltAccMode = item.Value;
 				}
-				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Accel);
+				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
 				AccelMode = item.Key.ToString();
 				// With no interface object, the mode is treated as not changed by an interface
 				// apply.
@@ -599,7 +589,7 @@ namespace BMI3xy
 
 			var item = (KeyValuePair<string, byte>)cmbAccRange.Items[cmbAccRange.SelectedIndex];
 			Bmi3AccelConfig.Range = item.Value;
-			_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Accel);
+			_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
 			AccelRange = item.Key.ToString();
 
 			//Reset the plotter's to default
@@ -656,7 +646,7 @@ namespace BMI3xy
 			if (AltConfigFlag)
 			{
 				Bmi3AltAccelConfigDefault.AltAccAvgNum = item.Value;
-				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3AltAccel);
+				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3AltAccel);
 			}
 			else
 			{
@@ -665,7 +655,7 @@ namespace BMI3xy
 				{
 					Bmi3AltAccelConfigDefault.AltAccAvgNum = item.Value;
 				}
-				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Accel);
+				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
 				AvgSamples = item.Key.ToString();
 			}
 		}
@@ -683,7 +673,7 @@ namespace BMI3xy
 			// being selected.
 			var item = (KeyValuePair<string, byte>)cmbGyroRange.Items[cmbGyroRange.SelectedIndex];
 			Bmi3GyroConfig.Range = item.Value;
-			_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Gyro);
+			_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Gyro);
 			GyroRange = item.Key.ToString();
 
 			//Reset the plotter's to default
@@ -722,7 +712,7 @@ namespace BMI3xy
 			if (AltConfigFlag)
 			{
 				Bmi3AltGyroConfigDefault.AltGyroOdr = item.Value;
-				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3AltGyro);
+				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3AltGyro);
 			}
 			else
 			{
@@ -738,7 +728,7 @@ namespace BMI3xy
 				}
 
 				Bmi3GyroConfig.Odr = item.Value;
-				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Gyro);
+				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Gyro);
 				GyroODR = item.Key.ToString();
 				double defaultGyroSamplingRate = 0.00;
 				// This lookup is keyed by the byte code, while the accel table is keyed by the
@@ -794,12 +784,12 @@ namespace BMI3xy
 			if (AltConfigFlag)
 			{
 				Bmi3AltGyroConfigDefault.AltGyroMode = item.Value;
-				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3AltGyro);
+				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3AltGyro);
 			}
 			else
 			{
 				Bmi3GyroConfig.GyrMode = item.Value;
-			_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Gyro);
+			_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Gyro);
 			GyroMode = item.Key.ToString();
 
 			if (cmbGyroMode.SelectedIndex == 0 && !_gyroModeOnLoad && !ToolStripMenuOnLoad && !_interfaceChange)
@@ -866,7 +856,7 @@ namespace BMI3xy
 		{
 			var item = (KeyValuePair<string, byte>)cmbGyroBW.Items[cmbGyroBW.SelectedIndex];
 			Bmi3GyroConfig.Bwp = item.Value;
-			_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Gyro);
+			_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Gyro);
 			GyroBW = item.Key.ToString();
 
 		}
@@ -882,14 +872,14 @@ namespace BMI3xy
 			if (AltConfigFlag)
 			{
 				Bmi3AltGyroConfigDefault.AltGyroAvgNum = item.Value;
-				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3AltGyro);
+				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3AltGyro);
 			}
 			else
 			{ 
 				Bmi3GyroConfig.AvgNum = item.Value;
 				// Unlike the accel handler, the alternate gyro defaults are not mirrored here when
 				// the alternate configuration is off.
-				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Gyro);
+				_ = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Gyro);
 				GyroAvgSamples = item.Key.ToString();
 			}
 		}

@@ -1,6 +1,4 @@
 using BMI3xy.Model;
-using BMI3xySensor.Commands;
-using BMI3xySensor.Events;
 using BSTMVDLLInterface;
 using System;
 using System.ComponentModel;
@@ -140,18 +138,18 @@ namespace BMI3xy
                                 _dataLogContent = new DataLogContent();
                             }
 
-                            var accelData = sensorData.SensorDataPb.FirstOrDefault(x => x.Type == (uint)BMI3xySensorEvent.ACCEL);
+                            var accelData = sensorData.SensorDataPb.FirstOrDefault(x => x.Type == (uint)Bmi3SensorTypePB.PbBmi3Accel);
                             if (accelData != null)
                             {
                                 PlotAccelData(accelData, hwInterrupt1, hwInterrupt2);
                             }
 
-                            var gyroData = sensorData.SensorDataPb.FirstOrDefault(x => x.Type == (uint)BMI3xySensorEvent.GYRO);
+                            var gyroData = sensorData.SensorDataPb.FirstOrDefault(x => x.Type == (uint)Bmi3SensorTypePB.PbBmi3Gyro);
                             if (gyroscopeToolStripMenuItem.Checked && gyroData != null)
                             {
                                 PlotGyroData(gyroData);
                             }
-                            var tempData = sensorData.SensorDataPb.FirstOrDefault(x => x.Type == (uint)BMI3xySensorEvent.TEMP);
+                            var tempData = sensorData.SensorDataPb.FirstOrDefault(x => x.Type == (uint)Bmi3SensorTypePB.PbBmi3Temp);
                             if (tempData != null)
                             {
                                 uint? temperaturePayload = tempData?.SensData?.Temp?.TempData;
@@ -185,15 +183,15 @@ namespace BMI3xy
 
         private int FetchInterrupt1PinStatus()
         {
-            uint interruptStatusRegisterAddress = (uint)Bmi3InterruptStatusPB.Interrupt1Address;
+            uint interruptStatusRegisterAddress = (uint)Bmi323WrapperfunctionId.PbBmi323GetInt1Status;
             // Every sensor name resolves to the same pin 1 status address here.
             if (SensorName == "BMI323")
             {
-                interruptStatusRegisterAddress = (uint)Bmi3InterruptStatusPB.Interrupt1Address;
+                interruptStatusRegisterAddress = (uint)Bmi323WrapperfunctionId.PbBmi323GetInt1Status;
             }
             else if (SensorName == "BMI330")
             {
-                interruptStatusRegisterAddress = (uint)Bmi3InterruptStatusPB.Interrupt1Address;
+                interruptStatusRegisterAddress = (uint)Bmi323WrapperfunctionId.PbBmi323GetInt1Status;
             }
             int result = SensorSerializerManager.Handlers.BmiHandler.Bmi3SerializerHandler.Instance.Bmi3GetInt1Status(interruptStatusRegisterAddress);
             return result;
@@ -201,15 +199,15 @@ namespace BMI3xy
 
         private int FetchInterrupt2PinStatus()
         {
-            uint interruptStatusRegisterAddress = (uint)Bmi3InterruptStatusPB.Interrupt2Address;
+            uint interruptStatusRegisterAddress = (uint)Bmi323WrapperfunctionId.PbBmi323GetInt2Status;
             // Every sensor name resolves to the same pin 2 status address here.
             if (SensorName == "BMI323")
             {
-                interruptStatusRegisterAddress = (uint)Bmi3InterruptStatusPB.Interrupt2Address;
+                interruptStatusRegisterAddress = (uint)Bmi323WrapperfunctionId.PbBmi323GetInt2Status;
             }
             else if (SensorName == "BMI330")
             {
-                interruptStatusRegisterAddress = (uint)Bmi3InterruptStatusPB.Interrupt2Address;
+                interruptStatusRegisterAddress = (uint)Bmi323WrapperfunctionId.PbBmi323GetInt2Status;
             }
             int result = SensorSerializerManager.Handlers.BmiHandler.Bmi3SerializerHandler.Instance.Bmi3GetInt2Status(interruptStatusRegisterAddress);
             return result;

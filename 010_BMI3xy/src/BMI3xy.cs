@@ -6,8 +6,6 @@ using GarmeZo;
 using DralaDor;
 using RenviBex;
 using VelviRex;
-using BSTView;
-using CWrapperReg;
 using Google.Protobuf;
 using Iocomp.Instrumentation;
 using SensorSerializerManager;
@@ -61,12 +59,12 @@ namespace BMI3xy
             SensorName = boardType.ShuttleId == 166u ? "BMI323" : string.Empty;
 
             //Configure the SPI bus.
-            Bmi3SerializerHandler.Instance.SpiBus = CoinesSpiBus.SPI_BUS;
+            Bmi3SerializerHandler.Instance.SpiBus = CoinesSpiBus.PbCoinesSpiBus0;
             //Configure the speed
-            Bmi3SerializerHandler.Instance.SpiSpeed = CoinesSpiSpeed.SPEED_6_25MHZ;
+            Bmi3SerializerHandler.Instance.SpiSpeed = CoinesSpiSpeed.PbCoinesSpiSpeed6Mhz;
             // Bus, speed and mode are all set on the handler before InitializeSensor, because the
             // interface initialisation there uses these values.
-            Bmi3SerializerHandler.Instance.SpiMode = CoinesSpiMode.SpiMode0;
+            Bmi3SerializerHandler.Instance.SpiMode = CoinesSpiMode.PbCoinesSpiMode0;
             // Wait for 500ms to ensure that SPI interface is enabled.
             Thread.CurrentThread.Join(500);
 
@@ -77,11 +75,11 @@ namespace BMI3xy
             Thread.CurrentThread.Join(500);
 
             //Worker thread is occupied to read the data.
-            bg.WorkerSupportsCancellation = true;
+            bgw.WorkerSupportsCancellation = true;
             // The handler is attached before RunWorkerAsync; attaching it afterwards would start
             // the worker with no work delegate.
-            bg.DoWork += Bgw_DoWork;
-            bg.RunWorkerAsync();
+            bgw.DoWork += Bgw_DoWork;
+            bgw.RunWorkerAsync();
 
             // Transmission is flagged on only after the worker is running.
             _transmit = true;
@@ -124,17 +122,17 @@ namespace BMI3xy
             if (isInterfaceInitialized)
             {
                 // Initialize Communication interfaces(i2c / Spi).
-                Bmi3SerializerHandler.Instance.SensorId = SensorGateWayId.Bmi3;
+                Bmi3SerializerHandler.Instance.SensorId = SensorGateWayId.SensorGatewayBmi323;
 
                 // Starts with 0x01 for BMI323; for the other sensors the value comes from
                 // Bmi3InterfaceType.SPI, and both branches of that ternary yield the same value.
                 var intfType = 0x01; //SPI Mode
                 // Any name other than BMI323, including an empty one, gets Bmi325 unless it is
                 // exactly BMI330.
-                if (SensorName != GlobalConstants.Bmi323Chipstr)
+                if (SensorName != Bmi3Constants.Bmi323Sensor)
                 {
-                    Bmi3SerializerHandler.Instance.SensorId = SensorName == GlobalConstants.Bmi330Chipstr ? SensorGateWayId.Bmi330 : SensorGateWayId.Bmi325;
-                    intfType = SensorName == GlobalConstants.Bmi330Chipstr ? (int)Bmi3InterfaceType.SPI : (int)Bmi3InterfaceType.SPI;
+                    Bmi3SerializerHandler.Instance.SensorId = SensorName == Bmi3Constants.Bmi330Sensor ? SensorGateWayId.SensorGatewayBmi330 : SensorGateWayId.SensorGatewayBmi325;
+                    intfType = SensorName == Bmi3Constants.Bmi330Sensor ? (int)Bmi330WrapperfunctionId.PbBmi330InittializeCommIntf : (int)Bmi325WrapperfunctionId.PbBmi325InittializeCommIntf;
                 }
 
                 // The same intfType value is passed whether SPI or I2C is chosen; only the
@@ -154,9 +152,9 @@ namespace BMI3xy
                 uint sensorTypeId = 0x02; //V1_3-BMI323
                 // Mirrors the interface branch above: BMI323 keeps 0x02, BMI330 maps to
                 // Bmi3SensorType.Bmi330, and everything else maps to Bmi325.
-                if (SensorName != GlobalConstants.Bmi323Chipstr)
+                if (SensorName != Bmi3Constants.Bmi323Sensor)
                 {
-                    sensorTypeId = (uint)(SensorName == GlobalConstants.Bmi330Chipstr ? Bmi3SensorType.Bmi330 : Bmi3SensorType.Bmi325);
+                    sensorTypeId = SensorName == Bmi3Constants.Bmi330Sensor ? (uint)Bmi330WrapperfunctionId.PbBmi330Init : (uint)Bmi325WrapperfunctionId.PbBmi325Init;
                 }
                 Bmi3SerializerHandler.Instance.InitializeApi(sensorTypeId);
                 Thread.CurrentThread.Join(500);
@@ -171,7 +169,7 @@ namespace BMI3xy
             LoadGyroConfiguration();
 
             // For BMI320, context 0 will be selected, but for BMI323 and BMI330, context 1 will be selected.
-            Bmi323ContextSel selCtx = SensorName == GlobalConstants.Bmi320Chipstr ? Bmi323ContextSel.Zero : Bmi323ContextSel.One;
+            Bmi323ContextSel selCtx = SensorName == Bmi3Constants.Bmi320Sensor ? Bmi323ContextSel.PbBmi323SmartPhoneSel : Bmi323ContextSel.PbBmi323WearableSel;
 
             // Context selection runs after both configurations are loaded, so it acts on the
             // already applied sensor settings.
@@ -194,7 +192,7 @@ namespace BMI3xy
         /// </summary>
         private void LoadAccelConfiguration(bool updateMode = true)
         {
-            Bmi3SensConfigPB getSensorConfig = FetchSensorConfiguration(Bmi3SensorTypePB.Accel);
+            Bmi3SensConfigPB getSensorConfig = FetchSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
             if (getSensorConfig != null)
             {
                 // Cfg is dereferenced without a null check here, so the later Cfg?. cannot take
@@ -213,7 +211,7 @@ namespace BMI3xy
 
                 Bmi3AccelConfig = getSensorConfig.Cfg?.Acc;
 
-                int result = UpdateSensorConfiguration(Bmi3SensorTypePB.Accel);
+                int result = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
 
                 // The combo boxes and alternate defaults are updated only when the write returned
                 // 0. A value missing from a collection selects null in its combo box.
@@ -236,7 +234,7 @@ namespace BMI3xy
                     Bmi3AltAccelConfigDefault.AltAccMode = Bmi3AccelConfig.AccMode;
                     // The alternate accel configuration is written only after the main write
                     // succeeded, so it starts from the applied ODR, averaging and mode.
-                    UpdateSensorConfiguration(Bmi3SensorTypePB.AltAccel);
+                    UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3AltAccel);
                 }
             }
         }
@@ -248,7 +246,7 @@ namespace BMI3xy
         /// </summary>
         private void LoadGyroConfiguration(bool updateMode = true)
         {
-            Bmi3SensConfigPB getSensorConfig = FetchSensorConfiguration(Bmi3SensorTypePB.Gyro);
+            Bmi3SensConfigPB getSensorConfig = FetchSensorConfiguration(Bmi3SensorTypePB.PbBmi3Gyro);
             if (getSensorConfig != null)
             {
                 if (getSensorConfig.Cfg.Gyr == null)
@@ -264,7 +262,7 @@ namespace BMI3xy
 
                 Bmi3GyroConfig = getSensorConfig.Cfg?.Gyr;
 
-                int result = UpdateSensorConfiguration(Bmi3SensorTypePB.Gyro);
+                int result = UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Gyro);
 
                 if (Bmi3GyroConfig != null && result == 0)
                 {
@@ -284,7 +282,7 @@ namespace BMI3xy
                     Bmi3AltGyroConfigDefault.AltGyroAvgNum = Bmi3GyroConfig.AvgNum;
                     Bmi3AltGyroConfigDefault.AltGyroMode = Bmi3GyroConfig.GyrMode;
                     // Written only after the main gyro write returned 0.
-                    UpdateSensorConfiguration(Bmi3SensorTypePB.AltGyro);
+                    UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3AltGyro);
 
                 }
             }
@@ -314,16 +312,16 @@ namespace BMI3xy
             // detected chip id; the branches below then test the updated name.
             FindRAMPatchFilesAndDownload();
 
-            if (SensorName == GlobalConstants.Bmi323Chipstr)
+            if (SensorName == Bmi3Constants.Bmi323Sensor)
             {
                 // All three named sensors get the same argument 32; any other name skips the call.
                 Bmi3SerializerHandler.Instance.Bmi3ConfigureEnhancedFlexibility(32);
             }
-            else if (SensorName == GlobalConstants.Bmi330Chipstr)
+            else if (SensorName == Bmi3Constants.Bmi330Sensor)
             {
                 Bmi3SerializerHandler.Instance.Bmi3ConfigureEnhancedFlexibility(32);
             }
-            else if (SensorName == GlobalConstants.Bmi325Chipstr)
+            else if (SensorName == Bmi3Constants.Bmi325Sensor)
             {
                 Bmi3SerializerHandler.Instance.Bmi3ConfigureEnhancedFlexibility(32);
             }
@@ -338,9 +336,9 @@ namespace BMI3xy
             // The read length is 0x04 for every sensor, since both ternary branches are also 0x04.
             uint sensorConfigData = 0x04;
 
-            if (SensorName != GlobalConstants.Bmi323Chipstr)
+            if (SensorName != Bmi3Constants.Bmi323Sensor)
             {
-                sensorConfigData = (uint)(SensorName == GlobalConstants.Bmi330Chipstr ? 0x04 : 0x04);
+                sensorConfigData = (uint)(SensorName == Bmi3Constants.Bmi330Sensor ? 0x04 : 0x04);
             }
             //To remove the Long value unpack, need to call different overloaded method for BMI323
 

@@ -62,14 +62,14 @@ namespace BMI3xy
 
             // The gyro is configured only after the accel settings succeed. On any failure the
             // method returns without starting and without telling the caller.
-            if (result == (int)ErrorCodes.BST_OK)
+            if (result == (int)Bmi3Constants.ApiSuccesResponse)
             {
                 result = Bmi3SerializerHandler.Instance.Bmi3CoinesStreamSettings(Bmi3GyroSensorId,
                         samplingTimeGyro,
                         Bmi3SensDataGyroStartAddr,
                         Bmi3GyroRegisterReadValue,
                         isInterruptStreaming);
-                if (result == (int)ErrorCodes.BST_OK)
+                if (result == (int)Bmi3Constants.ApiSuccesResponse)
                 {
                     // Joining the current thread with a timeout blocks it for 100 ms before
                     // streaming starts.
@@ -160,7 +160,7 @@ namespace BMI3xy
         {
             int index = 0;
             // Payload bytes start at index 1 over USB and at index 2 otherwise.
-            if (Bmi3SerializerHandler.Instance.CommInterface == SensorSerializerManager.Enums.ComInterface.USB)
+            if (Bmi3SerializerHandler.Instance.CommInterface == SensorSerializerManager.Enums.ComInterface.SPI)
                 index++;
             else
                 index += 2;
@@ -184,7 +184,7 @@ namespace BMI3xy
             _lsbMsbData.GyroMsbZ = tempMSBdata;
 
             Bmi3SensorDataPB gyrdata = new Bmi3SensorDataPB();
-            gyrdata.Type = Bmi3AxisSensor.BMI3_GYRO;
+            gyrdata.Type = (uint)Bmi3SensorTypePB.PbBmi3Gyro;
             gyrdata.SensData = new Bmi3SensDataPB() { Gyr = new Bmi3SensAxesDataPB() { X = gyroX, Y = gyroY, Z = gyroZ } };
             sensorDataCollection.SensorDataPb.Add(gyrdata);
 
@@ -208,7 +208,7 @@ namespace BMI3xy
                     (tempByte4 << 24));
 
                 Bmi3SensorDataPB tmpData = new Bmi3SensorDataPB();
-                tmpData.Type = Bmi3AxisSensor.BMI3_TEMPERATURE;
+                tmpData.Type = (uint)Bmi3SensorTypePB.PbBmi3Temp;
                 // A negative temperature is sign-extended into uint, so -1 becomes 4294967295.
                 // Casting back to short recovers the value.
                 tmpData.SensData = new Bmi3SensDataPB() { Temp = new Bmi3SensAxesDataPB() { TempData = (uint)temperature, SensTime = sensorTime } };
@@ -226,7 +226,7 @@ namespace BMI3xy
             ref LsbMsbData _lsbMsbData)
         {
             int index = 0;
-            if (Bmi3SerializerHandler.Instance.CommInterface == SensorSerializerManager.Enums.ComInterface.USB)
+            if (Bmi3SerializerHandler.Instance.CommInterface == SensorSerializerManager.Enums.ComInterface.SPI)
                 index++;
             else
                 index += 2;
@@ -273,7 +273,7 @@ namespace BMI3xy
                 (tempByte4 << 24));
 
             Bmi3SensorDataPB accelData = new Bmi3SensorDataPB();
-            accelData.Type = Bmi3AxisSensor.BMI3_ACCEL;
+            accelData.Type = (uint)Bmi3SensorTypePB.PbBmi3Accel;
             accelData.SensData = new Bmi3SensDataPB() { Acc = new Bmi3SensAxesDataPB() { X = accelX, Y = accelY, Z = accelZ, SensTime = sensorTime } };
             // This is uint.MaxValue when the list is empty or its first entry has no Temp, so the
             // minimum below yields this frame's sensor time.
@@ -281,7 +281,7 @@ namespace BMI3xy
             sensorDataCollection.SensorDataPb.Add(accelData);
 
             Bmi3SensorDataPB tempData = new Bmi3SensorDataPB();
-            tempData.Type = Bmi3AxisSensor.BMI3_TEMPERATURE;
+            tempData.Type = (uint)Bmi3SensorTypePB.PbBmi3Temp;
             tempData.SensData = new Bmi3SensDataPB() { Temp = new Bmi3SensAxesDataPB() { TempData = (uint)temperature, SensTime = sensorTime < tempSensTime ? sensorTime : tempSensTime } };
             sensorDataCollection.SensorDataPb.Add(tempData);
 

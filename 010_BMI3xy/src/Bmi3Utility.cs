@@ -1,4 +1,3 @@
-using Bmi3xyLib.BMI3xyDataPacketLib;
 using System;
 using System.Text.RegularExpressions;
 

@@ -1,5 +1,4 @@
 using BMI3xy;
-using DRALADOR;
 using VelviRex;
 using System;
 using System.Collections.Generic;

@@ -169,7 +169,7 @@ namespace BMI3xy
             _obiBmi3xy.Bmi3AccelConfig.Range = 0;
             _obiBmi3xy.Bmi3AccelConfig.AccMode = 4;
 
-            _obiBmi3xy.UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Accel);
+            _obiBmi3xy.UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
         }
 
         private void ResetAccelConfiguration()
@@ -178,12 +178,12 @@ namespace BMI3xy
             // relies on UpdateAccelConfiguration having run first, since _accelConfig is null
             // before that.
             _obiBmi3xy.Bmi3AccelConfig = _accelConfig;
-            _obiBmi3xy.UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Accel);
+            _obiBmi3xy.UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
         }
 
         private void FOC_FormClosing(object sender, FormClosingEventArgs e)
         {
-            _obiBmi3xy.OffsetTestToolStripMenuItem = false;
+            _obiBmi3xy.offsetViewToolStripMenuItem.Checked = false;
             lblMessage.Text = string.Empty;
 
             // Unless CloseForm is set, closing only hides the dialog so the same instance can be

@@ -69,7 +69,7 @@ namespace BMI3xy
                         // Cleared before the apply call, so the interface selection runs at most
                         // once per form instance, even if that call throws.
                         isFirstTime = false;
-                        InterfaceSelection objSensorSelection = new InterfaceSelection(_objBmi3xy, _objBmi3xy.objSensorAsic); 
+                        InterfaceSelection objSensorSelection = new InterfaceSelection(_objBmi3xy, _objBmi3xy.SensorObject); 
                         objSensorSelection.btnApply_Click(null, null);
                     }
 

@@ -128,20 +128,20 @@ namespace BMI3xy
             _gyroState = _objbmi3XY.Bmi3GyroConfig.GyrMode;
 
             _objbmi3XY.Bmi3AccelConfig.AccMode = 0x00;
-            _objbmi3XY.UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Accel);
+            _objbmi3XY.UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
 
             _objbmi3XY.Bmi3GyroConfig.GyrMode = 0x00;
-            _objbmi3XY.UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Gyro);
+            _objbmi3XY.UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Gyro);
 
         }
 
         private void ResetAccelAndGyroMode()
         {
             _objbmi3XY.Bmi3AccelConfig.AccMode = _accelState;
-            _objbmi3XY.UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Accel);
+            _objbmi3XY.UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Accel);
 
             _objbmi3XY.Bmi3GyroConfig.GyrMode = _gyroState;
-            _objbmi3XY.UpdateSensorConfiguration(Bmi3SensorTypePB.Bmi3Gyro);
+            _objbmi3XY.UpdateSensorConfiguration(Bmi3SensorTypePB.PbBmi3Gyro);
         }
 
         private void GainUpdate_FormClosing(object sender, FormClosingEventArgs e)

@@ -129,7 +129,7 @@ namespace BMI3xy
 
         private void SelfTestAccel_FormClosing(object sender, FormClosingEventArgs e)
         {
-            _objbmi3XY.SelfTestToolStripMenuItem = false;
+            _objbmi3XY.selfTestToolStripMenuItem.Checked = false;
 
             lblAccelSelfTestResultValue.Text = string.Empty;
             lblAccelSelfTestXaxis.Text = string.Empty;
