@@ -95,6 +95,10 @@ namespace BMI3xy
         public BMI3xy()
         {
             InitializeComponent();
+            Bmi3AltAccelConfig = new Bmi3AltAccelConfigPB();
+            Bmi3AltGyroConfig = new Bmi3AltGyroConfigPB();
+            Bmi3AltAccelConfigDefault = new Bmi3AltAccelConfigPB();
+            Bmi3AltGyroConfigDefault = new Bmi3AltGyroConfigPB();
             foreach (var rate in _odrSamplingRate)
             {
                 _gyroODRSamplingRate.Add((byte)rate.Key, rate.Value);
@@ -143,6 +147,7 @@ namespace BMI3xy
             _xmlFileName = xmlFileName;
             BMISensorConfig = new ReadBmiSensorConfig(xmlFileName);
             InitViewManager(dockingManager1, false);
+            MdiParent = (Form)_nextGenHost;
             Show();
         }
 

@@ -26,6 +26,12 @@ static char bme_conf[SENSORS][512], bme_heater[SENSORS][512];
 static struct { int sensor, start, length, spi; double period, last; } channels[8];
 static __thread char reply[1 << 16];
 
+/* BMI3 configuration registers of this stand-in: odr bits 0-3, range 4-6, bandwidth 7, averaging 8-10, mode 12-14;
+ * FIFO control (bit 0 flushes). */
+enum { ACC_CONF = 0x20, GYR_CONF = 0x21, FIFO_CTRL = 0x37 };
+static void put(unsigned char *p, long v, int bytes);
+static void fifo_flush(void);
+
 /* BMI3 registers are 16 bits wide: register r is bytes 2r (LSB) and 2r+1 of the memory. */
 static int word_registers(int s) { return s == BMI323 || s == BMI325 || s == BMI330; }
 
@@ -40,6 +46,7 @@ static void reset(int s)
 {
     memset(memory[s], 0, MEMORY);
     memory[s][maps[s].chip_reg * (word_registers(s) ? 2 : 1)] = (unsigned char)maps[s].chip_id;
+    if (word_registers(s)) { put(memory[s] + 2 * ACC_CONF, 0x0028, 2); put(memory[s] + 2 * GYR_CONF, 0x0048, 2); }
     bme_conf[s][0] = bme_heater[s][0] = 0;
 }
 
@@ -83,6 +90,7 @@ static void write_registers(int s, int address, const long *data, int length)
 {
     int offset = address * (word_registers(s) ? 2 : 1);
     for (int i = 0; i < length && offset + i < MEMORY; i++) memory[s][offset + i] = (unsigned char)data[i];
+    if (word_registers(s) && address == FIFO_CTRL && length > 0 && (data[0] & 1)) fifo_flush();
 }
 
 /* ---- just enough JSON for the messages JsonFormatter writes ---- */
@@ -244,6 +252,111 @@ static const char *bme_data(int s)
     return reply;
 }
 
+/* ---- BMI323/325/330 (Bmi323WrapperfunctionId; the 325 and 330 numbers are the same) ---- */
+static char bmi3_config[SENSORS][17][512];  /* the last configuration set of each Bmi3SensorTypePB other than accel and gyro */
+static long fifo_config, fifo_watermark;
+static double fifo_start;                    /* the FIFO holds the frames sampled since then */
+
+static int bmi3_field(int word, int shift, int bits) { return (word >> shift) & ((1 << bits) - 1); }
+
+/* Samples per second of an odr code: code 8 is 100 Hz, each code up doubles it. */
+static double bmi3_rate(int s) { return 100 * pow(2, bmi3_field(memory[s][2 * ACC_CONF] | memory[s][2 * ACC_CONF + 1] << 8, 0, 4) - 8); }
+
+/* Words of one FIFO frame: accel and gyro 3 each, temperature and sensor time 1 each, as the configuration enables. */
+static int fifo_frame_words(void)
+{
+    return (fifo_config & 0x200 ? 3 : 0) + (fifo_config & 0x400 ? 3 : 0) + (fifo_config & 0x800 ? 1 : 0) + (fifo_config & 0x100 ? 1 : 0);
+}
+
+static int fifo_frames(int s)
+{
+    int words = fifo_frame_words(), frames = words ? (int)((now() - fifo_start) * bmi3_rate(s)) : 0;
+    return frames * words > 1024 ? 1024 / words : frames;   /* 2 KB of FIFO */
+}
+
+static void fifo_flush(void) { fifo_start = now(); }
+
+static const char *bmi3_function(int s, int function, char **args, int count)
+{
+    const char *arg = count > 0 ? args[0] : "";
+    long type = number_of(arg, "type", 0);
+    int n = 0;
+    switch (function) {
+    case 15: /* set sensor configuration: accel and gyro into their registers, the others kept as sent */
+        if (type == 0 || type == 1) {
+            int word = (int)(number_of(arg, "odr", 0) | number_of(arg, "range", 0) << 4 | number_of(arg, "bwp", 0) << 7 |
+                             number_of(arg, "avgNum", 0) << 8 | number_of(arg, type ? "gyrMode" : "accMode", 0) << 12);
+            put(memory[s] + 2 * (type ? GYR_CONF : ACC_CONF), word, 2);
+        } else if (type > 1 && type < 17) snprintf(bmi3_config[s][type], sizeof bmi3_config[s][type], "%s", arg);
+        return status(0);
+    case 16: /* get sensor configuration */
+        if (type == 0 || type == 1) {
+            int word = memory[s][2 * (type ? GYR_CONF : ACC_CONF)] | memory[s][2 * (type ? GYR_CONF : ACC_CONF) + 1] << 8;
+            snprintf(reply, sizeof reply, "{\"type\":%ld,\"cfg\":{\"%s\":{\"odr\":%d,\"bwp\":%d,\"%s\":%d,\"range\":%d,\"avgNum\":%d}}}", type,
+                     type ? "gyr" : "acc", bmi3_field(word, 0, 4), bmi3_field(word, 7, 1), type ? "gyrMode" : "accMode",
+                     bmi3_field(word, 12, 3), bmi3_field(word, 4, 3), bmi3_field(word, 8, 3));
+            return reply;
+        }
+        if (type > 1 && type < 17 && bmi3_config[s][type][0]) return strcpy(reply, bmi3_config[s][type]);
+        snprintf(reply, sizeof reply, "{\"type\":%ld}", type);
+        return reply;
+    case 21: { /* read FIFO: the frames sampled since the last read, as words (accel x y z, gyro x y z, temperature, time) */
+        int frames = fifo_frames(s), words = fifo_frame_words();
+        double period = 1 / bmi3_rate(s);
+        n = snprintf(reply, sizeof reply, "{\"data\":[");
+        for (int f = 0; f < frames; f++) {
+            unsigned char d[18];
+            read_registers(s, maps[s].data_reg, 18, d, fifo_start + (f + 1) * period);
+            for (int w = 0; w < 9; w++)
+                if ((w < 3 && fifo_config & 0x200) || (w >= 3 && w < 6 && fifo_config & 0x400) || (w == 6 && fifo_config & 0x800) || (w == 7 && fifo_config & 0x100))
+                    n += snprintf(reply + n, sizeof reply - n, "%s%d", n > 9 ? "," : "", d[2 * w] | d[2 * w + 1] << 8);
+        }
+        fifo_start += frames * period;
+        snprintf(reply + n, sizeof reply - n, "],\"length\":%d,\"availableFifoSens\":%ld,\"wmLvl\":%ld,\"availableFifoLen\":%d,"
+                 "\"availFifoAccelFrames\":%d,\"availFifoGyroFrames\":%d,\"availFifoTempFrames\":%d,\"availFifoSensTimeFrames\":%d}",
+                 2 * frames * words, fifo_config & 0xF00, fifo_watermark, frames * words, fifo_config & 0x200 ? frames : 0,
+                 fifo_config & 0x400 ? frames : 0, fifo_config & 0x800 ? frames : 0, fifo_config & 0x100 ? frames : 0);
+        return reply;
+    }
+    case 22: case 23: case 24: { /* extract accel, gyro or temperature frames from the words of a FIFO read */
+        static long words[1024];
+        int total = numbers_of(arg, "data", words, 1024), size = 0, at = 0, k = 0;
+        long enabled = number_of(arg, "availableFifoSens", 0);
+        int acc = enabled & 0x200 ? 3 : 0, gyr = enabled & 0x400 ? 3 : 0, temp = enabled & 0x800 ? 1 : 0, time = enabled & 0x100 ? 1 : 0;
+        int offset = function == 22 ? 0 : function == 23 ? acc : acc + gyr, present = function == 22 ? acc : function == 23 ? gyr : temp;
+        size = acc + gyr + temp + time;
+        n = snprintf(reply, sizeof reply, "{\"%s\":[", function == 24 ? "bmi3FifoTempData" : "bmi3FifoAxesData");
+        for (at = 0; present && size && at + size <= total; at += size, k++) {
+            long t = time ? words[at + size - 1] : 0;
+            if (function == 24)
+                n += snprintf(reply + n, sizeof reply - n, "%s{\"tempData\":%ld,\"sensorTime\":%ld}", k ? "," : "", words[at + offset], t);
+            else
+                n += snprintf(reply + n, sizeof reply - n, "%s{\"x\":%d,\"y\":%d,\"z\":%d,\"sensorTime\":%ld}", k ? "," : "", (short)words[at + offset],
+                              (short)words[at + offset + 1], (short)words[at + offset + 2], t);
+        }
+        snprintf(reply + n, sizeof reply - n, "]}");
+        return reply;
+    }
+    case 25: fifo_watermark = atol(arg); return status(0);
+    case 26: return status((int)fifo_watermark);
+    case 27: /* FIFO configuration bits set (1) or cleared (0) */
+        fifo_config = count > 1 && atoi(args[1]) ? fifo_config | atol(arg) : fifo_config & ~atol(arg);
+        fifo_flush();
+        return status(0);
+    case 28: return status((int)fifo_config);
+    case 29: return status(fifo_frames(s) * fifo_frame_words());
+    case 30: { /* self-test of accel (1), gyro (2) or both (3): the modelled sensor passes */
+        int accel = atoi(arg) & 1, gyro = (atoi(arg) >> 1) & 1;
+        snprintf(reply, sizeof reply, "{\"selfTestRslt\":1,\"accSensXOk\":%d,\"accSensYOk\":%d,\"accSensZOk\":%d,\"gyrSensXOk\":%d,"
+                 "\"gyrSensYOk\":%d,\"gyrSensZOk\":%d,\"gyrDriveOk\":%d}", accel, accel, accel, gyro, gyro, gyro, gyro);
+        return reply;
+    }
+    case 34: /* gyro self-calibration */
+        return strcpy(reply, "{\"gyroScRslt\":1}");
+    }
+    return NULL;
+}
+
 static const char *sensor(int s, int function, char **args, int count)
 {
     int bmi3 = word_registers(s), bme = s >= BME680 && s <= BME690;
@@ -266,6 +379,7 @@ static const char *sensor(int s, int function, char **args, int count)
     if (bmi3 && (function == 9 || function == 10)) /* interrupt status registers INT_STATUS_INT1/2 */
         return status(memory[s][function == 9 ? 0x1A : 0x1C] | memory[s][function == 9 ? 0x1B : 0x1D] << 8);
     if (bmi3 && function == 20) return status((int)(long)(now() * 25600));
+    if (bmi3) { const char *answer = bmi3_function(s, function, args, count); if (answer) return answer; }
     if (bme) switch (function) {
         case 6: bme_mode = count > 0 ? atoi(args[0]) : 0; return status(0);
         case 7: snprintf(reply, sizeof reply, "{\"value\":%d}", bme_mode); return reply;

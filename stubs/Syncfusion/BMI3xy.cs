@@ -2,6 +2,8 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Syncfusion.Windows.Forms.Tools
@@ -67,5 +69,26 @@ namespace Syncfusion.Windows.Forms
     public partial class ButtonAdv
     {
         public string ThemeName { get; set; }
+    }
+}
+
+namespace Syncfusion.Windows.Forms.Tools.XPMenus
+{
+    /// <summary>A bar item's image, read from a form's resources as the bytes of an image file.</summary>
+    [TypeConverter(typeof(ImageExtConverter))]
+    public partial class ImageExt { }
+
+    public class ImageExtConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+        {
+            return sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+        }
+
+        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
+        {
+            var bytes = value as byte[];
+            return bytes == null ? base.ConvertFrom(context, culture, value) : new ImageExt(Image.FromStream(new MemoryStream(bytes)));
+        }
     }
 }

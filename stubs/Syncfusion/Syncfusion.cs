@@ -293,7 +293,9 @@ namespace Syncfusion.Windows.Forms.Tools
         public void DockControl(Control control, Control host, DockingStyle style, int size)
         {
             var entry = EntryOf(control);
+            bool visible = entry.Visible;
             if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
+            entry.Visible = visible; // hiding the floating form to dock the panel does not hide the panel
             entry.Host.Dock = style == DockingStyle.Top ? DockStyle.Top : style == DockingStyle.Left ? DockStyle.Left
                 : style == DockingStyle.Right ? DockStyle.Right : style == DockingStyle.Fill ? DockStyle.Fill : DockStyle.Bottom;
             if (size > 0) entry.Host.Height = entry.Host.Width = size;
