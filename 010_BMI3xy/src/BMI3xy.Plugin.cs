@@ -500,9 +500,13 @@ namespace BMI3xy
             PerformPowerOnReset((ushort)Bmi3SerializerHandler.Instance.Vdd, (ushort)Bmi3SerializerHandler.Instance.VddIo, true);
         }
 
+        /// <summary>Interrupt streaming samples on the data-ready interrupts, mapped to INT1 while it is on.</summary>
         private void ChkInterruptStreaming_CheckedChanged(object sender, EventArgs e)
         {
             InterruptStreamingEnabled = chkInterruptStreaming.Checked;
+            var map = Bmi3Utility.Bmi3InterruptMapping ?? (Bmi3Utility.Bmi3InterruptMapping = new Bmi3MapIntPB());
+            map.AccDrdyInt = map.GyrDrdyInt = map.TempDrdyInt = InterruptStreamingEnabled ? 1u : 0u;
+            Bmi3SerializerHandler.Instance.Bmi3MapInterrupt(map, (uint)Bmi323WrapperfunctionId.PbBmi323MapInterrupt);
         }
 
         private void RdbtnAcccustom_CheckChanged(object sender, EventArgs e)

@@ -28,9 +28,10 @@ static __thread char reply[1 << 16];
 
 /* BMI3 configuration registers of this stand-in: odr bits 0-3, range 4-6, bandwidth 7, averaging 8-10, mode 12-14;
  * FIFO control (bit 0 flushes). */
-enum { ACC_CONF = 0x20, GYR_CONF = 0x21, FIFO_CTRL = 0x37 };
+enum { ACC_CONF = 0x20, GYR_CONF = 0x21, FIFO_CTRL = 0x37, FEATURE_IO_STATUS = 0x11, CMD = 0x7E };
 static void put(unsigned char *p, long v, int bytes);
 static void fifo_flush(void);
+static int bmi3_int_status(int s, int pin);
 
 /* BMI3 registers are 16 bits wide: register r is bytes 2r (LSB) and 2r+1 of the memory. */
 static int word_registers(int s) { return s == BMI323 || s == BMI325 || s == BMI330; }
@@ -63,6 +64,8 @@ static void refresh(int s, double t)
         for (int i = 0; i < 6; i++) put(d + 2 * i, (long)((i == 2 ? 4096 : 0) + 800 * sin(t * (1 + i) + i)), 2);
         put(d + 12, (long)(512 * sin(t / 7)), 2);
         put(d + 14, (long)(t * 25600), 4);
+        put(d + 20, bmi3_int_status(s, 1), 2);   /* INT_STATUS_INT1 and INT_STATUS_INT2 */
+        put(d + 22, bmi3_int_status(s, 2), 2);
     } else if (s == BMM350) {                /* mag x y z and temperature, 24 bits each, then sensor time */
         for (int i = 0; i < 4; i++) put(d + 3 * i, (long)((i == 3 ? 250000 : 0) + 20000 * sin(t * (1 + i) + i)), 3);
         put(d + 12, (long)(t * 25600), 3);
@@ -91,6 +94,8 @@ static void write_registers(int s, int address, const long *data, int length)
     int offset = address * (word_registers(s) ? 2 : 1);
     for (int i = 0; i < length && offset + i < MEMORY; i++) memory[s][offset + i] = (unsigned char)data[i];
     if (word_registers(s) && address == FIFO_CTRL && length > 0 && (data[0] & 1)) fifo_flush();
+    if (word_registers(s) && address == CMD && length > 1 && (data[0] | data[1] << 8) == 0x0301) /* gyro gain update: done */
+        put(memory[s] + 2 * FEATURE_IO_STATUS, 1, 2);
 }
 
 /* ---- just enough JSON for the messages JsonFormatter writes ---- */
@@ -255,6 +260,7 @@ static const char *bme_data(int s)
 /* ---- BMI323/325/330 (Bmi323WrapperfunctionId; the 325 and 330 numbers are the same) ---- */
 static char bmi3_config[SENSORS][17][512];  /* the last configuration set of each Bmi3SensorTypePB other than accel and gyro */
 static long fifo_config, fifo_watermark;
+static long drdy_pin[3], watermark_pin, full_pin;  /* the pins of the temperature, gyro and accel data-ready and FIFO interrupts */
 static double fifo_start;                    /* the FIFO holds the frames sampled since then */
 
 static int bmi3_field(int word, int shift, int bits) { return (word >> shift) & ((1 << bits) - 1); }
@@ -275,6 +281,17 @@ static int fifo_frames(int s)
 }
 
 static void fifo_flush(void) { fifo_start = now(); }
+
+/* The interrupt status word of a pin: data ready (bits 11-13, always) and FIFO watermark (14) and full (15) as the
+ * FIFO stands, for the interrupts mapped to it. */
+static int bmi3_int_status(int s, int pin)
+{
+    int words = fifo_frames(s) * fifo_frame_words(), word = 0;
+    for (int i = 0; i < 3; i++) word |= drdy_pin[i] == pin ? 0x800 << i : 0;
+    if (watermark_pin == pin && fifo_watermark > 0 && words >= fifo_watermark) word |= 0x4000;
+    if (full_pin == pin && words && words + fifo_frame_words() > 1024) word |= 0x8000;
+    return word;
+}
 
 static const char *bmi3_function(int s, int function, char **args, int count)
 {
@@ -337,6 +354,13 @@ static const char *bmi3_function(int s, int function, char **args, int count)
         snprintf(reply + n, sizeof reply - n, "]}");
         return reply;
     }
+    case 18: /* map interrupts to pins */
+        drdy_pin[0] = number_of(arg, "tempDrdyInt", 0);
+        drdy_pin[1] = number_of(arg, "gyrDrdyInt", 0);
+        drdy_pin[2] = number_of(arg, "accDrdyInt", 0);
+        watermark_pin = number_of(arg, "fifoWatermarkInt", 0);
+        full_pin = number_of(arg, "fifoFullInt", 0);
+        return status(0);
     case 25: fifo_watermark = atol(arg); return status(0);
     case 26: return status((int)fifo_watermark);
     case 27: /* FIFO configuration bits set (1) or cleared (0) */
@@ -377,7 +401,7 @@ static const char *sensor(int s, int function, char **args, int count)
     }
     if (function == soft_reset) { reset(s); return status(0); }
     if (bmi3 && (function == 9 || function == 10)) /* interrupt status registers INT_STATUS_INT1/2 */
-        return status(memory[s][function == 9 ? 0x1A : 0x1C] | memory[s][function == 9 ? 0x1B : 0x1D] << 8);
+        return refresh(s, now()), status(memory[s][function == 9 ? 0x1A : 0x1C] | memory[s][function == 9 ? 0x1B : 0x1D] << 8);
     if (bmi3 && function == 20) return status((int)(long)(now() * 25600));
     if (bmi3) { const char *answer = bmi3_function(s, function, args, count); if (answer) return answer; }
     if (bme) switch (function) {

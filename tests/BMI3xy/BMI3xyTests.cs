@@ -1,0 +1,265 @@
+// Tests of the 010 BMI3xy plug-in: loaded into a host double as the host loads it, its jobs run through 032 into the
+// gateway stand-in (stubs/SensorGateway) with the BMI323 shuttle (0xA6).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BMI3xy.Model;
+using BSTMVDLLInterface;
+using SensorSerializerManager.Handlers.BmiHandler;
+using Xunit;
+
+namespace Tests.BMI3xyTests
+{
+    /// <summary>The host's side of the plug-in contract: an MDI container that records what the plug-in tells it.</summary>
+    public sealed class HostDouble : Form, IMVDLLPluginHost
+    {
+        public IMVDLLPlugin Plugin;
+        public string WindowText;
+        public HostDouble() { IsMdiContainer = true; }
+        public void Register(IMVDLLPlugin plugin) { Plugin = plugin; }
+        public void SetWindowText(string text) { WindowText = text; }
+        public void EnableStartStreamingButton(bool enable) { }
+        public void DataFromDll(string command, bool flag) { }
+        public void DisableLoadAndSaveSettingsMenuItems(bool enabled) { }
+        public void LoadSaveRequired(bool required) { }
+        public void DisablePanelMenuItems(bool enabled) { }
+        public void DisableSensorInterfaceMenuItem(bool enabled) { }
+        public void EnableHostMenus(bool enable) { }
+        public void EnableMenus(bool enable) { }
+        public void SetWindowState(FormWindowState state) { }
+        public void USBUnsubscribeEvent(bool unsubscribe, bool reconnect) { }
+        public void UnloadUI() { }
+        public void CloseApplication() { }
+        public void CloseSplashScreen() { }
+        public void ConfigErrorMessage(string message) { }
+    }
+
+    /// <summary>One plug-in for the class: its start takes seconds (the code waits between the sensor set-up steps).</summary>
+    public sealed class Bmi3xyPlugin : IDisposable
+    {
+        public readonly HostDouble Host = new HostDouble();
+        public readonly global::BMI3xy.BMI3xy Plugin = new global::BMI3xy.BMI3xy();
+
+        public Bmi3xyPlugin()
+        {
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "0xA6");
+            Host.Show();
+            Plugin.Host = Host;
+            Plugin.ShowUI(ConfigForThisRun());
+            Pump(() => Host.WindowText != null, 5000);
+        }
+
+        /// <summary>The shipped configuration file keyed again for this process: VelviRex keys it with the entry
+        /// assembly's version (NextGen.exe's 1.0 in the program, the test runner's here).</summary>
+        private static string ConfigForThisRun()
+        {
+            string plain = Path.GetTempFileName(), keyed = Path.Combine(Path.GetTempPath(), "BMI3xy.xml");
+            MemoryStream stream;
+            Assert.True(VelviRex.Utility.DecryptFileAsStream(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "BMI3xy.xml"), out stream, "BSTDD2.11.0"));
+            File.WriteAllBytes(plain, stream.ToArray());
+            Type cryptor = typeof(VelviRex.Utility).Assembly.GetType("VelviRex.Cryptor");
+            cryptor.GetMethod("EncryptFile").Invoke(Activator.CreateInstance(cryptor, "BSTDD2.1" + VelviRex.Utility.GetMajorMinorVersion()), new object[] { plain, keyed });
+            File.Delete(plain);
+            return keyed;
+        }
+
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        public static bool Pump(Func<bool> done, int milliseconds)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return done();
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+            var field = owner.GetType().GetField(name, all);
+            return (T)(field != null ? field.GetValue(owner) : owner.GetType().GetProperty(name, all).GetValue(owner));
+        }
+
+        public static object Call(object owner, string method, params object[] arguments)
+        {
+            return owner.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, arguments);
+        }
+
+        public static void Click(object owner, string handler) { Call(owner, handler, null, EventArgs.Empty); }
+
+        public void Dispose()
+        {
+            Plugin.HandleStreamingData(false);
+            Plugin.DisposeAll();
+            Host.Dispose();
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", null);
+        }
+    }
+
+    public class BMI3xyTests : IClassFixture<Bmi3xyPlugin>
+    {
+        private readonly Bmi3xyPlugin fixture;
+        private global::BMI3xy.BMI3xy Plugin => fixture.Plugin;
+
+        public BMI3xyTests(Bmi3xyPlugin fixture) { this.fixture = fixture; }
+
+        private static ComboBox Combo(object owner, string name) => Bmi3xyPlugin.Get<ComboBox>(owner, name);
+
+        [Fact]
+        public void LoadNamesTheChipAndShowsTheSensorsConfiguration()
+        {
+            Assert.Same(Plugin, fixture.Host.Plugin);
+            Assert.Equal("BMI323", Plugin.SensorName);
+            Assert.Equal("Development Desktop - BMI323", fixture.Host.WindowText);
+            // The configuration read back from the sensor (reset ACC_CONF 0x0028), with the mode set to normal.
+            Assert.Equal("100 Hz", Combo(Plugin, "cmbAccODR").Text);
+            Assert.Equal("8g", Combo(Plugin, "cmbAccRange").Text);
+            Assert.Equal("Normal", Combo(Plugin, "cmbAccMode").Text);
+            Assert.True(Plugin.rdbWearable.Checked);
+        }
+
+        [Fact]
+        public void ChangingAccelSettingsWritesTheConfigurationRegister()
+        {
+            var odr = Combo(Plugin, "cmbAccODR");
+            odr.SelectedIndex = odr.FindStringExact("200 Hz");
+            ushort config = Plugin.ReadRegisterWords(0x20, 1)[0];
+            Assert.Equal(9, config & 0x0F);
+            Assert.Equal(4, (config >> 12) & 7);
+            Assert.Equal("200 Hz", Plugin.AccelODR);
+
+            odr.SelectedIndex = odr.FindStringExact("100 Hz");
+            Assert.Equal(8, Plugin.ReadRegisterWords(0x20, 1)[0] & 0x0F);
+        }
+
+        [Fact]
+        public void StreamingPlotsDataAndShowsTheTemperature()
+        {
+            var temperature = Bmi3xyPlugin.Get<TextBox>(Plugin, "txtTemperature");
+            temperature.Text = string.Empty;
+            Plugin.HandleStreamingData(true);
+            Assert.True(Plugin.Start);
+            Assert.True(Bmi3xyPlugin.Pump(() => temperature.Text != string.Empty, 5000));
+            Plugin.HandleStreamingData(false);
+            Assert.False(Plugin.Start);
+            Assert.InRange(double.Parse(temperature.Text), 0, 50);
+        }
+
+        [Fact]
+        public void RegisterAccessWritesAndReadsWords()
+        {
+            Bmi3xyPlugin.Click(Plugin, "RegisterAccessToolStripMenuItem_Click");
+            Bmi3xyPlugin.Call(Plugin, "ObjRegisterAccess_WriteButtonEvent", (ushort)0x40, (ushort)0xBEEF);
+            Assert.Equal(new ushort[] { 0xBEEF }, Plugin.ReadRegisterWords(0x40, 1));
+            Bmi3xyPlugin.Call(Plugin, "ObjRegisterAccess_WriteButtonEvent", (ushort)0x40, (ushort)0x0000);
+            Bmi3xyPlugin.Click(Plugin, "RegisterAccessToolStripMenuItem_Click");
+        }
+
+        [Fact]
+        public void SelfTestPassesOnTheSensor()
+        {
+            using (var selfTest = new global::BMI3xy.SelfTest(Plugin))
+            {
+                Bmi3xyPlugin.Click(selfTest, "BtnTriggerAccelSelfTest_Click");
+                Assert.Equal("Pass", Bmi3xyPlugin.Get<Label>(selfTest, "lblAccelSelfTestResultValue").Text);
+                Assert.Equal("Pass", Bmi3xyPlugin.Get<Label>(selfTest, "lblAccelSelfTestZAxis").Text);
+            }
+        }
+
+        [Fact]
+        public void FifoReadWaitsForTheWatermarkAndListsTheFrames()
+        {
+            using (var fifo = new global::BMI3xy.FIFOView(Plugin))
+            {
+                Bmi3xyPlugin.Get<CheckBox>(fifo, "chkFIFOAccelEnable").Checked = true;
+                Combo(fifo, "cmbFIFOWatermarkInt12").SelectedIndex = 1;
+                Bmi3xyPlugin.Get<NumericUpDown>(fifo, "numFIFOWatermark").Value = 300;
+                Bmi3xyPlugin.Click(fifo, "BtnWrite_Click");
+                Assert.Equal(0x200, BmiFifoConfig());
+
+                Bmi3xyPlugin.Click(fifo, "BtnFIFORead_Click");
+                var grid = Bmi3xyPlugin.Get<DataGridView>(fifo, "FIFODataGrid");
+                // The read starts once 300 words (100 accel frames) wait; rows 2.. hold the frames, column 2 the X LSB.
+                Assert.Equal(100, Convert.ToInt32(grid.Rows[101].Cells[0].Value));
+                Assert.NotNull(grid.Rows[2].Cells[2].Value);
+                Assert.Null(grid.Rows[2].Cells[8].Value);
+            }
+        }
+
+        private static int BmiFifoConfig() => Bmi3SerializerHandler.Instance.Bmi3GetFifoConfig((uint)Bmi323WrapperfunctionId.PbBmi323GetFifoConfig);
+
+        [Fact]
+        public void InterruptMappingSendsFeaturesAndPins()
+        {
+            using (var view = new global::BMI3xy.InterruptView(Plugin))
+            {
+                Bmi3xyPlugin.Get<CheckBox[]>(view, "_enabled")[1].Checked = true;
+                Bmi3xyPlugin.Get<ComboBox[]>(view, "_pins")[1].SelectedIndex = 2;
+                Assert.Equal(0, view.ApplyMapping());
+                Assert.Equal(2u, global::BMI3xy.Bmi3Utility.Bmi3InterruptMapping.AnyMotionOut);
+                Assert.Equal(1u, global::BMI3xy.Bmi3Utility.FeatureInterrupts.AnyMotionXEn);
+                Assert.Equal("Success", view.lblResult.Text);
+            }
+        }
+
+        [Fact]
+        public void GainUpdateAndCrtReportSuccess()
+        {
+            using (var gain = new global::BMI3xy.GainUpdate(Plugin))
+            {
+                Bmi3xyPlugin.Click(gain, "BtnTriggerGainUpdate_Click");
+                Assert.Equal("Success", Bmi3xyPlugin.Get<Label>(gain, "lblGainUpdateResult").Text);
+                Assert.Equal("Normal", Combo(Plugin, "cmbAccMode").Text);
+                Assert.Equal(4, (Plugin.ReadRegisterWords(0x20, 1)[0] >> 12) & 7);
+            }
+            using (var crt = new global::BMI3xy.CRT(Plugin))
+            {
+                Bmi3xyPlugin.Click(crt, "BtnStart_Click");
+                Assert.StartsWith("Pass", crt.lblResult.Text);
+            }
+        }
+
+        [Fact]
+        public void SettingsFileRestoresTheComboBoxes()
+        {
+            string file = Path.GetTempFileName();
+            var range = Combo(Plugin, "cmbAccRange");
+            Plugin.SaveSensorSettings(file);
+            range.SelectedIndex = range.FindStringExact("16g");
+            Plugin.LoadSensorSettings(file);
+            Assert.Equal("8g", range.Text);
+            Assert.Equal(2, (Plugin.ReadRegisterWords(0x20, 1)[0] >> 4) & 7);
+            File.Delete(file);
+        }
+
+        [Theory]
+        [InlineData(0x0002u, 0u, 1, 0)]       // any motion on INT1 only
+        [InlineData(0x0200u, 0u, 0, 0)]       // bit 9 is no feature and no pin interrupt
+        [InlineData(0x4000u, 0x0100u, 0, 1)]  // bit 14 counts for the pin; tap on INT2
+        public void FeatureInterruptStatusReadsTheBitsOfBothPins(uint int1, uint int2, int anyMotion, int pin1)
+        {
+            var status = (Bmi3FeatureInterrupt)Bmi3xyPlugin.Call(Plugin, "FetchFeatureInterruptStatus", int1, int2);
+            Assert.Equal(anyMotion, status.Bmi3IntStatusAnyMotion);
+            Assert.Equal(int1 != 0 && int1 != 0x0200u ? 1 : 0, status.HardwareInterrupt1);
+            Assert.Equal(int2 != 0 ? 1 : 0, status.HardwareInterrupt2);
+            Assert.Equal(int2 == 0x0100u ? 1 : 0, status.Bmi3IntStatusTap);
+        }
+
+        [Fact]
+        public void RateOdrNamesTheFasterSensorAndTheRatio()
+        {
+            Plugin.GyroODR = "800 Hz";
+            Plugin.AccelODR = "100 Hz";
+            Assert.Equal(RateType.GyroAccel, Plugin.RateODR.Type);
+            Assert.Equal(8, Plugin.RateODR.Rate);
+            Plugin.GyroODR = "100 Hz";
+            Assert.Equal(RateType.AccelGryo, Plugin.RateODR.Type);
+            Assert.Equal(1, Plugin.RateODR.Rate);
+        }
+    }
+}
