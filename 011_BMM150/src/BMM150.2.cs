@@ -300,7 +300,7 @@ namespace BMM150
             // changes (bTransmit false) also count as current.
             if (_prevSelectedMagOpmodeValue != pwrMode)
             {
-                if (pwrMode == (byte)MagnetometerPowerModeValue.Normal)
+                if (pwrMode == (byte)CAAZL161MMP.OperationMode.Normal)
                 {
                     if (bTransmit)
                     {
@@ -325,7 +325,7 @@ namespace BMM150
                     baM050SelfTest1.btnSelfTest.ForeColor = Color.White;
                 }
 
-                else if (pwrMode == (byte)MagnetometerPowerModeValue.Sleep)
+                else if (pwrMode == (byte)CAAZL161MMP.OperationMode.Sleep)
                 {
                     if (bTransmit)
                     {
@@ -345,7 +345,7 @@ namespace BMM150
                     baM050SelfTest1.btnSelfTest.BackColor = Color.FromArgb(0, 59, 106);
                     baM050SelfTest1.btnSelfTest.ForeColor = Color.White;
                 }
-                else if (pwrMode == (byte)MagnetometerPowerModeValue.Suspend)
+                else if (pwrMode == (byte)CAAZL161MMP.OperationMode.Suspend)
                 {
                     if (bTransmit)
                     {
@@ -366,7 +366,7 @@ namespace BMM150
                     baM050SelfTest1.btnSelfTest.ForeColor = Color.White;
                 }
 
-                else if (pwrMode == (byte)MagnetometerPowerModeValue.ForceMeasurement)
+                else if (pwrMode == (byte)CAAZL161MMP.OperationMode.ForceMeasurement)
                 {
                     if (bTransmit)
                     {
@@ -403,9 +403,9 @@ namespace BMM150
                 // restart so the button does not change state in the middle of that restart.
                 if (!bStart && !_disableStartStreaming)
                 {
-                    if (pwrMode == (byte)MagnetometerPowerModeValue.Suspend ||
-                        pwrMode == (byte)MagnetometerPowerModeValue.Sleep ||
-                        pwrMode == (byte)MagnetometerPowerModeValue.ForceMeasurement)
+                    if (pwrMode == (byte)CAAZL161MMP.OperationMode.Suspend ||
+                        pwrMode == (byte)CAAZL161MMP.OperationMode.Sleep ||
+                        pwrMode == (byte)CAAZL161MMP.OperationMode.ForceMeasurement)
                     {
                         Host.EnableStartStreamingButton(false);
                     }
@@ -588,8 +588,8 @@ namespace BMM150
             byNoOfBytes = byMemoryMap[3];
             switch (byFeature)
             {
-                case (byte)MemMapFeatures.MM_MAG:
-                case (byte)MemMapFeatures.MM_MAGC:
+                case (byte)ECommandFeature.SENSORWRITEANDREAD:
+                case (byte)ECommandFeature.SENSORWRITEDELAYREAD:
                     if (bySensorID == objSensor.oCAAZL161.SensorID)
                     {
                         CalcAndStoredMag(byMemoryMap);

@@ -966,6 +966,12 @@ namespace BMM150
             Append = 1,
             OverWrite
         }
+        /// <summary>Whether the sensor takes part in streaming (the second general streaming setting).</summary>
+        public enum ESensorStatus : byte
+        {
+            Absent = 0,
+            Present = 1
+        }
         #endregion
 
     }

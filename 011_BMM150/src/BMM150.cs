@@ -12,7 +12,7 @@ using VelviRex;
 using DralaDor;
 using PrilaVo;
 using GarmeZo;
-using BMM150.Properties;
+using Syncfusion.Windows.Forms;
 using BaseMasterView;
 using GenericControls;
 using System.Reflection;

@@ -1,9 +1,6 @@
 using PrilaVo;
 using BraviTra;
-using BRIVONORDataLog;
 using GarmeZo;
-using GarmeZo.Commands;
-using GarmeZo.Protocol.Messages;
 using DralaDor;
 using RenviBex;
 using GenericControls;
@@ -162,7 +159,7 @@ namespace BMM150
         {
             switch (byFeature)
             {
-                case (byte)ESensorGenralSetting.EGeneralSettingASW:
+                case (byte)ECommandFeature.ASW:
                     switch (usValues[1])
                     {
                         case 0:
@@ -194,7 +191,7 @@ namespace BMM150
                             break;
                     }
                     break;
-                case (byte)ESensorGenralSetting.EGeneralSettingIODir:
+                case (byte)ECommandFeature.IODIR:
                     switch (usValues[1])
                     {
                         case 0:
@@ -226,7 +223,7 @@ namespace BMM150
                             break;
                     }
                     break;
-                case (byte)ESensorGenralSetting.EGeneralSettingIOPin:
+                case (byte)ECommandFeature.IO:
 
                     switch (usValues[1])
                     {
@@ -259,26 +256,26 @@ namespace BMM150
                             break;
                     }
                     break;
-                case (byte)ESensorGenralSetting.EGeneralSettingSpiMode:
+                case (byte)ECommandFeature.SPIMODE:
                     // The value is cast straight to the enum with no range check, so an unknown
                     // code is stored as an undefined enum value.
                     DralaDor.CInterfaceSelection.SPIMODE = (GarmeZo.ESPIMode)usValues[1];
                     break;
-                case (byte)ESensorGenralSetting.EGeneralSettingSpiLength:
+                case (byte)ECommandFeature.SPILENGTH:
                     DralaDor.CInterfaceSelection.SPILength = (GarmeZo.ESPILength)usValues[1];
                     break;
-                case (byte)ESensorGenralSetting.EGeneralSettingSpeed:
+                case (byte)ECommandFeature.SPISPEED:
                     DralaDor.CInterfaceSelection.SPISPEED = (GarmeZo.ESPISpeed)usValues[1];
                     break;
-                case (byte)ESensorGenralSetting.EGeneralsettingSpeedI2C:
+                case (byte)ECommandFeature.I2CSPEED:
                     DralaDor.CInterfaceSelection.I2CSPEED = (GarmeZo.EI2CSpeed)usValues[1];
                     break;
-                case (byte)ESensorGenralSetting.EGeneralSettingSPI:
+                case (byte)ECommandFeature.SPISETTINGS:
                     DralaDor.CInterfaceSelection.SPIMODE = (GarmeZo.ESPIMode)usValues[1];
                     DralaDor.CInterfaceSelection.SPILength = (GarmeZo.ESPILength)usValues[2];
                     DralaDor.CInterfaceSelection.SPISPEED = (GarmeZo.ESPISpeed)usValues[3];
                     break;
-                case (byte)ESensorGenralSetting.EGeneralSettingAConfig:
+                case (byte)ECommandFeature.ADC:
                     DralaDor.CSensorGeneralSettings.AX = usValues[1];
                     DralaDor.CSensorGeneralSettings.AY = usValues[2];
                     DralaDor.CSensorGeneralSettings.AZ = usValues[3];
@@ -464,7 +461,7 @@ namespace BMM150
 
         private void btnWriteRegAcces_Click(object sender, EventArgs e)
         {
-            ((Asic)objSensor.oCAAZL161).Write((byte)registerAccess1.numAdressRegAccess.Value, (byte)registerAccess1.numDataRegAccess1.Value, GarmeZo.EWriteRespone.Expected);
+            ((Asic)objSensor.oCAAZL161).Write((byte)registerAccess1.numAdressRegAccess.Value, (byte)registerAccess1.numDataRegAccess1.Value, GarmeZo.EWriteRespone.WriteRead);
             // The address is kept together with the flag, so the response handler can tell that
             // this read or write came from register access.
             byRegisterAccess = (byte)registerAccess1.numAdressRegAccess.Value;
@@ -502,18 +499,18 @@ namespace BMM150
             magSamplingTime = CInterfaceSelection.CalculateSensorSamplingTime(((PrilaVo.Asic)objSensor.oCAAZL161).SelectedSensorInterface,
                 Convert.ToDouble(txtMagSamplingRate.DoubleValue), bMagSamples, bMagAswstate);
             // Feature 0x01 corresponds to Sensorid 0x01 in MagAsicStreaming.
-            GarmeZo.Protocol.Set.GeneralStreamingSettings(byFeature: 0x01, byStreaming: (byte)ESensorStatus.Present,
-                   SamplingTime: magSamplingTime.SamplingTime, bySamplingTimeUnits: magSamplingTime.timeInUnits);//1.Activate or deactivate the sensor, 2.Sets Magnetometer default or user defined sampling rate
+            GarmeZo.Protocol.Set.GeneralStreamingSettings(noofsensor: 0x01, noofpackets: (byte)ESensorStatus.Present,
+                   samplingtime: magSamplingTime.SamplingTime, samplingtimeunit: magSamplingTime.timeInUnits);//1.Activate or deactivate the sensor, 2.Sets Magnetometer default or user defined sampling rate
             baM050Plotter1.plotSetRangeXAxis(0, CInterfaceSelection.NumberOfSamples(magSamplingTime, bySecSpan));
             //Reset the Samples,decimation to the plotter for plotting the values continuously, without reseting the plotter samples count
             baM050Plotter1.PlotterResetSamples = (int)CInterfaceSelection.NumberOfSamples(magSamplingTime, sRespondto);//1.Range of X axis, 2.No of samples on X axis
             MagAsicStreaming(true);
-            GarmeZo.Protocol.Set.StartStopStreaming(byStreamingID: EStreamingFeature.Magnetometer, byStarStop: ESamples.EBurst);      // Start command
+            GarmeZo.Protocol.Set.StartStopStreaming(streamingfeature: EStreamingFeature.SensorStreaming, samples: ESamples.Infinite);      // Start command
         }
         private void MagAsicStreaming(bool bTransmitCommand)
         {
-            stracXYZASICDataSetToSend XYZASICDataSetToSend = new stracXYZASICDataSetToSend();
-            PrilaVo.SMagSensorDetails MagInfo = new SMagSensorDetails();
+            SMagStreamingSetting XYZASICDataSetToSend = new SMagStreamingSetting();
+            SMagSensorDetails MagInfo = new SMagSensorDetails();
             // ASIC specific fields       
             MagInfo.MagAddress = (byte)PrilaVo.CAAZL161.DeviceAddress;
             // With 9 data bytes, 0 status bytes and 1 interrupt, bMagSamples becomes 10.
@@ -521,15 +518,15 @@ namespace BMM150
             MagInfo.StatusRegisterAddress = 0x4A;
             MagInfo.StatusRegisterCount = 0;
             MagInfo.NoofInterrupts = 0x01;
-            MagInfo.Int1 = GarmeZo.MultiIO.MultiIO5;
-            XYZASICDataSetToSend.Sensorid = 0x01;
-            XYZASICDataSetToSend.ArrayLength = 0x0E; // Fixed value for this sensor
+            MagInfo.Int1 = GarmeZo.MultiIO.MultiIO_5;
+            XYZASICDataSetToSend.SensorID = 0x01;
+            XYZASICDataSetToSend.SensorCommandSize = 0x0E; // Fixed value for this sensor
             // A chip select is sent only over SPI. Over I2C the device address identifies the
             // sensor instead.
             if (((PrilaVo.Asic)objSensor.oCAAZL161).SelectedSensorInterface == ESensorInterface.SPI)// SPI
-                XYZASICDataSetToSend.SensorInterface = objSensor.oCAAZL161.ChipSelect;
+                XYZASICDataSetToSend.SensorInterface = (ESensorAndChipSelect)objSensor.oCAAZL161.ChipSelect;
             else
-                XYZASICDataSetToSend.SensorInterface = ESensorAndChipSelect.eNONE; // no selection
+                XYZASICDataSetToSend.SensorInterface = ESensorAndChipSelect.I2C; // no selection
 
             XYZASICDataSetToSend.AnalogSwitchState = ((PrilaVo.Asic)objSensor.oCAAZL161).AnalogSwitchState;
             XYZASICDataSetToSend.DeviceAddress = PrilaVo.CAAZL161.DeviceAddress; // Fixed value from xml 
@@ -578,7 +575,7 @@ namespace BMM150
             }
             else
             {
-              GarmeZo.Protocol.Set.StartStopStreaming(byStreamingID: EStreamingFeature.Magnetometer, byStarStop: ESamples.Stream_OFF);      //Stop Streaming
+              GarmeZo.Protocol.Set.StartStopStreaming(streamingfeature: EStreamingFeature.SensorStreaming, samples: ESamples.Stop);      //Stop Streaming
               bStart = false;
               baM050Interrupts1.ClearLEDStatus();
 

@@ -91,6 +91,52 @@ namespace PrilaVo
         public sbyte Tcs2TCR { get { return (sbyte)_regValue[0x70]; } }
         public byte Tcs1TCR { get { return _regValue[0x71]; } }
 
+        // The trim registers under the names the offset view binds to.
+        public sbyte DigX1Value { get { return XOffset; } }
+        public sbyte DigY1Value { get { return YOffset; } }
+        public short DigZ4Value { get { return DeltaRoverR; } }
+        public sbyte DigX2Value { get { return XGain; } }
+        public sbyte DigY2Value { get { return YGain; } }
+        public short DigZ2Value { get { return SVo; } }
+        public ushort DigZ1Value { get { return Si; } }
+        public ushort DigXYZ1Value { get { return R25; } }
+        public short DigZ3Value { get { return TCo; } }
+        public sbyte DigXY2Value { get { return Tcs2TCR; } }
+        public byte DigXY1Value { get { return Tcs1TCR; } }
+
+        // Interrupt enables (0x4D), interrupt and channel settings (0x4E), thresholds and repetitions.
+        public bool LowIntXEn { get { return Flag(0x4D, 0x01); } set { SetFlag(0x4D, 0x01, value); } }
+        public bool LowIntYEn { get { return Flag(0x4D, 0x02); } set { SetFlag(0x4D, 0x02, value); } }
+        public bool LowIntZEn { get { return Flag(0x4D, 0x04); } set { SetFlag(0x4D, 0x04, value); } }
+        public bool HighIntXEn { get { return Flag(0x4D, 0x08); } set { SetFlag(0x4D, 0x08, value); } }
+        public bool HighIntYEn { get { return Flag(0x4D, 0x10); } set { SetFlag(0x4D, 0x10, value); } }
+        public bool HighIntZEn { get { return Flag(0x4D, 0x20); } set { SetFlag(0x4D, 0x20, value); } }
+        public bool Overflow { get { return Flag(0x4D, 0x40); } set { SetFlag(0x4D, 0x40, value); } }
+        public bool OverrunIntEn { get { return Flag(0x4D, 0x80); } set { SetFlag(0x4D, 0x80, value); } }
+        public bool IntPolarityXEn { get { return Flag(0x4E, 0x01); } set { SetFlag(0x4E, 0x01, value); } }
+        public bool IntLatchEn { get { return Flag(0x4E, 0x02); } set { SetFlag(0x4E, 0x02, value); } }
+        public bool DRPolarity { get { return Flag(0x4E, 0x04); } set { SetFlag(0x4E, 0x04, value); } }
+        public bool ChannelXIntEn { get { return Flag(0x4E, 0x08); } set { SetFlag(0x4E, 0x08, value); } }
+        public bool ChannelYIntEn { get { return Flag(0x4E, 0x10); } set { SetFlag(0x4E, 0x10, value); } }
+        public bool ChannelZIntEn { get { return Flag(0x4E, 0x20); } set { SetFlag(0x4E, 0x20, value); } }
+        public bool IntEnablePinEn { get { return Flag(0x4E, 0x40); } set { SetFlag(0x4E, 0x40, value); } }
+        public bool DataReadyPinEn { get { return Flag(0x4E, 0x80); } set { SetFlag(0x4E, 0x80, value); } }
+        public byte LowThreshold { get { return _regValue[0x4F]; } set { SetField(0x4F, 0xFF, value); } }
+        public byte HighThreshold { get { return _regValue[0x50]; } set { SetField(0x50, 0xFF, value); } }
+        public byte RepetitionXY { get { return _regValue[0x51]; } set { SetField(0x51, 0xFF, value); } }
+        public byte RepetitionZ { get { return _regValue[0x52]; } set { SetField(0x52, 0xFF, value); } }
+        /// <summary>Thresholds in steps of 6 µT; nXY = 1 + 2 REPXY and nZ = 1 + REPZ repetitions.</summary>
+        public string LowThresholdValue { get { return LowThreshold * 6 + " µT"; } }
+        public string HighThresholdValue { get { return HighThreshold * 6 + " µT"; } }
+        public string XYRepetitionsValue { get { return 1 + 2 * RepetitionXY + " rep"; } }
+        public string ZRepetitionsValue { get { return 1 + RepetitionZ + " rep"; } }
+
+        // Production data of the extended trim area read with the CRC block (0x54..0x71).
+        public byte XCoordinate { get { return _regValue[0x60]; } }
+        public byte YCoordinate { get { return _regValue[0x61]; } }
+        public ushort WaferId { get { return (ushort)Word(0x66); } }
+        public string SensorId { get { return "0x" + _regValue[0x40].ToString("X2"); } }
+
         /// <summary>Takes the power mode from the power control bit and the operation mode bits.</summary>
         public void GetModeRegistersValue()
         {
