@@ -4,13 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.Windows.Forms.Grid;
 using System.Timers;
 using System.Threading;
 
-using BMP180.Resources;
 
-using GarmeZo.Protocol;
+using static GarmeZo.Protocol;
 using GarmeZo;
 using DralaDor;
 
@@ -84,11 +82,11 @@ namespace BMP180
         {
             switch (byFeature)
             {
-                case (byte)EFeatureID.FEATURE_ASW:
+                case (byte)ECommandFeature.ASW:
                     HandleAnalogSwitchStates(usValues);
                     break;
                 
-                case (byte)EFeatureID.FEATURE_IODIR:
+                case (byte)ECommandFeature.IODIR:
                     // For the IO features, index 1 holds the pin number 0..8 and index 0 holds its
                     // state. Other pin numbers are ignored.
                     switch (usValues[1])
@@ -123,7 +121,7 @@ namespace BMP180
                     }
                     break;
 
-                case (byte)EFeatureID.FEATURE_IOPIN:
+                case (byte)ECommandFeature.IO:
                     switch (usValues[1])
                     {
                         case 0:
@@ -156,18 +154,18 @@ namespace BMP180
                     }
                     break;
 
-                case (byte)EFeatureID.FEATURE_SPISPEED:
-                    CSensorGeneralSettings.oInterfaceSelection.SPISPEED = (ESPISpeed)usValues[1];
+                case (byte)ECommandFeature.SPISPEED:
+                    CInterfaceSelection.SPISPEED = (ESPISpeed)usValues[1];
                     break;
-                case (byte)EFeatureID.FEATURE_I2CSPEED:
-                    CSensorGeneralSettings.oInterfaceSelection.I2CSPEED = (EI2CSpeed)usValues[1];
+                case (byte)ECommandFeature.I2CSPEED:
+                    CInterfaceSelection.I2CSPEED = (EI2CSpeed)usValues[1];
                     break;
                 // The interface selection frame carries mode, length and speed in indexes 1..3.
                 // Index 0 is not read here.
-                case (byte)EFeatureID.FEATURE_INTERFACE_SELECTION:
-                    CSensorGeneralSettings.oInterfaceSelection.SPIMODE = (ESPIMode)usValues[1];
-                    CSensorGeneralSettings.oInterfaceSelection.SPILength = (ESPILength)usValues[2];
-                    CSensorGeneralSettings.oInterfaceSelection.SPISPEED = (ESPISpeed)usValues[3];
+                case (byte)ECommandFeature.INTERFACE:
+                    CInterfaceSelection.SPIMODE = (ESPIMode)usValues[1];
+                    CInterfaceSelection.SPILength = (ESPILength)usValues[2];
+                    CInterfaceSelection.SPISPEED = (ESPISpeed)usValues[3];
                     break;
                 case (byte)EFeatureID.FEATURE_CONFIGURATION_TIME:
                     CSensorGeneralSettings.IEC_I2C_BYTE = (byte)usValues[1];
@@ -817,7 +815,7 @@ namespace BMP180
             else
             {
                 //Stop Streaming
-                Set.StartStopStreaming((EStreamingFeature)6, ESamples._0, (CommandHeaderType)0xAA);
+                Set.StartStopStreaming((EStreamingFeature)6, ESamples.Stop, (CommandHeaderType)0xAA);
                 
                 m_blStartButtonClicked = false;
                 
@@ -870,14 +868,14 @@ namespace BMP180
             // started after this sequence.
             PressureStreamingSettings(false);
             UpdateSamplingTime();
-            Set.GeneralStreamingSettings((byte)1, (byte)1, byPressN, ESamplingTimeUnit.USB_UNIT_IN_MSEC, (CommandHeaderType)0xAA);
+            Set.GeneralStreamingSettings((byte)1, (byte)1, byPressN, ESamplingTimeUnit.MilliSecond, (CommandHeaderType)0xAA);
             PressureStreamingSettings(true);           
-            Set.StartStopStreaming((EStreamingFeature)6, ESamples._255, (CommandHeaderType)0xAA);
+            Set.StartStopStreaming((EStreamingFeature)6, ESamples.Infinite, (CommandHeaderType)0xAA);
             // The x-axis spans the visible window in samples, while the reset count below spans
             // the ring-buffer duration. Both depend on SamplingTime, so UpdateSamplingTime must
             // run first.
-            PressurePlotter.plotSetRangeXAxis(0, NumberOfSamples(SamplingTime, Seconds));
-            TemperaturePlotter.plotSetRangeXAxis(0, NumberOfSamples(SamplingTime, Seconds));
+            PressurePlotter.plotSetRangeXAxis(0d, NumberOfSamples(SamplingTime, Seconds));
+            TemperaturePlotter.plotSetRangeXAxis(0d, NumberOfSamples(SamplingTime, Seconds));
             PressurePlotter.PlotterResetSamples = (NumberOfSamples(SamplingTime, Ringbufferduration));
             TemperaturePlotter.PlotterResetSamples = (NumberOfSamples(SamplingTime, Ringbufferduration));
         }
@@ -962,7 +960,7 @@ namespace BMP180
                 if (digits > 2)
                 {
                     time.SamplingTime = (UInt16)Math.Round(dTime);
-                    time.timeInUnits = ESamplingTimeUnit.USB_UNIT_IN_MSEC;
+                    time.timeInUnits = ESamplingTimeUnit.MilliSecond;
                 }
                 else if (digits == 2)
                 {
@@ -971,14 +969,14 @@ namespace BMP180
                     if (dTime * 1000 > 0xFFFF)
                     {
                         time.SamplingTime = (UInt16)Math.Round(dTime);
-                        time.timeInUnits = ESamplingTimeUnit.USB_UNIT_IN_MSEC;
+                        time.timeInUnits = ESamplingTimeUnit.MilliSecond;
                     }
                     else
                     {
                         // This cast truncates instead of rounding. Times on the 0.25 ms grid give
                         // exact integers, for example 12.75 ms gives 12750 µs.
                         time.SamplingTime = (UInt16)(dTime * 1000);
-                        time.timeInUnits = ESamplingTimeUnit.USB_UNIT_IN_USEC;
+                        time.timeInUnits = ESamplingTimeUnit.MicroSecond;
                     }
                 }
                 else
@@ -987,14 +985,14 @@ namespace BMP180
                     // microsecond count always fits in 16 bits. For example, 1.25 ms is sent as
                     // 1250 µs.
                     time.SamplingTime = (UInt16)(dTime * 1000);
-                    time.timeInUnits = ESamplingTimeUnit.USB_UNIT_IN_USEC;
+                    time.timeInUnits = ESamplingTimeUnit.MicroSecond;
                 }
             }
             else
             {
                 // Whole-ms values are sent in ms. The cast wraps for values above 65535.
                 time.SamplingTime = (UInt16)Math.Round(dTime);
-                time.timeInUnits = ESamplingTimeUnit.USB_UNIT_IN_MSEC;
+                time.timeInUnits = ESamplingTimeUnit.MilliSecond;
             }
             return time;
         }

@@ -24,10 +24,10 @@ namespace BMP180
             // of the structure.
             PressureSettings.SensorCommandSize = 19;
 
-            PressureSettings.SensorInterface = GarmeZo.ESensorAndChipSelect.I2CPullupSEL1;
-            PressureSettings.SensorInterface1 = GarmeZo.ESensorAndChipSelect.ChipSelect1;
+            PressureSettings.SensorInterface = GarmeZo.ESensorAndChipSelect.I2C;
+            PressureSettings.SensorInterface1 = GarmeZo.ESensorAndChipSelect.ChipSelectSensor;
 
-            PressureSettings.AnalogSwitchState = GarmeZo.EONOFF.Off;
+            PressureSettings.AnalogSwitchState = GarmeZo.EONOFF.OFF;
             //To compare the ASW state with the radio button
             bPressAswState = (byte)PressureSettings.AnalogSwitchState;
             // The control register 0xF4 receives UTControlRegisterData for a temperature
@@ -40,7 +40,7 @@ namespace BMP180
             // 0x2E starts the temperature (UT) conversion, which always waits 5 ms no matter the
             // oversampling setting.
             PressureSettings.UTControlRegisterData = 0x2E;
-            PressureSettings.UTWaitTime = GarmeZo.EUTTime.Ms5;
+            PressureSettings.UTWaitTime = GarmeZo.EUTTime.WaitTime5ms;
 
             {
                 // GCDUT holds the GCD of the 5 ms UT wait and the UP wait chosen in CalculateUPUT,
@@ -53,29 +53,29 @@ namespace BMP180
                 // The cast to ushort drops any fraction, which never occurs here since both inputs
                 // are whole numbers of milliseconds.
                 PressureSettings.GCDTime = (ushort)GCDUT;
-                PressureSettings.GCDTimeUnits = GarmeZo.ESamplingTimeUnit.s;
+                PressureSettings.GCDTimeUnits = GarmeZo.ESamplingTimeUnit.Second;
                 // Add the ODR End of Conversion Output.
-                PressureSettings.EndOfConversionoutput = GarmeZo.MultiIO.DIO2;
+                PressureSettings.EndOfConversionoutput = GarmeZo.MultiIO.MultiIO_2;
                 //// Get the Integration time entered
                 if (_pressureSamplingTime.SamplingTime < 1)
                 {
                     // Sampling times below 1 are sent as milliseconds, so 0.5 becomes 500 ms; the
                     // cast truncates, so 0.0005 becomes 0.
                     PressureSettings.SamplingTime = (ushort)(_pressureSamplingTime.SamplingTime * 1000);
-                    PressureSettings.SamplingTimeUnits = GarmeZo.ESamplingTimeUnit.ms;
+                    PressureSettings.SamplingTimeUnits = GarmeZo.ESamplingTimeUnit.MilliSecond;
                 }
                 else
                 {
                     // Values of 1 or more are passed through unchanged, and the unit follows
                     // timeInUnits, with anything other than seconds sent as ms.
                     PressureSettings.SamplingTime = _pressureSamplingTime.SamplingTime;
-                    if (_pressureSamplingTime.timeInUnits == GarmeZo.ESamplingTimeUnit.s)
+                    if (_pressureSamplingTime.timeInUnits == GarmeZo.ESamplingTimeUnit.Second)
                     {
-                        PressureSettings.SamplingTimeUnits = GarmeZo.ESamplingTimeUnit.s;
+                        PressureSettings.SamplingTimeUnits = GarmeZo.ESamplingTimeUnit.Second;
                     }
                     else
                     {
-                        PressureSettings.SamplingTimeUnits = GarmeZo.ESamplingTimeUnit.ms;
+                        PressureSettings.SamplingTimeUnits = GarmeZo.ESamplingTimeUnit.MilliSecond;
                     }
                 }
 
@@ -98,24 +98,24 @@ namespace BMP180
             {
                 case 0:
 
-                    pressuresettings.UPWaitTime = GarmeZo.EUPTime.Ms5;
+                    pressuresettings.UPWaitTime = GarmeZo.EUPTime.WaitTime5ms;
                     pressuresettings.UPControlRegisterData = 0x34;
                     GCDofUPUT = CalculateGCD(5, 5);
                     break;
                 case 1:
-                    pressuresettings.UPWaitTime = GarmeZo.EUPTime.Ms8;
+                    pressuresettings.UPWaitTime = GarmeZo.EUPTime.WaitTime8ms;
                     pressuresettings.UPControlRegisterData = 0x74;
                     GCDofUPUT = CalculateGCD(5, 8);
                     break;
                 case 2:
-                    pressuresettings.UPWaitTime = GarmeZo.EUPTime.Ms13;
+                    pressuresettings.UPWaitTime = GarmeZo.EUPTime.WaitTime13ms;
                     pressuresettings.UPControlRegisterData = 0xB4;
                     GCDofUPUT = CalculateGCD(5, 13);
                     break;
                 // Every index above 2, and also -1 when nothing is selected, falls here and uses
                 // the longest 26 ms wait with 0xF4.
                 default:
-                    pressuresettings.UPWaitTime = GarmeZo.EUPTime.Ms26;
+                    pressuresettings.UPWaitTime = GarmeZo.EUPTime.WaitTime26ms;
                     pressuresettings.UPControlRegisterData = 0xF4;
                     GCDofUPUT = CalculateGCD(5, 26);
                     break;
@@ -226,7 +226,7 @@ namespace BMP180
             }
 
             //  for not show PRESS_LSB/MSB indicators
-            objSensor.oCAAZO291.Write(addr, data, GarmeZo.EWriteRespone.NoResponse);
+            objSensor.oCAAZO291.Write(addr, data, GarmeZo.EWriteRespone.WriteOnly);
 
 
 
@@ -369,11 +369,11 @@ namespace BMP180
             AssignNameToDial(panDial, modeForDisplay.ToString());
             switch (Mode)
             {
-                case (byte)Modes.Altitude:
+                case (byte)Modes.Altimeter:
                     AssignNameToDial(panPressurePlot, "Altitude");
                     plotterToolStripMenuItem.Text = " Altitude";
                     //To change the mode of data plot in the selection plotter
-                    objSensor.oCAAZO291.oCAAZO291STR.PlotterMode = PrilaVo.CAAZO291STR.SensorMode.Altitude;
+                    objSensor.oCAAZO291.oCAAZO291STR.PlotterMode = PrilaVo.CAAZO291STR.SensorMode.AltiMeter;
 
                     // Altitude only offers meter and feet, so the third unit item (PSI) is removed
                     // when it is present.
@@ -383,7 +383,7 @@ namespace BMP180
                     }
                     unit1.Text = "Meter";
                     unit2.Text = "Feet";
-                    if (AltitudeUnit == (byte)EAltitudeUnit.Meter)
+                    if (AltitudeUnit == (byte)Altitudeunits.Meter)
                     {
                         unit1.Checked = true;
                         unit2.Checked = false;
@@ -394,12 +394,12 @@ namespace BMP180
                         unit2.Checked = true;
                     }
                     break;
-                case (byte)Modes.SeaLevelPressure:
+                case (byte)Modes.Barometer:
                     AssignNameToDial(panPressurePlot, "Pressure");
                     //for changing the plotter name in the graphing properties
                     plotterToolStripMenuItem.Text = "Pressure";
                     //To change the mode of data plot in the selection plotter
-                    objSensor.oCAAZO291.oCAAZO291STR.PlotterMode = PrilaVo.CAAZO291STR.SensorMode.SeaLevelPressure;
+                    objSensor.oCAAZO291.oCAAZO291STR.PlotterMode = PrilaVo.CAAZO291STR.SensorMode.BaroMeter;
                     // The pressure modes need the third unit; it is added again only when it is
                     // missing, so the item is never listed twice.
                     if (GraphDisplayUnit.Items.Count < 3)
@@ -409,13 +409,13 @@ namespace BMP180
                     }
                     unit1.Text = "hPa";
                     unit2.Text = "mmHg";
-                    if (SeaLevelPressureUnit == (byte)EPressureSeaLevelUnit.hPa)
+                    if (SeaLevelPressureUnit == (byte)Pressureunits.hpa)
                     {
                         unit1.Checked = true;
                         unit2.Checked = false;
                         unit3.Checked = false;
                     }
-                    else if (SeaLevelPressureUnit == (byte)EPressureSeaLevelUnit.mmHg)
+                    else if (SeaLevelPressureUnit == (byte)Pressureunits.mmHg)
                     {
                         unit1.Checked = false;
                         unit2.Checked = true;
@@ -429,11 +429,11 @@ namespace BMP180
                     }
 
                     break;
-                case (byte)Modes.AbsolutePressure:
+                case (byte)Modes.Manometer:
                     AssignNameToDial(panPressurePlot, "Pressure");
                     plotterToolStripMenuItem.Text = "Pressure";
                     //To change the mode of data plot in the selection plotter
-                    objSensor.oCAAZO291.oCAAZO291STR.PlotterMode = PrilaVo.CAAZO291STR.SensorMode.AbsolutePressure;
+                    objSensor.oCAAZO291.oCAAZO291STR.PlotterMode = PrilaVo.CAAZO291STR.SensorMode.ManoMeter;
                     if (GraphDisplayUnit.Items.Count < 3)
                     {
                         GraphDisplayUnit.Items.Add(unit3);
@@ -441,13 +441,13 @@ namespace BMP180
                     }
                     unit1.Text = "hPa";
                     unit2.Text = "mmHg";
-                    if (AbsolutePressureUnit == (byte)EPressureAbsoluteUnit.hPa)
+                    if (AbsolutePressureUnit == (byte)Pressureunits.hpa)
                     {
                         unit1.Checked = true;
                         unit2.Checked = false;
                         unit3.Checked = false;
                     }
-                    else if (AbsolutePressureUnit == (byte)EPressureAbsoluteUnit.mmHg)
+                    else if (AbsolutePressureUnit == (byte)Pressureunits.mmHg)
                     {
                         unit1.Checked = false;
                         unit2.Checked = true;
@@ -487,10 +487,10 @@ namespace BMP180
             // Altitude has no third unit, so in that mode only the check marks change here.
             switch (Mode)
             {
-                case (byte)Modes.SeaLevelPressure:
+                case (byte)Modes.Barometer:
                     cmbSealevelpressure.SelectedIndex = 2;
                     break;
-                case (byte)Modes.AbsolutePressure:
+                case (byte)Modes.Manometer:
                     cmbAbsolutepressure.SelectedIndex = 2;
                     break;
             }
@@ -504,13 +504,13 @@ namespace BMP180
             unit3.Checked = false;
             switch (Mode)
             {
-                case (byte)Modes.Altitude:
+                case (byte)Modes.Altimeter:
                     cmbAbsolutealtitude.SelectedIndex = 1;
                     break;
-                case (byte)Modes.SeaLevelPressure:
+                case (byte)Modes.Barometer:
                     cmbSealevelpressure.SelectedIndex = 1;
                     break;
-                case (byte)Modes.AbsolutePressure:
+                case (byte)Modes.Manometer:
                     cmbAbsolutepressure.SelectedIndex = 1;
                     break;
             }
@@ -524,13 +524,13 @@ namespace BMP180
             unit3.Checked = false;
             switch (Mode)
             {
-                case (byte)Modes.Altitude:
+                case (byte)Modes.Altimeter:
                     cmbAbsolutealtitude.SelectedIndex = 0;
                     break;
-                case (byte)Modes.SeaLevelPressure:
+                case (byte)Modes.Barometer:
                     cmbSealevelpressure.SelectedIndex = 0;
                     break;
-                case (byte)Modes.AbsolutePressure:
+                case (byte)Modes.Manometer:
                     cmbAbsolutepressure.SelectedIndex = 0;
                     break;
             }
@@ -574,8 +574,8 @@ namespace BMP180
             float value = 0;
             switch (Mode)
             {
-                case (byte)Modes.Altitude:
-                    if (AltitudeUnit == (byte)EAltitudeUnit.Meter)
+                case (byte)Modes.Altimeter:
+                    if (AltitudeUnit == (byte)Altitudeunits.Meter)
                     {
                         PressurePlot.YAxes["Y-Axis 2"].TitleText = "Altitude - meter";
                         value = Convert.ToSingle(objSensor.oCAAZO291.oCAAZO291STR.Absolutealtitudeinm);
@@ -586,35 +586,35 @@ namespace BMP180
                         value = Convert.ToSingle(objSensor.oCAAZO291.oCAAZO291STR.Absolutealtitudeinfeet);
                     }
                     break;
-                case (byte)Modes.SeaLevelPressure:
-                    if (SeaLevelPressureUnit == (byte)EPressureSeaLevelUnit.hPa)
+                case (byte)Modes.Barometer:
+                    if (SeaLevelPressureUnit == (byte)Pressureunits.hpa)
                     {
                         PressurePlot.YAxes["Y-Axis 2"].TitleText = "Pressure at Sea Level - hPa";
                         value = Convert.ToSingle(objSensor.oCAAZO291.oCAAZO291STR.SeaLevelPressureinhpa);
                     }
-                    else if (SeaLevelPressureUnit == (byte)EPressureSeaLevelUnit.mmHg)
+                    else if (SeaLevelPressureUnit == (byte)Pressureunits.mmHg)
                     {
                         PressurePlot.YAxes["Y-Axis 2"].TitleText = "Pressure at Sea Level - mmHg";
                         value = Convert.ToSingle(objSensor.oCAAZO291.oCAAZO291STR.SeaLevelPressureinmmhg);
                     }
-                    else if (SeaLevelPressureUnit == (byte)EPressureSeaLevelUnit.PSI)
+                    else if (SeaLevelPressureUnit == (byte)Pressureunits.PSI)
                     {
                         PressurePlot.YAxes["Y-Axis 2"].TitleText = "Pressure at Sea Level - PSI";
                         value = Convert.ToSingle(objSensor.oCAAZO291.oCAAZO291STR.SeaLevelPressureinpsi);
                     }
                     break;
-                case (byte)Modes.AbsolutePressure:
-                    if (AbsolutePressureUnit == (byte)EPressureAbsoluteUnit.hPa)
+                case (byte)Modes.Manometer:
+                    if (AbsolutePressureUnit == (byte)Pressureunits.hpa)
                     {
                         PressurePlot.YAxes["Y-Axis 2"].TitleText = "Absolute Pressure - hPa";
                         value = Convert.ToSingle(objSensor.oCAAZO291.oCAAZO291STR.PressureinhPa);
                     }
-                    else if (AbsolutePressureUnit == (byte)EPressureAbsoluteUnit.mmHg)
+                    else if (AbsolutePressureUnit == (byte)Pressureunits.mmHg)
                     {
                         PressurePlot.YAxes["Y-Axis 2"].TitleText = "Absolute Pressure - mmHg";
                         value = Convert.ToSingle(objSensor.oCAAZO291.oCAAZO291STR.PressureinmmHg);
                     }
-                    else if (AbsolutePressureUnit == (byte)EPressureAbsoluteUnit.PSI)
+                    else if (AbsolutePressureUnit == (byte)Pressureunits.PSI)
                     {
                         PressurePlot.YAxes["Y-Axis 2"].TitleText = "Absolute Pressure - PSI";
                         value = Convert.ToSingle(objSensor.oCAAZO291.oCAAZO291STR.PressureinPSI);
@@ -642,17 +642,17 @@ namespace BMP180
         private void UpdateTemperaturePlotter()
         {
             float value = 0;
-            if (TemperatureUnit == (byte)ETemperatureUnit.Celcius)
+            if (TemperatureUnit == (byte)Tempertureunits.Celcius)
             {
                 TemperaturePlot.YAxes["Y-Axis 2"].TitleText = "Temperature - " + "\u00B0" + "C";
                 value = Convert.ToSingle(objSensor.oCAAZO291.oCAAZO291STR.Temperatureindegc);
             }
-            else if (TemperatureUnit == (byte)ETemperatureUnit.Fahrenheit)
+            else if (TemperatureUnit == (byte)Tempertureunits.Farenheit)
             {
                 TemperaturePlot.YAxes["Y-Axis 2"].TitleText = "Temperature - " + "\u00B0" + "F";
                 value = Convert.ToSingle(objSensor.oCAAZO291.oCAAZO291STR.Temperatureindegf);
             }
-            else if (TemperatureUnit == (byte)ETemperatureUnit.Kelvin)
+            else if (TemperatureUnit == (byte)Tempertureunits.Kelvin)
             {
                 TemperaturePlot.YAxes["Y-Axis 2"].TitleText = "Temperature - " + "K";
                 value = Convert.ToSingle(objSensor.oCAAZO291.oCAAZO291STR.Temperatureinkelvin);
@@ -681,15 +681,15 @@ namespace BMP180
             float value = 0;
             switch (Mode)
             {
-                case (byte)Modes.Altitude:
-                    if (AltitudeUnit == (byte)EAltitudeUnit.Meter)
+                case (byte)Modes.Altimeter:
+                    if (AltitudeUnit == (byte)Altitudeunits.Meter)
                     {
                         max = 9;
                         min = -5;
                         value = (float)Convert.ToDouble(objSensor.oCAAZO291.oCAAZO291STR.Absolutealtitudeinm) / 100;
                         analogDisplay.DialType = _listOfDialNames[0];
                     }
-                    else if (AltitudeUnit == (byte)EAltitudeUnit.Feet)
+                    else if (AltitudeUnit == (byte)Altitudeunits.Feet)
                     {
                         max = 40;
                         min = -5;
@@ -697,22 +697,22 @@ namespace BMP180
                         analogDisplay.DialType = _listOfDialNames[1];
                     }
                     break;
-                case (byte)Modes.SeaLevelPressure:
-                    if (SeaLevelPressureUnit == (byte)EPressureSeaLevelUnit.hPa)
+                case (byte)Modes.Barometer:
+                    if (SeaLevelPressureUnit == (byte)Pressureunits.hpa)
                     {
                         max = 1080;
                         min = 920;
                         value = (float)Convert.ToDouble(objSensor.oCAAZO291.oCAAZO291STR.SeaLevelPressureinhpa);
                         analogDisplay.DialType = _listOfDialNames[2];
                     }
-                    else if (SeaLevelPressureUnit == (byte)EPressureSeaLevelUnit.mmHg)
+                    else if (SeaLevelPressureUnit == (byte)Pressureunits.mmHg)
                     {
                         max = 810;
                         min = 650;
                         value = (float)Convert.ToDouble(objSensor.oCAAZO291.oCAAZO291STR.SeaLevelPressureinmmhg);
                         analogDisplay.DialType = _listOfDialNames[3];
                     }
-                    else if (SeaLevelPressureUnit == (byte)EPressureSeaLevelUnit.PSI)
+                    else if (SeaLevelPressureUnit == (byte)Pressureunits.PSI)
                     {
                         max = 20;
                         min = 0;
@@ -720,22 +720,22 @@ namespace BMP180
                         analogDisplay.DialType = _listOfDialNames[4];
                     }
                     break;
-                case (byte)Modes.AbsolutePressure:
-                    if (AbsolutePressureUnit == (byte)EPressureAbsoluteUnit.hPa)
+                case (byte)Modes.Manometer:
+                    if (AbsolutePressureUnit == (byte)Pressureunits.hpa)
                     {
                         max = 1100;
                         min = 300;
                         value = (float)Convert.ToDouble(objSensor.oCAAZO291.oCAAZO291STR.PressureinhPa);
                         analogDisplay.DialType = _listOfDialNames[5];
                     }
-                    else if (AbsolutePressureUnit == (byte)EPressureAbsoluteUnit.mmHg)
+                    else if (AbsolutePressureUnit == (byte)Pressureunits.mmHg)
                     {
                         max = 825;
                         min = 225;
                         value = (float)Convert.ToDouble(objSensor.oCAAZO291.oCAAZO291STR.PressureinmmHg);
                         analogDisplay.DialType = _listOfDialNames[6];
                     }
-                    else if (AbsolutePressureUnit == (byte)EPressureAbsoluteUnit.PSI)
+                    else if (AbsolutePressureUnit == (byte)Pressureunits.PSI)
                     {
                         max = 20;
                         min = 0;
@@ -766,7 +766,7 @@ namespace BMP180
             byte tempAsl = AltitudeUnit;
             AltitudeUnit = (byte)cmbAbsolutealtitude.SelectedIndex;
             UpdateAnalogDial();
-            if (Mode == (byte)Modes.Altitude)
+            if (Mode == (byte)Modes.Altimeter)
             {
                 UpdateGraph();
             }
@@ -777,11 +777,11 @@ namespace BMP180
                 headerexportneeded = true;
                 switch (tempunit)
                 {
-                    case (byte)EAltitudeUnit.Meter:
+                    case (byte)Altitudeunits.Meter:
                         unit1.Checked = true;
                         unit2.Checked = false;
                         break;
-                    case (byte)EAltitudeUnit.Feet:
+                    case (byte)Altitudeunits.Feet:
                         unit1.Checked = false;
                         unit2.Checked = true;
                         break;
@@ -790,7 +790,7 @@ namespace BMP180
                 if (txtAbsolutealtitude.Text.Length > 0)
                 {
                     // Altitude text is hidden with "---" while the mode is absolute pressure.
-                    if (Mode == (byte)Modes.AbsolutePressure)
+                    if (Mode == (byte)Modes.Manometer)
                     {
                         txtAbsolutealtitude.Text = "---";
                     }
@@ -798,10 +798,10 @@ namespace BMP180
                     {
                         switch (tempunit)
                         {
-                            case (byte)EAltitudeUnit.Meter:
+                            case (byte)Altitudeunits.Meter:
                                 txtAbsolutealtitude.Text = objSensor.oCAAZO291.oCAAZO291STR.Absolutealtitudeinm;
                                 break;
-                            case (byte)EAltitudeUnit.Feet:
+                            case (byte)Altitudeunits.Feet:
                                 txtAbsolutealtitude.Text = objSensor.oCAAZO291.oCAAZO291STR.Absolutealtitudeinfeet;
                                 break;
                         }
@@ -820,7 +820,7 @@ namespace BMP180
             byte tempAsl = AbsolutePressureUnit;
             AbsolutePressureUnit = (byte)cmbAbsolutepressure.SelectedIndex;
             UpdateAnalogDial();
-            if (Mode == (byte)Modes.AbsolutePressure)
+            if (Mode == (byte)Modes.Manometer)
             {
                 UpdateGraph();
             }
@@ -828,13 +828,13 @@ namespace BMP180
             {
                 txtAbsolutepressure.Text = txtAbsolutepressure.Text.Trim();
                 headerexportneeded = true;
-                if (AbsolutePressureUnit == (byte)EPressureAbsoluteUnit.hPa)
+                if (AbsolutePressureUnit == (byte)Pressureunits.hpa)
                 {
                     unit1.Checked = true;
                     unit2.Checked = false;
                     unit3.Checked = false;
                 }
-                else if (AbsolutePressureUnit == (byte)EPressureAbsoluteUnit.mmHg)
+                else if (AbsolutePressureUnit == (byte)Pressureunits.mmHg)
                 {
                     unit1.Checked = false;
                     unit2.Checked = true;
@@ -852,13 +852,13 @@ namespace BMP180
                 {
                     switch (tempunit)
                     {
-                        case (byte)EPressureAbsoluteUnit.hPa:
+                        case (byte)Pressureunits.hpa:
                             txtAbsolutepressure.Text = objSensor.oCAAZO291.oCAAZO291STR.PressureinhPa;
                             break;
-                        case (byte)EPressureAbsoluteUnit.mmHg:
+                        case (byte)Pressureunits.mmHg:
                             txtAbsolutepressure.Text = objSensor.oCAAZO291.oCAAZO291STR.PressureinmmHg;
                             break;
-                        case (byte)EPressureAbsoluteUnit.PSI:
+                        case (byte)Pressureunits.PSI:
                             txtAbsolutepressure.Text = objSensor.oCAAZO291.oCAAZO291STR.PressureinPSI;
                             break;
 
@@ -881,7 +881,7 @@ namespace BMP180
             byte tempAsl = SeaLevelPressureUnit;
             SeaLevelPressureUnit = (byte)cmbSealevelpressure.SelectedIndex;
             UpdateAnalogDial();
-            if (Mode == (byte)Modes.SeaLevelPressure)
+            if (Mode == (byte)Modes.Barometer)
             {
                 UpdateGraph();
             }
@@ -889,13 +889,13 @@ namespace BMP180
             {
                 txtSealevelpressure.Text = txtSealevelpressure.Text.Trim();
                 headerexportneeded = true;
-                if (SeaLevelPressureUnit == (byte)EPressureSeaLevelUnit.hPa)
+                if (SeaLevelPressureUnit == (byte)Pressureunits.hpa)
                 {
                     unit1.Checked = true;
                     unit2.Checked = false;
                     unit3.Checked = false;
                 }
-                else if (SeaLevelPressureUnit == (byte)EPressureSeaLevelUnit.mmHg)
+                else if (SeaLevelPressureUnit == (byte)Pressureunits.mmHg)
                 {
                     unit1.Checked = false;
                     unit2.Checked = true;
@@ -912,7 +912,7 @@ namespace BMP180
                 {
                     // Sea-level pressure text is hidden with "---" while the mode is absolute
                     // pressure.
-                    if (Mode == (byte)Modes.AbsolutePressure)
+                    if (Mode == (byte)Modes.Manometer)
                     {
                         txtSealevelpressure.Text = "---";
                     }
@@ -920,13 +920,13 @@ namespace BMP180
                     {
                         switch (tempunit)
                         {
-                            case (byte)EPressureSeaLevelUnit.hPa:
+                            case (byte)Pressureunits.hpa:
                                 txtSealevelpressure.Text = objSensor.oCAAZO291.oCAAZO291STR.SeaLevelPressureinhpa;
                                 break;
-                            case (byte)EPressureSeaLevelUnit.mmHg:
+                            case (byte)Pressureunits.mmHg:
                                 txtSealevelpressure.Text = objSensor.oCAAZO291.oCAAZO291STR.SeaLevelPressureinmmhg;
                                 break;
-                            case (byte)EPressureSeaLevelUnit.PSI:
+                            case (byte)Pressureunits.PSI:
                                 txtSealevelpressure.Text = objSensor.oCAAZO291.oCAAZO291STR.SeaLevelPressureinpsi;
                                 break;
                         }
@@ -951,17 +951,17 @@ namespace BMP180
                 headerexportneeded = true;
                 switch (TemperatureUnit)
                 {
-                    case (byte)ETemperatureUnit.Celcius:
+                    case (byte)Tempertureunits.Celcius:
                         Kelvin.Checked = false;
                         Celcius.Checked = true;
                         Farenheit.Checked = false;
                         break;
-                    case (byte)ETemperatureUnit.Fahrenheit:
+                    case (byte)Tempertureunits.Farenheit:
                         Kelvin.Checked = false;
                         Celcius.Checked = false;
                         Farenheit.Checked = true;
                         break;
-                    case (byte)ETemperatureUnit.Kelvin:
+                    case (byte)Tempertureunits.Kelvin:
                         Kelvin.Checked = true;
                         Celcius.Checked = false;
                         Farenheit.Checked = false;
@@ -972,13 +972,13 @@ namespace BMP180
                 {
                     switch (tempunit)
                     {
-                        case (byte)ETemperatureUnit.Celcius:
+                        case (byte)Tempertureunits.Celcius:
                             txtAbsolutetemperature.Text = objSensor.oCAAZO291.oCAAZO291STR.Temperatureindegc;
                             break;
-                        case (byte)ETemperatureUnit.Fahrenheit:
+                        case (byte)Tempertureunits.Farenheit:
                             txtAbsolutetemperature.Text = objSensor.oCAAZO291.oCAAZO291STR.Temperatureindegf;
                             break;
-                        case (byte)ETemperatureUnit.Kelvin:
+                        case (byte)Tempertureunits.Kelvin:
                             txtAbsolutetemperature.Text = objSensor.oCAAZO291.oCAAZO291STR.Temperatureinkelvin;
                             break;
 

@@ -9,11 +9,7 @@ using PRILAVO;
 using LorveZo;
 using VelviRex;
 using BaseMasterView;
-using BaseMasterView.ViewManager;
-using BMP180.ViewManager;
 using Iocomp.Instrumentation.Plotting;
-using Iocomp.WinForms.Editors;
-using Iocomp.Delegates;
 
 namespace BMP180
 {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 
-using DRALADOR;
+using DralaDor;
 using GarmeZo;
 using BaseMasterView;
 namespace BMP180
@@ -48,12 +48,12 @@ namespace BMP180
 
                 if (userControlCalibration.rdbtnRefseapressure.Checked)
                 {
-                    userControlCalibration.btnSearch.BackgroundImage = BMP180.Properties.Resources.search02_off;
+                    userControlCalibration.btnSearch.BackgroundImage = Properties.Resources.search02_off;
                     userControlCalibration.btnGetSeaLevelPressure.BackColor = Color.FromArgb(0, 59, 106);
                 }
                 else
                 {
-                    userControlCalibration.btnSearch.BackgroundImage = BMP180.Properties.Resources.search02_disabled;
+                    userControlCalibration.btnSearch.BackgroundImage = Properties.Resources.search02_disabled;
                     userControlCalibration.btnGetSeaLevelPressure.BackColor = SystemColors.ControlDark;
                 }
             }
@@ -672,14 +672,14 @@ namespace BMP180
                 userControlCalibration.btnGetSeaLevelPressure.Enabled = true;
                 userControlCalibration.btnGetSeaLevelPressure.BackColor = Color.FromArgb(0, 59, 106);
                 userControlCalibration.btnSearch.Enabled = true;
-                userControlCalibration.btnSearch.BackgroundImage = BMP180.Properties.Resources.search02_off;
+                userControlCalibration.btnSearch.BackgroundImage = Properties.Resources.search02_off;
             }   
             else
             {
                 userControlCalibration.btnGetSeaLevelPressure.Enabled = false;
                 userControlCalibration.btnGetSeaLevelPressure.BackColor = SystemColors.ControlDark;
                 userControlCalibration.btnSearch.Enabled = false;
-                userControlCalibration.btnSearch.BackgroundImage = BMP180.Properties.Resources.search02_disabled;
+                userControlCalibration.btnSearch.BackgroundImage = Properties.Resources.search02_disabled;
             }
         }
 
@@ -711,7 +711,7 @@ namespace BMP180
             // raise the newly attached handlers.
             EventMapping();
             userControlCalibration.btnSearch.Enabled = false;
-            userControlCalibration.btnSearch.BackgroundImage = BMP180.Properties.Resources.search02_disabled;
+            userControlCalibration.btnSearch.BackgroundImage = Properties.Resources.search02_disabled;
             // The address list sits right below the location box, with the same width.
             m_ctrlAddressList.Location = new System.Drawing.Point(userControlCalibration.txtLocation.Location.X, userControlCalibration.txtLocation.Location.Y + userControlCalibration.txtLocation.Size.Height);
             m_ctrlAddressList.Size = new System.Drawing.Size(userControlCalibration.txtLocation.Width, 75);

@@ -682,7 +682,7 @@ namespace BMP180
         {
             this.PressurePlotter.plotPlay();
             UpdateSamplingTime();
-            this.PressurePlotter.plotSetRangeXAxis(0, NumberOfSamples(SamplingTime, Seconds));
+            this.PressurePlotter.plotSetRangeXAxis(0d, NumberOfSamples(SamplingTime, Seconds));
             // The reset goes back to axes-zoom mode and then clears any active zoom-box or
             // data-cursor tool.
             PressureAxesZoom_Click(null, null);
@@ -707,7 +707,7 @@ namespace BMP180
             this.TemperaturePlotter.plotPlay();
             UpdateSamplingTime();
 
-            this.TemperaturePlotter.plotSetRangeXAxis(0, NumberOfSamples(SamplingTime, Seconds));
+            this.TemperaturePlotter.plotSetRangeXAxis(0d, NumberOfSamples(SamplingTime, Seconds));
             TemperatureAxesZoom_Click(null, null);
             if (this.Temperaturezoombox.Checked == true)
             {

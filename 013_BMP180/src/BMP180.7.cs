@@ -7,7 +7,7 @@ using BaseMasterView;
 using BSTMVDLLInterface;
 using XMLConfigLib;
 using XMLConfigData;
-using DRALADOR.BMP180;
+using DralaDor;
 using VelviRex;
 using RenviBex;
 using BMP180.Properties;
@@ -30,6 +30,12 @@ namespace BMP180
         private enum Pressureunits { hpa = 0, mmHg, PSI };
         private enum Tempertureunits { Celcius = 0, Farenheit, Kelvin };
         private enum Modes : int { Altimeter = 0, Barometer, Manometer };
+        /// <summary>
+        /// The configuration-time reply of the board (I2C byte, SPI, pressure and altitude
+        /// resolution times). GarmeZo.ECommandFeature holds no code for it; 0x2A is a code it
+        /// leaves undefined, and GarmeZo's decoder raises no update for it.
+        /// </summary>
+        private enum EFeatureID : byte { FEATURE_CONFIGURATION_TIME = 0x2A };
 
         public override void CalculateDefaultViewAlignment()
         {

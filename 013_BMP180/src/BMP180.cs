@@ -134,12 +134,12 @@ namespace BMP180
         {
             cmbOversamplingratio.SelectedIndex = 0;
             m_blGetOneSample = true;
-            GarmeZo.Protocol.Set.GeneralStreamingSettings(0x01, 0x01, 5, GarmeZo.ESamplingTimeUnit.ms, GarmeZo.CommandHeaderType.t4488remove);
-            _pressureSamplingTime.timeInUnits = GarmeZo.ESamplingTimeUnit.ms;
+            GarmeZo.Protocol.Set.GeneralStreamingSettings(0x01, 0x01, 5, GarmeZo.ESamplingTimeUnit.MilliSecond, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
+            _pressureSamplingTime.timeInUnits = GarmeZo.ESamplingTimeUnit.MilliSecond;
             // 0x64 is 100 and is interpreted in the unit set on the line above, milliseconds.
             _pressureSamplingTime.SamplingTime = 0x64;
             PressureStreamingSettings(true);
-            GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.PressurePoll, GarmeZo.ESamples.One, GarmeZo.CommandHeaderType.t4488remove);
+            GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.SensorStreaming, GarmeZo.ESamples.OneSample, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         #region NextGen Interface variables
@@ -290,7 +290,7 @@ namespace BMP180
             // Default profile applied on every load: normal mode, OSS 0, no software averaging and
             // a reference pressure of 1013.25 hPa, which is DEFAULT_SEA_LEVEL_PRESSURE (101325 Pa)
             // expressed in hPa.
-            objSensor.oCAAZO291.oCAAZO291STR.PlotterMode = PrilaVo.CAAZO291STR.SensorMode.normal;      // Default profile
+            objSensor.oCAAZO291.oCAAZO291STR.PlotterMode = PrilaVo.CAAZO291STR.SensorMode.AltiMeter;      // Default profile
             objSensor.oCAAZO291.oCAAZO291STR.OSS = 0;
             objSensor.oCAAZO291.oCAAZO291STR.SoftwareSamples = 0;
             objSensor.oCAAZO291.oCAAZO291STR.ReferencePressure = 1013.25f;
@@ -358,7 +358,7 @@ namespace BMP180
             List<AsicConfiguredData> asicConfiguredData = objReadPressureSensorConfig.GetAsicConfiguredDataList();
             string configSpeed = objReadPressureSensorConfig.GetCommSettings().I2CSettings.SelectedI2CSpeed;
             DralaDor.I2CCommunicationSetup communicationSetup = new DralaDor.I2CCommunicationSetup(asicConfiguredData, configSpeed);
-            var sensorInterface = GarmeZo.ESensorInterface.SensorInterfaceI2C;
+            var sensorInterface = GarmeZo.ESensorInterface.I2C;
             objSensor.SensorInterface = sensorInterface;
             communicationSetup.Initialise(false, false);
         }

@@ -14,12 +14,12 @@ using Iocomp.Types;
 namespace Iocomp.Types
 {
     public enum ScaleGeneratorStyle { Auto, Fixed }
-    public enum PlotAutoRotation { Auto, X000, X090, X180, X270, Left, Right, Rotate90, Rotation90L, R270 }
-    public enum PlotDataViewAxesControlStyle { None, Disabled, Enabled, Scroll, ScrollScroll, Zoom, ZoomX, ZoomReset, ZoomSmartReset, ZoomXScrollY, ScrollXZoomY, HorizontalPan, PanAndZoom, Spin, XAxesMove, XYZoomAxesX, XYZoomBox, Enabled_and_SuppressServices }
+    public enum PlotAutoRotation { Auto, Bottom90, X000, X090, X180, X270, Left, Right, Rotate90, Rotation90L, R270 }
+    public enum PlotDataViewAxesControlStyle { None, Full, FullAndZoom, MinMaxOnly, Disabled, Enabled, Scroll, ScrollScroll, Zoom, ZoomX, ZoomReset, ZoomSmartReset, ZoomXScrollY, ScrollXZoomY, HorizontalPan, PanAndZoom, Spin, XAxesMove, XYZoomAxesX, XYZoomBox, Enabled_and_SuppressServices }
     public enum BorderStyleControl { None, Line, Flat, Raised, Sunken }
     public enum PlotBrushStyle { None, Solid }
     public enum PlotMarkerStyle { None, Square, Circle }
-    public enum AlignmentStyle { Near, Center, Far, Inset }
+    public enum AlignmentStyle { Near, Center, Far, Inset, Inside }
 }
 
 namespace Iocomp.Delegates
@@ -55,6 +55,7 @@ namespace Iocomp.Classes
         public PlotAutoRotation TextRotation { get; set; }
     }
     public class PlotTextFormatting { public int Precision { get; set; } = 1; }
+    public class TextFormatDouble : PlotTextFormatting { }
     public class PlotTick { public int Length { get; set; } public int TextMargin { get; set; } public Font Font { get; set; } public AlignmentStyle Alignment { get; set; } }
     public class PlotGeneratorAuto { public double DesiredIncrement { get; set; } public double MinTextSpacing { get; set; } public bool FixedMinMaxMajors { get; set; } public int MinorCount { get; set; } }
     public class PlotGeneratorFixed { public int MajorCount { get; set; } = 5; public int MinorCount { get; set; } }
@@ -69,7 +70,7 @@ namespace Iocomp.Classes
         public bool LineInnerVisible { get; set; }
         public int Margin { get; set; }
         public bool StartRefEnabled { get; set; }
-        public PlotTextFormatting TextFormatting { get; } = new PlotTextFormatting();
+        public PlotTextFormatting TextFormatting { get; } = new TextFormatDouble();
         public double TextWidthMinValue { get; set; }
         public PlotTick TickMajor { get; } = new PlotTick();
         public PlotTick TickMinor { get; } = new PlotTick();
@@ -221,8 +222,10 @@ namespace Iocomp.Classes
         public bool VisibleInLegend { get; set; } = true;
         public string YAxisName { get; set; } = "";
         public int Count => Points.Count;
+        /// <summary>Points kept (0: all); the oldest go first.</summary>
+        public int RingBufferCount { get; set; }
         /// <summary>Appends a point; the tracking X axis then follows the newest one.</summary>
-        public void AddXY(double x, double y) { Points.Add(new PointF((float)x, (float)y)); Owner?.PointAdded(x); }
+        public void AddXY(double x, double y) { Points.Add(new PointF((float)x, (float)y)); if (RingBufferCount > 0 && Points.Count > RingBufferCount) Points.RemoveAt(0); Owner?.PointAdded(x); }
         public void Clear() { Points.Clear(); }
     }
 

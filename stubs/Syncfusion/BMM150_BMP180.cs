@@ -1,9 +1,32 @@
 // Stand-in for the Syncfusion members that the plug-ins 011 BMM150 and 013 BMP180 call beyond the base file.
+using System.ComponentModel;
+using System.Windows.Forms;
+
 namespace Syncfusion.Windows.Forms.Tools
 {
     public partial class DockingManager
     {
         public bool EnableDoubleClickOnCaption { get; set; }
         public bool Office2007MdiChildForm { get; set; }
+        public SuperToolTip SuperToolTip { get; set; }
+    }
+
+    public partial class ComboBoxAdv
+    {
+        public System.Drawing.Color FlatBorderColor { get; set; }
+    }
+
+    /// <summary>Tool tips of a form: here a plain component that keeps no tips.</summary>
+    public partial class SuperToolTip : Component
+    {
+        public SuperToolTip(Control host) { }
+    }
+}
+
+namespace Syncfusion.Windows.Forms.Tools.XPMenus
+{
+    public partial class XPToolBar
+    {
+        public bool ShowChevron { get; set; }
     }
 }
