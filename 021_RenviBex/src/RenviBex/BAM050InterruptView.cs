@@ -1,56 +1,53 @@
 using System.Drawing;
 using System.Windows.Forms;
+using PrilaVo;
 
 namespace RenviBex
 {
     /// <summary>
-    /// Interrupt settings of the BMM150 (BAM050): the enables of 0x4D, the pin and channel settings
-    /// of 0x4E, the thresholds (0x4F, 0x50) and repetitions (0x51, 0x52). The plug-in binds each
-    /// control to the register map; the unit labels show the values in µT and repetitions.
+    /// The magnetometer's interrupt settings: high and low threshold interrupts per axis, channel
+    /// enables, overflow and overrun, the interrupt and data-ready pins, thresholds and repetitions.
+    /// The host binds each control to the register map.
     /// </summary>
-    public partial class BAM050InterruptView : UserControl
+    public class BAM050InterruptView : UserControl
     {
-        PrilaVo.CAAZL161 objSensor;
-
-        public CheckBox chkINTXLow = Box("Low interrupt X"), chkINTYLow = Box("Low interrupt Y"), chkINTZLow = Box("Low interrupt Z");
-        public CheckBox chkINTXHigh = Box("High interrupt X"), chkINTYHigh = Box("High interrupt Y"), chkINTZHigh = Box("High interrupt Z");
+        public CheckBox chkINTXHigh = Box("X high"), chkINTYHigh = Box("Y high"), chkINTZHigh = Box("Z high");
+        public CheckBox chkINTXLow = Box("X low"), chkINTYLow = Box("Y low"), chkINTZLow = Box("Z low");
+        public CheckBox chkINTXChannel = Box("X channel"), chkINTYChannel = Box("Y channel"), chkINTZChannel = Box("Z channel");
         public CheckBox chkOverflowINT = Box("Overflow"), chkOverrunBit = Box("Data overrun");
-        public CheckBox chkInterruptPinPolarity = Box("Interrupt pin polarity"), chkInterruptLatch = Box("Interrupt latch");
-        public CheckBox DataReadyPinPolarity = Box("Data ready pin polarity");
-        public CheckBox chkINTXChannel = Box("Channel X"), chkINTYChannel = Box("Channel Y"), chkINTZChannel = Box("Channel Z");
-        public CheckBox chkInterruptPin = Box("Interrupt pin"), chkDataReadyPin = Box("Data ready pin");
-        public NumericUpDown numLowThreshold = Number(), numHighThreshold = Number(), numRepetitionsXY = Number(), numRepetitionsZ = Number();
-        public Label lblLowThresholdUnit = Unit(), lblHighThresholdUnit = Unit(), lblXYRepetitionUnit = Unit(), lblZRepetitionUnit = Unit();
+        public CheckBox chkInterruptPin = Box("Interrupt pin"), chkInterruptPinPolarity = Box("Interrupt pin active high"), chkInterruptLatch = Box("Interrupt latched");
+        public CheckBox chkDataReadyPin = Box("Data ready pin"), DataReadyPinPolarity = Box("Data ready pin active high");
+        public NumericUpDown numHighThreshold = new NumericUpDown { Maximum = byte.MaxValue };
+        public NumericUpDown numLowThreshold = new NumericUpDown { Maximum = byte.MaxValue };
+        public NumericUpDown numRepetitionsXY = new NumericUpDown { Maximum = byte.MaxValue };
+        public NumericUpDown numRepetitionsZ = new NumericUpDown { Maximum = byte.MaxValue };
+        public Label lblHighThresholdUnit = Unit(), lblLowThresholdUnit = Unit(), lblXYRepetitionUnit = Unit(), lblZRepetitionUnit = Unit();
+
+        private CAAZL161 _objSensor;
 
         public BAM050InterruptView()
         {
             var flags = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
-            flags.Controls.AddRange(new Control[] { chkINTXLow, chkINTYLow, chkINTZLow, chkINTXHigh, chkINTYHigh, chkINTZHigh,
-                chkOverflowINT, chkOverrunBit, chkInterruptPinPolarity, chkInterruptLatch, DataReadyPinPolarity,
-                chkINTXChannel, chkINTYChannel, chkINTZChannel, chkInterruptPin, chkDataReadyPin });
-            var values = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 3 };
-            string[] names = { "Low threshold", "High threshold", "Repetitions XY", "Repetitions Z" };
-            NumericUpDown[] numbers = { numLowThreshold, numHighThreshold, numRepetitionsXY, numRepetitionsZ };
-            Label[] units = { lblLowThresholdUnit, lblHighThresholdUnit, lblXYRepetitionUnit, lblZRepetitionUnit };
+            flags.Controls.AddRange(new Control[] { chkINTXHigh, chkINTYHigh, chkINTZHigh, chkINTXLow, chkINTYLow, chkINTZLow, chkINTXChannel, chkINTYChannel, chkINTZChannel,
+                chkOverflowINT, chkOverrunBit, chkInterruptPin, chkInterruptPinPolarity, chkInterruptLatch, chkDataReadyPin, DataReadyPinPolarity });
+            var values = new TableLayoutPanel { Dock = DockStyle.Top, ColumnCount = 3, AutoSize = true };
+            string[] names = { "High threshold", "Low threshold", "Repetitions XY", "Repetitions Z" };
+            Control[] boxes = { numHighThreshold, numLowThreshold, numRepetitionsXY, numRepetitionsZ };
+            Control[] units = { lblHighThresholdUnit, lblLowThresholdUnit, lblXYRepetitionUnit, lblZRepetitionUnit };
             for (int i = 0; i < names.Length; i++)
             {
-                values.Controls.Add(new Label { Text = names[i], AutoSize = true }, 0, i);
-                values.Controls.Add(numbers[i], 1, i);
+                values.Controls.Add(new Label { Text = names[i], AutoSize = true, Anchor = AnchorStyles.Left }, 0, i);
+                values.Controls.Add(boxes[i], 1, i);
                 values.Controls.Add(units[i], 2, i);
             }
             Controls.Add(values);
             Controls.Add(flags);
-            AutoScroll = true;
-            Size = new Size(420, 300);
+            Size = new Size(560, 260);
         }
 
-        public void AssignReference(PrilaVo.CAAZL161 obj)
-        {
-            objSensor = obj;
-        }
+        public void AssignReference(CAAZL161 objSensor) { _objSensor = objSensor; }
 
-        private static CheckBox Box(string text) { return new CheckBox { Text = text, AutoSize = true }; }
-        private static NumericUpDown Number() { return new NumericUpDown { Maximum = 255 }; }
-        private static Label Unit() { return new Label { AutoSize = true }; }
+        private static CheckBox Box(string text) => new CheckBox { Text = text, AutoSize = true };
+        private static Label Unit() => new Label { AutoSize = true, Anchor = AnchorStyles.Left };
     }
 }

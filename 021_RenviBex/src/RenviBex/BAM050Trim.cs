@@ -1,32 +1,32 @@
-using System;
 using System.Drawing;
 using System.Windows.Forms;
+using PrilaVo;
 
 namespace RenviBex
 {
     /// <summary>
-    /// Trim registers of the BMM150 (BAM050): production data bound by the plug-in (wafer id, X/Y
-    /// coordinates, sensor id) and the CRC of the trim block 0x54..0x71. Checking "Enable extended
-    /// memory map" reads that block; the plug-in fills the stored and calculated CRC when it arrives.
+    /// The magnetometer's trim panel: wafer id, die coordinates and sensor id, and the CRC of the
+    /// trim block. Checking the extended memory map box reads the trim block (30 bytes from 0x54);
+    /// the host then fills the stored and calculated CRC while bCalcCRC is set.
     /// </summary>
-    public partial class BAM050Trim : UserControl
+    public class BAM050Trim : UserControl
     {
-        PrilaVo.CAAZL161 objSensor;
-
-        /// <summary>Set while the plug-in waits for the trim block to compute the CRC.</summary>
-        public bool bCalcCRC;
-
-        public NumericUpDown numWafer_ID = new NumericUpDown { Maximum = 65535, ReadOnly = true };
-        public NumericUpDown numX_Cordinate = new NumericUpDown { Maximum = 255, ReadOnly = true };
-        public NumericUpDown numY_Cordinate = new NumericUpDown { Maximum = 255, ReadOnly = true };
+        public NumericUpDown numWafer_ID = new NumericUpDown { Maximum = ushort.MaxValue };
+        public NumericUpDown numX_Cordinate = new NumericUpDown { Maximum = byte.MaxValue };
+        public NumericUpDown numY_Cordinate = new NumericUpDown { Maximum = byte.MaxValue };
         public TextBox txtSensorId = new TextBox { ReadOnly = true };
         public TextBox txtStoredCRCBAM050 = new TextBox { ReadOnly = true };
         public TextBox txtCalculatedCRCBAM050 = new TextBox { ReadOnly = true };
         public CheckBox cbEnableExtMMap = new CheckBox { Text = "Enable extended memory map", AutoSize = true };
 
+        /// <summary>Set while the trim block is being read for its CRC.</summary>
+        public bool bCalcCRC;
+
+        private CAAZL161 _objSensor;
+
         public BAM050Trim()
         {
-            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
+            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true };
             string[] names = { "Wafer ID", "X coordinate", "Y coordinate", "Sensor ID", "Stored CRC", "Calculated CRC" };
             Control[] boxes = { numWafer_ID, numX_Cordinate, numY_Cordinate, txtSensorId, txtStoredCRCBAM050, txtCalculatedCRCBAM050 };
             for (int i = 0; i < names.Length; i++)
@@ -34,49 +34,36 @@ namespace RenviBex
                 table.Controls.Add(new Label { Text = names[i], AutoSize = true, Anchor = AnchorStyles.Left }, 0, i);
                 table.Controls.Add(boxes[i], 1, i);
             }
-            table.Controls.Add(cbEnableExtMMap, 0, names.Length);
-            table.SetColumnSpan(cbEnableExtMMap, 2);
-            cbEnableExtMMap.CheckedChanged += cbEnableExtMMap_CheckedChanged;
+            table.Controls.Add(cbEnableExtMMap, 1, names.Length);
             Controls.Add(table);
-            Size = new Size(300, 220);
+            Size = new Size(320, 220);
+            cbEnableExtMMap.CheckedChanged += (s, e) => ExtendedMemoryMapChanged();
         }
 
-        public void AssignReference(PrilaVo.CAAZL161 obj)
-        {
-            objSensor = obj;
-        }
+        public void AssignReference(CAAZL161 objSensor) { _objSensor = objSensor; }
 
-        private void cbEnableExtMMap_CheckedChanged(object sender, EventArgs e)
+        private void ExtendedMemoryMapChanged()
         {
-            if (!cbEnableExtMMap.Checked)
-            {
-                bCalcCRC = false;
-                txtStoredCRCBAM050.Text = "";
-                txtCalculatedCRCBAM050.Text = "";
-                Cursor = Cursors.Default;
-                return;
-            }
-            // The box stays disabled until the trim block has come back and its CRC is shown.
+            txtStoredCRCBAM050.Text = txtCalculatedCRCBAM050.Text = "";
+            bCalcCRC = cbEnableExtMMap.Checked;
+            if (!cbEnableExtMMap.Checked || _objSensor == null) return;
+            // The box stays disabled, with a wait cursor, until the host has the CRC of the block.
             cbEnableExtMMap.Enabled = false;
             Cursor = Cursors.WaitCursor;
-            bCalcCRC = true;
-            objSensor?.ReadBytes(0x54, 30);
+            _objSensor.ReadBytes(0x54, 30);
         }
 
-        /// <summary>CRC-8 of the trim bytes: start 0xFF, polynomial 0x1D, MSB first, result inverted.</summary>
+        /// <summary>CRC-8 of the bytes, last byte first: polynomial 0x1D, start value 0xFF, result inverted.</summary>
         public int CRC_Calculator(byte[] memvalues)
         {
-            byte generator = 0xFF;
-            foreach (byte value in memvalues)
+            byte checksum = 0xFF;
+            for (int j = memvalues.Length; j != 0; j--)
             {
-                byte data = value;
-                for (int bit = 0; bit < 8; bit++)
-                {
-                    generator = ((generator ^ data) & 0x80) != 0 ? (byte)((generator << 1) ^ 0x1D) : (byte)(generator << 1);
-                    data = (byte)(data << 1);
-                }
+                byte data = memvalues[j - 1];
+                for (int i = 0; i < 8; i++, data <<= 1)
+                    checksum = ((checksum ^ data) & 0x80) != 0 ? (byte)((checksum << 1) ^ 0x1D) : (byte)(checksum << 1);
             }
-            return (byte)~generator;
+            return (byte)~checksum;
         }
     }
 }
