@@ -123,7 +123,7 @@ namespace BMP380
 
             YPosition = _objCRCFunctionality.GetYPosition();
 
-            StoredCRC = SensorBMP380Object.ObjBAP380.ReadBytes(0x30, 1, EWriteMode.Shadow)[7].ToString();
+            StoredCRC = SensorBMP380Object.ObjBAP380.ReadBytes(0x30, 1, EWriteMode.NormalMode)[7].ToString();
 
             // 0..0x7f is 128 shadow bytes. A byte counter works here only because the bound is
             // below 255. A `<= 255` bound would wrap to 0 and never end.
@@ -161,7 +161,7 @@ namespace BMP380
 
             // Uses the same register read as the SPI path, so the two stored-CRC values are
             // comparable.
-            StoredCRC = SensorBMP380Object.ObjBAP380.ReadBytes(0x30, 1, EWriteMode.Shadow)[7].ToString();
+            StoredCRC = SensorBMP380Object.ObjBAP380.ReadBytes(0x30, 1, EWriteMode.NormalMode)[7].ToString();
 
             for (byte mmpReg = 0; mmpReg <= 0x7f; mmpReg++)
             {
@@ -271,16 +271,16 @@ namespace BMP380
             byte temperatureSettings = Convert.ToByte(3);
             // 0x1B is written twice, first with 3 and finally with 0x33. There is a 1 s wait after
             // each of the first three writes, so this takes about 3 s on the UI thread.
-            SensorBMP380Object.ObjBAP380.Write(0x1B, temperatureSettings, EWriteRespone.Shadow);
+            SensorBMP380Object.ObjBAP380.Write(0x1B, temperatureSettings, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(1000);
 
-            SensorBMP380Object.ObjBAP380.Write(0x1C, 0x11, EWriteRespone.Shadow);
+            SensorBMP380Object.ObjBAP380.Write(0x1C, 0x11, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(1000);
 
-            SensorBMP380Object.ObjBAP380.Write(0x1D, 0x03, EWriteRespone.Shadow);
+            SensorBMP380Object.ObjBAP380.Write(0x1D, 0x03, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(1000);
 
-            SensorBMP380Object.ObjBAP380.Write(0x1B, 0x33, EWriteRespone.Shadow);
+            SensorBMP380Object.ObjBAP380.Write(0x1B, 0x33, EWriteRespone.WriteRead);
             SensorBMP380Object.ObjBAP380.BAP380MMP.AllowIndexToUpdateAgain = false;
         }
 
@@ -525,9 +525,9 @@ namespace BMP380
                 {
                     // A sample can't be taken in sleep mode, so the sensor is switched to forced
                     // mode.
-                    if (SensorObject.ObjBAP284.BAP284MMP.mode == BMP284MMP.SensorMode.Sleep)
+                    if (SensorObject.ObjBAP284.BAP284MMP.mode == BMP284MMP.SensorMode.SLEEP_MODE)
                     {
-                        SensorObject.ObjBAP284.BAP284MMP.mode = BMP284MMP.SensorMode.Forced;
+                        SensorObject.ObjBAP284.BAP284MMP.mode = BMP284MMP.SensorMode.FORCED_MODE;
                     }
 
                     #region let the user decide the oversampling if not set, sometimes randumon value if not selected

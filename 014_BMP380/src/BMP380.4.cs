@@ -12,8 +12,6 @@ using VelviRex;
 using RenviBex;
 using Syncfusion.Windows.Forms.Tools;
 using DralaDor;
-using ITaskbarList = RenviBex.Win7.ITaskbarList;
-using BSTCommonUtil = VelviRex.BSTCommonUtil;
 using Convert = System.Convert;
 using System.Linq;
 
@@ -261,8 +259,8 @@ namespace BMP380
                 {
                     // Over I2C the map is written in two blocks: 0x00 to 0x13, then 0x6A bytes
                     // starting at 0x15. Address 0x14 is never part of either block.
-                    SensorBMP380Object.ObjBAP380.WriteBytes(0, 0x14, EWriteRespone.REG_ACCESS);
-                    SensorBMP380Object.ObjBAP380.WriteBytes(0x15, 0x6a, EWriteRespone.REG_ACCESS);
+                    SensorBMP380Object.ObjBAP380.WriteBytes(0, 0x14, EWriteRespone.WriteRead);
+                    SensorBMP380Object.ObjBAP380.WriteBytes(0x15, 0x6a, EWriteRespone.WriteRead);
                 }
                 else
                 {
@@ -273,7 +271,7 @@ namespace BMP380
             else
             {
                 // On the BMP284 path, 0x11 bytes are written starting at 0xEE.
-                SensorObject.ObjBAP284.WriteBytes(0xEE, 0x11, EWriteRespone.REG_ACCESS);
+                SensorObject.ObjBAP284.WriteBytes(0xEE, 0x11, EWriteRespone.WriteRead);
             }
         }
 
@@ -471,12 +469,12 @@ namespace BMP380
                         // The I2C read uses the same two blocks as the write, so address 0x14 is
                         // not read either. Over SPI a single read of 0x7F bytes from address 0 is
                         // followed by a 2 s wait.
-                        SensorBMP380Object.ObjBAP380.ReadBytes(0, 0x14, EWriteMode.CACHE);
-                        SensorBMP380Object.ObjBAP380.ReadBytes(0x15, 0x6a, EWriteMode.CACHE);
+                        SensorBMP380Object.ObjBAP380.ReadBytes(0, 0x14, EWriteMode.NormalMode);
+                        SensorBMP380Object.ObjBAP380.ReadBytes(0x15, 0x6a, EWriteMode.NormalMode);
                     }
                     else
                     {
-                        SensorBMP380Object.ObjBAP380.ReadBytes(0, 0x7f, EWriteMode.CACHE);
+                        SensorBMP380Object.ObjBAP380.ReadBytes(0, 0x7f, EWriteMode.NormalMode);
                         Thread.CurrentThread.Join(2000);
                     }
 
@@ -487,11 +485,11 @@ namespace BMP380
                         // s waits between them. AllowIndexToUpdateAgain is true only during these
                         // reads and is set back to false right after.
                         SensorBMP380Object.ObjBAP380.BAP380MMP.AllowIndexToUpdateAgain = true;
-                        SensorBMP380Object.ObjBAP380.ReadBytes(28, 1, EWriteMode.CACHE);
+                        SensorBMP380Object.ObjBAP380.ReadBytes(28, 1, EWriteMode.NormalMode);
                         Thread.CurrentThread.Join(1000);
-                        SensorBMP380Object.ObjBAP380.ReadBytes(29, 1, EWriteMode.CACHE);
+                        SensorBMP380Object.ObjBAP380.ReadBytes(29, 1, EWriteMode.NormalMode);
                         Thread.CurrentThread.Join(1000);
-                        SensorBMP380Object.ObjBAP380.ReadBytes(27, 1, EWriteMode.CACHE);
+                        SensorBMP380Object.ObjBAP380.ReadBytes(27, 1, EWriteMode.NormalMode);
                         Thread.CurrentThread.Join(1000);
                         SensorBMP380Object.ObjBAP380.BAP380MMP.AllowIndexToUpdateAgain = false;
                     }
@@ -510,8 +508,8 @@ namespace BMP380
                 {
                     // 18 bytes from 0xEE cover 0xEE to 0xFF, and 3 bytes from 0x80 cover 0x80 to
                     // 0x82.
-                    SensorObject.ObjBAP284.ReadBytes(0xee, 18, EWriteMode.CACHE);
-                    SensorObject.ObjBAP284.ReadBytes(0x80, 3, EWriteMode.CACHE);
+                    SensorObject.ObjBAP284.ReadBytes(0xee, 18, EWriteMode.NormalMode);
+                    SensorObject.ObjBAP284.ReadBytes(0x80, 3, EWriteMode.NormalMode);
 
                     DoMemoryMapDataProcessing();
                 }
@@ -533,19 +531,19 @@ namespace BMP380
             {
                 // 22 bytes from 0x30 hold the coefficients. The 2 s wait follows the read before
                 // the view uses the cached values.
-                SensorBMP380Object.ObjBAP380.ReadBytes(0x30, 22, EWriteMode.CACHE);
+                SensorBMP380Object.ObjBAP380.ReadBytes(0x30, 22, EWriteMode.NormalMode);
                 Thread.CurrentThread.Join(2000);
             }
             else if (BMP382Enabled)
             {
-                SensorObject.ObjBAP284.ReadBytes(0x8c, 22, EWriteMode.CACHE);
+                SensorObject.ObjBAP284.ReadBytes(0x8c, 22, EWriteMode.NormalMode);
                 Thread.CurrentThread.Join(1000);
             }
             else
             {
                 // The single byte at 0xA3 decides the variant. The length check keeps the indexing
                 // at _dataStartIndex inside the returned array.
-                byte[] readData = SensorObject.ObjBAP284.ReadBytes(0xA3, 1, EWriteMode.CACHE);
+                byte[] readData = SensorObject.ObjBAP284.ReadBytes(0xA3, 1, EWriteMode.NormalMode);
                 if (readData.Count() > _dataStartIndex)
                 {
                     if (readData[_dataStartIndex] == _trimVersionValue)
@@ -565,11 +563,11 @@ namespace BMP380
                         Host.SetWindowText("Development Desktop - BMP284BA");
                         ConfigSensorInterface();
                         InitialiseSensorCommunication();
-                        SensorObject.ObjBAP284.ReadBytes(0x8c, 22, EWriteMode.CACHE);
+                        SensorObject.ObjBAP284.ReadBytes(0x8c, 22, EWriteMode.NormalMode);
                         Thread.CurrentThread.Join(1000);
                         return;
                     }
-                    SensorObject.ObjBAP284.ReadBytes(0x8b, 25, EWriteMode.CACHE);
+                    SensorObject.ObjBAP284.ReadBytes(0x8b, 25, EWriteMode.NormalMode);
                 }
             }
 
@@ -578,7 +576,7 @@ namespace BMP380
         private void DoMemoryMapDataProcessing()
         {
             // A sensor in sleep mode disables the start of streaming.
-            if (SensorObject.ObjBAP284.BAP284MMP.mode == BMP284MMP.SensorMode.SensorModeSleep)
+            if (SensorObject.ObjBAP284.BAP284MMP.mode == BMP284MMP.SensorMode.SLEEP_MODE)
             {
                 DisableStartStreaming(false);
             }
@@ -591,7 +589,7 @@ namespace BMP380
 
             if (BMP380Enabled)
             {
-                SensorBMP380Object.ObjBAP380.Write(addrReg, addrData, EWriteRespone.REG_ACCESS);
+                SensorBMP380Object.ObjBAP380.Write(addrReg, addrData, EWriteRespone.WriteRead);
 
                 // The value is written first, and the reset handling runs only for the pair 0x7E
                 // and 0xB6.
@@ -604,7 +602,7 @@ namespace BMP380
             {
                 // On the BMP284 path, the write uses REG_DATA, while the BMP380 path uses
                 // REG_ACCESS.
-                SensorObject.ObjBAP284.Write(addrReg, addrData, EWriteRespone.REG_DATA);
+                SensorObject.ObjBAP284.Write(addrReg, addrData, EWriteRespone.WriteRead);
                 if (addrReg == 0x7E && addrData == 0xB6)
                 {
                     ResetSensor();
@@ -618,7 +616,7 @@ namespace BMP380
             if (BMP380Enabled)
             {
                 // The returned array carries the payload at _dataStartIndex, not at index 0.
-                data.Add(SensorBMP380Object.ObjBAP380.ReadBytes((byte)_objRegisterAccess.numAdressRegAccess.Value, 1, EWriteMode.CACHE)[_dataStartIndex]);
+                data.Add(SensorBMP380Object.ObjBAP380.ReadBytes((byte)_objRegisterAccess.numAdressRegAccess.Value, 1, EWriteMode.NormalMode)[_dataStartIndex]);
             }
             else
             {

@@ -10,26 +10,14 @@ using LorveZo;
 using GarmeZo;
 using RenviBex;
 using VelviRex;
-using Microsoft.VisualBasic.PowerPacks;
 using Syncfusion.Windows.Forms.Tools;
-using ConfigurationFactory;
 
 namespace BMP380
 {
     public partial class BMP380 : BaseSensorView, IMVDLLPlugin
     {
         #region Variables
-        private DataExport _objDataexport;
-        public bool BMP380Enabled { get; set; }
-        private FIFO _objFIFO;
-        public SensorBMP284 SensorObject { get; set; }
-        public SensorBMP380 SensorBMP380Object { get; set; }
-        public IMVDLLPluginHost Host { get; set; }
-        private bool blStartButtonClicked;
-        private bool isOneSampleReceived = false, _bmp390;
-        private bool _resetDone;
-        private bool isHeaderExportNeeded;
-        private bool bTransmit = false;
+        // These fields repeated the ones in BMP380.cs (built there); Host stands in BMP380.7.cs.
         #endregion
 
         #region Connect functions
@@ -327,7 +315,7 @@ namespace BMP380
             System.Threading.Thread.CurrentThread.Join(500);
             // Register reads return an 8-byte buffer when the read succeeds as asked, so the mask
             // passed on depends on the length: 0x1 for an 8-byte buffer, 0x7 for any other length.
-            var buffer = SensorBMP380Object.ObjBAP380.ReadBytes(0x03, 0x07, EWriteMode.MultipleByteBinaryPointMultipleOperation);
+            var buffer = SensorBMP380Object.ObjBAP380.ReadBytes(0x03, 0x07, EWriteMode.NormalMode);
             if (buffer.Length == 8)
             {
                 SensorBMP380Object.StreamManager.AssignStreamingData(buffer, false, 0x1, false, _bmp390);
@@ -345,7 +333,7 @@ namespace BMP380
         {
             if (BMP380Enabled)
             {
-                var buffer = SensorBMP380Object.ObjBAP380.ReadBytes(0x03, 0x07, EWriteMode.MultipleByteBinaryPointMultipleOperation);
+                var buffer = SensorBMP380Object.ObjBAP380.ReadBytes(0x03, 0x07, EWriteMode.NormalMode);
                 if (buffer.Length == 8)
                 {
                     SensorBMP380Object.StreamManager.AssignStreamingData(buffer, false, 0x1, false, _bmp390);
@@ -360,7 +348,7 @@ namespace BMP380
             }
             else
             {
-                var buffer = SensorObject.ObjBAP284.ReadBytes(0xF7, 8, EWriteMode.MultipleByteBinaryPointMultipleOperation);
+                var buffer = SensorObject.ObjBAP284.ReadBytes(0xF7, 8, EWriteMode.NormalMode);
                 SensorObject.StreamManager.AssignStreamingData(buffer, false, 0x7);
             }
             UpdateCurrentValues();
@@ -381,7 +369,7 @@ namespace BMP380
             // Waits 300 ms so a conversion can complete before the data registers at 0xF7 are
             // read.
             System.Threading.Thread.CurrentThread.Join(300);
-            var buffer = SensorObject.ObjBAP284.ReadBytes(0xF7, 8, EWriteMode.MultipleByteBinaryPointMultipleOperation);
+            var buffer = SensorObject.ObjBAP284.ReadBytes(0xF7, 8, EWriteMode.NormalMode);
             SensorObject.StreamManager.AssignStreamingData(buffer, false, 0x7);
             UpdateCurrentValues();
             UpdateGeneralSettings();
@@ -413,7 +401,7 @@ namespace BMP380
                 SensorBMP380Object.ObjBAP380.BAP380MMP.press_en = true;
                 SensorBMP380Object.ObjBAP380.BAP380MMP.temp_en = true;
             }
-            var buffer = SensorBMP380Object.ObjBAP380.ReadBytes(0x03, 0x07, EWriteMode.MultipleByteBinaryPointMultipleOperation);
+            var buffer = SensorBMP380Object.ObjBAP380.ReadBytes(0x03, 0x07, EWriteMode.NormalMode);
             if (buffer.Length == 8)
             {
                 SensorBMP380Object.StreamManager.AssignStreamingData(buffer, false, 0x1, false, _bmp390);

@@ -6,14 +6,12 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using BaseMasterView;
-using BMP280_BMP388_BMP384_BMP390;
 using LorveZo;
 using BSTMVDLLInterface;
 using GarmeZo;
 using DralaDor;
 using RenviBex;
 using VelviRex;
-using Microsoft.VisualBasic;
 using Syncfusion.Windows.Forms.Tools;
 using Syncfusion.Windows.Forms.Tools.XPMenus;
 
@@ -159,12 +157,12 @@ namespace BMP380
                 if (samplingTime <  65.5)
                 {
                     samplingTime *= 1000.0;
-                    defRate.timeInUnits = ESamplingTimeUnit.ESampTimeMilliseconds;
+                    defRate.timeInUnits = ESamplingTimeUnit.MilliSecond;
                 }
                 else
                 {
                     samplingTime = Math.Ceiling(samplingTime);
-                    defRate.timeInUnits = ESamplingTimeUnit.ESampTimeSeconds;
+                    defRate.timeInUnits = ESamplingTimeUnit.Second;
                 }
             }
             // When the default-rate radio button is not checked, samplingTime is still 0. The
@@ -387,7 +385,7 @@ namespace BMP380
                         // lock for that time.
                         Thread.CurrentThread.Join(200);
                         SensorBMP380Object.ObjBAP380.ReadBytes((byte)EBMP380MMReg.BMP380_M_DIAGConf,
-                      (byte)BMP380ByteLength.BMP380_ONE_BYTE, EWriteMode.EModeImmediate);
+                      (byte)BMP380ByteLength.BMP380_ONE_BYTE, EWriteMode.NormalMode);
                         // When the sensor flags a configuration error, the power mode is forced
                         // back to index 0 without re-triggering the mode handler, and streaming is
                         // stopped and disabled.
@@ -403,7 +401,7 @@ namespace BMP380
                         else
                         {
                             
-                            byte[] sensorData = SensorBMP380Object.ObjBAP380.ReadBytes((byte)(EBMP380MMReg.BMP380_M_PWR_CTRL), (byte)(BMP380ByteLength.BMP380_ONE_BYTE), EWriteMode.EModeImmediate);
+                            byte[] sensorData = SensorBMP380Object.ObjBAP380.ReadBytes((byte)(EBMP380MMReg.BMP380_M_PWR_CTRL), (byte)(BMP380ByteLength.BMP380_ONE_BYTE), EWriteMode.NormalMode);
                             // A mode field value of 3 takes this path. On that path, a single
                             // sample is fetched if none has been received yet.
                             if (SensorBMP380Object.ObjBAP380.BAP380MMP.mode == 3)

@@ -128,22 +128,22 @@ namespace BMP380
                 LockRequired = false;
                 // All 0x7F values go out in one write starting at address 0. The three
                 // level-pressure registers are then written again one by one.
-                SensorBMP380Object.ObjBAP380.WriteBytes(0, _memoryMapValues3, EWriteRespone.Immediate, 1, 0);
+                SensorBMP380Object.ObjBAP380.WriteBytes(0, _memoryMapValues3, EWriteRespone.WriteRead, 1, 0);
                 _resetDone = true;
                 SensorBMP380Object.ObjBAP380.BAP380MMP.AllowIndexToUpdateAgain = true;
                 // Register 0x1B is first written with only its low two bits kept. The other bits
                 // go in with the final write of the full value after 0x1C and 0x1D. Keep this
                 // order and the pauses if you change these writes.
                 byte levelpressurelsb1 = Convert.ToByte((levelpressurelsb) & (0x03));
-                SensorBMP380Object.ObjBAP380.Write(0x1B, levelpressurelsb1, EWriteRespone.Immediate);
+                SensorBMP380Object.ObjBAP380.Write(0x1B, levelpressurelsb1, EWriteRespone.WriteRead);
                 // There is a one-second pause between single-register writes, so loading a file
                 // blocks the UI thread for about three and a half seconds.
                 Thread.CurrentThread.Join(1000);
-                SensorBMP380Object.ObjBAP380.Write(0x1C, levelpressurexlsb, EWriteRespone.Immediate);
+                SensorBMP380Object.ObjBAP380.Write(0x1C, levelpressurexlsb, EWriteRespone.WriteRead);
                 Thread.CurrentThread.Join(1000);
-                SensorBMP380Object.ObjBAP380.Write(0x1D, levelpressuremsb, EWriteRespone.Immediate);
+                SensorBMP380Object.ObjBAP380.Write(0x1D, levelpressuremsb, EWriteRespone.WriteRead);
                 Thread.CurrentThread.Join(1000);
-                SensorBMP380Object.ObjBAP380.Write(0x1B, levelpressurelsb, EWriteRespone.Immediate);
+                SensorBMP380Object.ObjBAP380.Write(0x1B, levelpressurelsb, EWriteRespone.WriteRead);
                 SensorBMP380Object.ObjBAP380.BAP380MMP.AllowIndexToUpdateAgain = false;
                 _resetDone = false;
                 LockRequired = true;
@@ -201,8 +201,8 @@ namespace BMP380
                 strline = objReader.ReadLine();
                 // The two blocks are written at their own start addresses, 0x80 and 0xEE. Unlike
                 // the other sensor path, these writes expect a response.
-                SensorObject.ObjBAP284.WriteBytes(0x80, _memoryMapValues1, EWriteRespone.Expected, 1, 0);
-                SensorObject.ObjBAP284.WriteBytes(0xEE, _memoryMapValues2, EWriteRespone.Expected, 1, 0);
+                SensorObject.ObjBAP284.WriteBytes(0x80, _memoryMapValues1, EWriteRespone.WriteRead, 1, 0);
+                SensorObject.ObjBAP284.WriteBytes(0xEE, _memoryMapValues2, EWriteRespone.WriteRead, 1, 0);
             }
             // The reader is disposed here only on a normal finish. Each early return above
             // disposes it itself, and an exception thrown outside the try blocks leaves it open.
@@ -375,7 +375,7 @@ namespace BMP380
         private void StopStreaming()
         {
             // Stop uses the same feature as start with a default sample value.
-            Protocol.Set.StartStopStreaming(EStreamingFeature.BMP388, default(ESamples), CommandHeaderType.Alt);
+            Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, default(ESamples), CommandHeaderType.NORMAL_COMMAND_HEADER);
             blIsUpdateGraphRequired = true;
         }
 
@@ -429,7 +429,7 @@ namespace BMP380
                 pinType = currentConfig.SPIConfigList[0].ChipSelect[0].PinType;
                 pinno = currentConfig.SPIConfigList[0].ChipSelect[0].MultiIOPinNo;
                 SensorBMP380Object.ObjBAP380.ChipSelect = PopulateChipSelect(pinType, pinno);
-                SensorBMP380Object.ObjBAP380.ProtocolSelect = MultioIOMASKS.None;
+                SensorBMP380Object.ObjBAP380.ProtocolSelect = default(MultioIOMASKS);
 
                 //set interface
                 if (currentConfig.SPIConfigList[0].ChipSelect[0].MultiIOPinstate == true)
@@ -449,7 +449,7 @@ namespace BMP380
                 pinType = currentConfig.SPIConfigList[0].ChipSelect[0].PinType;
                 pinno = currentConfig.SPIConfigList[0].ChipSelect[0].MultiIOPinNo;
                 SensorObject.ObjBAP284.ChipSelect = PopulateChipSelect(pinType, pinno);
-                SensorObject.ObjBAP284.ProtocolSelect = MultioIOMASKS.None;
+                SensorObject.ObjBAP284.ProtocolSelect = default(MultioIOMASKS);
 
                 //set interface
                 if (currentConfig.SPIConfigList[0].ChipSelect[0].MultiIOPinstate == true)
@@ -662,7 +662,7 @@ namespace BMP380
             }
             // The streaming settings have to be sent before this start command.
             // UpdateNumberofSamplestoRead then uses the _samplingTime they computed.
-            Protocol.Set.StartStopStreaming(EStreamingFeature.BMP388, ESamples.BMP390, CommandHeaderType.Alt);
+            Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
             UpdateNumberofSamplestoRead();
         }
 
@@ -694,8 +694,8 @@ namespace BMP380
             sensorDetails.AccelCount = 6;
             sensorDetails.StatusRegisterAddress = 0xFD;
             sensorDetails.StatusRegisterCount = 1;
-            sensorDetails.Int1 = MultiIO.Multi4;
-            sensorDetails.Int2 = MultiIO.Multi7;
+            sensorDetails.Int1 = MultiIO.MultiIO_4;
+            sensorDetails.Int2 = MultiIO.MultiIO_7;
             sensorDetails.NoofInterrupts = 1;
 
             sensorStreamingSetting.SensorID = (byte)eSensor.Pressure;
@@ -704,14 +704,14 @@ namespace BMP380
             // passes a chip select.
             if (SensorObject.ObjBAP284.EInterfaceSelection == ESensorInterface.SPI)
             {
-                sensorStreamingSetting.SensorInterface = SensorObject.ObjBAP284.ChipSelect;
+                sensorStreamingSetting.SensorInterface = (ESensorAndChipSelect)SensorObject.ObjBAP284.ChipSelect;
                 eInterfaceSelect = ESensorInterface.SPI;
                 sensorDetails.AccelCount = 8;
                 sensorDetails.StatusRegisterCount = 2;
             }
             else
             {
-                sensorStreamingSetting.SensorInterface = ESensorAndChipSelect.None;
+                sensorStreamingSetting.SensorInterface = ESensorAndChipSelect.I2C;
                 eInterfaceSelect = ESensorInterface.I2C;
                 sensorDetails.AccelCount = 7;
                 sensorDetails.StatusRegisterCount = 1;
@@ -734,19 +734,19 @@ namespace BMP380
             }
 
             sensorStreamingSetting.SamplingTime = _samplingTime.SamplingTime;
-            if(_samplingTime.timeInUnits == ESamplingTimeUnit.ms)
+            if(_samplingTime.timeInUnits == ESamplingTimeUnit.MilliSecond)
             {
-                sensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.ms;
+                sensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.MilliSecond;
             }
             else
             {
-                sensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.Sec;
+                sensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.Second;
             }
             sensorStreamingSetting.SensorDetails = sensorDetails;
 
             //Prepare for Streaming
-            Protocol.Set.GeneralStreamingSettings((byte)ESamples.USB, (byte)ESensorAndChipSelect.Sensor1, (ushort)0xFA, ESamplingTimeUnit.ms, CommandHeaderType.Alt);
-            Protocol.Set.SensorStreamingSettings(sensorStreamingSetting, CommandHeaderType.Alt, RegisterType.NORMAL, ClearOnWrite.NO);
+            Protocol.Set.GeneralStreamingSettings((byte)ESamples.OneSample, (byte)ESensorAndChipSelect.ChipSelectSensor, (ushort)0xFA, ESamplingTimeUnit.MilliSecond, CommandHeaderType.NORMAL_COMMAND_HEADER);
+            Protocol.Set.SensorStreamingSettings(sensorStreamingSetting, CommandHeaderType.NORMAL_COMMAND_HEADER, RegisterType.Eightbit, ClearOnWrite.no);
         }
 
         /// <summary>
@@ -761,22 +761,22 @@ namespace BMP380
             // The data block starts at 0x03 and the status register is at 0x11.
             sensorDetails.AccelAddress = 0x03;
             sensorDetails.StatusRegisterAddress = 0x11;
-            sensorDetails.Int1 = MultiIO.Multi4;
-            sensorDetails.Int2 = MultiIO.Multi7;
+            sensorDetails.Int1 = MultiIO.MultiIO_4;
+            sensorDetails.Int2 = MultiIO.MultiIO_7;
             sensorDetails.NoofInterrupts = 1;
 
             sensorStreamingSetting.SensorID = (byte)eSensor.Pressure;
             sensorStreamingSetting.SensorCommandSize = 15;
             if (SensorBMP380Object.ObjBAP380.EInterfaceSelection == ESensorInterface.SPI)
             {
-                sensorStreamingSetting.SensorInterface = SensorBMP380Object.ObjBAP380.ChipSelect;
+                sensorStreamingSetting.SensorInterface = (ESensorAndChipSelect)SensorBMP380Object.ObjBAP380.ChipSelect;
                 eInterfaceSelect = ESensorInterface.SPI;
                 sensorDetails.AccelCount = 8;
                 sensorDetails.StatusRegisterCount = 2;
             }
             else
             {
-                sensorStreamingSetting.SensorInterface = ESensorAndChipSelect.None;
+                sensorStreamingSetting.SensorInterface = ESensorAndChipSelect.I2C;
                 eInterfaceSelect = ESensorInterface.I2C;
                 sensorDetails.AccelCount = 7;
                 sensorDetails.StatusRegisterCount = 1;
@@ -800,19 +800,19 @@ namespace BMP380
             }
 
             sensorStreamingSetting.SamplingTime = _samplingTime.SamplingTime;
-            if (_samplingTime.timeInUnits == ESamplingTimeUnit.ms)
+            if (_samplingTime.timeInUnits == ESamplingTimeUnit.MilliSecond)
             {
-                sensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.ms;
+                sensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.MilliSecond;
             }
             else
             {
-                sensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.Sec;
+                sensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.Second;
             }
             sensorStreamingSetting.SensorDetails = sensorDetails;
 
             //Prepare for Streaming
-            Protocol.Set.GeneralStreamingSettings((byte)ESamples.USB, (byte)ESensorAndChipSelect.Sensor1, (ushort)0xFA, ESamplingTimeUnit.ms, CommandHeaderType.Alt);
-            Protocol.Set.SensorStreamingSettings(sensorStreamingSetting, CommandHeaderType.Alt, RegisterType.NORMAL, ClearOnWrite.NO);
+            Protocol.Set.GeneralStreamingSettings((byte)ESamples.OneSample, (byte)ESensorAndChipSelect.ChipSelectSensor, (ushort)0xFA, ESamplingTimeUnit.MilliSecond, CommandHeaderType.NORMAL_COMMAND_HEADER);
+            Protocol.Set.SensorStreamingSettings(sensorStreamingSetting, CommandHeaderType.NORMAL_COMMAND_HEADER, RegisterType.Eightbit, ClearOnWrite.no);
         }
 
         /// <summary>

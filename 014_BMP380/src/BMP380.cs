@@ -436,19 +436,19 @@ namespace BMP380
                 // as being refreshed during that time.
                 _resetDone = true;
 
-                if (SensorBMP380Object.ObjBAP380.EInterfaceSelection == ESensorInterface.SENSOR_INTERFACE_I2C)
+                if (SensorBMP380Object.ObjBAP380.EInterfaceSelection == ESensorInterface.I2C)
                 {
                     // Over I2C the map is read in two blocks with a one second pause between them:
                     // 0x14 bytes from address 0x00, then 0x6A bytes from 0x15. The second block
                     // ends at 0x15 + 0x6A = 0x7F.
-                    SensorBMP380Object.ObjBAP380.ReadBytes(0x00, 0x14, EWriteMode.SYNCHRONOUS);
+                    SensorBMP380Object.ObjBAP380.ReadBytes(0x00, 0x14, EWriteMode.NormalMode);
                     Thread.CurrentThread.Join(1000);
-                    SensorBMP380Object.ObjBAP380.ReadBytes(0x15, 0x6A, EWriteMode.SYNCHRONOUS);
+                    SensorBMP380Object.ObjBAP380.ReadBytes(0x15, 0x6A, EWriteMode.NormalMode);
                 }
                 else
                 {
                     // Over SPI a single block of 0x7F bytes from address 0x00 is read.
-                    SensorBMP380Object.ObjBAP380.ReadBytes(0x00, 0x7F, EWriteMode.SYNCHRONOUS);
+                    SensorBMP380Object.ObjBAP380.ReadBytes(0x00, 0x7F, EWriteMode.NormalMode);
                 }
                 Thread.CurrentThread.Join(1000);
                 // AllowIndexToUpdateAgain is true only while registers 0x1C, 0x1D and 0x1B are
@@ -456,11 +456,11 @@ namespace BMP380
                 // back to false afterwards, so these addresses are read in this order with the
                 // flag raised around them.
                 SensorBMP380Object.ObjBAP380.BAP380MMP.AllowIndexToUpdateAgain = true;
-                SensorBMP380Object.ObjBAP380.ReadBytes(0x1C, 0x01, EWriteMode.SYNCHRONOUS);
+                SensorBMP380Object.ObjBAP380.ReadBytes(0x1C, 0x01, EWriteMode.NormalMode);
                 Thread.CurrentThread.Join(1000);
-                SensorBMP380Object.ObjBAP380.ReadBytes(0x1D, 0x01, EWriteMode.SYNCHRONOUS);
+                SensorBMP380Object.ObjBAP380.ReadBytes(0x1D, 0x01, EWriteMode.NormalMode);
                 Thread.CurrentThread.Join(1000);
-                SensorBMP380Object.ObjBAP380.ReadBytes(0x1B, 0x01, EWriteMode.SYNCHRONOUS);
+                SensorBMP380Object.ObjBAP380.ReadBytes(0x1B, 0x01, EWriteMode.NormalMode);
                 Thread.CurrentThread.Join(1000);
                 SensorBMP380Object.ObjBAP380.BAP380MMP.AllowIndexToUpdateAgain = false;
                 _resetDone = false;

@@ -6,9 +6,6 @@ using BSTMVDLLInterface;
 using GarmeZo;
 using XMLConfigLib;
 using VelviRex;
-using DRALADOR;
-using ConfigurationFactory;
-using PRILAVO.BSTDigitalSensorFusion;
 
 namespace BMP380
 {
@@ -42,9 +39,9 @@ namespace BMP380
             {
                 // Response buffers carry data from index 7 onward, so the first register read is
                 // at [7], the second at [8], and so on.
-                byte[] value = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x85, 1, EWriteMode.FORCE_SENDING);
+                byte[] value = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x85, 1, EWriteMode.NormalMode);
                 int highBits = value[value.Length - 1] & 0x03;
-                byte[] lab = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x88, 2, EWriteMode.FORCE_SENDING);
+                byte[] lab = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x88, 2, EWriteMode.NormalMode);
 
                 // Two low bits of 0x85 form bits 16–17, above 0x88 (bits 8–15) and 0x89 (bits
                 // 0–7); e.g. 0x01, 0x12, 0x34 gives 0x11234 = 70196.
@@ -55,7 +52,7 @@ namespace BMP380
                 // Every extended-page read is bracketed by switching to page 1 and back to 0; if
                 // the read throws, the page is not restored.
                 SwitchBMP380PagetoExtendedPage(1);
-                byte[] lab = objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x0A, 2, EWriteMode.FORCE_SENDING);
+                byte[] lab = objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x0A, 2, EWriteMode.NormalMode);
                 // On this path the second byte is the high byte, the reverse of the other branch.
                 returnValue = Convert.ToString(Convert.ToUInt16(lab[8] << 8 | lab[7]));
                 SwitchBMP380PagetoExtendedPage(0);
@@ -76,7 +73,7 @@ namespace BMP380
             if (objBMP284.BMP380Enabled)
             {
                 SwitchBMP380PagetoExtendedPage(1);
-                byte[] Xpos = objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x08, 1, EWriteMode.FORCE_SENDING);
+                byte[] Xpos = objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x08, 1, EWriteMode.NormalMode);
                 // Returns an empty string when the BMP380 is not enabled.
                 returnValue = Xpos[7].ToString();
                 SwitchBMP380PagetoExtendedPage(0);
@@ -96,7 +93,7 @@ namespace BMP380
             if (objBMP284.BMP380Enabled)
             {
                 SwitchBMP380PagetoExtendedPage(1);
-                byte[] Ypos = objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x09, 1, EWriteMode.FORCE_SENDING);
+                byte[] Ypos = objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x09, 1, EWriteMode.NormalMode);
                 returnValue = Ypos[7].ToString();
                 SwitchBMP380PagetoExtendedPage(0);
             }
@@ -120,7 +117,7 @@ namespace BMP380
             {
                 // Eight register bytes plus one masked byte from 0xA6 give nine CRC inputs; masks
                 // drop bits not covered by the checksum.
-                byte[] param1Array = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x83, 8, EWriteMode.FORCE_SENDING);
+                byte[] param1Array = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x83, 8, EWriteMode.NormalMode);
                 byte[] calibdata = new byte[9];
                 Array.Copy(param1Array, 7, calibdata, 0, 8);
                 calibdata[1] = Convert.ToByte(calibdata[1] & 0xFE);
@@ -161,7 +158,7 @@ namespace BMP380
 
             // Covers 21 calibration bytes starting at register 0x31, using the same seed 0xFF and
             // final inversion as the other checksums.
-            byte[] param1Array = objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x31, 21, EWriteMode.FORCE_SENDING);
+            byte[] param1Array = objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x31, 21, EWriteMode.NormalMode);
             byte[] calibdata = new byte[21];
             Array.Copy(param1Array, 7, calibdata, 0, 21);
 
@@ -185,9 +182,9 @@ namespace BMP380
             {
                 if (!objBMP284.BMP380Enabled)
                 {
-                    byte[] value = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x85, 1, EWriteMode.FORCE_SENDING);
+                    byte[] value = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x85, 1, EWriteMode.NormalMode);
                     Int64 highBits = Convert.ToInt64(value[value.Length - 1] & 0x03);
-                    byte[] un = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x86, 4, EWriteMode.FORCE_SENDING);
+                    byte[] un = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x86, 4, EWriteMode.NormalMode);
                     // Byte order is 0x88, 0x89 as the top two bytes, then 0x87, then 0x86 as the
                     // lowest.
                     UInt32 uniqID = Convert.ToUInt32((UInt32)(un[9] << 24) | (UInt32)(un[10] << 16) | (UInt32)(un[8] << 8) | un[7]);
@@ -199,7 +196,7 @@ namespace BMP380
                 else
                 {
                     SwitchBMP380PagetoExtendedPage(1);
-                    byte[] un = objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x08, 4, EWriteMode.FORCE_SENDING);
+                    byte[] un = objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x08, 4, EWriteMode.NormalMode);
                     returnValue = Convert.ToString(Convert.ToUInt32((UInt32)(un[10] << 24) | (UInt32)(un[9] << 16) | (UInt32)(un[8] << 8) | un[7]));
                     SwitchBMP380PagetoExtendedPage(0);
                 }
@@ -249,7 +246,7 @@ namespace BMP380
 
             if (!objBMP284.BMP380Enabled)
             {
-                byte[] param1Array = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x83, 7, EWriteMode.FORCE_SENDING);
+                byte[] param1Array = objBMP284.SensorObject.ObjBAP284.ReadBytes(0x83, 7, EWriteMode.NormalMode);
                 byte[] calibdata = new byte[7];
                 Array.Copy(param1Array, 7, calibdata, 0, 7);
                 calibdata[1] = Convert.ToByte(calibdata[1] & 0xFE);

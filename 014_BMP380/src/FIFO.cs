@@ -208,7 +208,7 @@ namespace BMP380
         /// <param name="data"></param>
         /// <param name="frame"></param>
         /// <param name="row"></param>
-        public void FIFOBMP380StreamingData(double[] data, FrameDetails frame, int validDataCount, int row = 0)
+        public void FIFOBMP380StreamingData(double[] data, BMP380.FrameDetails frame, int validDataCount, int row = 0)
         {
             // Here row is zero-based, unlike in FIFOStreamingData, and it is shown as is in the
             // index cell. A row outside 0–255 throws in the conversion below. The exception is
@@ -576,8 +576,8 @@ namespace BMP380
         private void DoBmp380DataBinding()
         {
             //Manual Read because of UI automation reset parameters
-            _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x15, 0x5, GarmeZo.EWriteMode.ClearQueueSendWaitFinitePeriodWaitToRead);
-            _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x12, 0x2, GarmeZo.EWriteMode.ClearQueueSendWaitFinitePeriodWaitToRead);
+            _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x15, 0x5, GarmeZo.EWriteMode.NormalMode);
+            _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x12, 0x2, GarmeZo.EWriteMode.NormalMode);
 
             // Items are replaced before SelectedIndex is bound, so indexes 0 and 1 map to Disabled
             // and Enabled.
@@ -648,17 +648,17 @@ namespace BMP380
             TimebasedStreamingEnabled = false;
             SSynchronousChunkDataStreamingSetting CHK_DATA = new SSynchronousChunkDataStreamingSetting(0xF0F0);
             CHK_DATA.SensorID = 1;
-            CHK_DATA.TimeStamp = TimeStampRequirement.Disabled; 
+            CHK_DATA.TimeStamp = TimeStampRequirement.GETNOSTAMP; 
 
             if (_objBMP284.BMP380Enabled)
             {
                 if (_objBMP284.SensorBMP380Object.ObjBAP380.EInterfaceSelection == ESensorInterface.SPI)
                 {
-                    CHK_DATA.SensorInterface = ESensorInterfaceCS.SPI;
+                    CHK_DATA.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 }
                 else//I2C
                 {
-                    CHK_DATA.SensorInterface = ESensorInterfaceCS.I2C_SPIFr_ComReadWrite;
+                    CHK_DATA.SensorInterface = ESensorInterfaceCS.I2C;
                     CHK_DATA.DeviceAddress = _objBMP284.SensorBMP380Object.ObjBAP380.DeviceAddress;
                 }
             }
@@ -666,18 +666,18 @@ namespace BMP380
             {
                 if (_objBMP284.SensorObject.ObjBAP284.EInterfaceSelection == ESensorInterface.SPI)
                 {
-                    CHK_DATA.SensorInterface = ESensorInterfaceCS.SPI;
+                    CHK_DATA.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 }
                 else//I2C
                 {
-                    CHK_DATA.SensorInterface = ESensorInterfaceCS.I2C_SPIFr_ComReadWrite;
+                    CHK_DATA.SensorInterface = ESensorInterfaceCS.I2C;
                     CHK_DATA.DeviceAddress = _objBMP284.SensorObject.ObjBAP284.DeviceAddress;
                 }
             }
 
 
-            CHK_DATA.DataReadyLine = MultiIO.INT1_INT2_DSI1;
-            CHK_DATA.ChunkMode = ReadingChunkMode.DirectChunk;
+            CHK_DATA.DataReadyLine = MultiIO.MultiIO_4;
+            CHK_DATA.ChunkMode = ReadingChunkMode.READNCHUNKS;
             // Must match the two entries added to StreamDetails below.
             CHK_DATA.NumberofChunkstoRead = 2;
 
@@ -733,7 +733,7 @@ namespace BMP380
             DataSartPostion = 10;
 
             
-            Protocol.Set.SynchronousChunkDataStreamingSettings(CHK_DATA, CommandHeaderType.BidirectionCmdWithListener, RegisterType.BMI323, ClearOnWrite.CLEAR_ON_WRITE_DISABLED, false, false);
+            Protocol.Set.SynchronousChunkDataStreamingSettings(CHK_DATA, CommandHeaderType.NORMAL_COMMAND_HEADER, RegisterType.Eightbit, ClearOnWrite.no, false, false);
            
         }
 
@@ -758,7 +758,7 @@ namespace BMP380
             {
                 if (_objBMP284.SensorBMP380Object.ObjBAP380.EInterfaceSelection == ESensorInterface.SPI)
                 {
-                    CHK_DATA.SensorInterface = ESensorInterfaceCS.SPI;
+                    CHK_DATA.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                     FIFOData1.DataRegisterStartAddress = 0x11;
                     FIFOData1.NoofDataRegisters = 2;
 
@@ -766,7 +766,7 @@ namespace BMP380
                 }
                 else
                 {
-                    CHK_DATA.SensorInterface = ESensorInterfaceCS.I2C_SPIFr_ComReadWrite;
+                    CHK_DATA.SensorInterface = ESensorInterfaceCS.I2C;
                     CHK_DATA.DeviceAddress = _objBMP284.SensorBMP380Object.ObjBAP380.DeviceAddress;
                     FIFOData1.DataRegisterStartAddress = 0x11;
                     FIFOData1.NoofDataRegisters = 1;
@@ -780,11 +780,11 @@ namespace BMP380
             {
                 if (_objBMP284.SensorObject.ObjBAP284.EInterfaceSelection == ESensorInterface.SPI)
                 {
-                    CHK_DATA.SensorInterface = ESensorInterfaceCS.SPI;
+                    CHK_DATA.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 }
                 else//I2C
                 {
-                    CHK_DATA.SensorInterface = ESensorInterfaceCS.I2C_SPIFr_ComReadWrite;
+                    CHK_DATA.SensorInterface = ESensorInterfaceCS.I2C;
                     CHK_DATA.DeviceAddress = _objBMP284.SensorObject.ObjBAP284.DeviceAddress;
                 }
 
@@ -798,7 +798,7 @@ namespace BMP380
             CHK_DATA.SensorID = 1;
             CHK_DATA.AnalogSwitchState = EONOFF.ON;
             CHK_DATA.IsPrePostOperationRequired = false;
-            CHK_DATA.TypeOfRead = ReadingChunkMode.DirectChunk;
+            CHK_DATA.TypeOfRead = ReadingChunkMode.READNCHUNKS;
             CHK_DATA.ListOfBlockOfRegisters.Add(FIFOData1);
             CHK_DATA.ListOfBlockOfRegisters.Add(FIFOData2);
             // Must match the two blocks added to ListOfBlockOfRegisters above.
@@ -812,8 +812,8 @@ namespace BMP380
             byte factor = 0;
             DataSartPostion = 5;
 
-            Protocol.Set.GeneralStreamingSettings(1, 1, (ushort)objControlBMPFIFO.numTimeBased.Value, ESamplingTimeUnit.Millisecond, CommandHeaderType.BidirectionCmdWithListener);
-            Protocol.Set.PollingChunkStreamingSettings(CHK_DATA, subsampling_timebase, (CommandHeaderType)(byte)LorveZo.CBoard.TargetSlot, factor, RegisterType.BMI323, ClearOnWrite.CLEAR_ON_WRITE_DISABLED, false, false);
+            Protocol.Set.GeneralStreamingSettings(1, 1, (ushort)objControlBMPFIFO.numTimeBased.Value, ESamplingTimeUnit.MilliSecond, CommandHeaderType.NORMAL_COMMAND_HEADER);
+            Protocol.Set.PollingChunkStreamingSettings(CHK_DATA, subsampling_timebase, (CommandHeaderType)(byte)LorveZo.CBoard.TargetSlot, factor, RegisterType.Eightbit, ClearOnWrite.no, false, false);
         }
 
         private void DoBMP284FIFODataStreaming()
@@ -889,22 +889,22 @@ namespace BMP380
 
                     if (objControlBMPFIFO.radioButtonInteruptPolling.Checked)
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.SynchronousDataInterruptStreaming, ESamples.InfiniteSamples, CommandHeaderType.BidirectionCmdWithListener);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     }
                     else
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.SynchronousDataPollingStreaming, ESamples.InfiniteSamples, CommandHeaderType.BidirectionCmdWithListener);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     }
                 }
                 else
                 {
                     if (objControlBMPFIFO.radioButtonInteruptPolling.Checked)
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.SynchronousDataInterruptStreaming, ESamples.ZeroSamples, CommandHeaderType.BidirectionCmdWithListener);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     }
                     else
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.SynchronousDataPollingStreaming, ESamples.ZeroSamples, CommandHeaderType.BidirectionCmdWithListener);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     }
                     // Waits 100 ms before the decoder buffer is cleared. Packets still arriving
                     // after the stop command are then discarded instead of showing up at the start
@@ -921,7 +921,7 @@ namespace BMP380
 
                     FIFOStreamingStarted = true;
                     // Start Streaming on the main view is re-enabled only in Normal mode.
-                    if (_objBMP284.SensorObject.ObjBAP284.BAP284MMP.mode == BMP284MMP.SensorMode.Normal)
+                    if (_objBMP284.SensorObject.ObjBAP284.BAP284MMP.mode == BMP284MMP.SensorMode.NORMAL_MODE)
                     {
                         _objBMP284.DisableStartStreaming(true);
                     }
@@ -1001,11 +1001,11 @@ namespace BMP380
 
                     if (objControlBMPFIFO.radioButtonInteruptPolling.Checked)
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.SynchronousDataInterruptStreaming, ESamples.InfiniteSamples, CommandHeaderType.BidirectionCmdWithListener);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     }
                     else
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.SynchronousDataPollingStreaming, ESamples.InfiniteSamples, CommandHeaderType.BidirectionCmdWithListener);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     }
 
                     ClearGridRows(0x1);
@@ -1014,11 +1014,11 @@ namespace BMP380
                 {
                     if (objControlBMPFIFO.radioButtonInteruptPolling.Checked)
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.SynchronousDataInterruptStreaming, ESamples.ZeroSamples, CommandHeaderType.BidirectionCmdWithListener);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     }
                     else
                     {
-                        Protocol.Set.StartStopStreaming(EStreamingFeature.SynchronousDataPollingStreaming, ESamples.ZeroSamples, CommandHeaderType.BidirectionCmdWithListener);
+                        Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     }
                     // Uses the same stop, wait and clear order as the BMP280 path, for the same
                     // reason.
@@ -1059,13 +1059,13 @@ namespace BMP380
             // 0x12.
             if (_objBMP284.BMP380Enabled)
             {
-                _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x15, 0x5, GarmeZo.EWriteMode.ClearQueueSendWaitFinitePeriodWaitToRead);
-                _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x12, 0x2, GarmeZo.EWriteMode.ClearQueueSendWaitFinitePeriodWaitToRead);
+                _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x15, 0x5, GarmeZo.EWriteMode.NormalMode);
+                _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x12, 0x2, GarmeZo.EWriteMode.NormalMode);
             }
             else
             {
                 // BMP280 reads 5 bytes from 0xEE plus the single register 0xFE.
-                _objBMP284.SensorObject.ObjBAP284.ReadBytes(0xEE, 0x5, EWriteMode.ClearQueueSendWaitFinitePeriodWaitToRead);
+                _objBMP284.SensorObject.ObjBAP284.ReadBytes(0xEE, 0x5, EWriteMode.NormalMode);
                 _objBMP284.SensorObject.ObjBAP284.Read(0xFE);
             }
 
@@ -1078,7 +1078,7 @@ namespace BMP380
             {
                 // Writes 0x15–0x19, the five bytes Read fetches, without waiting for a response.
                 // The pair read from 0x12 is not written back here.
-                _objBMP284.SensorBMP380Object.ObjBAP380.WriteBytes(0x15, 0x5, EWriteRespone.NoResponse);
+                _objBMP284.SensorBMP380Object.ObjBAP380.WriteBytes(0x15, 0x5, EWriteRespone.WriteOnly);
             }
             else
             {

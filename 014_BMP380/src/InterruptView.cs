@@ -28,7 +28,7 @@ namespace BMP380
             {
                 // Register 0x19 is read before binding, which is the same call the Read button
                 // makes.
-                _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x19, 1, EWriteMode.WRITE_SINGLE);
+                _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x19, 1, EWriteMode.NormalMode);
                 DoDataBMP380Binding();
             }
             else
@@ -87,7 +87,7 @@ namespace BMP380
         {
             if (_objBMP284.BMP380Enabled == true )
             {
-                _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x19, 1, EWriteMode.WRITE_SINGLE);
+                _objBMP284.SensorBMP380Object.ObjBAP380.ReadBytes(0x19, 1, EWriteMode.NormalMode);
             }
             else
             {

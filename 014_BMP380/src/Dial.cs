@@ -1,0 +1,37 @@
+using System.Drawing;
+using System.Windows.Forms;
+using RenviBex;
+
+namespace BMP380
+{
+    /// <summary>
+    /// Window of the analog dial (Plotters > Dial): RenviBex's Barometer showing the altitude or
+    /// pressure of the current plotter mode.
+    /// </summary>
+    public class Dial : Form
+    {
+        /// <summary>Face names of the Barometer in the order of the image index the plug-in passes.</summary>
+        private static readonly string[] DialNames = { "Altimeter_meter", "Altimeter_feet", "Barometer_hpa", "Barometer_mmHg", "Barometer_PSI", "Manometer_hpa", "Manometer_mmHg", "Manometer_PSI" };
+
+        public Barometer analogDisplay = new Barometer { Dock = DockStyle.Fill };
+
+        public Dial()
+        {
+            Text = "Dial";
+            ClientSize = new Size(300, 300);
+            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            Controls.Add(analogDisplay);
+        }
+
+        public void UpdateDialImage(int imageIndex)
+        {
+            analogDisplay.DialType = DialNames[imageIndex];
+        }
+
+        public void FeedDial(float minimumValue, float maximumValue)
+        {
+            analogDisplay.MinimumValue = minimumValue;
+            analogDisplay.MaximumValue = maximumValue;
+        }
+    }
+}
