@@ -91,6 +91,9 @@ namespace BMP380
             XMLFileName = xmlFileName;
             //Initialize the xml file name, instantiating the objects utilizes the xmlfilename property
             InitUserInterface();
+            // Mono makes a shown form anew when it gets its MDI parent, and loads it a second time;
+            // the parent that Load sets is given before the form is shown.
+            MdiParent = (Syncfusion.Windows.Forms.Office2007Form)NextGenHost;
             this.Show();
 
             if (BMP380Enabled)
@@ -111,6 +114,8 @@ namespace BMP380
 
         string IMVDLLPlugin.GetChipId(string xmlFileName)
         {
+            // The host asks before the view loads, so the sensor object configured here is made for the question.
+            SensorObject = new SensorBMP284(true);
             SensorObject.SensorInit();
             XMLFileName = xmlFileName;
             InitXmlConfiguration();
@@ -127,6 +132,9 @@ namespace BMP380
             // The handler is detached straight after the wait, so later memory-map updates do not
             // overwrite ChipId.
             Protocol.MemoryMapUpdate -= new Protocol.ProtocolDecoder.UpdateMemoryMap(Protocol_IdentificationRegisterUpdate);
+            // Load makes the object of the sensor that is found; this one stops taking the board's answers.
+            SensorObject.dispose();
+            SensorObject = null;
             return ChipId;
         }
 

@@ -146,7 +146,9 @@ namespace BMP380
             Controls.Add(menuStrip1);
             MainMenuStrip = menuStrip1;
             Load += BMP284_Load;
-            Shown += BMP284_Shown;
+            // Shown follows the work that comes after Show (the combo items), as Windows Forms raises it;
+            // Mono raises it inside Show.
+            Shown += (sender, e) => BeginInvoke(new MethodInvoker(() => BMP284_Shown(sender, e)));
         }
 
         private static TableLayoutPanel Table(string name, int rows, int columns, float firstColumnWidth)

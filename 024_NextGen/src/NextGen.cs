@@ -56,7 +56,7 @@ namespace NextGen
             new PluginEntry(0xA6, "BMI3xy", "BMI3xy.BMI3xy", "BMI3xy.xml", null, "BMI323"),
             new PluginEntry(0x1F8, "BMI3xy", "BMI3xy.BMI3xy", "BMI3xy.xml", null, "BMI330"),
             new PluginEntry(0x141, "BMA400", "BMA400.BMA400", "BMA400.xml", null, "BMA400"),
-            new PluginEntry(0x143, "BMP380", "BMP380.BMP380", "BMP380.xml", "0x50", "BMP380"),
+            new PluginEntry(0x143, "BMP380", "BMP380.BMP380", "BMP380.xml", "0x50", "BMP38x"),
             new PluginEntry(0x144, "BMP180", "BMP180.BMP180", "BMP180.xml", "0x55", "BMP180"),
             new PluginEntry(0x145, "BME280", "BME280.BME280", "BME280.xml", "0x60", "BME280"),
             new PluginEntry(0x146, "BMM150", "BMM150.BMM150", "BMM150.xml", "0x0F", "BMM150"),
