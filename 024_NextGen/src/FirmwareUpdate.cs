@@ -720,7 +720,7 @@ namespace NextGen
                             //
                             if (!m_bBootEnterStatus)
                             {
-                                if (!(CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 && CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 && CBoard.BoardType == CBoard.EBoardtype.NiclaBoard))
+                                if (!(CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 || CBoard.BoardType == CBoard.EBoardtype.NiclaBoard))
                                 {
                                     toolStripStatusLabelMessage.Text = statusmessage[4];
                                 }
@@ -1852,7 +1852,7 @@ namespace NextGen
                 if (result == DialogResult.OK)
                 {
                     Cursor = Cursors.WaitCursor;
-                    if (!(CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 && CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 && CBoard.BoardType == CBoard.EBoardtype.NiclaBoard))
+                    if (!(CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3 || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31 || CBoard.BoardType == CBoard.EBoardtype.NiclaBoard))
                     {
                         // Tries boot-mode communication over USB first, then normal board
                         // communication over USB. If both fail, this dialog closes and the
@@ -2970,7 +2970,7 @@ namespace NextGen
 
             // Configure the process start information
             ProcessStartInfo startInfo = new ProcessStartInfo();
-            startInfo.FileName = "\"" + _toolsBleDfuUtilPath + "\\" + blemodule + "\"";
+            startInfo.FileName = _toolsBleDfuUtilPath + "\\" + blemodule;
             startInfo.Arguments = convData;
             startInfo.WindowStyle = ProcessWindowStyle.Normal;
             startInfo.CreateNoWindow = true;
@@ -3142,6 +3142,7 @@ namespace NextGen
             lblMemory = new System.Windows.Forms.Label();
             btnapp3fwFlash = new System.Windows.Forms.Button();
             rdbFlash = new System.Windows.Forms.RadioButton();
+            rdbRAM = new System.Windows.Forms.RadioButton();
             txtapp3ComInterface = new System.Windows.Forms.TextBox();
             statusStripapp3 = new System.Windows.Forms.StatusStrip();
             toolStripStatusLabelMessageapp3 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -3359,6 +3360,7 @@ namespace NextGen
             gradientPanel2.Controls.Add(lblMemory);
             gradientPanel2.Controls.Add(btnapp3fwFlash);
             gradientPanel2.Controls.Add(rdbFlash);
+            gradientPanel2.Controls.Add(rdbRAM);
             gradientPanel2.Controls.Add(txtapp3ComInterface);
             gradientPanel2.Controls.Add(statusStripapp3);
             gradientPanel2.Controls.Add(lblapp3ComInterface);
@@ -3403,6 +3405,17 @@ namespace NextGen
             rdbFlash.TabStop = true;
             rdbFlash.Text = "FLASH";
             rdbFlash.UseVisualStyleBackColor = true;
+            // 
+            // rdbRAM
+            // 
+            rdbRAM.AutoSize = true;
+            rdbRAM.Location = new System.Drawing.Point(250, 12);
+            rdbRAM.Name = "rdbRAM";
+            rdbRAM.Size = new System.Drawing.Size(55, 21);
+            rdbRAM.TabIndex = 214;
+            rdbRAM.Text = "RAM";
+            rdbRAM.UseVisualStyleBackColor = true;
+            rdbRAM.CheckedChanged += new System.EventHandler(this.rdbRAM_CheckedChanged);
             // 
             // txtapp3ComInterface
             // 
@@ -3536,6 +3549,7 @@ namespace NextGen
         private Syncfusion.Windows.Forms.Tools.GradientPanel gradientPanel2;
         private System.Windows.Forms.Button btnapp3fwFlash;
         private System.Windows.Forms.RadioButton rdbFlash;
+        private System.Windows.Forms.RadioButton rdbRAM;
         private System.Windows.Forms.TextBox txtapp3ComInterface;
         private System.Windows.Forms.StatusStrip statusStripapp3;
         private System.Windows.Forms.Label lblapp3ComInterface;

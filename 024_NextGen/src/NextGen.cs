@@ -261,7 +261,7 @@ namespace NextGen
         /// <summary>Loads the plug-in for the connected board's shuttle (after a connect).</summary>
         public void ReloadViews()
         {
-            OnUi(LoadPluginForShuttle);
+            OnUi(() => { LoadPluginForShuttle(); CheckFirmwareVersion(); });
         }
 
         public void CommunicationInterfaceChanged(ECommunicationChannel channel)
@@ -626,6 +626,30 @@ namespace NextGen
             {
                 dialog.ControlVisibility();
                 dialog.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// After a connect: warns when the board's firmware version (its SWID) is not the one the version table lists
+        /// for this program. Boards that the firmware dialog flashes with the tools are offered the automatic upload.
+        /// </summary>
+        private void CheckFirmwareVersion()
+        {
+            if (new FirmwareVersionChecker(Utility.GetBuildVersion(), string.Format("0x{0:X4}", CBoard.SWID)).IsVersionMatching)
+            {
+                return;
+            }
+            string text = "The firmware on the board does not match this version of " + Utility.AppName + ".";
+            if (CBoard.BoardType != CBoard.EBoardtype.ApplicationBoardV3 && CBoard.BoardType != CBoard.EBoardtype.ApplicationBoardV31 && CBoard.BoardType != CBoard.EBoardtype.NiclaBoard)
+            {
+                MessageBox.Show(text + "\nTo update it, go to 'Settings' -> 'Firmware Upgrade'.", Utility.AppName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            else if (MessageBox.Show(text + "\nUpdate it now?", Utility.AppName, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+            {
+                ProgressBarVisibility(true);
+                var upload = new FirmwareUpdate(this) { AutoUpload = true };
+                upload.FirmwareUpdate_Load(this, EventArgs.Empty);
+                upload.AutoFirmwareUpload();
             }
         }
 
