@@ -3295,7 +3295,7 @@ namespace NextGen
             // 
             // statusStrip1
             // 
-            statusStrip1.BackColor = System.Drawing.Color.Transparent;
+            statusStrip1.BackColor = System.Drawing.Color.FromArgb(241, 241, 241); // the panel's colour: Mono paints a transparent strip black
             statusStrip1.ImageScalingSize = new System.Drawing.Size(24, 24);
             statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             toolStripStatusLabelMessage});
@@ -3427,7 +3427,7 @@ namespace NextGen
             // 
             // statusStripapp3
             // 
-            statusStripapp3.BackColor = System.Drawing.Color.Transparent;
+            statusStripapp3.BackColor = System.Drawing.Color.FromArgb(241, 241, 241); // the panel's colour: Mono paints a transparent strip black
             statusStripapp3.ImageScalingSize = new System.Drawing.Size(24, 24);
             statusStripapp3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             toolStripStatusLabelMessageapp3});

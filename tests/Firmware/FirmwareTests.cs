@@ -226,6 +226,36 @@ namespace Tests.Firmware
         }
 
         [Fact]
+        public void BleBoardIsFlashedByBleDfu()
+        {
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_TYPE", "9");
+            Assert.True(connection.InitialBoardCommunication(ECommunicationChannel.USB, null));
+            host.USBUnsubscribeEvent(true, true);
+            SerializerUtility.CommunicationInterface = CoinesCommIntf.PbCoinesCommIntfBle;
+            try
+            {
+                using (var dialog = Open(host))
+                {
+                    dialog.ControlVisibility();
+                    dialog.Show();
+                    Assert.Equal("BLUETOOTH", Find<TextBox>(dialog, "txtapp3ComInterface").Text);
+                    Find<Button>(dialog, "btnapp3fwFlash").PerformClick();
+
+                    var bar = Find<ProgressBar>(dialog, "progressBarapp3");
+                    Assert.True(WaitFor(() => dialog.UploadComplete && bar.Value == 100, 15), Status(dialog, "statusStripapp3") + " " + bar.Value);
+                }
+            }
+            finally
+            {
+                SerializerUtility.CommunicationInterface = CoinesCommIntf.PbCoinesCommIntfUsb;
+                // The flash request sent the board to its boot loader; the update-done command brings it back.
+                Thread.Sleep(500);
+                Protocol.Set.UpdateSucces();
+                Thread.Sleep(500);
+            }
+        }
+
+        [Fact]
         public void AutoUploadShowsProgressOnTheHostAndReconnects()
         {
             Environment.SetEnvironmentVariable("NEXTGEN_BOARD_TYPE", "5");
