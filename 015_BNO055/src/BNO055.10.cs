@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using XMLConfigLib;
-using VelviRex.Forms;
-using SharpGL.SceneGraph;
-using SharpGL.SceneGraph.Cameras;
 using BaseMasterView;
 using BSTMVDLLInterface;
 using GarmeZo;
@@ -342,6 +339,7 @@ namespace BNO055
 
         public enum OperationMode : byte
         {
+            CONFIGMODE = 0x00,
             AccOnly = 0x01,
             MagOnly = 0x02,
             GyroOnly = 0x03,
@@ -391,5 +389,27 @@ namespace BNO055
         };
 
         public delegate void UpdateControlsOnSleepMode(bool isSleepModeSet);
+
+        /// <summary>The two register pages: page 0 (global) and page 1 (program).</summary>
+        enum MemoryMap : byte { EGlobal = 0, EProgram = 1 }
+
+        enum EResetField : byte { CLEARED = 0, SET = 1 }
+
+        /// <summary>The page of the sensor configuration and of the data registers.</summary>
+        enum ImageId : byte { Register = 0, Config = 1 }
+
+        /// <summary>The page the interrupt registers sit on.</summary>
+        enum PowerMode : byte { ENormal = 1 }
+
+        /// <summary>Page 1: INT_MSK, the first of the interrupt registers.</summary>
+        enum Address : byte { EIntMsk = 0x0F }
+
+        public enum Page : byte { _000 = 0, _001 = 1 }
+
+        /// <summary>Page 1: ACC_Config, the first of the seven sensor configuration registers.</summary>
+        public enum PageIDAP1 : byte { IxdalinPageID = 0x08 }
+
+        /// <summary>Page 0: UNIT_SEL.</summary>
+        public enum APIDRegisters : byte { UnitSelection = 0x3B }
     }
 }

@@ -418,9 +418,9 @@ namespace BNO055
             _objSensor.ObjBnoAsic.ChipSelect = PopulateChipSelect(data.SPIConfigList[0].ChipSelect[0].PinType, data.SPIConfigList[0].ChipSelect[0].MultiIOPinNo);
             // The analog switch follows the state of the configured multi-IO pin.
             if (data.SPIConfigList[0].ChipSelect[0].MultiIOPinstate)
-                _objSensor.ObjBnoAsic.AnalogSwitchState = EONOFF.On;
+                _objSensor.ObjBnoAsic.AnalogSwitchState = EONOFF.ON;
             else
-                _objSensor.ObjBnoAsic.AnalogSwitchState = EONOFF.Off;
+                _objSensor.ObjBnoAsic.AnalogSwitchState = EONOFF.OFF;
 
             //set Bno i2c address
             PrilaVo.CAAMN944.DeviceAddress = Convert.ToUInt16(data.objI2CDetails.LoadAddress, 16);

@@ -10,25 +10,14 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
-using AsicLibrary.UserControls;
 using BaseMasterView;
-using BNO055.UserControls;
-using BNO055.UserControls.Export;
-using BNO055.UserControls.Import;
-using BNO055.UserControls.System_Control;
 using BSTMVDLLInterface;
 using GarmeZo;
 using DralaDor;
-using RenviBex.UserControls;
 using VelviRex;
-using VelviRex.BSTHex;
-using HideObjects;
 using Syncfusion.Windows.Forms.Tools;
 using XMLConfigData;
 using XMLConfigLib;
-using static LorveZo.LorveZoMain;
-using static LorveZo.ExportBinaryFile;
-using v818 = BNO055.UserControls.System_Control.v818;
 
 #endregion
 
@@ -198,7 +187,7 @@ namespace BNO055
 
             // This must run after the sensor interface and communication are set up, because it
             // sends a command to the board.
-            Protocol.Set.AnalogSwitch(EONOFF.EOFF, AswMultiIO.EAUX, CommandHeaderType.EBNOHOST);
+            Protocol.Set.AnalogSwitch(EONOFF.OFF, AswMultiIO.EAUX, CommandHeaderType.NORMAL_COMMAND_HEADER);
 
             //Read the xml and populate the instantiated combox boxes
             PopulateComboBox();
@@ -349,14 +338,14 @@ namespace BNO055
 
                 // The byte count matches the read handler, so reading and then writing covers the
                 // same address range in each mode.
-                _objSensor.ObjBnoAsic.WriteBytes((byte)PowerMode.ENormal, (byte)Address.EIntMsk, bytArrInterrupt, EWriteRespone.EWRResponse, (byte)MemoryMap.EProgram, 0);
+                _objSensor.ObjBnoAsic.WriteBytes((byte)PowerMode.ENormal, (byte)Address.EIntMsk, bytArrInterrupt, EWriteRespone.WriteRead, (byte)MemoryMap.EProgram, 0);
             }
             else
             {
                 byte[] bytArrInterrupt = new byte[2];
                 Buffer.BlockCopy(_objSensor.ObjBnoAsic.ObjCAAMN944MMP2Shadow.MemoryMap, (byte)Address.EIntMsk, bytArrInterrupt, 0, 2);
 
-                _objSensor.ObjBnoAsic.WriteBytes((byte)PowerMode.ENormal, (byte)Address.EIntMsk, bytArrInterrupt, EWriteRespone.EWRResponse, (byte)MemoryMap.EProgram, 0);
+                _objSensor.ObjBnoAsic.WriteBytes((byte)PowerMode.ENormal, (byte)Address.EIntMsk, bytArrInterrupt, EWriteRespone.WriteRead, (byte)MemoryMap.EProgram, 0);
             }
 
         }

@@ -11,18 +11,11 @@ using Syncfusion.Windows.Forms.Tools;
 using BSTMVDLLInterface;
 using GarmeZo;
 using DralaDor;
-using DRALADOR_GUI;
 using RenviBex;
 using VelviRex;
-using SharpGL;
-using SharpGL.WinForms;
 using Syncfusion.Windows.Forms;
-using static RenviBex.UserControlPlotter;
-using static VelviRex.FileNameChecker;
-using static VelviRex.Define;
 using XMLConfigLib;
 using XMLConfigData;
-using BNO055_Data;
 
 
 namespace BNO055
@@ -119,7 +112,7 @@ namespace BNO055
         private void GetOperationMode()
         {
             // NDoF is the default when the combo box has no selection.
-            byte key = Convert.ToByte(OperationMode.NDoF);
+            byte key = Convert.ToByte(OperationMode.Ndof);
             string opmodedatakey = "NDoF";
             if (cmbOperationModeCombinations.SelectedIndex != -1)
             {

@@ -8,14 +8,9 @@ namespace BNO055
 	using System.Threading;
 	using System;
 	using BaseMasterView;
-	using DRALADOR.Asics.BNO055;
-	using DRALADOR.Sensors;
 	using BSTMVDLLInterface;
 	using Syncfusion.Windows.Forms;
 	using Iocomp.Classes;
-	using Iocomp.Controls.Advanced;
-	using Iocomp.Core;
-	using Iocomp.Format;
 
 	public partial class BNO055 : BaseSensorView, IMVDLLPlugin
 	{
@@ -373,7 +368,7 @@ namespace BNO055
 			// Channels are cleared before AssignAxesAndChannelsToPlotter rebuilds them for the new
 			// selection, so channels from the previous sensor do not remain.
 			_objPlotter1.plot1.Channels.Clear();
-			AssignAxesAndChannelsToPlotter(graphArea: 0, selectedVirtualSensor: selectedVirtualSensor);
+			AssignAxesAndChannelsToPlotter(0, selectedVirtualSensor);
 
 			// unit
 			if (!SetSelectedUnit(selectedVirtualSensor, cmbUnits1))
@@ -549,7 +544,7 @@ namespace BNO055
 			dockingManager1.SetDockLabel(panPlotter2, selectedVirtualSensor);
 
 			_objPlotter2.plot1.Channels.Clear();
-			AssignAxesAndChannelsToPlotter(graphArea: 1, selectedVirtualSensor: selectedVirtualSensor);
+			AssignAxesAndChannelsToPlotter(1, selectedVirtualSensor);
 
 			// unit
 			if (!SetSelectedUnit(selectedVirtualSensor, cmbUnits2))
@@ -674,7 +669,7 @@ namespace BNO055
 			dockingManager1.SetDockLabel(panPlotter3, selectedVirtualSensor);
 
 			_objPlotter3.plot1.Channels.Clear();
-			AssignAxesAndChannelsToPlotter(graphArea: 2, selectedVirtualSensor: selectedVirtualSensor);
+			AssignAxesAndChannelsToPlotter(2, selectedVirtualSensor);
 
 			// unit
 			if (!SetSelectedUnit(selectedVirtualSensor, cmbUnits3))

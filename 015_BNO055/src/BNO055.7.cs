@@ -1,5 +1,5 @@
 using BSTMVDLLInterface;
-using DRALADOR;
+using DralaDor;
 using VelviRex;
 using RenviBex;
 using Syncfusion.Windows.Forms.Tools;

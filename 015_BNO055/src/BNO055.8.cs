@@ -224,7 +224,7 @@ namespace BNO055
             if (Start == true)
             {
                 // The same start/stop command is sent for both starting and stopping streaming.
-                GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.UPLOADINGDATA, (GarmeZo.ESamples)0, GarmeZo.CommandHeaderType.PRIVATE);
+                GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.SensorStreaming, (GarmeZo.ESamples)0, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
                 // Settings are applied with the previous streaming state, before _start is set.
                 StreamingSettings(_start);
                 _start = true;
@@ -238,7 +238,7 @@ namespace BNO055
             else
             {
                 _start = false;
-                GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.UPLOADINGDATA, (GarmeZo.ESamples)0, GarmeZo.CommandHeaderType.PRIVATE);
+                GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.SensorStreaming, (GarmeZo.ESamples)0, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
                 if (_extProcess != null && _extProcess.Alive)
                     Shark_TimerStart();
             }
@@ -665,8 +665,8 @@ namespace BNO055
             _sensorDetails.AccelAddress = 0x08;
             _sensorDetails.AccelCount = 7;
             _sensorDetails.NoofInterrupts = 0;
-            _sensorDetails.Int1 = GarmeZo.MultiIO.DISABLED;
-            _sensorDetails.Int2 = GarmeZo.MultiIO.DISABLED;
+            _sensorDetails.Int1 = GarmeZo.MultiIO.None;
+            _sensorDetails.Int2 = GarmeZo.MultiIO.None;
             _bnoSettings.SensorID = (byte)1;
             _bnoSettings.SensorCommandSize = 14;
             // For I2C the sensor interface setting is left as it is; only SPI sets it explicitly.
@@ -675,7 +675,7 @@ namespace BNO055
             }
             else
             {
-                _bnoSettings.SensorInterface = GarmeZo.ESensorAndChipSelect.SPI_SPI_CS;
+                _bnoSettings.SensorInterface = GarmeZo.ESensorAndChipSelect.ChipSelectSensor;
             }
             _bnoSettings.AnalogSwitchState = _objSensor.ObjBnoAsic.AnalogSwitchState;
             _bnoSettings.DeviceAddress = PrilaVo.CAAMN944.DeviceAddress;
@@ -688,7 +688,7 @@ namespace BNO055
             _bnoSettings.SensorDetails = _sensorDetails;
             // The settings are always computed, but only sent to the board when requested.
             if (_accelAsicSendCommand)
-                GarmeZo.Protocol.Set.SensorStreamingSettings(_bnoSettings, GarmeZo.CommandHeaderType.PRIVATE, GarmeZo.RegisterType.NORMAL, GarmeZo.ClearOnWrite.DISABLED);
+                GarmeZo.Protocol.Set.SensorStreamingSettings(_bnoSettings, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER, GarmeZo.RegisterType.Eightbit, GarmeZo.ClearOnWrite.no);
         }
 
         public void MagStreaming(bool _magAsicSendCommand)
@@ -703,11 +703,11 @@ namespace BNO055
             }
             else
             {
-                _bnoSettings1.SensorInterface = GarmeZo.ESensorAndChipSelect.SPI_SPI_CS;
+                _bnoSettings1.SensorInterface = GarmeZo.ESensorAndChipSelect.ChipSelectSensor;
             }
             _sensorDetails1.NoofInterrupts = 0;
-            _sensorDetails1.Int1 = GarmeZo.MultiIO.DISABLED;
-            _sensorDetails1.Int2 = GarmeZo.MultiIO.DISABLED;
+            _sensorDetails1.Int1 = GarmeZo.MultiIO.None;
+            _sensorDetails1.Int2 = GarmeZo.MultiIO.None;
             _bnoSettings1.AnalogSwitchState = _objSensor.ObjBnoAsic.AnalogSwitchState;
             _bnoSettings1.DeviceAddress = PrilaVo.CAAMN944.DeviceAddress;
             _magSamples = (byte)(_sensorDetails1.AccelCount + _sensorDetails1.StatusRegisterCount + _sensorDetails1.NoofInterrupts);
@@ -716,7 +716,7 @@ namespace BNO055
             _bnoSettings1.SamplingTimeUnits = _magSampleTime.timeInUnits;
             _bnoSettings1.SensorDetails = _sensorDetails1;
             if (_magAsicSendCommand)
-                GarmeZo.Protocol.Set.SensorStreamingSettings(_bnoSettings1, GarmeZo.CommandHeaderType.PRIVATE, GarmeZo.RegisterType.NORMAL, GarmeZo.ClearOnWrite.DISABLED);
+                GarmeZo.Protocol.Set.SensorStreamingSettings(_bnoSettings1, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER, GarmeZo.RegisterType.Eightbit, GarmeZo.ClearOnWrite.no);
         }
 
         public void GyroStreaming(bool _sendCommandForGyroStreaming)
@@ -731,7 +731,7 @@ namespace BNO055
             }
             else
             {
-                _bnoSettings2.SensorInterface = GarmeZo.ESensorAndChipSelect.SPI_SPI_CS;
+                _bnoSettings2.SensorInterface = GarmeZo.ESensorAndChipSelect.ChipSelectSensor;
             }
             _bnoSettings2.AnalogSwitchState = _objSensor.ObjBnoAsic.AnalogSwitchState;
             _bnoSettings2.DeviceAddress = PrilaVo.CAAMN944.DeviceAddress;
@@ -741,7 +741,7 @@ namespace BNO055
             _bnoSettings2.SamplingTimeUnits = _gyroSampleTime.timeInUnits;
             _bnoSettings2.SensorDetails = _sensorDetails2;
             if (_sendCommandForGyroStreaming)
-                GarmeZo.Protocol.Set.SensorStreamingSettings(_bnoSettings2, GarmeZo.CommandHeaderType.PRIVATE, GarmeZo.RegisterType.NORMAL, GarmeZo.ClearOnWrite.DISABLED);
+                GarmeZo.Protocol.Set.SensorStreamingSettings(_bnoSettings2, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER, GarmeZo.RegisterType.Eightbit, GarmeZo.ClearOnWrite.no);
         }
 
         public void TemperatureStreaming(bool _sendCommandForTemperatureStreaming)
@@ -751,7 +751,7 @@ namespace BNO055
             _sensorDetails3.AccelCount = 5;
             // Temperature uses one interrupt line, set on Int1.
             _sensorDetails3.NoofInterrupts = 0x01;
-            _sensorDetails3.Int1 = GarmeZo.MultiIO.TEMPERATURE;
+            _sensorDetails3.Int1 = GarmeZo.MultiIO.MultiIO_5;
             _bnoSettings3.SensorID = (byte)4;
             _bnoSettings3.SensorCommandSize = 14;
             if (_objSensor.ObjBnoAsic.EInterfaceSelection == GarmeZo.ESensorInterface.I2C)
@@ -759,7 +759,7 @@ namespace BNO055
             }
             else
             {
-                _bnoSettings3.SensorInterface = GarmeZo.ESensorAndChipSelect.SPI_SPI_CS;
+                _bnoSettings3.SensorInterface = GarmeZo.ESensorAndChipSelect.ChipSelectSensor;
             }
             _bnoSettings3.AnalogSwitchState = _objSensor.ObjBnoAsic.AnalogSwitchState;
             _bnoSettings3.DeviceAddress = PrilaVo.CAAMN944.DeviceAddress;
@@ -770,7 +770,7 @@ namespace BNO055
             _bnoSettings3.SamplingTimeUnits = samplingTime.timeInUnits;
             _bnoSettings3.SensorDetails = _sensorDetails3;
             if (_sendCommandForTemperatureStreaming)
-                GarmeZo.Protocol.Set.SensorStreamingSettings(_bnoSettings3, GarmeZo.CommandHeaderType.PRIVATE, GarmeZo.RegisterType.NORMAL, GarmeZo.ClearOnWrite.DISABLED);
+                GarmeZo.Protocol.Set.SensorStreamingSettings(_bnoSettings3, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER, GarmeZo.RegisterType.Eightbit, GarmeZo.ClearOnWrite.no);
         }
     }
 }

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using GarmeZo;
 using PrilaVo;
 using LorveZo;
-using RenviBex.ExtendedControls;
 using DRALADOR = DralaDor;
 using VELVIREX = VelviRex;
 using XMLConfigData;
@@ -83,7 +82,7 @@ namespace BNO055
             {
                 // A stop command is sent before reconfiguring, so the board is not streaming while
                 // its channel settings change.
-                Protocol.Set.StartStopStreaming(EStreamingFeature.hostStreaming, ESamples.stopStreamingCmdType, CommandHeaderType.CommandHeader);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             AccelStreaming(false);
             MagStreaming(false);
@@ -106,7 +105,7 @@ namespace BNO055
             // The common streaming period is the GCD of the three sample times, so each sensor's
             // period is a whole multiple of it. For example, periods of 10 ms, 20 ms and 30 ms
             // give a 10 ms tick.
-            Protocol.Set.GeneralStreamingSettings((byte)4, (byte)1, samplingTime.SamplingTime, samplingTime.timeInUnits, CommandHeaderType.CommandHeader);
+            Protocol.Set.GeneralStreamingSettings((byte)4, (byte)1, samplingTime.SamplingTime, samplingTime.timeInUnits, CommandHeaderType.NORMAL_COMMAND_HEADER);
 
             // The plots are resized only when all three sample times are non-zero. If any of them
             // is zero, the plots keep their previous ranges and ring widths.
@@ -134,7 +133,7 @@ namespace BNO055
 
             Thread.Sleep(100);
 
-            Protocol.Set.StartStopStreaming(EStreamingFeature.hostStreaming, ESamples.startStreamingCmdType, CommandHeaderType.CommandHeader);
+            Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
         /// <summary>
         /// Sets the visible X range of each plot in samples, using the sample time of the sensor
@@ -284,13 +283,13 @@ namespace BNO055
         {
             if (startStreaming)
             {
-                Protocol.Set.StartStopStreaming(EStreamingFeature.hostStreaming, ESamples.stopStreamingCmdType, CommandHeaderType.CommandHeader);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             // The block read is described here: start address 8, 48 bytes, and one interrupt line.
             _sensorDetails.AccelAddress = 8;
             _sensorDetails.AccelCount = 48;
             _sensorDetails.NoofInterrupts = 1;
-            _sensorDetails.Int1 = MultiIO.interrupt;
+            _sensorDetails.Int1 = MultiIO.MultiIO_5;
 
             _bnoSettings.SensorID = 1;
             _bnoSettings.SensorCommandSize = 14;
@@ -309,7 +308,7 @@ namespace BNO055
             _accelAswstate = (byte)_bnoSettings.AnalogSwitchState;
 
             _bnoSettings.SamplingTime = _fusionModeSamplingTime;
-            _bnoSettings.SamplingTimeUnits = ESamplingTimeUnit.msTimeInDecimal;
+            _bnoSettings.SamplingTimeUnits = ESamplingTimeUnit.MilliSecond;
 
             _bnoSettings.SensorDetails = _sensorDetails;
             // All three plots get the same X range because they share one period. For example, a
@@ -323,11 +322,11 @@ namespace BNO055
             _objPlotter3.ResetSamples = NumberOfSamples(_fusionModeSamplingTime, _ringBufferDuration); // this is the ring width
             // The general settings are sent before the sensor settings, and both go out before the
             // start command that follows the pause.
-            Protocol.Set.GeneralStreamingSettings((byte)1, (byte)1, (ushort)_fusionModeSamplingTime, ESamplingTimeUnit.msTimeInDecimal, CommandHeaderType.CommandHeader);
-            Protocol.Set.SensorStreamingSettings(_bnoSettings, CommandHeaderType.CommandHeader, RegisterType.ControlRegister, ClearOnWrite.clearData);
+            Protocol.Set.GeneralStreamingSettings((byte)1, (byte)1, (ushort)_fusionModeSamplingTime, ESamplingTimeUnit.MilliSecond, CommandHeaderType.NORMAL_COMMAND_HEADER);
+            Protocol.Set.SensorStreamingSettings(_bnoSettings, CommandHeaderType.NORMAL_COMMAND_HEADER, RegisterType.Eightbit, ClearOnWrite.yes);
 
             Thread.Sleep(100);
-            Protocol.Set.StartStopStreaming(EStreamingFeature.hostStreaming, ESamples.startStreamingCmdType, CommandHeaderType.CommandHeader);
+            Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
         /// <summary>
         /// Locks or unlocks the controls that must not be used while streaming: register access,
@@ -443,7 +442,7 @@ namespace BNO055
                 case View.Compass:
                     compassToolstripMenuItem.Checked = state;
                     break;
-                case View.LibraryConfiguration:
+                case View.Library:
                     libraryConfigurationToolStripMenuItem.Checked = state;
                     break;
                 case View.Interrupts:

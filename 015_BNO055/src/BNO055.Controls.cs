@@ -6,13 +6,10 @@ using System.Windows.Forms;
 using System.Resources;
 
 
-using Syncfusion.WinForms.Controls;
 using Syncfusion.Windows.Forms;
 using System.Xml.Serialization;
-using DRALADOR.BNO055SENSOR;
 
 using BaseMasterView;
-using PRILAVO;
 using System.Data.SqlTypes;
 using System.Windows.Forms.VisualStyles;
 using System.Diagnostics.Eventing.Reader;

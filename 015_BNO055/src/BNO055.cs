@@ -163,6 +163,56 @@ namespace BNO055
         /// </summary>
         const int WM_NCDESTROY = 0x0082;
 
+        [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "FindWindow", SetLastError = true)]
+        static extern IntPtr FindWindowByCaption(IntPtr ZeroOnly, string lpWindowName);
+
+        [System.Runtime.InteropServices.DllImport("user32.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
+        static extern int SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam);
+
+        /// <summary>
+        /// Unit names as the mode tables, the unit combo boxes and the stream converters spell them.
+        /// </summary>
+        const string METERPERSECONDSSQUARE = "m/s2";
+        const string MILLIG = "mG";
+        const string DEGREESPERSECOND = "dps";
+        const string RADIANSPERSECOND = "rps";
+        const string DEGREES = "Degrees";
+        const string RADIANS = "Radians";
+
+        private IMVDLLPluginHost _nextGenHost;
+        private string _xmlFileName;
+        private BinaryView _binaryView;
+        private DataExport _objDataExport;
+        private RegisterAccess _objRegisterAccess;
+        private SelfTest _objSelfTest;
+        private Interrupts _objInterrupts;
+        private Compass _objCompass;
+        private LibraryConfiguration _objLibraryConfiguration;
+        private SystemConfiguration _objSystemConfiguration;
+        private SensorConfiguration _objSensorConfiguration;
+        private FirmwareUpgrade _objFirmwareUpgrade;
+        private string _operationMode1, _operationMode2, _operationMode3;
+        private System.Drawing.Size _plotter1Size, _plotter2Size, _plotter3Size;
+        private Version _shuttleVersion, _installedFileVersion;
+        private string _firmwareFilePath;
+        private ushort _fusionModeSamplingTime;
+        private byte _accelSamples, _magSamples, _gyroSamples;
+        private byte _accelAswstate, _magAswState, _gyroAswstate;
+
+        /// <summary>
+        /// The header of the memory map answer in hand: feature, sensor id, first register, byte
+        /// count, where the register values start, and the register each value goes to.
+        /// </summary>
+        private byte feature, sensorID, regAddress, numberOfBytes, startingData, registerAddress;
+
+        /// <summary>The register view window of the binary view menu.</summary>
+        public GenericControls.GenericBinaryViewTwoAsics GenericBinaryViewTwoAsics { get; set; }
+
+        public ToolStripMenuItem binaryViewMenuItem
+        {
+            get { return binaryViewToolStripMenuItem; }
+        }
+
         #endregion
         //#####################  END  Variable Declaration   ##################################################
 
@@ -216,7 +266,7 @@ namespace BNO055
             {
                 string i2cCLKSpeed = commSettings.I2CSettings.SelectedI2CSpeed;
                 objCommSetup = new I2CCommunicationSetup(asicConfiguredData, i2cCLKSpeed);
-                bnoComInterface = ESensorInterface.ComI2C;
+                bnoComInterface = ESensorInterface.I2C;
             }
             else
             {
@@ -224,7 +274,7 @@ namespace BNO055
                 string mode = commSettings.SPISettings.SelectedSPIMode;
                 string length = commSettings.SPISettings.SelectedSPILength;
                 objCommSetup = new SPICommunicationSetup(asicConfiguredData, csclockSpeed, length, mode);
-                bnoComInterface = ESensorInterface.ComSPI;
+                bnoComInterface = ESensorInterface.SPI;
             }
             // The interface choice is stored on the sensor object before initialisation so later
             // reads and writes use the matching bus.

@@ -217,7 +217,7 @@ namespace BNO055
             // box also clears its X, Y and Z through its CheckedChanged handler.
             _operationMode = (byte)operationMode;
 
-            if (operationMode < BNO055.OperationMode.Imu)
+            if (operationMode < BNO055.OperationMode.ImuPlus)
             {
                 switch (operationMode)
                 {
@@ -260,7 +260,7 @@ namespace BNO055
                         panMagnetometerDataLog.Enabled = true;
                         panGyroscopeDataLog.Enabled = true;
                         break;
-                    case BNO055.OperationMode.Amg:
+                    case BNO055.OperationMode.AMG:
                         panAccelerometerDataLog.Enabled = true;
                         panMagnetometerDataLog.Enabled = true;
                         panGyroscopeDataLog.Enabled = true;
@@ -286,7 +286,7 @@ namespace BNO055
 
                 switch (operationMode)
                 {
-                    case BNO055.OperationMode.Imu:
+                    case BNO055.OperationMode.ImuPlus:
                         chkMagnetometer.Checked = false;
                         panMagnetometerDataLog.Enabled = false;
                         break;

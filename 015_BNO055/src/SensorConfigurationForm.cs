@@ -38,6 +38,13 @@ namespace BNO055
 
         public delegate void UnitUpdated();
 
+        /// <summary>The items of the bandwidth and output rate lists, in their order.</summary>
+        private enum AccelBandwidth : byte { Hz7_81, Hz15_63, Hz31_25, Hz62_5, Hz125, Hz250, Hz500, Hz1000 }
+
+        private enum MagDataOutputRate : byte { Hz2, Hz6, Hz8, Hz10, Hz15, Hz20, Hz25, Hz30 }
+
+        private enum GyroBandwidth : byte { Hz523, Hz230, Hz116, Hz47, Hz23, Hz12, Hz64, Hz32 }
+
         public double AccelSamplingRate { get; set; }
 
         public double MagSamplingRate { get; set; }
@@ -261,18 +268,18 @@ namespace BNO055
         {
             var regValue = new byte[7];
             // Shadow bytes 8 to 14 go out as one block of seven registers on page 1, starting at
-            // the page-ID register. The offset and length must stay in step with the seven-byte
+            // ACC_Config (0x08). The offset and length must stay in step with the seven-byte
             // read in BtnSensorConfigurationRead_Click.
             Buffer.BlockCopy(_objSensor.ObjBnoAsic.ObjCAAMN944MMP2Shadow.MemoryMap, 8, regValue, 0, 7);
             _objSensor.ObjBnoAsic.WriteBytes((byte) BNO055.Page._001, (byte) BNO055.PageIDAP1.IxdalinPageID, regValue,
-                                             EWriteRespone.IncAndVerify, (byte) BNO055.Page._001);
+                                             EWriteRespone.WriteRead, (byte) BNO055.Page._001);
 
             regValue = new byte[1];
             // The unit byte is taken from offset 59 of ObjCAAMN944MMP1Shadow but written to the
             // page 0 unit selection register.
             Buffer.BlockCopy(_objSensor.ObjBnoAsic.ObjCAAMN944MMP1Shadow.MemoryMap, 59, regValue, 0, 1);
             _objSensor.ObjBnoAsic.WriteBytes((byte) BNO055.Page._000, (byte) BNO055.APIDRegisters.UnitSelection, regValue,
-                                            EWriteRespone.IncAndVerify, (byte) BNO055.Page._001);
+                                            EWriteRespone.WriteRead, (byte) BNO055.Page._001);
             // Joining the current thread blocks it for the full 200 ms, because it cannot end
             // while waiting on itself. UnitUpdatedEvent is raised only after that pause.
             Thread.CurrentThread.Join(200);

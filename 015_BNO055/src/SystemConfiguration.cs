@@ -1,4 +1,5 @@
 using DralaDor;
+using PrilaVo;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -244,7 +245,7 @@ namespace BNO055
             // together. Radio changes only touch the shadow; nothing reaches the chip until this
             // write.
             Buffer.BlockCopy(_objSensor.ObjBnoAsic.ObjCAAMN944MMP1Shadow.MemoryMap, (byte)CAAMN944.CAAMN944MMP1Type.CAASN944MMRemappedXRegister, data, 0, 2);
-            _objSensor.ObjBnoAsic.WriteBytes(0, (byte)CAAMN944.CAAMN944MMP1Type.CAASN944MMRemappedXRegister, data, GarmeZo.EWriteRespone.WriteRespone, 2, 200);
+            _objSensor.ObjBnoAsic.WriteBytes(0, (byte)CAAMN944.CAAMN944MMP1Type.CAASN944MMRemappedXRegister, data, GarmeZo.EWriteRespone.WriteRead, 2, 200);
         }
         
         /// <summary>

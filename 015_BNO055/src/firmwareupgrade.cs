@@ -173,15 +173,15 @@ namespace BNO055
         private void BootModePinConfiguration()
         {
             this.Cursor = Cursors.WaitCursor;
-            Protocol.Set.IODirection(EINOUT.Output, MultiIO.P13);
-            Protocol.Set.IOState(EHIGHLOW.Low, MultiIO.P13);
-            Protocol.Set.AnalogSwitch(EONOFF.On, AswMultiIO.P13);
-            Protocol.Set.IODirection(EINOUT.Output, MultiIO.P16);
-            Protocol.Set.AnalogSwitch(EONOFF.On, AswMultiIO.P16);
-            Protocol.Set.IOState(EHIGHLOW.Low, MultiIO.P16);
+            Protocol.Set.IODirection(EINOUT.OUT, MultiIO.P13);
+            Protocol.Set.IOState(EHIGHLOW.LOW, MultiIO.P13);
+            Protocol.Set.AnalogSwitch(EONOFF.ON, AswMultiIO.P13);
+            Protocol.Set.IODirection(EINOUT.OUT, MultiIO.P16);
+            Protocol.Set.AnalogSwitch(EONOFF.ON, AswMultiIO.P16);
+            Protocol.Set.IOState(EHIGHLOW.LOW, MultiIO.P16);
             Protocol.Set.Delay(1);
             Thread.CurrentThread.Join(1);
-            Protocol.Set.IOState(EHIGHLOW.High, MultiIO.P16);
+            Protocol.Set.IOState(EHIGHLOW.HIGH, MultiIO.P16);
             toolStripStatusLabelMessage.Text = Resources.ResetConditionInitiated;
             // Gives the chip a second after the pulse before the length frame is sent.
             Thread.CurrentThread.Join(1000);
@@ -578,12 +578,12 @@ namespace BNO055
             eve.Reset();
             if (!backgroundWorker1.CancellationPending)
             {
-                Protocol.Set.ThirdPartyWrite( EWriteMode.Write,
-                    ESensorInterfaceCS.UART, 1, EONOFF.Off,
-                    (ushort) CmdRespID.FirmwareUpgrade,
-                    (byte) data.Length, WriteOperationMode.ConfiguredDelayWrite,
+                Protocol.Set.ThirdPartyWrite( EWriteMode.NormalMode,
+                    ESensorInterfaceCS.UART, 1, EONOFF.OFF,
+                    (ushort) ECommandFeature.THIRDPARTYWRITE_READ,
+                    (byte) data.Length, WriteOperationMode.WriteWithDelay,
                     0,
-                    DelayUnit.MilliSeconds, data);
+                    DelayUnit.MILLI_SEC, data);
                 // Released early by MemoryMapUpdate on a FirmwareUpgrade response, or by closing
                 // or unsubscribing; otherwise it gives up after 2000 ms.
                 eve.WaitOne(2000);
@@ -661,7 +661,7 @@ namespace BNO055
         public bool IsMessageBoxShown { get; set; }
 
 
-        public delegate void UpdateToolstripDelgate(View dialog, bool state);
+        public delegate void UpdateToolstripDelgate(BNO055.View dialog, bool state);
 
         public event UpdateToolstripDelgate UpdateToolStripMenuEvent;  
 
@@ -690,7 +690,7 @@ namespace BNO055
             }
 
             if (UpdateToolStripMenuEvent != null)
-                UpdateToolStripMenuEvent.Invoke(View.FirmwareUpgrade, false);
+                UpdateToolStripMenuEvent.Invoke(BNO055.View.FirmwareUpgrade, false);
             // Releases the pause, requests cancellation, then sets eve so a transmission stuck in
             // its 2 s wait returns at once and sees the pending cancel.
             _excecuteBgw.Set();
@@ -702,12 +702,12 @@ namespace BNO055
             // turned off, reversing BootModePinConfiguration.
             if ((int)LorveZo.CBoard.SID != 31)
             {
-                Protocol.Set.IODirection(EINOUT.Output, MultiIO.P13);
-                Protocol.Set.IOState(EHIGHLOW.High, MultiIO.P13);
-                Protocol.Set.AnalogSwitch(EONOFF.Off, AswMultiIO.P13);
-                Protocol.Set.IODirection(EINOUT.Output, MultiIO.P16);
-                Protocol.Set.AnalogSwitch(EONOFF.Off, AswMultiIO.P16);
-                Protocol.Set.IOState(EHIGHLOW.High, MultiIO.P16);
+                Protocol.Set.IODirection(EINOUT.OUT, MultiIO.P13);
+                Protocol.Set.IOState(EHIGHLOW.HIGH, MultiIO.P13);
+                Protocol.Set.AnalogSwitch(EONOFF.OFF, AswMultiIO.P13);
+                Protocol.Set.IODirection(EINOUT.OUT, MultiIO.P16);
+                Protocol.Set.AnalogSwitch(EONOFF.OFF, AswMultiIO.P16);
+                Protocol.Set.IOState(EHIGHLOW.HIGH, MultiIO.P16);
             }
             // Unless CloseForm is set, closing only hides the dialog; teardown is left to
             // UnsubscribeEvents.
@@ -796,7 +796,7 @@ namespace BNO055
            Byte command = identifierValue;
            switch(command)
             {
-                case (Byte)CmdRespID.FirmwareUpgrade:
+                case (Byte)ECommandFeature.THIRDPARTYWRITE_READ:
                     // Only FirmwareUpgrade responses are stored and release the waiting
                     // transmission; other ids are ignored.
                     _receivedAcknowledgement = acknowledgementValue;

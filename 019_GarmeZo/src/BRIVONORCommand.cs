@@ -33,7 +33,10 @@ namespace GarmeZo
         MultiIO_6 = 0x06,
         MultiIO_7 = 0x07,
         MultiIO_8 = 0x08,
-        None = 9
+        None = 9,
+        /// <summary>Shuttle pins 13 and 16 (the boot-load and reset lines of the BNO055 shuttle), by their pin numbers.</summary>
+        P13 = 13,
+        P16 = 16
     };
 
     public enum DelayUnit : byte
@@ -234,6 +237,7 @@ namespace GarmeZo
 
     public enum ECommunication : byte
     {
+        None = 0x00,
         USB = 0x01,
         SERIAL
     };
@@ -358,6 +362,10 @@ namespace GarmeZo
         MULTIIO_8_SW = 0x0D,
         SDA_SW = 0x0E,
         SCL_SW = 0x0F,
+        /// <summary>The switches of shuttle pins 13 and 16 (BNO055 boot-load and reset), and the auxiliary switch.</summary>
+        P13 = 0x10,
+        P16 = 0x11,
+        EAUX = 0x12,
     };
 
     /// <summary>
@@ -439,7 +447,9 @@ namespace GarmeZo
         SPIChipSelectMultiIO5,
         SPIChipSelectMultiIO6,
         SPIChipSelectMultiIO7,
-        SPIChipSelectMultiIO8
+        SPIChipSelectMultiIO8,
+        /// <summary>The UART line of a third-party device (ESensorAndChipSelect.ThirdPartySensor's code).</summary>
+        UART = 0x0D
     };
 
     /// <summary>

@@ -135,7 +135,14 @@ namespace Iocomp.Classes
         internal Plot Owner { get; set; }
     }
 
-    public class PlotAxis : PlotObject
+    /// <summary>An item docked along the data view, from DockPercentStart to DockPercentStop of its height.</summary>
+    public class PlotLayoutDockableDataView : PlotObject
+    {
+        public double DockPercentStart { get; set; }
+        public double DockPercentStop { get; set; } = 1;
+    }
+
+    public class PlotAxis : PlotLayoutDockableDataView
     {
         public PlotAxis() { ScaleDisplay = new PlotScaleDisplay(this); Tracking = new PlotTracking(this); }
         public PlotScaleDisplay ScaleDisplay { get; }
@@ -146,8 +153,6 @@ namespace Iocomp.Classes
         public PlotTextFormatting TextFormatting => ScaleDisplay.TextFormatting;
         public bool ControlKeyToggleEnabled { get; set; }
         public double DockStackingEndsMargin { get; set; }
-        public double DockPercentStart { get; set; }
-        public double DockPercentStop { get; set; } = 1;
         public int Layer { get; set; }
         public bool MasterUI { get; set; }
         public double Min { get => ScaleRange.Min; set { ScaleRange.Min = value; Owner?.Invalidate(); } }

@@ -71,7 +71,7 @@ namespace Syncfusion.Windows.Forms.Tools
         public Border3DSide BorderSides { get; set; }
     }
 
-    public partial class ComboBoxAdv : ComboBox
+    public partial class ComboBoxAdv : ComboBoxBaseDataBound
     {
         public VisualStyle Style { get; set; }
         public Office2007Theme Office2007ColorTheme { get; set; }
