@@ -226,6 +226,72 @@ namespace BSEC_Wrapper
             BSEC_W_SC_CALL_TIMING_VIOLATION = 100,
             BSEC_W_SC_MODEXCEEDULPTIMELIMIT = 101,
             BSEC_W_SC_MODINSUFFICIENTWAITTIME = 102,
+
+            // Answers of UnmanagedLibrary.UpdateULPPlusSubscription.
+            OK = 0,
+            ULPPLUS_ERROR = 110,
+            ULPPLUS_LASTRUN_ERROR = 111,
+            OLD_DATE_ERROR = 112,
+        }
+
+        /// <summary>
+        /// Input channels as the plug-in names them (codes of PhysicalSensor).
+        /// </summary>
+        public enum BSEC_SampleRates : byte
+        {
+            Pressure = 1,
+            Humidity = 2,
+            Temperature = 3,
+            Gas = 4,
+        }
+
+        /// <summary>
+        /// Operating modes of the sensor that the library asks for in BSECBMESettings.op_mode.
+        /// </summary>
+        public enum BSEC_InputSettings : byte
+        {
+            BME68X_SLEEP_MODE = 0,
+            BME68X_FORCED_MODE = 1,
+            BME68X_PARALLEL_MODE = 2,
+            BME68X_DEFAULT_MODE = 3,
+        }
+
+        /// <summary>
+        /// Channel codes as the plug-in names them: the two extra inputs (codes of PhysicalSensor) and the outputs
+        /// (codes of OutputSensor).
+        /// </summary>
+        public enum SensorDatatTypes : byte
+        {
+            BSEC_SAMPLE_RATE_TEMPERATURE_OFFSET = 14,
+            BSEC_SAMPLE_RATE_GASESTIMATE_2 = 24,
+            BSEC_SAMPLE_RATE_IAQ = 1,
+            BSEC_SAMPLE_RATE_TEMPERATURE = 6,
+            BSEC_SAMPLE_RATE_PRESSURE = 7,
+            BSEC_SAMPLE_RATE_HUMIDITY = 8,
+            BSEC_SAMPLE_RATE_GAS = 9,
+            BSEC_SAMPLE_RATE_COMP_TEMPERATURE = 14,
+            BSEC_SAMPLE_RATE_COMP_HUMIDITY = 15,
+            BSEC_SAMPLE_RATE_GAS_ESTIMATE_1 = 22,
+            BSEC_SAMPLE_RATE_GAS_ESTIMATE_2 = 23,
+            BSEC_SAMPLE_RATE_GAS_ESTIMATE_3 = 24,
+            BSEC_SAMPLE_RATE_GAS_ESTIMATE_4 = 25,
+        }
+
+        /// <summary>
+        /// The other outputs the plug-in reads (codes of OutputSensor); the raw IAQ is the unscaled (static) IAQ.
+        /// </summary>
+        public enum VirtualSensors : byte
+        {
+            BSEC_OUTPUT_RAW_IAQ = 2,
+            BSEC_OUTPUT_CO2_EQUIVALENT = 3,
+            BSEC_OUTPUT_BREATH_VOC_EQUIVALENT = 4,
+            BSEC_OUTPUT_STABILIZATION_STATUS = 12,
+            BSEC_OUTPUT_RUN_IN_STATUS = 13,
+            BSEC_OUTPUT_GAS_PERCENTAGE = 21,
+            BSEC_OUTPUT_REGRESSION_ESTIMATE_1 = 27,
+            BSEC_OUTPUT_REGRESSION_ESTIMATE_2 = 28,
+            BSEC_OUTPUT_REGRESSION_ESTIMATE_3 = 29,
+            BSEC_OUTPUT_REGRESSION_ESTIMATE_4 = 30,
         }
 
         public enum Process
