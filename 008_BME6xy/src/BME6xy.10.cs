@@ -9,7 +9,10 @@ using System.Threading;
 using System.Windows.Forms;
 using BME6xy.Properties;
 using BSEC_Wrapper;
-using BSEC_Wrapper.BME688;
+using static BSEC_Wrapper.BME688;
+using static BSEC_Wrapper.BSEC_Datatypes;
+using BSECBMESettings = BSEC_Wrapper.BME688.BSECBMESettings;
+using LibraryReturnValue = BSEC_Wrapper.BSEC_Datatypes.LibraryReturnValue;
 using LorveZo;
 using BSTMVDLLInterface;
 using GarmeZo;
@@ -18,7 +21,6 @@ using RenviBex;
 using VelviRex;
 using Syncfusion.Windows.Forms;
 using XMLConfigData;
-using static BSEC_Wrapper.BSEC_Datatypes;
 
 namespace BME6xy
 {

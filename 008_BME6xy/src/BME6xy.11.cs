@@ -1,67 +1,20 @@
 using System;
 using System.Globalization;
 using System.Text;
-using BME6XyInterface;
 using BSEC_Wrapper;
-using BSEC_Wrapper.BSEC_Datatypes;
+using static BSEC_Wrapper.BSEC_Datatypes;
 using LorveZo;
 using BSTMVDLLInterface;
 using GarmeZo;
-using DRALADOR;
 using RenviBex;
-using soconfigsigneticsXMLConfig;
 using Syncfusion.Windows.Forms.Tools;
-using BME69X.Managers;
-using BMEInterface.Managers;
-using CurveFitEngines.Managers;
-using GasMeasurement.Managers;
-using OptimizedGasScanner.Models;
-using OptimizedGasScanner.Managers;
-using BME6xyConstants;
 using BaseMasterView;
-using BME6xyUIImplementation.PlotHandlers;
-using IAQ68xCalculation.helpers;
-using static BME6xyConstants.Bme6XyConstants;
+using static BME6xy.Bme6XyConstants;
 
 namespace BME6xy
 {
     public partial class BME6xy : BaseSensorView, IMVDLLPlugin
     {
-        string currentAltitude;
-        string currentAbsolutePressure;
-        string currentSeaLevelPressure;
-        string currentTemperature;
-        string currentCompensatedTemperature;
-        string _currentRelativeHumidity;
-        string _currentAbsoluteHumidity;
-        string _currentDewPoint;
-        string _currentCompensatedRelativeHumidity;
-        string _currentCompensatedAbsoluteHumidity;
-        string _currentCompensatedDewPoint;
-        string _gasEstimateValue1;
-        string _gasEstimateValue2;
-        string _gasEstimateValue3;
-        string _gasEstimateValue4;
-
-        public bool _bsecMode { get; set; }
-        public bool IsBME680 { get; set; }
-        public byte Mode { get; set; }
-        public string CharacterDelimiter { get; set; }
-        public BAPDataExport ObjDataExport;
-        private ComboBoxAdv cmbOverSamplingTemperature;
-        private ComboBoxAdv cmbOversamplingHumidity;
-        private ComboBoxAdv cmbOversamplingPressure;
-        private byte _bMode;
-        private int LineCount { get; set; }
-        private bool selectivityMode;
-        private bool regressionMode;
-        private bool IAQMode;
-        private double _bsecCurrentTimeStamp;
-        private int _tempProcessedData;
-        private int _pressureProcessedData;
-        private int _humidityProcessedData;
-        private int _gasProcessedData;
-        private bool _bsecTriggerDatalog;
         private void DataExportToFile(SensorDatabuffer objDataBuffer = null, int index = 0)
         {
             string dataPack = null;

@@ -1,16 +1,10 @@
-using _57156_BSEC;
-using BME6xyViews;
-using BSEC_Wrapper_CS;
-using BRIVONOR_BME6xy;
 using LorveZo;
-using BRIVONORLogger;
 using BSTMVDLLInterface;
 using DralaDor;
 using RenviBex;
 using VelviRex;
 using GenericControls;
 using Google.Protobuf;
-using Google.Protobuf.WellKnownTypes;
 using Syncfusion.Windows.Forms.Tools;
 using Syncfusion.Windows.Forms.Tools.XPMenus;
 using System;

@@ -1,10 +1,8 @@
 namespace BME6xy
 {
-    using BSECManager;
     using BSEC_Wrapper;
     using PrilaVo;
     using LorveZo;
-    using DRALADOR;
     using RenviBex;
     using VelviRex;
     using BaseMasterView;
@@ -18,7 +16,7 @@ namespace BME6xy
     using System.IO;
     using System.Linq;
     using System.Windows.Forms;
-    using BSEC_Wrapper.BSEC_Datatypes;
+    using static BSEC_Wrapper.BSEC_Datatypes;
     using System.Text;
     #region DLLEntryPoint
     /// <summary>
@@ -619,7 +617,7 @@ namespace BME6xy
         /// </summary>
         /// <param name="sensData"></param>
         /// <param name="dataobject"></param>
-        private void UpdateGasPlotter(DRALADOR.Bme69xDataPB sensData, SensorDatabuffer dataobject = null)
+        private void UpdateGasPlotter(Bme69xDataPB sensData, SensorDatabuffer dataobject = null)
         {
             if (_bsecMode == true)
             {
@@ -712,7 +710,7 @@ namespace BME6xy
             }
         }
 
-        private void UpdateGasPlotterBme68x(DRALADOR.Bme68xDataPB sensData, SensorDatabuffer dataobject = null)
+        private void UpdateGasPlotterBme68x(Bme68xDataPB sensData, SensorDatabuffer dataobject = null)
         {
             if (_bsecMode == true)
             {

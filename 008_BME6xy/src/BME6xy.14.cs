@@ -785,7 +785,7 @@ namespace BME6xy
 
             // All 99 bytes are written in one block from 0x1D with no response expected, followed
             // by a 300 ms pause before the values are read back into the controls.
-            objSensor.ObjBAPE680.WriteBytes((byte)0x1D, _memoryMapValues, EWriteRespone.NoResponse);
+            objSensor.ObjBAPE680.WriteBytes((byte)0x1D, _memoryMapValues, EWriteRespone.WriteOnly);
             System.Threading.Thread.CurrentThread.Join(300);
 
             // update all multi conversion controls

@@ -145,7 +145,7 @@ namespace BME6xy
             // cast result is unspecified; below about 0.0153 Hz the value is over 65535 and cannot
             // be stored correctly.
             _samplingTime.SamplingTime = (ushort)((1 / samplingRateinHz) * 1000);
-            _samplingTime.timeInUnits = ESamplingTimeUnit.MillliSec;
+            _samplingTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
         }
         #endregion
 
@@ -694,6 +694,7 @@ namespace BME6xy
         private void StartStreaming()
         {
             cmbMeasurementMode.Enabled = false;
+            Bme6XyStreamingHandler.Instance.StartStreaming(StreamingPeriod(), CBoard.SensorName == "BME690");
 
         }
 
@@ -728,14 +729,14 @@ namespace BME6xy
                 if (measurementTime < 65.5)
                 {
                     measurementTime *= 1000; 
-                    samplingTime.timeInUnits = ESamplingTimeUnit.MicroSec;
+                    samplingTime.timeInUnits = ESamplingTimeUnit.MicroSecond;
                 }
                 else
                 {
                     // Longer times stay in ms, rounded up, so the period is never shorter than the
                     // measurement.
                     measurementTime = Math.Ceiling(measurementTime);
-                    samplingTime.timeInUnits = ESamplingTimeUnit.MillliSec;
+                    samplingTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
                 }
             }
             samplingTime.SamplingTime = (UInt16)measurementTime;

@@ -5,23 +5,13 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Threading;
 using LorveZo;
-using DRALADOR;
 using RenviBex;
 using VelviRex;
 using BaseMasterView;
-using Microsoft.VisualBasic.PowerPacks;
 using Syncfusion.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
 using BSEC_Wrapper;
 using BSTMVDLLInterface;
-using sensor_serializer_manager;
-using PRILAVO.com.ixdalin.bst.bstgateway.interfaces.proto.packets;
-using PRILAVO.com.ixdalin.bst.proto.packets.datapacket;
-using BSEC_Wrapper.Manager;
-using BSEC_Wrapper.BSEC_Config;
-using Com.Ixdalin.Bst.Proto.Packets.Datapacket;
-using static BSEC_Wrapper.Manager.BSEC_Output_Manager;
-using BSEC_Wrapper.BSEC_Output_Information;
 using PRILAVO;
 
 namespace BME6xy
@@ -45,7 +35,7 @@ namespace BME6xy
 		{
 			short maximumDialValue = (short)0;
 			short minimumDialValue = (short)0;
-			sbyte mode = Mode;
+			sbyte mode = (sbyte)Mode;
 			// Mode 0 is altitude, 1 sea-level pressure, 2 absolute pressure; any other value
 			// leaves both limits at 0 and keeps the previous dial face.
 			if (mode == 0)
@@ -112,7 +102,7 @@ namespace BME6xy
 		/// </summary>
 		private void GetManometerDialMinMaxValue(ref short maximumdialvalue, ref short minimumdialvalue)
 		{
-			sbyte absolutePressureUnit = AbsolutePressureUnit;
+			sbyte absolutePressureUnit = (sbyte)AbsolutePressureUnit;
 			if (absolutePressureUnit != 2)
 			{
 				switch (absolutePressureUnit)
@@ -140,7 +130,7 @@ namespace BME6xy
 		/// </summary>
 		private void GetBarometerDialMinMaxValue(ref short maximumdialvalue, ref short minimumdialvalue)
 		{
-			sbyte seaLevelPressureUnit = SeaLevelPressureUnit;
+			sbyte seaLevelPressureUnit = (sbyte)SeaLevelPressureUnit;
 			if (seaLevelPressureUnit != 2)
 			{
 				switch (seaLevelPressureUnit)
@@ -356,7 +346,7 @@ namespace BME6xy
 			objPressurePlotter.ResetPlotter(true);
 			// Colours the axis of the first checked plot mode only; if none is checked, no colour
 			// is set.
-			foreach (Syncfusion.Windows.Forms.Tools.XPMenus.BarItem item in (System.Collections.ArrayList)objPressurePlotter.Plottermode.Items)
+			foreach (Syncfusion.Windows.Forms.Tools.XPMenus.BarItem item in objPressurePlotter.Plottermode.Items)
 			{
 				if (item.Checked)
 				{

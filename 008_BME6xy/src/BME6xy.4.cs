@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using BaseMasterView;
 using BSTMVDLLInterface;
 using Syncfusion.Windows.Forms.Tools;
-using Sensors;
 using System.Windows.Forms;
 using Google.Protobuf;
-using GarmeZo.ProtocolLib;
-using CoinesRegisterData = BraviTra.BraviTra.CoinesRegisterData;
+
 
 namespace BME6xy
 {

@@ -5,11 +5,8 @@ using GarmeZo;
 using RenviBex;
 using VelviRex;
 using SensorSerializerManager;
-using SensorSerializerManager.Element;
-using SensorSerializerManager.Enumerator;
 using SensorSerializerManager.Handlers;
 using SensorSerializerManager.Handlers.BmeHandler;
-using SensorSerializerManager.Packets;
 using Syncfusion.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
 using Syncfusion.Windows.Forms.Tools.XPMenus;
@@ -199,10 +196,10 @@ namespace BME6xy
             // only while initializeDefault is true.
             if (initializeDefault)
             {
-                Bme69xSerializerHandler.Instance.SpiBus = CoinesSpiBus.COINES_SPI_BUS_0;
-                Bme69xSerializerHandler.Instance.SpiSpeed = CoinesSpiSpeed.COINES_SPI_SPEED_2_MHZ;
-                Bme69xSerializerHandler.Instance.SpiMode = CoinesSpiMode.COINES_SPI_MODE0;
-                Bme69xSerializerHandler.Instance.I2cMode = Coinesi2cMode.COINES_I2C_STANDARD_MODE;
+                Bme69xSerializerHandler.Instance.SpiBus = CoinesSpiBus.PbCoinesSpiBus0;
+                Bme69xSerializerHandler.Instance.SpiSpeed = CoinesSpiSpeed.PbCoinesSpiSpeed2Mhz;
+                Bme69xSerializerHandler.Instance.SpiMode = CoinesSpiMode.PbCoinesSpiMode0;
+                Bme69xSerializerHandler.Instance.I2cMode = Coinesi2cMode.PbCoinesI2CStandardMode;
                 Bme69xSerializerHandler.Instance.DevAddrI2C = 0x76;
             }
             // If isInterfaceInitialized is false, only the interface choice is recorded and the
@@ -211,7 +208,7 @@ namespace BME6xy
             {
                 Bme69xSerializerHandler.Instance.Vdd = vdd;
                 Bme69xSerializerHandler.Instance.VddIo = vddIo;
-                Bme69xSerializerHandler.Instance.SensorId = SensorGateWayId.BME692;
+                Bme69xSerializerHandler.Instance.SensorId = SensorGateWayId.SensorGatewayBme690;
                 // The interface is opened with batch size 1 and the API with batch size 2. Each
                 // step is followed by a 500 ms wait so the board finishes it before the next one.
                 batchsize = 1;
@@ -248,10 +245,10 @@ namespace BME6xy
             // only while initializeDefault is true.
             if (initializeDefault)
             {
-                Bme68xSerializerHandler.Instance.SpiBus = CoinesSpiBus.COINES_SPI_BUS_0;
-                Bme68xSerializerHandler.Instance.SpiSpeed = CoinesSpiSpeed.COINES_SPI_SPEED_2_MHZ;
-                Bme68xSerializerHandler.Instance.SpiMode = CoinesSpiMode.COINES_SPI_MODE0;
-                Bme68xSerializerHandler.Instance.I2cMode = Coinesi2cMode.COINES_I2C_STANDARD_MODE;
+                Bme68xSerializerHandler.Instance.SpiBus = CoinesSpiBus.PbCoinesSpiBus0;
+                Bme68xSerializerHandler.Instance.SpiSpeed = CoinesSpiSpeed.PbCoinesSpiSpeed2Mhz;
+                Bme68xSerializerHandler.Instance.SpiMode = CoinesSpiMode.PbCoinesSpiMode0;
+                Bme68xSerializerHandler.Instance.I2cMode = Coinesi2cMode.PbCoinesI2CStandardMode;
                 Bme68xSerializerHandler.Instance.DevAddrI2C = 0x76;
             }
             // If isInterfaceInitialized is false, only the interface choice is recorded and the
@@ -260,7 +257,7 @@ namespace BME6xy
             {
                 Bme68xSerializerHandler.Instance.Vdd = vdd;
                 Bme68xSerializerHandler.Instance.VddIo = vddIo;
-                Bme68xSerializerHandler.Instance.SensorId = SensorGateWayId.BME68X;
+                Bme68xSerializerHandler.Instance.SensorId = SensorGateWayId.SensorGatewayBme688;
                 // The interface is opened with batch size 1 and the API with batch size 2. Each
                 // step is followed by a 500 ms wait so the board finishes it before the next one.
                 batchsize = 1;

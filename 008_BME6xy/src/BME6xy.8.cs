@@ -581,11 +581,11 @@ namespace BME6xy
 
             // Only SPI and I2C are toggled. Any other interface is left unchanged, but the
             // re-initialisation and reset below still run.
-            if (GetSensorInterface() == ESensorInterface.enumSensorSPI)
+            if (GetSensorInterface() == ESensorInterface.SPI)
             {
                 objInterfaceSelection.SelectI2C();
             }
-            else if (GetSensorInterface() == ESensorInterface.enumSensorI2C)
+            else if (GetSensorInterface() == ESensorInterface.I2C)
             {
                 objInterfaceSelection.SelectSPI();
             }
@@ -633,7 +633,7 @@ namespace BME6xy
             this.Cursor = Cursors.WaitCursor;
             // Every list is filled for the bus now in use. The other bus's lists are kept from the
             // earlier capture.
-            if (objSensor.SensorInterface == ESensorInterface.enumSensorSPI)
+            if (objSensor.SensorInterface == ESensorInterface.SPI)
             {
                 sensorDataSPI.Clear();
                 _memoryMapDataSpi.Clear();
@@ -831,8 +831,8 @@ namespace BME6xy
                 if (ResetBme688)
                 {
                     ResetBme688 = false;
-                    objSensor.ObjBAPE680.BAPE680MMP.AllowIndexToUpdateAgain = 0;
-                    objSensor.ObjBAPE680.BAPE680SHADOWMMP.AllowIndexToUpdateAgain = 0;
+                    objSensor.ObjBAPE680.BAPE680MMP.AllowIndexToUpdateAgain = false;
+                    objSensor.ObjBAPE680.BAPE680SHADOWMMP.AllowIndexToUpdateAgain = false;
                 }
             }
             PerformSoftReset();

@@ -9,17 +9,14 @@ using System.ComponentModel.Design;
 using System.Resources;
 using System.Linq;
 
-using BRIVONOR6xy;
-using BME6xy_App;
 
-using BRIVONORSerializer;
 using LorveZo;
 
 using GarmeZo;
 
 
 using BSEC_Wrapper;
-using BSEC_Wrapper.BME688;
+using static BSEC_Wrapper.BME688;
 using System.Drawing.Drawing2D;
 
 using BSTMVDLLInterface;
@@ -196,7 +193,7 @@ namespace BME6xy
                 itemp.TemperatureStatus = true;
             }
 
-            if (data[0].Pressure < this.MinimumPressure || data[0].Pressure > this.MaximumPressure)
+            if (data[0].Pressure < MinimumPressure || data[0].Pressure > MaximumPressure)
             {
                 nErrorCount++;
                 itemp.PressureStatus = false;
@@ -206,7 +203,7 @@ namespace BME6xy
                 itemp.PressureStatus = true;
             }
 
-            if (data[0].Humidity < this.MinimumHumidity || data[0].Humidity > this.MaximumHumidity)
+            if (data[0].Humidity < MinimumHumidity || data[0].Humidity > MaximumHumidity)
             {
                 nErrorCount++;
                 itemp.HumidityStatus = false;

@@ -8,12 +8,9 @@ namespace BME6xy
     using System.IO;
     using System.Threading;
     using System.Windows.Forms;
-    using global::BME6xy.Common_Classes;
-    using global::BME6xy.Constants;
     using global::BME6xy.Models;
     using BSEC_Wrapper;
-    using BSEC_Wrapper.BME68X;
-    using BSEC_Wrapper.BME688;
+    using static BSEC_Wrapper.BME688;
     using LorveZo;
     using BSTMVDLLInterface;
     using GarmeZo;

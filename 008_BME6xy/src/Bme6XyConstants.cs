@@ -1,6 +1,6 @@
 namespace BME6xy
 {
-    public static class Bme6XyConstants
+    public static partial class Bme6XyConstants
     {
         /// <summary>
         /// All three variants share one shuttle ID, so the shuttle ID alone cannot tell them apart;
