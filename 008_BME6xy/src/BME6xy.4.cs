@@ -120,6 +120,10 @@ namespace BME6xy
             if (ObjReadGasHumiditySensorConfig == null)
             {
                 ObjReadGasHumiditySensorConfig = new XMLConfigLib.ReadGasHumiditySensorConfig(XMLFileName);
+                XMLConfigData.GasHumidityConfiguredData gasSettings = ObjReadGasHumiditySensorConfig.GetGasSensorConfiguredData();
+                IAQSettings = gasSettings.GetGasAribitaryValue ?? IAQSettings;
+                TemperatureSettings = gasSettings.GetTemperatureValue ?? TemperatureSettings;
+                HumiditySettings = gasSettings.GetHumdityAirValue ?? HumiditySettings;
             }
         }
         private void ObjRegisterAccess_WriteButtonEvent()
