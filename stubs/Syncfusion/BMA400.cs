@@ -3,14 +3,6 @@ using System.Windows.Forms;
 
 namespace Syncfusion.Windows.Forms.Tools
 {
-    /// <summary>The data-bound combo base, as far as 004 reads it: its items.</summary>
-    public interface ComboBoxBaseDataBound
-    {
-        ComboBox.ObjectCollection Items { get; }
-    }
-
-    public partial class ComboBoxAdv : ComboBoxBaseDataBound { }
-
     public partial class RadioButtonAdv
     {
         public Border3DStyle Border3DStyle { get; set; }

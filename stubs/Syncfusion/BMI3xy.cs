@@ -43,9 +43,6 @@ namespace Syncfusion.Windows.Forms.Tools
 
     public partial class RadioButtonAdv
     {
-        public Border3DStyle Border3DStyle { get; set; }
-        public bool DrawFocusRectangle { get; set; }
-        public bool WrapText { get; set; }
     }
 
     public partial class ComboBoxAdv

@@ -8,18 +8,15 @@ namespace Syncfusion.Windows.Forms.Tools
     {
         public bool EnableDoubleClickOnCaption { get; set; }
         public bool Office2007MdiChildForm { get; set; }
-        public SuperToolTip SuperToolTip { get; set; }
     }
 
     public partial class ComboBoxAdv
     {
-        public System.Drawing.Color FlatBorderColor { get; set; }
     }
 
     /// <summary>Tool tips of a form: here a plain component that keeps no tips.</summary>
     public partial class SuperToolTip : Component
     {
-        public SuperToolTip(Control host) { }
     }
 }
 

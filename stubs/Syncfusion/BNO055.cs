@@ -11,17 +11,10 @@ namespace Syncfusion.Windows.Forms.Tools
 
     public partial class TabControlAdv : TabControl, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public Color ActiveTabColor { get; set; }
-        public Color InactiveTabColor { get; set; }
     }
 
     public partial class TabPageAdv : TabPage
     {
-        public Image Image { get; set; }
-        public Size ImageSize { get; set; }
-        public bool ShowCloseButton { get; set; }
-        public bool ThemesEnabled { get; set; }
     }
 }
