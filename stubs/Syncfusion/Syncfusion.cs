@@ -71,7 +71,7 @@ namespace Syncfusion.Windows.Forms.Tools
         public Border3DSide BorderSides { get; set; }
     }
 
-    public partial class ComboBoxAdv : ComboBox
+    public partial class ComboBoxAdv : ComboBoxBaseDataBound
     {
         public VisualStyle Style { get; set; }
         public Office2007Theme Office2007ColorTheme { get; set; }
@@ -293,13 +293,16 @@ namespace Syncfusion.Windows.Forms.Tools
         public void DockControl(Control control, Control host, DockingStyle style, int size)
         {
             var entry = EntryOf(control);
+            bool visible = entry.Visible;
+            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
+            entry.Visible = visible; // hiding the floating form to dock the panel does not hide the panel
             entry.Host.Dock = style == DockingStyle.Top ? DockStyle.Top : style == DockingStyle.Left ? DockStyle.Left
                 : style == DockingStyle.Right ? DockStyle.Right : style == DockingStyle.Fill ? DockStyle.Fill : DockStyle.Bottom;
             if (size > 0) entry.Host.Height = entry.Host.Width = size;
             host.Controls.Add(entry.Host);
-            // Hidden once the panel has left it: the panel itself stays as visible as it was.
-            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
             entry.Host.Visible = entry.Visible;
+            // Hidden once its pane has left it, so that the hiding is not taken for the user closing the pane.
+            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
         }
 
         public void DockControlInAutoHideMode(Control control, DockingStyle style, int size)
