@@ -88,7 +88,7 @@ namespace NextGen
             this.sensorInterfaceToolStripMenuItem.Click += new System.EventHandler(this.sensorInterfaceToolStripMenuItem_Click);
             // viewToolStripMenuItem
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
-            this.viewToolStripMenuItem.Text = "&View";
+            this.viewToolStripMenuItem.Text = "&Panels";
             this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.realignViewsToolStripMenuItem });
             // realignViewsToolStripMenuItem
             this.realignViewsToolStripMenuItem.Name = "realignViewsToolStripMenuItem";

@@ -526,6 +526,19 @@ namespace NextGen
             if (!unsubscribe)
             {
                 _objCommunication.Notify += Communication_Notify;
+                // An outside tool had the board: the host takes it back, and loads the plug-in again where the
+                // plug-in unloaded itself for the tool.
+                if (reconnect)
+                {
+                    OnUi(() =>
+                    {
+                        EnableHostMenus(true);
+                        if (_plugin == null)
+                        {
+                            AutoLoadUI();
+                        }
+                    });
+                }
             }
         }
 
