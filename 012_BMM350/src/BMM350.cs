@@ -19,6 +19,7 @@ using System.Collections;
 using System.Diagnostics;
 using XMLConfigLib;
 using BSTMVDLLInterface;
+using RenviBex;
 
 namespace BMM350
 {
@@ -356,7 +357,7 @@ namespace BMM350
             RemoveControls();
 
             Host.USBUnsubscribeEvent(true, true);
-            I2CSpeed = Convert.ToByte(CoinesMde.Normal);
+            I2CSpeed = Convert.ToByte(CoinesMde.CoinesStdMode);
             // A return value of 0 means the board answered. Any other value ends the process after
             // the message.
             if (InitializeInterface() == 0)
@@ -742,7 +743,7 @@ namespace BMM350
         private void OutofRangeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Over BLE the menu does nothing and only shows a message.
-            if (SensorSerializerManager.SerializerUtility.CommunicationInterface == CoinesCommIntf.BLE)
+            if (SensorSerializerManager.SerializerUtility.CommunicationInterface == CoinesCommIntf.PbCoinesCommIntfBle)
             {
                 MessageBox.Show("This feature not supported over bluetooth.", @"Development Desktop",
                                           MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -762,7 +763,8 @@ namespace BMM350
                 Host.UnloadUI();
                 OutofRangeProcess.EnableRaisingEvents = true;
                 ProcessStartInfo startInfo = new ProcessStartInfo();
-                string appName = "\\OutOfRangeDetection.exe";
+                // The separator of this system: Mono takes the program folder from a path with "/".
+                string appName = System.IO.Path.DirectorySeparatorChar + "OutOfRangeDetection.exe";
                 startInfo.WindowStyle = ProcessWindowStyle.Normal;
                 startInfo.CreateNoWindow = true;
                 startInfo.FileName = Path + appName;
@@ -1074,9 +1076,9 @@ namespace BMM350
             Bmm350InterruptConfig intConfig = new Bmm350InterruptConfig();           
             intConfig.Latch = (Bmm350InterruptLatch)_objInterruptView.IntMode;
             intConfig.Polarity = (Bmm350InterruptPolarity)_objInterruptView.IntPolarity;
-            intConfig.MapNoMap = Bmm350InterruptMap.DataReadyMap;
+            intConfig.MapNoMap = Bmm350InterruptMap.Bmm350MapPin;
             intConfig.DriverType = (Bmm350InterruptDrive)_objInterruptView.IntDrive;
-            streamingConfig.GeneralSettingsIndex = ConfigurationIndex.InterruptSettings;
+            streamingConfig.GeneralSettingsIndex = ConfigurationIndex.InterruptConfig;
             streamingConfig.InterruptConfiguration = intConfig;
             bmm350Configuration.StreamingConfig = streamingConfig;
             return JsonFormatter.Default.Format(bmm350Configuration);
@@ -1096,11 +1098,11 @@ namespace BMM350
         {
             CoinesConfig coinesConfig = new CoinesConfig();
             CoinesConfigurationParameters coinesConfigurationParameters = new CoinesConfigurationParameters();
-            coinesConfigurationParameters.InterfaceTypeValue = InterfaceType.InterfaceI2c;
-            coinesConfigurationParameters.I2CBusConfig = CoinesBusCfg.I2CPrim;
+            coinesConfigurationParameters.InterfaceTypeValue = InterfaceType.I2C;
+            coinesConfigurationParameters.I2CBusConfig = CoinesBusCfg.CoinesBus0Cfg;
             coinesConfigurationParameters.I2CMode = (CoinesMde)i2cSpeed;
             // Any communication interface other than USB is treated as BLE.
-            coinesConfigurationParameters.CommunicationType = SensorSerializerManager.SerializerUtility.CommunicationInterface == CoinesCommIntf.USB ? CommunicationIntf.Usb : CommunicationIntf.Ble;
+            coinesConfigurationParameters.CommunicationType = SensorSerializerManager.SerializerUtility.CommunicationInterface == CoinesCommIntf.PbCoinesCommIntfUsb ? CommunicationIntf.CommIntfUsb : CommunicationIntf.CommIntfBle;
             coinesConfigurationParameters.BleAddress = string.IsNullOrEmpty(SensorSerializerManager.SerializerUtility.BleDeviceAddress) ? string.Empty : SensorSerializerManager.SerializerUtility.BleDeviceAddress;
             coinesConfigurationParameters.BleDeviceId = string.IsNullOrEmpty(SensorSerializerManager.SerializerUtility.BleDeviceId) ? string.Empty : SensorSerializerManager.SerializerUtility.BleDeviceId;
             if(objMagSensorConfig.GetConfiguredMagData().PerformanceEnhancement == true)
@@ -1271,7 +1273,8 @@ namespace BMM350
         public void ResizeMagPanel(bool visible)
         {
             // With the note visible, the axis rows move down one row to make room for the note in
-            // row 3.
+            // row 3. The table is laid out once, after the moves and the new row count.
+            tlbMagnetometerSettings.SuspendLayout();
             if (visible)
             {
                 tlbMagnetometerSettings.Controls.Add(lblEnableZ, 0, 6);
@@ -1280,7 +1283,7 @@ namespace BMM350
                 tlbMagnetometerSettings.Controls.Add(chkEnableY, 1, 5);
                 tlbMagnetometerSettings.Controls.Add(lblEnableX, 0, 4);
                 tlbMagnetometerSettings.Controls.Add(chkEnableX, 1, 4);
-                tlbMagnetometerSettings.Controls.Add(lblNoteWarning, 1,7);
+                tlbMagnetometerSettings.Controls.Add(lblNoteWarning, 0, 7);
                 tlbMagnetometerSettings.Controls.Add(lblNote, 0, 3);
                 tlbMagnetometerSettings.RowCount = 8;
                 tlbMagnetometerSettings.RowStyles.Add(new RowStyle(SizeType.Absolute, 45F));
@@ -1312,6 +1315,7 @@ namespace BMM350
                 tlbMagnetometerSettings.RowStyles.Add(new RowStyle(SizeType.Percent, 45F));
                 tlbMagnetometerSettings.Size = new System.Drawing.Size(262, 280);
             }                        
+            tlbMagnetometerSettings.ResumeLayout(true);
             // Re-reading the axis register puts the checkboxes back in their new table cells after
             // the rows move.
             List<uint> result = PerformReadRegisters(AxisRegister, 1);
@@ -1596,7 +1600,7 @@ namespace BMM350
             // bmm350Plotter
             // 
             this.bmm350Plotter.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(226)))));
-            this.bmm350Plotter.Channels = ((uint)(0u));
+            this.bmm350Plotter.Channels = 0;
             this.bmm350Plotter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.bmm350Plotter.Location = new System.Drawing.Point(0, 0);
             this.bmm350Plotter.Margin = new System.Windows.Forms.Padding(4, 7, 4, 7);
@@ -2260,6 +2264,8 @@ namespace BMM350
             InitXmlConfiguration();
             SetBoardPowerDetails(objMagSensorConfig);
             InitViewManager(dockingManager, false);
+            // Mono raises Load again when MdiParent changes inside Load; set here, Load's assignment changes nothing.
+            MdiParent = (Office2007Form)NextGenHost;
             Show();
         }
 
@@ -2601,7 +2607,16 @@ namespace BMM350
             // board's VID/PID string.
             using (var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity WHERE Name LIKE '%(COM[0-9]%'"))
             {
-                var ports = searcher.Get().Cast<ManagementBaseObject>().ToList();
+                List<ManagementBaseObject> ports;
+                try
+                {
+                    ports = searcher.Get().Cast<ManagementBaseObject>().ToList();
+                }
+                catch (NotImplementedException)
+                {
+                    // No WMI (Mono): no port is listed.
+                    ports = new List<ManagementBaseObject>();
+                }
                 if (ports.Count > 0)
                 {
                     var portnames = ports.Select(p => p + " - " + p["Name"]).ToList();
@@ -2702,7 +2717,7 @@ namespace BMM350
                         // code in the upper field.
                         byte odr = BitMaskPosition.GetParamValue((byte)value, BitMaskPosition.PositionLen04);
                         UpdateOdrComboBox(_powerMode, odr);
-                        if (cmbAveragingSamples.Items.Count + 1 > BitMaskPosition.GetParamValue((byte)value, BitMaskPosition.PositionLen42))
+                        if (BitMaskPosition.GetParamValue((byte)value, BitMaskPosition.PositionLen42) + 1 > cmbAveragingSamples.Items.Count)
                         {
                             break;
                         }
