@@ -764,9 +764,9 @@ namespace BMA400
                 _objinterfaceSelection.UpdateSelectedValue(_objinterfaceSelection.ComboSPISpeed, Convert.ToByte(CInterfaceSelection.SPISPEED).ToString());
                 _objinterfaceSelection.UpdateSelectedValue(_objinterfaceSelection.ComboI2CSpeed, Convert.ToByte(CInterfaceSelection.I2CSPEED).ToString());
 
-                // The address is shown in two-digit upper-case hex to match the format of the
-                // configured address keys.
-                _objinterfaceSelection.ComboI2CAddress.SelectedItem = Convert.ToByte(CAAZZ366.DeviceAddress).ToString("X2");
+                // The address in use is shown as the configured address keys are written: "0x" and
+                // two-digit upper-case hex.
+                _objinterfaceSelection.ComboI2CAddress.SelectedItem = "0x" + Convert.ToByte(SensorObject.ObjBAA400.DeviceAddress).ToString("X2");
 
             }
         }

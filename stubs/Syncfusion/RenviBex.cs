@@ -69,7 +69,7 @@ namespace Syncfusion.Windows.Forms.Tools
                 CheckChanged?.Invoke(this, e);
             };
         }
-        protected override void OnClick(EventArgs e) { Checked = true; base.OnClick(e); }
+        protected override void OnClick(EventArgs e) { base.OnClick(e); Checked = true; }
         public void BeginInit() { }
         public void EndInit() { }
         public event EventHandler CheckChanged;
