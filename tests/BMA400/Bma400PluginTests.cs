@@ -76,11 +76,11 @@ namespace Tests.Bma400
         /// </summary>
         private static string ConfigurationFile()
         {
-            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "BMA400.xml");
+            string shipped = Path.Combine(Path.GetDirectoryName(typeof(VelviRex.Utility).Assembly.Location), "Config", "BMA400.xml");
             string plain = Path.GetTempFileName(), keyed = Path.Combine(Path.GetTempPath(), "BMA400.test.xml");
             Type cryptor = typeof(VelviRex.Utility).Assembly.GetType("VelviRex.Cryptor");
             Func<string, object> create = key => Activator.CreateInstance(cryptor, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { key }, null);
-            cryptor.GetMethod("DecryptFile").Invoke(create("BSTDD2.11.0"), new object[] { shipped, plain });
+            Assert.True((bool)cryptor.GetMethod("DecryptFile").Invoke(create("BSTDD2.11.0"), new object[] { shipped, plain }));
             cryptor.GetMethod("EncryptFile").Invoke(create("BSTDD2.1" + VelviRex.Utility.GetMajorMinorVersion()), new object[] { plain, keyed });
             return keyed;
         }
@@ -239,6 +239,7 @@ namespace Tests.Bma400
             var dialog = new RenviBex.InterfaceSelection();
             plugin.GetType().GetField("_objinterfaceSelection", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(plugin, dialog);
             plugin.GetType().GetMethod("ObjinterfaceSelection_LoadUIEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(plugin, null);
+            Assert.Equal("0x14", dialog.ComboI2CAddress.SelectedItem);   // the address in use
             dialog.RadioButtonSPI.Checked = true;
             plugin.GetType().GetMethod("ObjinterfaceSelection_ApplyButtonEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(plugin, null);
             Assert.Equal(ESensorInterface.SPI, plugin.SensorObject.SensorInterface);
