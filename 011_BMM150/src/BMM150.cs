@@ -82,7 +82,7 @@ namespace BMM150
         #endregion
 
         #region Public Properties
-        public bool M_BRunBGWorker { get; set; }
+        public bool M_BRunBGWorker { get; set; } = true;
 
         public ToolStripMenuItem binaryViewMenuItem
         {

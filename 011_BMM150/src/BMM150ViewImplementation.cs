@@ -461,18 +461,18 @@ namespace BMM150
 
         private void btnWriteRegAcces_Click(object sender, EventArgs e)
         {
-            ((Asic)objSensor.oCAAZL161).Write((byte)registerAccess1.numAdressRegAccess.Value, (byte)registerAccess1.numDataRegAccess1.Value, GarmeZo.EWriteRespone.WriteRead);
             // The address is kept together with the flag, so the response handler can tell that
-            // this read or write came from register access.
+            // this read or write came from register access; both are set before the request goes out.
             byRegisterAccess = (byte)registerAccess1.numAdressRegAccess.Value;
             bRegisterAccess = true;
+            ((Asic)objSensor.oCAAZL161).Write((byte)registerAccess1.numAdressRegAccess.Value, (byte)registerAccess1.numDataRegAccess1.Value, GarmeZo.EWriteRespone.WriteRead);
         }
 
         private void btnReadRegAcces_Click(object sender, EventArgs e)
         {
-            ((Asic)objSensor.oCAAZL161).Read((byte)registerAccess1.numAdressRegAccess.Value);
             byRegisterAccess = (byte)registerAccess1.numAdressRegAccess.Value;
             bRegisterAccess = true;
+            ((Asic)objSensor.oCAAZL161).Read((byte)registerAccess1.numAdressRegAccess.Value);
         }
 
         private void btnReadBinaryView_Click(object sender, EventArgs e)

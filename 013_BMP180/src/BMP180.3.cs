@@ -261,10 +261,10 @@ namespace BMP180
         private void btnReadRegAccess_Click(object sender, EventArgs e)
         {
 
-            objSensor.oCAAZO291.Read((byte)registerAccess1.numAdressRegAccess.Value);
-
+            // The pending flag is set before the request, so a quick reply finds it.
             byRegisterAccessAddress = (byte)registerAccess1.numAdressRegAccess.Value;
             blRegAccess = true;
+            objSensor.oCAAZO291.Read((byte)registerAccess1.numAdressRegAccess.Value);
         }
 
         /// <summary>

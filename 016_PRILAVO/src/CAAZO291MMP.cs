@@ -27,6 +27,34 @@ namespace PrilaVo
         public byte YPOSITION { get { return _regValue[0xA8]; } }
         public byte XPOSITION { get { return _regValue[0xA9]; } }
 
+        /// <summary>
+        /// A changed calibration register (0xAA..0xBF, eleven words, MSB first) is handed on to the
+        /// stream decoder, whose compensation uses AC1..AC6, B1, B2, MB, MC and MD.
+        /// </summary>
+        protected override void RegisterChanged(byte index, string name = null)
+        {
+            base.RegisterChanged(index, name);
+            CAAZO291STR decoder = _asic.oCAAZO291STR;
+            if (index < 0xAA || index > 0xBF || decoder == null)
+                return;
+            decoder.ACC1 = (short)Word(0xAA);
+            decoder.ACC2 = (short)Word(0xAC);
+            decoder.ACC3 = (short)Word(0xAE);
+            decoder.ACC4 = Word(0xB0);
+            decoder.ACC5 = Word(0xB2);
+            decoder.ACC6 = Word(0xB4);
+            decoder.BVal1 = (short)Word(0xB6);
+            decoder.BVal2 = (short)Word(0xB8);
+            decoder.MBVal = (short)Word(0xBA);
+            decoder.MCVal = (short)Word(0xBC);
+            decoder.MDVal = (short)Word(0xBE);
+        }
+
+        private ushort Word(int index)
+        {
+            return (ushort)(_regValue[index] << 8 | _regValue[index + 1]);
+        }
+
         protected override void WriteRegister(byte index, byte value)
         {
             _asic.Write(index, value);

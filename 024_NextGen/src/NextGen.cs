@@ -346,6 +346,10 @@ namespace NextGen
 
                 CBoard.SensorName = entry.SensorName;
                 SetWindowText(Utility.AppName + " - " + entry.SensorName);
+                // The plug-in form becomes an MDI child before it is shown: under Mono, a form whose
+                // Load sets MdiParent on its created window is created again and loads twice.
+                if (plugin is Form pluginForm)
+                    pluginForm.MdiParent = this;
                 plugin.ShowUI(xmlFile);
                 EnablePluginMenus(true);
                 return;

@@ -1,51 +1,133 @@
+using System;
 using System.Collections;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DralaDor;
+using RenviBex;
 using Syncfusion.Windows.Forms.Tools;
 using Xunit;
 
 namespace Tests.BMM150
 {
-    [CollectionDefinition("BMM150", DisableParallelization = true)]
-    public class BMM150Collection { }
+    [CollectionDefinition("Plug-ins", DisableParallelization = true)]
+    public class PluginCollection { }
 
-    [Collection("BMM150")]
-    public class BMM150Tests
+    /// <summary>The BMM150 plug-in opened by a host on the simulated board with the BMM150 shuttle (0x146).</summary>
+    public class BMM150Fixture
     {
-        private static T Field<T>(object owner, string name)
+        public readonly PluginHost Host = new PluginHost("0x146");
+        public readonly global::BMM150.BMM150 Plugin = new global::BMM150.BMM150();
+        public readonly CSALL261 Sensor;
+
+        public BMM150Fixture()
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+            Host.Open(Plugin, "BMM150");
+            Sensor = Field<CSALL261>(Plugin, "objSensor");
+            PluginHost.WaitFor(() => Sensor.oCAAZL161.oCAAZL161MMP[0x40] == 0x32, "register image read");
         }
 
-        static byte img0(DralaDor.CSALL261 s) { return s.oCAAZL161.oCAAZL161MMP[0x40]; }
-        [Fact]
-        public void OpensReadsTheChipAndWritesThePowerMode()
+        public static T Field<T>(object owner, string name)
         {
-            var host = new PluginHost("0x146");
-            var plugin = new global::BMM150.BMM150();
-            var frames = new System.Collections.Concurrent.ConcurrentQueue<string>();
-            GarmeZo.Protocol.MemoryMapUpdate += d => frames.Enqueue(System.BitConverter.ToString(d, 0, System.Math.Min(12, d.Length)));
-            GarmeZo.Protocol.Get.SensorRead(GarmeZo.EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.I2C, 1, GarmeZo.EONOFF.OFF, 0x10, 0x40, 1, GarmeZo.EWriteRespone.WriteRead);
-            System.Threading.Thread.Sleep(300);
-            if (frames.Count == 0) throw new System.Exception("no raw frame");
-            System.AppDomain.CurrentDomain.FirstChanceException += (o, ev) => frames.Enqueue("EXC " + ev.Exception.GetType().Name + ": " + ev.Exception.Message + " @ " + (ev.Exception.StackTrace ?? "").Split('\n')[0]);
-            plugin.Disposed += (o, e2) => frames.Enqueue("DISPOSED " + System.Environment.StackTrace.Replace("\n", " / "));
-            try { host.Open(plugin, "BMM150"); } catch (System.Exception e) { throw new System.Exception("open " + string.Join("|", frames), e); }
-            var sensor = Field<DralaDor.CSALL261>(plugin, "objSensor");
-            System.Threading.Thread.Sleep(500); Application.DoEvents();
-            frames.Enqueue("after-open");
-            var ev = typeof(GarmeZo.Protocol).GetField("MemoryMapUpdate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
-            frames.Enqueue("handlers " + ((System.Delegate)ev.GetValue(null)).GetInvocationList().Length);
-            try { plugin.Protocol_MemoryMapUpdate(new byte[] { 0x16, 1, 0x40, 1, 0, 0, 0x32 }); } catch (System.Exception e) { frames.Enqueue("direct " + e); }
-            frames.Enqueue("img40 " + img0(sensor) + " bv " + (Field<object>(plugin, "_binaryView") != null) + " arr " + System.Linq.Enumerable.Count(Field<object[]>(Field<object>(plugin, "_binaryView"), "usercontrolArray"), x => x != null) + " gbv " + plugin.GenericBinaryView.IsDisposed + " pd " + plugin.IsDisposed + " " + plugin.Visible + " n " + plugin.GenericBinaryView.Controls.Find("userControl41h", true).Length);
-            sensor.oCAAZL161.ReadBytes(0x40, 1);
-            System.Threading.Thread.Sleep(300);
-            frames.Enqueue("after-readbytes");
-            GarmeZo.Protocol.Get.SensorRead(GarmeZo.EWriteMode.NormalMode, GarmeZo.ESensorInterfaceCS.I2C, 1, GarmeZo.EONOFF.OFF, 0x10, 0x40, 1, GarmeZo.EWriteRespone.WriteRead);
-            System.Threading.Thread.Sleep(300);
-            var dic = Field<System.Collections.Generic.Dictionary<byte,double>>(plugin, "dicMagDefBW");
-            var img = sensor.oCAAZL161.oCAAZL161MMP.MemoryMap;
-            throw new System.Exception("ERR " + string.Join(" ## ", System.Linq.Enumerable.Select(PluginHost.Errors, x => x.ToString().Substring(0, System.Math.Min(900, x.ToString().Length)))) + "loaded " + dic.Count + " cfg " + (plugin.objMagSensorConfig != null) + " img " + System.BitConverter.ToString(img, 0x40, 16) + " if " + sensor.SensorInterface + " addr " + PrilaVo.CAAZL161.DeviceAddress+ " id " + sensor.oCAAZL161.SensorID + " mdi " + (plugin.MdiParent != null) + " items " + Field<ComboBoxAdv>(plugin, "cmbPowerMode").Items.Count + " bgw " + Field<System.ComponentModel.BackgroundWorker>(plugin, "bgw").IsBusy + " frames " + string.Join(" | ", frames));
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        public T Control<T>(string name) { return Field<T>(Plugin, name); }
+
+        /// <summary>Chooses the power mode by its name in the list, as the user does.</summary>
+        public void PowerMode(string name)
+        {
+            var combo = Control<ComboBoxAdv>("cmbPowerMode");
+            PluginHost.WaitFor(() => combo.Enabled && IndexOf(combo, name) >= 0, name + " offered");
+            combo.SelectedIndex = IndexOf(combo, name);
+        }
+
+        private static int IndexOf(ComboBoxAdv combo, string name)
+        {
+            for (int i = 0; i < combo.Items.Count; i++)
+                if ((string)((DictionaryEntry)combo.Items[i]).Key == name)
+                    return i;
+            return -1;
+        }
+    }
+
+    [Collection("Plug-ins")]
+    public class BMM150Tests : IClassFixture<BMM150Fixture>
+    {
+        private readonly BMM150Fixture bmm;
+
+        public BMM150Tests(BMM150Fixture fixture) { bmm = fixture; }
+        static T Field<T>(object o, string n) { return BMM150Fixture.Field<T>(o, n); }
+
+        [Fact]
+        public void PowerModesWriteTheModeRegistersAndOfferOnlyReachableModes()
+        {
+            bmm.PowerMode("Sleep");
+            PluginHost.WaitFor(() => PluginHost.BoardRegister(0x10, 0x4B) == 0x01 && (PluginHost.BoardRegister(0x10, 0x4C) & 0x06) == 0x06, "sleep written");
+            bmm.PowerMode("Normal");
+            PluginHost.WaitFor(() => (PluginHost.BoardRegister(0x10, 0x4C) & 0x06) == 0, "normal written");
+            // From normal the chip goes to suspend only through sleep.
+            var combo = bmm.Control<ComboBoxAdv>("cmbPowerMode");
+            PluginHost.WaitFor(() => combo.Items.Count == 3, "modes reachable from normal");
+            Assert.DoesNotContain(new DictionaryEntry("Suspend", "3"), combo.Items.Cast<DictionaryEntry>());
+        }
+
+        [Fact]
+        public void StreamingDecodesAndPlotsTheField()
+        {
+            bmm.PowerMode("Sleep");
+            bmm.PowerMode("Normal");
+            var length = bmm.Control<TextBoxExt>("txtMagVectorLength");
+            length.Text = "";
+            ((BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin).HandleStreamingData(true, false);
+            try
+            {
+                PluginHost.WaitFor(() => length.Text != "", "streamed samples");
+                Assert.True(double.Parse(length.Text) > 0);
+            }
+            finally
+            {
+                ((BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin).HandleStreamingData(false, false);
+            }
+        }
+
+        [Fact]
+        public void RegisterAccessWritesAndReadsBack()
+        {
+            bmm.Control<ToolStripMenuItem>("registerAccessToolStripMenuItem").PerformClick();
+            var access = bmm.Control<RegisterAccess>("registerAccess1");
+            access.numAdressRegAccess.Value = 0x50;
+            access.numDataRegAccess1.Value = 0x21;
+            access.btnWriteRegAcces.PerformClick();
+            PluginHost.WaitFor(() => PluginHost.BoardRegister(0x10, 0x50) == 0x21, "register written");
+            access.numDataRegAccess1.Value = 0;
+            access.btnReadRegAcces.PerformClick();
+            try { PluginHost.WaitFor(() => access.numDataRegAccess1.Value == 0x21, "register read back"); }
+            catch (Exception e) { throw new Exception("DBG " + access.numDataRegAccess1.Value + " " + access.numAdressRegAccess.Value + " " + Field<bool>(bmm.Plugin, "bRegisterAccess") + " " + Field<byte>(bmm.Plugin, "byRegisterAccess") + " " + string.Join("##", PluginHost.Errors), e); }
+        }
+
+        [Fact]
+        public void TrimCrcIsWorkedOutOnlyForTheTrimBlockOfThisSensor()
+        {
+            var trim = bmm.Control<BAM050Trim>("baM050Trim1");
+            var frame = new byte[36];
+            frame[0] = 0x16; frame[1] = 1; frame[2] = 0x54; frame[3] = 30;
+            for (int i = 6; i < frame.Length; i++) frame[i] = (byte)(i * 7);
+            byte[] covered = new byte[29];
+            Array.Copy(frame, 6, covered, 0, 8);
+            Array.Copy(frame, 15, covered, 8, 21);
+            frame[14] = (byte)trim.CRC_Calculator((byte[])covered.Clone());
+            trim.bCalcCRC = true;
+
+            frame[1] = 2;   // another sensor's answer is not this chip's trim block
+            bmm.Plugin.Protocol_MemoryMapUpdate(frame);
+            Assert.Equal("", trim.txtStoredCRCBAM050.Text);
+
+            frame[1] = 1;
+            bmm.Plugin.Protocol_MemoryMapUpdate(frame);
+            Assert.Equal(frame[14].ToString(), trim.txtStoredCRCBAM050.Text);
+            Assert.Equal(trim.txtStoredCRCBAM050.Text, trim.txtCalculatedCRCBAM050.Text);
+            trim.bCalcCRC = false;
         }
     }
 }

@@ -36,12 +36,13 @@ namespace Tests.BMM150
         }
 
         /// <summary>
-        /// Sets Host, then ShowUI with the configuration file the project ships (bin/Config), keyed
+        /// Sets Host and (as the host does) the MDI parent, then ShowUI with the configuration file the project ships (bin/Config), keyed
         /// for this run: the code keys it by the entry assembly's version, NextGen 1.0 in the program.
         /// </summary>
         public void Open(IMVDLLPlugin plugin, string name)
         {
             plugin.Host = this;
+            ((Form)plugin).MdiParent = this;
             plugin.ShowUI(ConfigForThisRun(name));
             plugin.CommunicationInterfaceChanged((byte)ECommunicationChannel.USB);
         }
@@ -72,6 +73,24 @@ namespace Tests.BMM150
                     throw new TimeoutException(what);
                 Application.DoEvents();
                 Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Reads one register of the sensor at the I2C address straight from the board.</summary>
+        public static byte BoardRegister(ushort address, byte register)
+        {
+            byte? value = null;
+            Protocol.ProtocolDecoder.UpdateMemoryMap answer = data => { if (data[2] == register && data[3] == 1 && data[1] == 0x7F) value = data[6]; };
+            Protocol.MemoryMapUpdate += answer;
+            try
+            {
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, 0x7F, EONOFF.ON, address, register, 1, EWriteRespone.WriteRead);
+                WaitFor(() => value.HasValue, "register read");
+                return value.Value;
+            }
+            finally
+            {
+                Protocol.MemoryMapUpdate -= answer;
             }
         }
 

@@ -1,0 +1,85 @@
+using System.Reflection;
+using System.Windows.Forms;
+using DralaDor;
+using RenviBex;
+using Syncfusion.Windows.Forms.Tools;
+using Tests.BMM150;
+using Xunit;
+
+namespace Tests.BMP180
+{
+    /// <summary>The BMP180 plug-in opened by a host on the simulated board with the BMP180 shuttle (0x144).</summary>
+    public class BMP180Fixture
+    {
+        public readonly PluginHost Host = new PluginHost("0x144");
+        public readonly global::BMP180.BMP180 Plugin = new global::BMP180.BMP180();
+        public readonly CSALO291 Sensor;
+
+        public BMP180Fixture()
+        {
+            Host.Open(Plugin, "BMP180");
+            Sensor = BMM150Fixture.Field<CSALO291>(Plugin, "objSensor");
+            PluginHost.WaitFor(() => Sensor.oCAAZO291.oCAAZO291STR.MDVal != 0, "calibration read");
+        }
+
+        public T Control<T>(string name) { return BMM150Fixture.Field<T>(Plugin, name); }
+    }
+
+    [Collection("Plug-ins")]
+    public class BMP180Tests : IClassFixture<BMP180Fixture>
+    {
+        private readonly BMP180Fixture bmp;
+
+        public BMP180Tests(BMP180Fixture fixture) { bmp = fixture; }
+
+        [Fact]
+        public void StreamingShowsPressureFromTheCalibratedSensor()
+        {
+            var decoder = bmp.Sensor.oCAAZO291.oCAAZO291STR;
+            Assert.Equal(408, decoder.ACC1);
+            Assert.Equal(32741, decoder.ACC4);
+            bmp.Control<ComboBoxAdv>("cmbOversamplingratio").SelectedIndex = 2;
+            ((BSTMVDLLInterface.IMVDLLPlugin)bmp.Plugin).HandleStreamingData(true, false);
+            try
+            {
+                // The board converts with the oversampling the setting sent (0x34 + 2 << 6), and the
+                // pressure is compensated near the data sheet's example (69964 Pa).
+                PluginHost.WaitFor(() => decoder.Pressure > 60000 && decoder.Pressure < 80000, "compensated pressure");
+                PluginHost.WaitFor(() => (PluginHost.BoardRegister(0x77, 0xF4) & 0xC0) == 0x80, "oversampling 2 at the board");
+            }
+            finally
+            {
+                ((BSTMVDLLInterface.IMVDLLPlugin)bmp.Plugin).HandleStreamingData(false, false);
+            }
+        }
+
+        [Fact]
+        public void CompensationMatchesTheDataSheetExample()
+        {
+            var decoder = bmp.Sensor.oCAAZO291.oCAAZO291STR;
+            decoder.OSS = 0;
+            // Stream frame: UT 27898 (0x6CFA), then UP 23843 (0x5D23) as MSB, LSB, XLSB.
+            bmp.Sensor.StreamManager.AssignStreamingData(new byte[] { 0xAA, 0, 0, 0, 0x86, 0x6C, 0xFA, 0x5D, 0x23, 0x00 });
+            Assert.Equal("15", decoder.Temperatureindegc);
+            Assert.Equal(69964, decoder.UnAveragedPressure);
+        }
+
+        [Fact]
+        public void RegisterAccessWritesAndReadsBack()
+        {
+            bmp.Control<ToolStripMenuItem>("registerAccessToolStripMenuItem").PerformClick();
+            var access = bmp.Control<RegisterAccess>("registerAccess1");
+            access.numAdressRegAccess.Value = 0xF5;
+            access.numDataRegAccess1.Value = 0x12;
+            access.btnWriteRegAcces.PerformClick();
+            PluginHost.WaitFor(() => PluginHost.BoardRegister(0x77, 0xF5) == 0x12, "register written");
+            access.numDataRegAccess1.Value = 0;
+            var frames = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            GarmeZo.Protocol.ProtocolDecoder.UpdateMemoryMap rec = d => frames.Enqueue(System.BitConverter.ToString(d));
+            GarmeZo.Protocol.MemoryMapUpdate += rec;
+            access.btnReadRegAcces.PerformClick();
+            try { PluginHost.WaitFor(() => access.numDataRegAccess1.Value == 0x12, "register read back"); }
+            catch (System.Exception e) { throw new System.Exception("DBG " + access.numDataRegAccess1.Value + " " + access.numAdressRegAccess.Value + " " + access.btnReadRegAcces.Visible + access.btnReadRegAcces.Enabled + " " + BMM150Fixture.Field<bool>(bmp.Plugin, "blRegAccess") + " " + string.Join("|", frames) + string.Join("##", PluginHost.Errors), e); }
+        }
+    }
+}
