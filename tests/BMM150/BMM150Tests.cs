@@ -14,7 +14,7 @@ namespace Tests.BMM150
     public class PluginCollection { }
 
     /// <summary>The BMM150 plug-in opened by a host on the simulated board with the BMM150 shuttle (0x146).</summary>
-    public class BMM150Fixture
+    public class BMM150Fixture : System.IDisposable
     {
         public readonly PluginHost Host = new PluginHost("0x146");
         public readonly global::BMM150.BMM150 Plugin = new global::BMM150.BMM150();
@@ -30,6 +30,13 @@ namespace Tests.BMM150
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>The host's disconnect: the plug-in stops its worker and leaves the protocol's events.</summary>
+        public void Dispose()
+        {
+            ((BSTMVDLLInterface.IMVDLLPlugin)Plugin).DisposeAll();
+            Host.Close();
         }
 
         public T Control<T>(string name) { return Field<T>(Plugin, name); }

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests.BMP180
 {
     /// <summary>The BMP180 plug-in opened by a host on the simulated board with the BMP180 shuttle (0x144).</summary>
-    public class BMP180Fixture
+    public class BMP180Fixture : System.IDisposable
     {
         public readonly PluginHost Host = new PluginHost("0x144");
         public readonly global::BMP180.BMP180 Plugin = new global::BMP180.BMP180();
@@ -20,6 +20,13 @@ namespace Tests.BMP180
             Host.Open(Plugin, "BMP180");
             Sensor = BMM150Fixture.Field<CSALO291>(Plugin, "objSensor");
             PluginHost.WaitFor(() => Sensor.oCAAZO291.oCAAZO291STR.MDVal != 0, "calibration read");
+        }
+
+        /// <summary>The host's disconnect: the plug-in stops its worker and leaves the protocol's events.</summary>
+        public void Dispose()
+        {
+            ((BSTMVDLLInterface.IMVDLLPlugin)Plugin).DisposeAll();
+            Host.Close();
         }
 
         public T Control<T>(string name) { return BMM150Fixture.Field<T>(Plugin, name); }
