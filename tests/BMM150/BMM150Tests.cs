@@ -29,7 +29,7 @@ namespace Tests.BMM150
 
         public static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         /// <summary>The host's disconnect: the plug-in stops its worker and leaves the protocol's events.</summary>
@@ -89,8 +89,10 @@ namespace Tests.BMM150
             ((BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin).HandleStreamingData(true, false);
             try
             {
-                PluginHost.WaitFor(() => length.Text != "", "streamed samples");
-                Assert.True(double.Parse(length.Text) > 0);
+                // Samples keep coming at the configured rate (10 Hz) and go to the plotter's X, Y, Z traces.
+                var plot = bmm.Control<UserControlMagPlotter>("baM050Plotter1").plot2;
+                PluginHost.WaitFor(() => plot.Channels[0].Count >= 5 && length.Text != "", "streamed samples plotted");
+                Assert.True(double.Parse(length.Text) > 0, length.Text);
             }
             finally
             {
