@@ -292,8 +292,13 @@ namespace Syncfusion.Windows.Forms.Tools
 
         public void DockControl(Control control, Control host, DockingStyle style, int size)
         {
+            // Without a HostControl set, the control docked into becomes the host (the form that holds the manager).
+            if (HostControl == null) HostControl = host;
             var entry = EntryOf(control);
+            // Docking hides the floating window; that is no close by the user, so the panel stays visible.
+            bool visible = entry.Visible;
             if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
+            entry.Visible = visible;
             entry.Host.Dock = style == DockingStyle.Top ? DockStyle.Top : style == DockingStyle.Left ? DockStyle.Left
                 : style == DockingStyle.Right ? DockStyle.Right : style == DockingStyle.Fill ? DockStyle.Fill : DockStyle.Bottom;
             if (size > 0) entry.Host.Height = entry.Host.Width = size;
