@@ -386,7 +386,7 @@ namespace DralaDor
         }
 
         /// <summary>
-        /// MicroSecond values are divided by 1000 twice, so 500 µs counts as 0.0005 s, and 10 s gives
+        /// Microsecond values are divided by 1000 twice, so 500 counts as 0.0005, and 10 gives
         /// Math.Round(10 / 0.0005) = 20000.
         /// </summary>
         public static double NumberOfSamples(SensorSamplingTime samplingTime, Int16 bySec)
@@ -415,7 +415,6 @@ namespace DralaDor
             SensorSamplingTime SamplingTime = new SensorSamplingTime();
             bool boolresult = false;
 
-            // dTime is in milliseconds: a whole number goes as milliseconds, a fraction as microseconds.
             //Rmove decimal part if time is greater than 1sec else round off to three decimal places.(microseconds)
             //Calculate the number of digits in that number.
             if ((dTime - (int)dTime) != 0)
@@ -426,16 +425,16 @@ namespace DralaDor
             if (boolresult)
             {
                 int iDigits = GetNumberOfDigits((int)dTime);
-                //Seconds
+                //Milliseconds
                 if (iDigits > 2)
                 {
                     SamplingTime.SamplingTime = (UInt16)Math.Round(dTime);
                     SamplingTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
                 }
-                else if (iDigits == 2)   //Milliseconds
+                else if (iDigits == 2)   //Microseconds
                 {
                     // Values of 65.536 and up would overflow the 16-bit field, so they fall back
-                    // to rounding as whole milliseconds.
+                    // to rounding in milliseconds.
                     if ((dTime * 1000) > 65535)
                     {
                         SamplingTime.SamplingTime = (UInt16)Math.Round(dTime);

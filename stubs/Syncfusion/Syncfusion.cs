@@ -71,7 +71,7 @@ namespace Syncfusion.Windows.Forms.Tools
         public Border3DSide BorderSides { get; set; }
     }
 
-    public partial class ComboBoxAdv : ComboBox
+    public partial class ComboBoxAdv : ComboBoxBaseDataBound
     {
         public VisualStyle Style { get; set; }
         public Office2007Theme Office2007ColorTheme { get; set; }
@@ -255,7 +255,7 @@ namespace Syncfusion.Windows.Forms.Tools
             if (entry.Floating == null)
             {
                 entry.Floating = new FloatingForm { Text = entry.Label, Size = entry.Host.Size };
-                entry.Floating.VisibleChanged += (s, e) => { if (!entry.Floating.Visible && entry.Visible && !(_hostControl?.IsDisposed ?? true) && _hostControl.Visible) { entry.Visible = false; DockVisibilityChanged?.Invoke(this, new DockVisibilityChangedEventArgs(control)); } };
+                entry.Floating.VisibleChanged += (s, e) => { if (!entry.Floating.Visible && entry.Visible && entry.Host.Parent == entry.Floating && !(_hostControl?.IsDisposed ?? true) && _hostControl.Visible) { entry.Visible = false; DockVisibilityChanged?.Invoke(this, new DockVisibilityChangedEventArgs(control)); } };
             }
             entry.Host.Dock = DockStyle.Fill;
             entry.Floating.Controls.Add(entry.Host);
@@ -295,15 +295,16 @@ namespace Syncfusion.Windows.Forms.Tools
             // Without a HostControl set, the control docked into becomes the host (the form that holds the manager).
             if (HostControl == null) HostControl = host;
             var entry = EntryOf(control);
-            // Docking hides the floating window; that is no close by the user, so the panel stays visible.
             bool visible = entry.Visible;
             if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
-            entry.Visible = visible;
+            entry.Visible = visible; // hiding the floating form to dock the panel does not hide the panel
             entry.Host.Dock = style == DockingStyle.Top ? DockStyle.Top : style == DockingStyle.Left ? DockStyle.Left
                 : style == DockingStyle.Right ? DockStyle.Right : style == DockingStyle.Fill ? DockStyle.Fill : DockStyle.Bottom;
             if (size > 0) entry.Host.Height = entry.Host.Width = size;
             host.Controls.Add(entry.Host);
             entry.Host.Visible = entry.Visible;
+            // Hidden once its pane has left it, so that the hiding is not taken for the user closing the pane.
+            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
         }
 
         public void DockControlInAutoHideMode(Control control, DockingStyle style, int size)
