@@ -61,8 +61,10 @@ namespace PrilaVo
             set
             {
                 byMemoryMapSize = value;
-                oCAAZL161MMP.MemorymapSize = value;
-                oCAAZL161MMPShadow.MemorymapSize = value;
+                // The register maps hold every register up to and including this one (0x7F: the
+                // binary view, Load and Save settings reach it).
+                oCAAZL161MMP.MemorymapSize = (byte)(value + 1);
+                oCAAZL161MMPShadow.MemorymapSize = (byte)(value + 1);
             }
         }
         public override int Xvalue

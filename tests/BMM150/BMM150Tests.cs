@@ -22,6 +22,7 @@ namespace Tests.BMM150
 
         public BMM150Fixture()
         {
+            LorveZo.CBoard.SensorName = "BMM150";
             Host.Open(Plugin, "BMM150");
             Sensor = Field<CSALL261>(Plugin, "objSensor");
             PluginHost.WaitFor(() => Sensor.oCAAZL161.oCAAZL161MMP[0x40] == 0x32, "register image read");
@@ -113,6 +114,35 @@ namespace Tests.BMM150
             access.btnReadRegAcces.PerformClick();
             try { PluginHost.WaitFor(() => access.numDataRegAccess1.Value == 0x21, "register read back"); }
             catch (Exception e) { throw new Exception("DBG " + access.numDataRegAccess1.Value + " " + access.numAdressRegAccess.Value + " " + Field<bool>(bmm.Plugin, "bRegisterAccess") + " " + Field<byte>(bmm.Plugin, "byRegisterAccess") + " " + string.Join("##", PluginHost.Errors), e); }
+        }
+
+        [Fact]
+        public void SavedSettingsLoadBackIntoTheChip()
+        {
+            var plugin = (BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin;
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bmm150-settings.txt");
+            plugin.SaveSensorSettings(file);
+            string[] lines = System.IO.File.ReadAllLines(file);
+            int threshold = Array.FindIndex(lines, l => l.StartsWith("0x50 "));
+            lines[threshold] = "0x50      0x2A";
+            System.IO.File.WriteAllLines(file, lines);
+            plugin.LoadSensorSettings(file);
+            PluginHost.WaitFor(() => PluginHost.BoardRegister(0x10, 0x50) == 0x2A, "loaded register written");
+        }
+
+        [Fact]
+        public void BinaryViewShowsTheRegisterImage()
+        {
+            bmm.Control<ToolStripMenuItem>("binaryViewToolStripMenuItem").PerformClick();
+            try
+            {
+                var chipId = (MemoryMapByte)bmm.Plugin.GenericBinaryView.Controls.Find("userControl40h", true)[0];
+                PluginHost.WaitFor(() => chipId.MemValue == 0x32, "chip id cell");
+            }
+            finally
+            {
+                bmm.Control<ToolStripMenuItem>("binaryViewToolStripMenuItem").PerformClick();
+            }
         }
 
         [Fact]

@@ -61,6 +61,15 @@ namespace Tests.BMP180
         }
 
         [Fact]
+        public void MemoryMapViewShowsTheCalibrationCoefficients()
+        {
+            bmp.Control<ToolStripMenuItem>("memoryMapToolStripMenuItem").PerformClick();
+            Assert.Equal("408", bmp.Control<TextBox>("txtAC1Msb").Text);
+            Assert.Equal("-8711", bmp.Control<TextBox>("txtMCMsb").Text);
+            bmp.Control<ToolStripMenuItem>("memoryMapToolStripMenuItem").PerformClick();
+        }
+
+        [Fact]
         public void CompensationMatchesTheDataSheetExample()
         {
             var decoder = bmp.Sensor.oCAAZO291.oCAAZO291STR;
