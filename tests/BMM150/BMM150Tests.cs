@@ -102,6 +102,19 @@ namespace Tests.BMM150
         }
 
         [Fact]
+        public void ForcedMeasurementShowsOneReading()
+        {
+            bmm.PowerMode("Sleep");
+            bmm.PowerMode("Forced");
+            var button = bmm.Control<Syncfusion.Windows.Forms.ButtonAdv>("btnForceMeasurement");
+            var x = bmm.Control<Label>("lblForceMeasureXValue");
+            PluginHost.WaitFor(() => button.Enabled, "forced mode");
+            button.PerformClick();
+            PluginHost.WaitFor(() => x.Text.Trim() != "", "forced reading");
+            Assert.NotEqual("", bmm.Control<TextBoxExt>("txtMagVectorLength").Text);
+        }
+
+        [Fact]
         public void RegisterAccessWritesAndReadsBack()
         {
             bmm.Control<ToolStripMenuItem>("registerAccessToolStripMenuItem").PerformClick();
