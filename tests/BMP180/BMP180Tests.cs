@@ -17,6 +17,7 @@ namespace Tests.BMP180
 
         public BMP180Fixture()
         {
+            LorveZo.CBoard.SensorName = "BMP180";
             Host.Open(Plugin, "BMP180");
             Sensor = BMM150Fixture.Field<CSALO291>(Plugin, "objSensor");
             PluginHost.WaitFor(() => Sensor.oCAAZO291.oCAAZO291STR.MDVal != 0, "calibration read");
@@ -58,6 +59,31 @@ namespace Tests.BMP180
             {
                 ((BSTMVDLLInterface.IMVDLLPlugin)bmp.Plugin).HandleStreamingData(false, false);
             }
+        }
+
+        [Fact]
+        public void ModeSwitchesTheDisplayedQuantity()
+        {
+            var decoder = bmp.Sensor.oCAAZO291.oCAAZO291STR;
+            bmp.Control<ComboBoxAdv>("cmbMode").SelectedIndex = 2;
+            Assert.Equal(PrilaVo.CAAZO291STR.SensorMode.ManoMeter, decoder.PlotterMode);
+            Assert.Equal("Manometer", bmp.Control<ToolStripMenuItem>("dialToolStripMenuItem").Text);
+            bmp.Control<ComboBoxAdv>("cmbMode").SelectedIndex = 0;
+            Assert.Equal(PrilaVo.CAAZO291STR.SensorMode.AltiMeter, decoder.PlotterMode);
+        }
+
+        [Fact]
+        public void SavedSettingsLoadTheOversamplingIntoTheChip()
+        {
+            var plugin = (BSTMVDLLInterface.IMVDLLPlugin)bmp.Plugin;
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bmp180-settings.txt");
+            plugin.SaveSensorSettings(file);
+            string[] lines = System.IO.File.ReadAllLines(file);
+            int control = System.Array.FindIndex(lines, l => l.StartsWith("0xF4 "));
+            lines[control] = "0xF4      0xF4";
+            System.IO.File.WriteAllLines(file, lines);
+            plugin.LoadSensorSettings(file);
+            PluginHost.WaitFor(() => (PluginHost.BoardRegister(0x77, 0xF4) & 0xC0) == 0xC0, "oversampling 3 at the board");
         }
 
         [Fact]
