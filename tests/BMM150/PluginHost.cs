@@ -21,10 +21,16 @@ namespace Tests.BMM150
         public static readonly System.Collections.Concurrent.ConcurrentQueue<Exception> Errors = new System.Collections.Concurrent.ConcurrentQueue<Exception>();
         public bool StartStreamingEnabled;
 
+        static PluginHost()
+        {
+            Application.ThreadException += (sender, e) => Errors.Enqueue(e.Exception);
+        }
+
         public PluginHost(string shuttle)
         {
             BSTTraceLog.TracerInit();
-            Application.ThreadException += (sender, e) => Errors.Enqueue(e.Exception);
+            Exception earlier;
+            while (Errors.TryDequeue(out earlier)) { }
             Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
             var communication = new Communication();
             new Protocol(communication);
