@@ -58,7 +58,7 @@ namespace Tests.BMI3xyTests
         {
             string plain = Path.GetTempFileName(), keyed = Path.Combine(Path.GetTempPath(), "BMI3xy.xml");
             MemoryStream stream;
-            Assert.True(VelviRex.Utility.DecryptFileAsStream(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "BMI3xy.xml"), out stream, "BSTDD2.11.0"));
+            Assert.True(VelviRex.Utility.DecryptFileAsStream(Path.Combine(Path.GetDirectoryName(typeof(Bmi3xyPlugin).Assembly.Location), "Config", "BMI3xy.xml"), out stream, "BSTDD2.11.0"));
             File.WriteAllBytes(plain, stream.ToArray());
             Type cryptor = typeof(VelviRex.Utility).Assembly.GetType("VelviRex.Cryptor");
             cryptor.GetMethod("EncryptFile").Invoke(Activator.CreateInstance(cryptor, "BSTDD2.1" + VelviRex.Utility.GetMajorMinorVersion()), new object[] { plain, keyed });

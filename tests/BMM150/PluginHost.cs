@@ -50,7 +50,7 @@ namespace Tests.BMM150
         {
             string plain = Path.GetTempFileName(), keyed = Path.Combine(Path.GetTempPath(), name + ".xml");
             MemoryStream stream;
-            if (!Utility.DecryptFileAsStream(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", name + ".xml"), out stream, "BSTDD2.11.0"))
+            if (!Utility.DecryptFileAsStream(Path.Combine(Path.GetDirectoryName(typeof(PluginHost).Assembly.Location), "Config", name + ".xml"), out stream, "BSTDD2.11.0"))
                 throw new InvalidDataException(name + ".xml does not decrypt with the program's key");
             File.WriteAllBytes(plain, stream.ToArray());
             Type cryptor = typeof(Utility).Assembly.GetType("VelviRex.Cryptor");

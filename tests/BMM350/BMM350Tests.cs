@@ -63,7 +63,7 @@ namespace Tests.BMM350
         {
             string plain = Path.GetTempFileName(), keyed = Path.Combine(Path.GetTempPath(), "BMM350.xml");
             MemoryStream stream;
-            Assert.True(Utility.DecryptFileAsStream(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "BMM350.xml"), out stream, "BSTDD2.11.0"));
+            Assert.True(Utility.DecryptFileAsStream(Path.Combine(Path.GetDirectoryName(typeof(LoadedBmm350).Assembly.Location), "Config", "BMM350.xml"), out stream, "BSTDD2.11.0"));
             File.WriteAllBytes(plain, stream.ToArray());
             Type cryptor = typeof(Utility).Assembly.GetType("VelviRex.Cryptor");
             cryptor.GetMethod("EncryptFile").Invoke(Activator.CreateInstance(cryptor, "BSTDD2.1" + Utility.GetMajorMinorVersion()), new object[] { plain, keyed });
