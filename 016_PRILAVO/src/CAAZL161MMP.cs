@@ -185,5 +185,22 @@ namespace PrilaVo
         {
             EvtMagBinaryViewUpdate?.Invoke(index);
         }
+
+        /// <summary>
+        /// A byte read back from the chip into the live map reaches the shadow copy as well: the
+        /// views (binary view, offset, interrupt, trim and self-test panels) show the shadow.
+        /// </summary>
+        protected override void RegisterChanged(byte index, string name = null)
+        {
+            CAAZL161MMP shadow = _asic.oCAAZL161MMPShadow;
+            if (!_shadowMemoryMap && shadow != null && shadow[index] != _regValue[index])
+            {
+                bool updateControl = shadow.bUpdateControl;
+                shadow.bUpdateControl = true;
+                shadow[index] = _regValue[index];
+                shadow.bUpdateControl = updateControl;
+            }
+            base.RegisterChanged(index, name);
+        }
     }
 }

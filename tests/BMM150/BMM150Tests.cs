@@ -109,9 +109,10 @@ namespace Tests.BMM150
             var button = bmm.Control<Syncfusion.Windows.Forms.ButtonAdv>("btnForceMeasurement");
             var x = bmm.Control<Label>("lblForceMeasureXValue");
             PluginHost.WaitFor(() => button.Enabled, "forced mode");
+            var length = bmm.Control<TextBoxExt>("txtMagVectorLength");
+            length.Text = "";
             button.PerformClick();
-            PluginHost.WaitFor(() => x.Text.Trim() != "", "forced reading");
-            Assert.NotEqual("", bmm.Control<TextBoxExt>("txtMagVectorLength").Text);
+            PluginHost.WaitFor(() => x.Text.Trim() != "" && length.Text != "", "forced reading");
         }
 
         [Fact]
@@ -156,6 +157,15 @@ namespace Tests.BMM150
             {
                 bmm.Control<ToolStripMenuItem>("binaryViewToolStripMenuItem").PerformClick();
             }
+        }
+
+        [Fact]
+        public void OffsetViewShowsTheTrimRegistersReadFromTheChip()
+        {
+            bmm.Control<ToolStripMenuItem>("offsetViewToolStripMenuItem").PerformClick();
+            var offsets = bmm.Control<BAM050OffsetView>("baM050OffsetView1");
+            PluginHost.WaitFor(() => offsets.txtDigZ1Trim.Text == "24747" && offsets.txtDigXY2Trim.Text == "-3", "trim values");
+            bmm.Control<ToolStripMenuItem>("offsetViewToolStripMenuItem").PerformClick();
         }
 
         [Fact]
