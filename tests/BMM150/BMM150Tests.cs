@@ -65,7 +65,6 @@ namespace Tests.BMM150
         private readonly BMM150Fixture bmm;
 
         public BMM150Tests(BMM150Fixture fixture) { bmm = fixture; }
-        static T Field<T>(object o, string n) { return BMM150Fixture.Field<T>(o, n); }
 
         [Fact]
         public void PowerModesWriteTheModeRegistersAndOfferOnlyReachableModes()
@@ -126,8 +125,7 @@ namespace Tests.BMM150
             PluginHost.WaitFor(() => PluginHost.BoardRegister(0x10, 0x50) == 0x21, "register written");
             access.numDataRegAccess1.Value = 0;
             access.btnReadRegAcces.PerformClick();
-            try { PluginHost.WaitFor(() => access.numDataRegAccess1.Value == 0x21, "register read back"); }
-            catch (Exception e) { throw new Exception("DBG " + access.numDataRegAccess1.Value + " " + access.numAdressRegAccess.Value + " " + Field<bool>(bmm.Plugin, "bRegisterAccess") + " " + Field<byte>(bmm.Plugin, "byRegisterAccess") + " " + string.Join("##", PluginHost.Errors), e); }
+            PluginHost.WaitFor(() => access.numDataRegAccess1.Value == 0x21, "register read back");
         }
 
         [Fact]

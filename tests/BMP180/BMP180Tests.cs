@@ -116,12 +116,8 @@ namespace Tests.BMP180
             access.btnWriteRegAcces.PerformClick();
             PluginHost.WaitFor(() => PluginHost.BoardRegister(0x77, 0xF5) == 0x12, "register written");
             access.numDataRegAccess1.Value = 0;
-            var frames = new System.Collections.Concurrent.ConcurrentQueue<string>();
-            GarmeZo.Protocol.ProtocolDecoder.UpdateMemoryMap rec = d => frames.Enqueue(System.BitConverter.ToString(d));
-            GarmeZo.Protocol.MemoryMapUpdate += rec;
             access.btnReadRegAcces.PerformClick();
-            try { PluginHost.WaitFor(() => access.numDataRegAccess1.Value == 0x12, "register read back"); }
-            catch (System.Exception e) { throw new System.Exception("DBG " + access.numDataRegAccess1.Value + " " + access.numAdressRegAccess.Value + " " + access.btnReadRegAcces.Visible + access.btnReadRegAcces.Enabled + " " + BMM150Fixture.Field<bool>(bmp.Plugin, "blRegAccess") + " " + string.Join("|", frames) + string.Join("##", PluginHost.Errors), e); }
+            PluginHost.WaitFor(() => access.numDataRegAccess1.Value == 0x12, "register read back");
         }
     }
 }
