@@ -255,7 +255,7 @@ namespace Syncfusion.Windows.Forms.Tools
             if (entry.Floating == null)
             {
                 entry.Floating = new FloatingForm { Text = entry.Label, Size = entry.Host.Size };
-                entry.Floating.VisibleChanged += (s, e) => { if (!entry.Floating.Visible && entry.Visible && !(_hostControl?.IsDisposed ?? true) && _hostControl.Visible) { entry.Visible = false; DockVisibilityChanged?.Invoke(this, new DockVisibilityChangedEventArgs(control)); } };
+                entry.Floating.VisibleChanged += (s, e) => { if (!entry.Floating.Visible && entry.Visible && entry.Host.Parent == entry.Floating && !(_hostControl?.IsDisposed ?? true) && _hostControl.Visible) { entry.Visible = false; DockVisibilityChanged?.Invoke(this, new DockVisibilityChangedEventArgs(control)); } };
             }
             entry.Host.Dock = DockStyle.Fill;
             entry.Floating.Controls.Add(entry.Host);
@@ -293,11 +293,12 @@ namespace Syncfusion.Windows.Forms.Tools
         public void DockControl(Control control, Control host, DockingStyle style, int size)
         {
             var entry = EntryOf(control);
-            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
             entry.Host.Dock = style == DockingStyle.Top ? DockStyle.Top : style == DockingStyle.Left ? DockStyle.Left
                 : style == DockingStyle.Right ? DockStyle.Right : style == DockingStyle.Fill ? DockStyle.Fill : DockStyle.Bottom;
             if (size > 0) entry.Host.Height = entry.Host.Width = size;
             host.Controls.Add(entry.Host);
+            // Hidden after the panel has left it, so that docking is not taken for closing the panel.
+            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
             entry.Host.Visible = entry.Visible;
         }
 
