@@ -216,13 +216,13 @@ namespace Iocomp.Classes
 
     public class PlotChannelBase : PlotObject
     {
-        internal readonly List<PointF> Points = new List<PointF>();
+        internal readonly List<(double X, double Y)> Points = new List<(double X, double Y)>();
         public Color Color { get; set; } = Color.Red;
         public bool VisibleInLegend { get; set; } = true;
         public string YAxisName { get; set; } = "";
         public int Count => Points.Count;
         /// <summary>Appends a point; the tracking X axis then follows the newest one.</summary>
-        public void AddXY(double x, double y) { Points.Add(new PointF((float)x, (float)y)); Owner?.PointAdded(x); }
+        public void AddXY(double x, double y) { Points.Add((x, y)); Owner?.PointAdded(x); }
         public void Clear() { Points.Clear(); }
     }
 
