@@ -22,6 +22,9 @@ namespace DralaDor
 
         public BMP380MMP(bool shadowMemoryMap) : base(shadowMemoryMap, Fields) { }
 
+        /// <summary>The size names the last register: 0x7F holds 0x00..0x7F, as the plug-in reads and saves them.</summary>
+        public override byte MemorymapSize { get => (byte)(_regValue.Length - 1); set => _regValue = new byte[value + 1]; }
+
         public bool conf_err { get => Get() != 0; set => Set(value ? 1 : 0); }
         public bool fifo_mode { get => Get() != 0; set => Set(value ? 1 : 0); }
         public bool fifo_time_en { get => Get() != 0; set => Set(value ? 1 : 0); }

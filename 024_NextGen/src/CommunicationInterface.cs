@@ -46,6 +46,8 @@ namespace NextGen
         public CommunicationInterface(NextGen pParentForm)
         {
             InitializeComponent();
+            // Mono's WMI watcher throws from its finalizer, which ends the program when the dialog is collected.
+            if (Type.GetType("Mono.Runtime") != null) GC.SuppressFinalize(watcher);
             this.m_objParentForm = pParentForm;
             this.m_objComMode = ECommunicationChannel.USB;
             this.toolStripStatusLabelHelpMessage.Click += toolStripStatusLabelHelpMessage_Click;
