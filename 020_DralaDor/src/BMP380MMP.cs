@@ -18,6 +18,7 @@ namespace DralaDor
             ["fwtm_en"] = (0x19, 0x08), ["ffull_en"] = (0x19, 0x10), ["press_en"] = (0x1B, 0x01), ["temp_en"] = (0x1B, 0x02),
             ["mode"] = (0x1B, 0x30), ["osrs_p"] = (0x1C, 0x07), ["osrs_t"] = (0x1C, 0x38), ["subdiv_pow"] = (0x1D, 0x1F),
             ["pt_iir_filter"] = (0x1F, 0x0E), ["cmd"] = (0x7E, 0xFF), ["IXDALIN_CRC"] = (0x30, 0xFF),
+            ["int_od"] = (0x19, 0x01), ["int_level"] = (0x19, 0x02), ["int_latch"] = (0x19, 0x04), ["pt_drdy_en"] = (0x19, 0x40),
         };
 
         public BMP380MMP(bool shadowMemoryMap) : base(shadowMemoryMap, Fields) { }
@@ -43,6 +44,15 @@ namespace DralaDor
         public byte cmd { get => Get(); set => Set(value); }
         /// <summary>Stored CRC of the calibration bytes 0x31..0x45, kept in the byte before them.</summary>
         public byte IXDALIN_CRC { get => Get(); set => Set(value); }
+
+        /// <summary>INT_CTRL (0x19) as the interrupt view shows it: pin output, level, latching, data-ready interrupt.</summary>
+        public byte int_od { get => Get(); set => Set(value); }
+        public byte int_level { get => Get(); set => Set(value); }
+        public byte int_latch { get => Get(); set => Set(value); }
+        public bool pt_drdy_en { get => Get() != 0; set => Set(value ? 1 : 0); }
+        public string INTHstatus => int_level != 0 ? "Active high" : "Active low";
+        public string PPtatus => int_od != 0 ? "Open drain" : "Push pull";
+        public string LatchStatus => int_latch != 0 ? "Latched" : "Non latched";
 
         public ushort DO => U16(0x31);
         public ushort DTK1 => U16(0x33);
