@@ -1,7 +1,7 @@
 using PrilaVo;
 using LorveZo;
 using GarmeZo;
-using DRALADOR;
+using DralaDor;
 using RenviBex;
 using VelviRex;
 using BSTMVDLLInterface;
@@ -65,7 +65,7 @@ namespace BME280
                 // values loaded from that file.
                 Environment.Exit(0);
             }
-            this.MdiParent = NextGenHost;
+            this.MdiParent = (Syncfusion.Windows.Forms.Office2007Form)NextGenHost;
             Dock = System.Windows.Forms.DockStyle.Fill;
             bgw.WorkerSupportsCancellation = true;
             bgw.DoWork += new System.ComponentModel.DoWorkEventHandler(bgw_DoWork);
@@ -101,7 +101,7 @@ namespace BME280
             {
                 // The gas sensor variant needs this analog switch on. This happens after the board
                 // power is applied, because SetBoardPowerDetails comes first.
-                Protocol.Set.AnalogSwitch(EONOFF.ON, AswMultiIO.WPA1_WPE, CommandHeaderType.GENERICSING_HEADER_TYPE);
+                Protocol.Set.AnalogSwitch(EONOFF.ON, AswMultiIO.MULTIIO_0_SW, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             SetMinMaxRegisterAccess();
             if (BME680Enabled == true)
@@ -146,7 +146,7 @@ namespace BME280
                 // Reads 0x0C bytes from gas register 0x64 and then waits up to 2 s for
                 // ms_oGasValuesEvent to be signalled. The default profile of 80 and 100 is written
                 // whether or not a reply arrives. A timeout is only logged.
-                objGasSensor.OCAALD791.ReadBytes((ushort)0x64, (ushort)0x0C);
+                objGasSensor.OCAALD791.ReadBytes((byte)0x64, (byte)0x0C);
                 bool blEventStatus = ms_oGasValuesEvent.WaitOne(2000);
                 numTextBoxTemperatureProfile1.DoubleValue = 80;
                 numTextBoxWaitTimeProfile1.DoubleValue = 100;
@@ -337,7 +337,7 @@ namespace BME280
         }
         private void ReadControlGasRegisters()
         {
-            objGasSensor.OCAALD791.ReadBytes((ushort)0x70, (ushort)2);
+            objGasSensor.OCAALD791.ReadBytes((byte)0x70, (byte)2);
             Thread.CurrentThread.Join(300);
         }
         private void GeneralSettingsAlignment()

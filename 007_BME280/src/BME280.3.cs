@@ -5,7 +5,6 @@ using GarmeZo;
 using DralaDor;
 using RenviBex;
 using VelviRex;
-using Microsoft.VisualBasic.PowerPacks;
 using Syncfusion.Windows.Forms.Tools;
 using System;
 using System.Collections;
@@ -350,13 +349,13 @@ namespace BME280
             // channel produces no new data, so feeding it would only repeat stale values.
             if (objSensor.OCAALD391.PressureExtendedMMP.PressureOverSampling != PrilaVo.CAALD391MMP.OverSampling.Skipped)
             {
-                if (Mode == (int)Pressuremode.AltitudeMode)
+                if (Mode == (int)PressureMode.Altimeter)
                 {
                     //Altitude Mode
                     objPressurePlotter.AddDataToChannels(new double[] { Convert.ToDouble(currentAltitude) });
 
                 }
-                else if (Mode == (int)Pressuremode.BarometerMode)
+                else if (Mode == (int)PressureMode.Barometer)
                 {
                     //Barometer Mode
                     objPressurePlotter.AddDataToChannels(new double[] { Convert.ToDouble(currentSeaLevelPressure) });
@@ -381,10 +380,10 @@ namespace BME280
             {
                 switch (HumidityPlotterMode)
                 {
-                    case (int)HumidityplotterMode.RelativeHumidity:
+                    case (int)Humiditymode.ReleativeHumidity:
                         objHumidityPlotter.AddDataToChannels(new double[] { Convert.ToDouble(_currentRelativeHumidity) });    //Humidity Plotter-Relative Humidity
                         break;
-                    case (int)HumidityplotterMode.AbsoluteHumidity:
+                    case (int)Humiditymode.AbsoluteHumidity:
                         objHumidityPlotter.AddDataToChannels(new double[] { Convert.ToDouble(_currentAbsoluteHumidity) });    //Humidity Plotter-Absolute Humidity
                         break;
                     // Dew point is the fallback, so any HumidityPlotterMode other than relative or
@@ -404,7 +403,7 @@ namespace BME280
         {
             float AnalogDialValue = 0;
 
-            if (Mode == (int)Pressuremode.AltitudeMode)
+            if (Mode == (int)PressureMode.Altimeter)
             {
                 if (AltitudeUnit == 0)
                 {
@@ -417,7 +416,7 @@ namespace BME280
                     AnalogDialValue = (float)Convert.ToDouble(currentAltitude) / 1000;
                 }
             }
-            else if (Mode == (int)Pressuremode.BarometerMode)
+            else if (Mode == (int)PressureMode.Barometer)
             {
                 AnalogDialValue = (float)Convert.ToDouble(currentSeaLevelPressure);
             }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BaseMasterView;
 using PrilaVo;
 using LorveZo;
-using BRIVONORControls;
 using BSTMVDLLInterface;
 using GarmeZo;
 using DralaDor;
@@ -117,13 +116,13 @@ namespace BME280
 			// Called without transmitting to recompute _pressureSamplingTime first. The settings
 			// are then sent once after the general streaming settings.
 			PressureStreaming(false);
-			Protocol.Set.GeneralStreamingSettings(1, 1, 250, ESamplingTimeUnit.MilliSeconds, (CommandHeaderType)170);
+			Protocol.Set.GeneralStreamingSettings(1, 1, 250, ESamplingTimeUnit.MilliSecond, (CommandHeaderType)170);
 			PressureStreaming(true);
 			if (BME680Enabled)
 			{
 				BME680FirstDataSetStreaming(false);
 			}
-			Protocol.Set.StartStopStreaming(EStreamingFeature.Pressure, ESamples.Samples1, (CommandHeaderType)170);
+			Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.OneSample, (CommandHeaderType)170);
 		}
 		private void StartStreaming()
 		{
@@ -138,9 +137,9 @@ namespace BME280
 			objPressurePlotter.SetXAxisRange(0.0, numberOfSamples);
 			objTemparaturePlotter.SetXAxisRange(0.0, numberOfSamples);
 			objHumidityPlotter.SetXAxisRange(0.0, numberOfSamples);
-			Protocol.Set.GeneralStreamingSettings(1, 1, _pressureSamplingTime.SamplingTime, ESamplingTimeUnit.MilliSeconds, (CommandHeaderType)170);
+			Protocol.Set.GeneralStreamingSettings(1, 1, _pressureSamplingTime.SamplingTime, ESamplingTimeUnit.MilliSecond, (CommandHeaderType)170);
 			PressureStreaming(true);
-			EStreamingFeature feature = EStreamingFeature.Pressure;
+			EStreamingFeature feature = EStreamingFeature.SensorStreaming;
 			// Plotters reset after as many samples as fit in the ring buffer duration.
 			double numberOfSamples2 = CInterfaceSelection.NumberOfSamples(_pressureSamplingTime, ringbufferduration);
 			objPressurePlotter.ResetSamples = numberOfSamples2;
@@ -175,12 +174,12 @@ namespace BME280
 				if (num < 65.5)
 				{
 					num *= 1000.0;
-					result.timeInUnits = ESamplingTimeUnit.MilliSeconds;
+					result.timeInUnits = ESamplingTimeUnit.MilliSecond;
 				}
 				else
 				{
 					num = Math.Ceiling(num);
-					result.timeInUnits = ESamplingTimeUnit.Seconds;
+					result.timeInUnits = ESamplingTimeUnit.Second;
 				}
 			}
 			// With a custom rate selected, num stays 0, so the caller must not rely on this
@@ -294,20 +293,20 @@ namespace BME280
 			sensorDetails.AccelCount = 8;
 			sensorDetails.StatusRegisterAddress = 0;
 			sensorDetails.StatusRegisterCount = 0;
-			sensorDetails.Int1 = MultiIO.NoDefaultValueSelectMultiIO;
-			sensorDetails.Int2 = MultiIO.NoDefaultValueSelectMultiIO;
+			sensorDetails.Int1 = MultiIO.None;
+			sensorDetails.Int2 = MultiIO.None;
 			sensorDetails.NoofInterrupts = 0;
 			sSensorStreamingSetting.SensorID = 1;
 			sSensorStreamingSetting.SensorCommandSize = 15;
 			ESensorInterface eSensorInterface;
 			if (objSensor.OCAALD391.EInterfaceSelection == ESensorInterface.I2C)
 			{
-				sSensorStreamingSetting.SensorInterface = objSensor.OCAALD391.ChipSelect;
+				sSensorStreamingSetting.SensorInterface = (ESensorAndChipSelect)objSensor.OCAALD391.ChipSelect;
 				eSensorInterface = ESensorInterface.I2C;
 			}
 			else
 			{
-				sSensorStreamingSetting.SensorInterface = ESensorAndChipSelect.None;
+				sSensorStreamingSetting.SensorInterface = ESensorAndChipSelect.I2C;
 				eSensorInterface = ESensorInterface.SPI;
 			}
 			sSensorStreamingSetting.AnalogSwitchState = EONOFF.ON;
@@ -323,18 +322,18 @@ namespace BME280
 				_pressureSamplingTime = CInterfaceSelection.CalculateSensorSamplingTime(eSensorInterface, txtCustomSamplingRate.DoubleValue, (byte)((int)sensorDetails.AccelCount + sensorDetails.StatusRegisterAddress + sensorDetails.NoofInterrupts), (byte)sSensorStreamingSetting.AnalogSwitchState);
 			}
 			sSensorStreamingSetting.SamplingTime = _pressureSamplingTime.SamplingTime;
-			if (_pressureSamplingTime.timeInUnits == ESamplingTimeUnit.MilliSeconds)
+			if (_pressureSamplingTime.timeInUnits == ESamplingTimeUnit.MilliSecond)
 			{
-				sSensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.MilliSeconds;
+				sSensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.MilliSecond;
 			}
 			else
 			{
-				sSensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.Seconds;
+				sSensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.Second;
 			}
 			sSensorStreamingSetting.SensorDetails = sensorDetails;
 			if (isTransmitRequired)
 			{
-				Protocol.Set.SensorStreamingSettings(sSensorStreamingSetting, (CommandHeaderType)170, RegisterType.CONFIG_REGISTER, ClearOnWrite.FALSE);
+				Protocol.Set.SensorStreamingSettings(sSensorStreamingSetting, (CommandHeaderType)170, RegisterType.Eightbit, ClearOnWrite.no);
 			}
 		}
 		private double CalculateMeasurementTime(double bTOS, double bPOS, double bHos)

@@ -35,9 +35,9 @@ namespace BME280 {
                 if (OldselectedUnit != currentSelectedunit) {
                     objPressurePlotter.UnitNames(_pressureBMUnits);
                     // Any unit other than Pa or mmHg selects the third name in the list.
-                    if (SeaLevelPressureUnit == (byte)PressureUnitbm.Pa) {
+                    if (SeaLevelPressureUnit == (byte)Pressureunit.hpa) {
                         objPressurePlotter.SelectedUnit(_pressureBMUnits[0]);
-                    } else if (SeaLevelPressureUnit == (byte)PressureUnitbm.mmHg) {
+                    } else if (SeaLevelPressureUnit == (byte)Pressureunit.mmHg) {
                         objPressurePlotter.SelectedUnit(_pressureBMUnits[1]);
                     } else {
                         objPressurePlotter.SelectedUnit(_pressureBMUnits[2]);
@@ -65,9 +65,9 @@ namespace BME280 {
                 UpdateAnalogDial();
                 if (OldselectedUnit != currentSelectedunit) {
                     objPressurePlotter.UnitNames(_pressureBMUnits);
-                    if (AbsolutePressureUnit == (byte)PressureUnitbm.Pa) {
+                    if (AbsolutePressureUnit == (byte)Pressureunit.hpa) {
                         objPressurePlotter.SelectedUnit(_pressureBMUnits[0]);
-                    } else if (AbsolutePressureUnit == (byte)PressureUnitbm.mmHg) {
+                    } else if (AbsolutePressureUnit == (byte)Pressureunit.mmHg) {
                         objPressurePlotter.SelectedUnit(_pressureBMUnits[1]);
                     } else {
                         objPressurePlotter.SelectedUnit(_pressureBMUnits[2]);
@@ -95,13 +95,13 @@ namespace BME280 {
 
             }
             switch (TemperatureUnit) {
-                case (byte)TemperatureUnitbm.Celsius:
+                case (byte)Tempertureunit.Celcius:
                     objTemparaturePlotter.SelectedUnit(_temparatureUnits[0]);
                     break;
-                case (byte)TemperatureUnitbm.Fahrenheit:
+                case (byte)Tempertureunit.Farenheit:
                     objTemparaturePlotter.SelectedUnit(_temparatureUnits[1]);
                     break;
-                case (byte)TemperatureUnitbm.Kelvin:
+                case (byte)Tempertureunit.Kelvin:
                     objTemparaturePlotter.SelectedUnit(_temparatureUnits[2]);
                     break;
             }
@@ -143,14 +143,14 @@ namespace BME280 {
                     if (objPressurePlotter.ColorUpdateCheck)
                         objPressurePlotter.ConfigureAxesColor(cmbPressurePlotterMode.Text);
                     else
-                        objPressurePlotter.AxisColor(cmbPressurePlotterMode.Text, (byte)Graphcolor.Red);
+                        objPressurePlotter.AxisColor(cmbPressurePlotterMode.Text, (byte)RenviBex.Graphcolor.Red);
                     // A unit index with no matching case leaves the plotter's selected unit
                     // unchanged.
                     switch (SelectedPressureunit) {
-                        case (byte)AltitudeUnit.Meters:
+                        case (byte)Altitudeunit.meter:
                             objPressurePlotter.SelectedUnit(_altimeterUnits[0]);
                             break;
-                        case (byte)AltitudeUnit.Feet:
+                        case (byte)Altitudeunit.feet:
                             objPressurePlotter.SelectedUnit(_altimeterUnits[1]);
                             break;
                     }
@@ -169,15 +169,15 @@ namespace BME280 {
                     if (objPressurePlotter.ColorUpdateCheck)
                         objPressurePlotter.ConfigureAxesColor(cmbPressurePlotterMode.Text);
                     else
-                        objPressurePlotter.AxisColor(cmbPressurePlotterMode.Text, (byte)Graphcolor.Red);
+                        objPressurePlotter.AxisColor(cmbPressurePlotterMode.Text, (byte)RenviBex.Graphcolor.Red);
                     switch (SelectedPressureunit) {
-                        case (byte)PressureUnitbm.Pa:
+                        case (byte)Pressureunit.hpa:
                             objPressurePlotter.SelectedUnit(_pressureBMUnits[0]);
                             break;
-                        case (byte)PressureUnitbm.mmHg:
+                        case (byte)Pressureunit.mmHg:
                             objPressurePlotter.SelectedUnit(_pressureBMUnits[1]);
                             break;
-                        case (byte)PressureUnitbm.inHg:
+                        case (byte)Pressureunit.PSI:
                             objPressurePlotter.SelectedUnit(_pressureBMUnits[2]);
                             break;
                     }
@@ -195,16 +195,16 @@ namespace BME280 {
                     if (objPressurePlotter.ColorUpdateCheck)
                         objPressurePlotter.ConfigureAxesColor(cmbPressurePlotterMode.Text);
                     else
-                        objPressurePlotter.AxisColor(cmbPressurePlotterMode.Text, (byte)Graphcolor.Red);
+                        objPressurePlotter.AxisColor(cmbPressurePlotterMode.Text, (byte)RenviBex.Graphcolor.Red);
 
                     switch (SelectedPressureunit) {
-                        case (byte)PressureUnitbm.Pa:
+                        case (byte)Pressureunit.hpa:
                             objPressurePlotter.SelectedUnit(_pressureBMUnits[0]);
                             break;
-                        case (byte)PressureUnitbm.mmHg:
+                        case (byte)Pressureunit.mmHg:
                             objPressurePlotter.SelectedUnit(_pressureBMUnits[1]);
                             break;
-                        case (byte)PressureUnitbm.inHg:
+                        case (byte)Pressureunit.PSI:
                             objPressurePlotter.SelectedUnit(_pressureBMUnits[2]);
                             break;
                     }
@@ -219,7 +219,7 @@ namespace BME280 {
             _humidityAxis = new List<string> { };
             // An unknown mode leaves the axis list empty. The humidity plotter is still refreshed.
             switch (HumidityPlotterMode) {
-                case (byte)HumpPlotterMode.RelativeHumidity:
+                case (byte)Humiditymode.ReleativeHumidity:
                     humidityToolStripMenuItem.Text = "Relative humidity";
                     AssignNameToDial(panHumidityPlotter, "Relative humidity");
                     Dailname = "Relative humidity - %";
@@ -230,9 +230,9 @@ namespace BME280 {
                     if (objHumidityPlotter.ColorUpdateCheck)
                         objHumidityPlotter.ConfigureAxesColor(cmbHumidityPlotterMode.Text);
                     else
-                        objHumidityPlotter.AxisColor(_humidityAxis[0], (byte)Graphcolor.Green);
+                        objHumidityPlotter.AxisColor(_humidityAxis[0], (byte)RenviBex.Graphcolor.Green);
                     break;
-                case (byte)HumpPlotterMode.Absolutehumidity:
+                case (byte)Humiditymode.AbsoluteHumidity:
                     humidityToolStripMenuItem.Text = "Absolute humidity";
                     AssignNameToDial(panHumidityPlotter, "Absolute humidity");
                     Dailname = "Absolute humidity - g/m³";
@@ -243,9 +243,9 @@ namespace BME280 {
                     if (objHumidityPlotter.ColorUpdateCheck)
                         objHumidityPlotter.ConfigureAxesColor(cmbHumidityPlotterMode.Text);
                     else
-                        objHumidityPlotter.AxisColor(_humidityAxis[0], (byte)Graphcolor.Green);
+                        objHumidityPlotter.AxisColor(_humidityAxis[0], (byte)RenviBex.Graphcolor.Green);
                     break;
-                case (byte)HumpPlotterMode.Dewpoint:
+                case (byte)Humiditymode.DewPoint:
                     humidityToolStripMenuItem.Text = "Dew point";
                     AssignNameToDial(panHumidityPlotter, "Dew point");
                     Dailname = "Dew point - °C";
@@ -256,7 +256,7 @@ namespace BME280 {
                     if (objHumidityPlotter.ColorUpdateCheck)
                         objHumidityPlotter.ConfigureAxesColor(cmbHumidityPlotterMode.Text);
                     else
-                        objHumidityPlotter.AxisColor(_humidityAxis[0], (byte)Graphcolor.Green);
+                        objHumidityPlotter.AxisColor(_humidityAxis[0], (byte)RenviBex.Graphcolor.Green);
                     break;
             }
             UpdateHumidityPlotter();
@@ -275,7 +275,7 @@ namespace BME280 {
                 // register and show its value.
                 byRegisterAccessAddress = byAddress;
                 blRegAccess = true;
-                objSensor.OCAALD391.Write(byAddress, byData, EWriteRespone.ACK);
+                objSensor.OCAALD391.Write(byAddress, byData, EWriteRespone.WriteRead);
                 // After any write to 0xE0 the memory map is allowed to refresh every index and is
                 // re-read. The 1 s wait lets the replies arrive before the refresh permission is
                 // withdrawn.
@@ -288,7 +288,7 @@ namespace BME280 {
             } else {
                 byRegisterAccessAddress = byAddress;
                 blRegAccess = true;
-                objGasSensor.OCAALD791.Write(byAddress, byData, EWriteRespone.ACK);
+                objGasSensor.OCAALD791.Write(byAddress, byData, EWriteRespone.WriteRead);
             }
         }
         private void btnReadRegAcces_Click(object sender, EventArgs e) {
@@ -313,7 +313,7 @@ namespace BME280 {
         /// </summary>
         public void Protocol_Controlsupdate(byte byFeature, ushort[] usValues) {
             switch (byFeature) {
-                case (byte)ECommand.AnalogSwitch://for ASW parameter
+                case (byte)EEventID.ANALOG_SWITCH://for ASW parameter
                     switch (usValues[1]) {
                         case 0: if (usValues[0] == 0) { DralaDor.CSensorGeneralSettings.oAsw.AswMultiIO0 = false; } else { DralaDor.CSensorGeneralSettings.oAsw.AswMultiIO0 = true; } break;
                         case 1: if (usValues[0] == 0) { DralaDor.CSensorGeneralSettings.oAsw.AswMultiIO1 = false; } else { DralaDor.CSensorGeneralSettings.oAsw.AswMultiIO1 = true; } break;
@@ -327,7 +327,7 @@ namespace BME280 {
                     }
                     break;
                 //for GPIO/Multi IO Direction 
-                case (byte)ECommand.GPIODirWrite:
+                case (byte)EEventID.IO_DIRECTION:
                     switch (usValues[1]) {
                         case 0: if (usValues[0] == 0) { DralaDor.CSensorGeneralSettings.oIODir.MultiIO0 = false; } else { DralaDor.CSensorGeneralSettings.oIODir.MultiIO0 = true; } break;
                         case 1: if (usValues[0] == 0) { DralaDor.CSensorGeneralSettings.oIODir.MultiIO1 = false; } else { DralaDor.CSensorGeneralSettings.oIODir.MultiIO1 = true; } break;
@@ -341,7 +341,7 @@ namespace BME280 {
                     }
                     break;
                 //for GPIO/Multi IO Pin Level
-                case (byte)ECommand.GPIOPinWrite:
+                case (byte)EEventID.IO_PIN:
                     switch (usValues[1]) {
                         case 0: if (usValues[0] == 0) { DralaDor.CSensorGeneralSettings.oIOPin.MultiIO0 = false; } else { DralaDor.CSensorGeneralSettings.oIOPin.MultiIO0 = true; } break;
                         case 1: if (usValues[0] == 0) { DralaDor.CSensorGeneralSettings.oIOPin.MultiIO1 = false; } else { DralaDor.CSensorGeneralSettings.oIOPin.MultiIO1 = true; } break;
@@ -355,26 +355,26 @@ namespace BME280 {
                     }
                     break;
                 //interface settings fr SPI3 START
-                case (byte)ECommand.SPI3Mode:
+                case (byte)EEventID.SPI_MODE:
                     DralaDor.CInterfaceSelection.SPIMODE = (ESPIMode)usValues[1];
                     break;
-                case (byte)ECommand.SPI3Length:
+                case (byte)EEventID.SPI_LENGTH:
                     DralaDor.CInterfaceSelection.SPILength = (ESPILength)usValues[1];
                     break;
-                case (byte)ECommand.SPI3Speed:
+                case (byte)EEventID.SPI_SPEED:
                     DralaDor.CInterfaceSelection.SPISPEED = (ESPISpeed)usValues[1];
                     break;
                    //interface settings fr SPI3 END
-                case (byte)ECommand.I2CSpeed:
+                case (byte)EEventID.I2C_SPEED:
                     DralaDor.CInterfaceSelection.I2CSPEED = (EI2CSpeed)usValues[1];
                     break;
                 // This command carries SPI mode, length and speed in elements 1 to 3.
-                case (byte)ECommand.SendInterfaceSettings:
+                case (byte)EEventID.SPI_PARAMETERS:
                     DralaDor.CInterfaceSelection.SPIMODE = (ESPIMode)usValues[1];
                     DralaDor.CInterfaceSelection.SPILength = (ESPILength)usValues[2];
                     DralaDor.CInterfaceSelection.SPISPEED = (ESPISpeed)usValues[3];
                     break;
-                case (byte)ECommand.SendSensorSettings:
+                case (byte)EEventID.GET_AXIS_MAP:
                     // Each value is cast to byte, so only the low 8 bits are kept.
                     DralaDor.CSensorGeneralSettings.AX = (byte)usValues[1];
                     DralaDor.CSensorGeneralSettings.AY = (byte)usValues[2];

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using BSTMVDLLInterface;
 using VelviRex;
 using Syncfusion.Windows.Forms.Tools;
-using Microsoft.VisualBasic.PowerPacks;
 using GarmeZo;
 using DralaDor;
 using RenviBex;
@@ -189,7 +188,7 @@ namespace BME280
                     writeWaitTimedata = 0;
                     writeWaitTimedata = BitMaskPosition.SetParamValue(writeWaitTimedata, BitMaskPosition.PositionLen62, 0x00);
                     writeWaitTimedata = BitMaskPosition.SetParamValue(writeWaitTimedata, BitMaskPosition.PositionLen06, Convert.ToByte(waittimesArray[j]));
-                    objGasSensor.OCAALD791.Write(registerAddress, writeWaitTimedata, EWriteRespone.Second);
+                    objGasSensor.OCAALD791.Write(registerAddress, writeWaitTimedata, EWriteRespone.WriteRead);
                     registerAddress = Convert.ToByte(registerAddress + 0x01);
                 }
                 else
@@ -212,7 +211,7 @@ namespace BME280
                     writeWaitTimedata = 0;
                     writeWaitTimedata = BitMaskPosition.SetParamValue(writeWaitTimedata, BitMaskPosition.PositionLen62, registerMask);
                     writeWaitTimedata = BitMaskPosition.SetParamValue(writeWaitTimedata, BitMaskPosition.PositionLen06, valueinByte);
-                    objGasSensor.OCAALD791.Write(registerAddress, writeWaitTimedata, EWriteRespone.Second);
+                    objGasSensor.OCAALD791.Write(registerAddress, writeWaitTimedata, EWriteRespone.WriteRead);
                     // This pause after each scaled write is not done in the 0..63 branch above.
                     System.Threading.Thread.CurrentThread.Join(400);
                     registerAddress = Convert.ToByte(registerAddress + 0x01);
@@ -240,10 +239,10 @@ namespace BME280
                 // For example, 300 (0x012C) is written as LSB 0x2C to 0x50 and MSB 0x01 to 0x51.
                 resHeatvalueLSB = Convert.ToByte(resHeatvalue & 0x00FF);
                 resHeatvalueMSB = Convert.ToByte((resHeatvalue & 0xFF00) >> 8);
-                objGasSensor.OCAALD791.Write(registerAddress, resHeatvalueLSB, EWriteRespone.Second);
+                objGasSensor.OCAALD791.Write(registerAddress, resHeatvalueLSB, EWriteRespone.WriteRead);
                 System.Threading.Thread.CurrentThread.Join(300);
                 registerAddress = Convert.ToByte(registerAddress + 0x01);
-                objGasSensor.OCAALD791.Write(registerAddress, resHeatvalueMSB, EWriteRespone.Second);
+                objGasSensor.OCAALD791.Write(registerAddress, resHeatvalueMSB, EWriteRespone.WriteRead);
                 registerAddress = Convert.ToByte(registerAddress + 0x01);
             }
         }
@@ -462,8 +461,8 @@ namespace BME280
             if (LorveZo.CBoard.BoardType == CBoard.EBoardtype.SPDUAL)
             {
                 SynchronousDataStreamingSettings();
-                streamingFeature = EStreamingFeature.CombinationSequence;
-                GarmeZo.Protocol.Set.StartStopStreaming(streamingFeature, ESamples.NUmbers, CommandHeaderType.Second);
+                streamingFeature = EStreamingFeature.SyncchronousStreaming;
+                GarmeZo.Protocol.Set.StartStopStreaming(streamingFeature, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
         /// <summary>
@@ -508,9 +507,9 @@ namespace BME280
             // count of up to 15 fits. It is written to 0x71 before 0x70 and before the per-profile
             // registers.
             byte ControlRegGas1Value = BitMaskPosition.SetParamValue(objGasSensor.OCAALD791.GasSensorStreaming.CtrlGas1, BitMaskPosition.PositionLen04, Convert.ToByte(customNumUpdownChannelCount.Value));
-            objGasSensor.OCAALD791.Write(0x71, ControlRegGas1Value, EWriteRespone.Second);
+            objGasSensor.OCAALD791.Write(0x71, ControlRegGas1Value, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(200);
-            objGasSensor.OCAALD791.Write(0x70, 0x28, EWriteRespone.Second);
+            objGasSensor.OCAALD791.Write(0x70, 0x28, EWriteRespone.WriteRead);
             // Wait times go first, then heater values, and the plot axes are rebuilt last so they
             // match the new profile count.
             WriteWaitTimeData();
@@ -560,15 +559,15 @@ namespace BME280
             streamDetails.AccelCount = 16;
             streamDetails.StatusRegisterAddress = (byte)SensorRegisterMapping.STATUS;     //0x42
             streamDetails.StatusRegisterCount = 0x02;     //0x42 - 0x43  
-            streamDetails.Int1 = MultiIO.No;
-            streamDetails.Int2 = MultiIO.No;
+            streamDetails.Int1 = MultiIO.None;
+            streamDetails.Int2 = MultiIO.None;
             streamDetails.NoofInterrupts = 0;
 
             // Sensor streaming settings
             sensorStreamSettings.SensorID = 1;    // Id is used to identify the corresponding
             sensorStreamSettings.SensorCommandSize = 15;
-            sensorStreamSettings.SensorInterface = ESensorAndChipSelect.DigitalIO0;
-            ESensorInterface sensorInterface = ESensorInterface.Digital;
+            sensorStreamSettings.SensorInterface = ESensorAndChipSelect.ChipSelectMultiIO0;
+            ESensorInterface sensorInterface = ESensorInterface.SPI;
             sensorStreamSettings.AnalogSwitchState = EONOFF.OFF;
             sensorStreamSettings.DeviceAddress = CAALD791.DeviceAddress;
             double maximumRangevalue;
@@ -591,7 +590,7 @@ namespace BME280
             // When false, the settings are built but not sent to the board.
             if (transmitRequired == true)
             {
-                GarmeZo.Protocol.Set.SensorStreamingSettings(sensorStreamSettings, CommandHeaderType.Second, RegisterType.Default, ClearOnWrite.NoClear);
+                GarmeZo.Protocol.Set.SensorStreamingSettings(sensorStreamSettings, CommandHeaderType.NORMAL_COMMAND_HEADER, RegisterType.Eightbit, ClearOnWrite.no);
             }
 
 
@@ -601,16 +600,16 @@ namespace BME280
         {
             _synchronousSettings = new SSynchronousStreamingSetting();
             _synchronousSettings.SensorID = 1;
-            _synchronousSettings.TimeStamp = TimeStampRequirement.Without;
-            _synchronousSettings.SensorInterface = ESensorAndChipSelect.DigitalIO0;
-            _synchronousSettings.DataReadyLine = MultiIO.IO1;
+            _synchronousSettings.TimeStamp = TimeStampRequirement.GETNOSTAMP;
+            _synchronousSettings.SensorInterface = ESensorAndChipSelect.ChipSelectMultiIO0;
+            _synchronousSettings.DataReadyLine = MultiIO.MultiIO_1;
             _synchronousSettings.DeviceAddress = CAALD791.DeviceAddress;
             _synchronousSettings.StreamDetails.DataRegisterAddress = (byte)SensorRegisterMapping.GAS_DATA_START; //0x1D
             _synchronousSettings.StreamDetails.DataCount = 15;
             _synchronousSettings.StreamDetails.StatusRegisterAddress = (byte)SensorRegisterMapping.STATUS; //0x42
             _synchronousSettings.StreamDetails.StatusRegisterCount = 0x02;
             _synchronousSettings.StreamDetails.NoofInterrupts = 0;
-            GarmeZo.Protocol.Set.SynchronousStreamingSettings(_synchronousSettings, CommandHeaderType.Second, 0xFFFF); 
+            GarmeZo.Protocol.Set.SynchronousStreamingSettings(_synchronousSettings, CommandHeaderType.NORMAL_COMMAND_HEADER, 0xFFFF); 
          }
 
         /// <summary>
@@ -619,12 +618,12 @@ namespace BME280
         /// </summary>
         private void SetResetGasSettingsStreaming(bool status, byte channel)
         {
-            objGasSensor.OCAALD791.Write(0x71, channel, EWriteRespone.Second);//RUN GAS at first
+            objGasSensor.OCAALD791.Write(0x71, channel, EWriteRespone.WriteRead);//RUN GAS at first
             // The same status bit is placed at two positions of the cached CtrlGas0 value and
             // OR-ed together, so both bits are always set or cleared together.
             byte ResetGas = BitMaskPosition.SetParamValue(objGasSensor.OCAALD791.GasSensorStreaming.CtrlGas0, BitMaskPosition.PositionLen31, Convert.ToByte(status));
             ResetGas = Convert.ToByte(ResetGas | BitMaskPosition.SetParamValue(objGasSensor.OCAALD791.GasSensorStreaming.CtrlGas0, BitMaskPosition.PositionLen51, Convert.ToByte(status)));
-            objGasSensor.OCAALD791.Write(0x70, ResetGas, EWriteRespone.Second);
+            objGasSensor.OCAALD791.Write(0x70, ResetGas, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(200);
         }
 

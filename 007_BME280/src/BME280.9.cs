@@ -326,12 +326,12 @@ namespace BME280
 
         private void StopStreaming(bool newSession)
         {
-            Protocol.Set.StartStopStreaming(EStreamingFeature.STOP_STREAMING, ESamples.Sample0, CommandHeaderType.DISABLED);
+            Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
             // A separate gas stop command is sent only for a new session with the gas sensor
             // enabled on the SHUTTLE_BOARD_VC board.
             if (newSession && BME680Enabled && CBoard.BoardType == CBoard.EBoardtype.SHUTTLE_BOARD_VC)
             {
-                Protocol.Set.StartStopStreaming(EStreamingFeature.Gas_Sensor_STOP_STREAMING, ESamples.Sample0, CommandHeaderType.DISABLED);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             blStartButtonClicked = false;
             if (newSession)
@@ -396,7 +396,7 @@ namespace BME280
         {
             objSensor.OCAALD391.ChipSelect = this.PopulateChipSelect(this.objReadEnvironementalSensorConfig.GetConfiguredPressureExtendedData().SPIConfigList[0].ChipSelect[0].PinType, this.objReadEnvironementalSensorConfig.GetConfiguredPressureExtendedData().SPIConfigList[0].ChipSelect[0].MultiIOPinNo);
 
-            objSensor.OCAALD391.ProtocolSelect = MultioIOMASKS.MultiIO0;
+            objSensor.OCAALD391.ProtocolSelect = MultioIOMASKS.MultiIO_0;
 
             if (objReadEnvironementalSensorConfig.GetConfiguredPressureExtendedData().SPIConfigList[0].ChipSelect[0].MultiIOPinstate)
             {

@@ -1,5 +1,4 @@
 using BaseMasterView;
-using BME280.AppCode;
 using BSTMVDLLInterface;
 using System;
 using System.Collections.Generic;

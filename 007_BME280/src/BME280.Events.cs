@@ -6,9 +6,6 @@ using System.Threading;
 
 using DralaDor;
 using VelviRex;
-using BRIVONORWindows;
-using LorveZos;
-using BRIVONOR.BRIVONOR;
 
 using BaseMasterView;
 using PRILAVO;
@@ -426,9 +423,9 @@ namespace BME280
                 {
                     //Set the filewrite mode
                     if (ObjDataExport.radbtnAppend.Checked == true)
-                        fileWriteMode = (byte)Utilities.FileWriteModeOptions.APPEND;
+                        fileWriteMode = (byte)WriteMode.Append;
                     else
-                        fileWriteMode = (byte)Utilities.FileWriteModeOptions.OVERWRITE;
+                        fileWriteMode = (byte)WriteMode.OverWrite;
                     _selectedFileName = ObjDataExport.txtFilePath.Text;
                     // The file list and counters reset for each session, so rollover names start
                     // again at 1 and overwrite-mode reuse looks only at this session's files.
@@ -497,7 +494,7 @@ namespace BME280
                 // In overwrite mode a name already produced in this session is taken again instead
                 // of probing further, so a long run reuses its own earlier files rather than
                 // hunting for ever higher numbers.
-                if (fileWriteMode == (byte)Utilities.FileWriteModeOptions.OVERWRITE)
+                if (fileWriteMode == (byte)WriteMode.OverWrite)
                 {
                     if (_fileList.Contains(temp) == true)
                     {
@@ -541,7 +538,7 @@ namespace BME280
         {
             try
             {
-                if (fileWriteMode == (byte)BRIVONORWindows.Utilities.FileWriteModeOptions.APPEND)
+                if (fileWriteMode == (byte)WriteMode.Append)
                 {
                     //Opens the file if it exists, otherwise creates a new file for writing.
                     fileHandler = new System.IO.StreamWriter(System.IO.File.Open(fileName, System.IO.FileMode.Append, System.IO.FileAccess.Write, System.IO.FileShare.Read));
@@ -652,17 +649,17 @@ namespace BME280
             string altitudeValue=string.Empty, absolutePressureValue=string.Empty, seaLevelPressureValue=string.Empty,
                 temperatureValue=string.Empty, relativeHumidityValue=string.Empty, absoluteHumidityValue=string.Empty, dewPointValue = string.Empty;
            
-            if (objSensor.OCAALD391.PressureExtendedMMP.PressureOverSampling != (byte)OverSamplingOptions.SKIPPED)
+            if (objSensor.OCAALD391.PressureExtendedMMP.PressureOverSampling != PrilaVo.CAALD391MMP.OverSampling.Skipped)
             {
                 altitudeValue = currentAltitude;
                 absolutePressureValue = currentAbsolutePressure;
                 seaLevelPressureValue = currentSeaLevelPressure;
             }
-            if (objSensor.OCAALD391.PressureExtendedMMP.TemperatureOversampling != (byte)OverSamplingOptions.SKIPPED)
+            if (objSensor.OCAALD391.PressureExtendedMMP.TemperatureOversampling != PrilaVo.CAALD391MMP.OverSampling.Skipped)
             {
                 temperatureValue = currentTemperature;
             }
-            if (objSensor.OCAALD391.PressureExtendedMMP.HumidityOverSampling != (byte)OverSamplingOptions.SKIPPED)
+            if (objSensor.OCAALD391.PressureExtendedMMP.HumidityOverSampling != PrilaVo.CAALD391MMP.OverSampling.Skipped)
             {
                 relativeHumidityValue = _currentRelativeHumidity;
                 absoluteHumidityValue = _currentAbsoluteHumidity;
@@ -678,7 +675,7 @@ namespace BME280
                 exportString += string.Format("{0}{1}{2}{3}{4}{5}{6}", "0x" + string.Format(_hexFormat, objSensor.OCAALD391.PressureExtendedStreaming.PressureMSB).Trim(), "0x" + string.Format(_hexFormat, objSensor.OCAALD391.PressureExtendedStreaming.PressureLSB).Trim(), "0x" + string.Format(_hexFormat, objSensor.OCAALD391.PressureExtendedStreaming.PressureXLSB).Trim(), "0x" + string.Format(_hexFormat, objSensor.OCAALD391.PressureExtendedStreaming.TemperatureMSB).Trim(), "0x" + string.Format(_hexFormat, objSensor.OCAALD391.PressureExtendedStreaming.TemperatureLSB).Trim(), "0x" + string.Format(_hexFormat, objSensor.OCAALD391.PressureExtendedStreaming.TemperatureXLSB).Trim(), objSensor.OCAALD391.PressureExtendedStreaming.UnCompensatedHumidity.ToString() + _characterDelimiter);
                 // Humidity mode drops altitude and sea-level pressure, matching the shorter column
                 // list that FrameHeader builds for that mode.
-                if (Mode != (byte)EnumPressureMode.HUMIDITY_MODE)
+                if (Mode != (byte)PressureMode.Manometer)
                     exportString += string.Format("{0}{1}{2}{3}{4}{5}{6}", altitudeValue + _characterDelimiter, absolutePressureValue + _characterDelimiter, seaLevelPressureValue + _characterDelimiter, temperatureValue + _characterDelimiter, relativeHumidityValue + _characterDelimiter, absoluteHumidityValue + _characterDelimiter, dewPointValue);
                 else
                     exportString += string.Format("{0}{1}{2}{3}{4}", absolutePressureValue + _characterDelimiter, temperatureValue + _characterDelimiter, relativeHumidityValue + _characterDelimiter, absoluteHumidityValue + _characterDelimiter, dewPointValue);
@@ -724,20 +721,20 @@ namespace BME280
         {
             string _exportHeader = "";
 
-            if (Mode != (byte)EnumPressureMode.HUMIDITY_MODE)
+            if (Mode != (byte)PressureMode.Manometer)
             {
                 _exportHeader += string.Format("altitude_{0}" + _characterDelimiter, Enum.GetName(typeof(Altitudeunit), AltitudeUnit));
                 _exportHeader += string.Format("pressure_{0}" + _characterDelimiter, Enum.GetName(typeof(Pressureunit), AbsolutePressureUnit));
                 _exportHeader += string.Format("pressure_sea_level_{0}" + _characterDelimiter, Enum.GetName(typeof(Pressureunit), SeaLevelPressureUnit));
                 switch (TemperatureUnit)
                 {
-                    case (byte)TemperatureUnits.CELCIUS:
+                    case (byte)Tempertureunit.Celcius:
                         _exportHeader += "temperature_deg_celsius" + _characterDelimiter;
                         break;
-                    case (byte)TemperatureUnits.FAHRENHEIT:
+                    case (byte)Tempertureunit.Farenheit:
                         _exportHeader += "temperature_deg_fahrenheit" + _characterDelimiter;
                         break;
-                    case (byte)TemperatureUnits.KELVIN:
+                    case (byte)Tempertureunit.Kelvin:
                         _exportHeader += "temperature_kelvin" + _characterDelimiter;
                         break;
                 }
@@ -750,13 +747,13 @@ namespace BME280
                 _exportHeader += string.Format("pressure_{0}" + _characterDelimiter, Enum.GetName(typeof(Pressureunit), AbsolutePressureUnit));
                 switch (TemperatureUnit)
                 {
-                    case (byte)TemperatureUnits.CELCIUS:
+                    case (byte)Tempertureunit.Celcius:
                         _exportHeader += "temperature_deg_celsius" + _characterDelimiter;
                         break;
-                    case (byte)TemperatureUnits.FAHRENHEIT:
+                    case (byte)Tempertureunit.Farenheit:
                         _exportHeader += "temperature_deg_fahrenheit" + _characterDelimiter;
                         break;
-                    case (byte)TemperatureUnits.KELVIN:
+                    case (byte)Tempertureunit.Kelvin:
                         _exportHeader += "temperature_kelvin" + _characterDelimiter;
                         break;
                 }

@@ -19,7 +19,6 @@ using Syncfusion.Windows.Forms;
 using System.Drawing.Imaging;
 using DralaDor;
 using VelviRex;
-using Microsoft.VisualBasic.PowerPacks;
 using Font = System.Drawing.Font;
 using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
