@@ -479,9 +479,10 @@ namespace BME280
         private void InitUserInterface()
         {
             InitXmlConfiguration();
+            // The combo items come before the bindings: Mono sets a bound control's value when the binding is added.
+            DictionaryItems();
             DoDatabinding();
             SubscribeEvents();
-            DictionaryItems();
             string sensorName = objReadEnvironementalSensorConfig.GetConfiguredPressureExtendedData().DisplayName;
             // Only an exact "BME680" display name in the configuration turns on the gas-sensor
             // path. InitUserInterface must run before the form loads, because the load code

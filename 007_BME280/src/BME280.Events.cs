@@ -804,6 +804,9 @@ namespace BME280
             this.Visible = false;
             XMLFileName = xmlFileName;
             InitUserInterface();
+            // Mono makes a shown form anew when it gets its MDI parent, and loads it a second time;
+            // the parent that Load sets is given before the form is shown.
+            MdiParent = (Syncfusion.Windows.Forms.Office2007Form)NextGenHost;
             this.Show();
             SetDefaultViewAlignment();
         }

@@ -30,7 +30,7 @@ namespace PrilaVo
 
         public void ReadBytes(ushort address, ushort noOfBytes)
         {
-            ReadBytes((byte)address, (byte)noOfBytes);
+            base.ReadBytes((byte)address, (byte)noOfBytes);
         }
     }
 

@@ -1,0 +1,81 @@
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+using Tests.BMP380;
+using Xunit;
+
+namespace Tests.BME280
+{
+    public class BME280Fixture : PluginFixture
+    {
+        public BME280Fixture() : base("0x145", "BME280", "BME280.xml", () => new global::BME280.BME280()) { }
+
+        /// <summary>A control of the view (the docking manager moves the panels into their own windows).</summary>
+        public DralaDor.CSALD391 Sensor => (DralaDor.CSALD391)Plugin.GetType().GetField("objSensor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Plugin);
+
+        public Control Find(string name) => (Control)Plugin.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Plugin);
+    }
+
+    [CollectionDefinition("BME280", DisableParallelization = true)]
+    public class BME280Collection : ICollectionFixture<BME280Fixture> { }
+
+    /// <summary>The BME280 plug-in on the simulated BME280 shuttle (the data sheet's trimming, raw values near 1006 hPa, 25 °C, 45 %RH).</summary>
+    [Collection("BME280")]
+    public class BME280Tests
+    {
+        private readonly BME280Fixture view;
+
+        public BME280Tests(BME280Fixture view)
+        {
+            this.view = view;
+        }
+
+        public double Number(string name) => double.Parse(view.Find(name).Text, CultureInfo.InvariantCulture);
+
+        /// <summary>Picks an item as the user does, then lets the read-back of the register settle.</summary>
+        private static void Choose(Control combo, string item)
+        {
+            ((ComboBox)combo).SelectedIndex = ((ComboBox)combo).FindStringExact(item);
+            PluginFixture.Pump(1500);
+        }
+
+        /// <summary>Oversampling x1 for the three channels and normal mode, as the user sets them.</summary>
+        private void SetUp()
+        {
+            Choose(view.Find("cmbOverSamplingTemperature"), "OS x 1");
+            Choose(view.Find("cmbOversamplingPressure"), "OS x 1");
+            Choose(view.Find("cmbOversamplingHumidity"), "OS x 1");
+            Choose(view.Find("cmbPowerMode"), "Sleep");
+            Choose(view.Find("cmbPowerMode"), "Normal");
+        }
+
+        [Fact]
+        public void OversamplingAndPowerModeWriteTheControlRegisters()
+        {
+            Assert.Same(view.Plugin, view.Host.Registered);
+            SetUp();
+
+            // ctrl_meas: osrs_t 1, osrs_p 1, mode 11 (normal); ctrl_hum: osrs_h 1 (read back from the board)
+            var asic = view.Sensor.OCAALD391;
+            asic.Read(0xF4);
+            asic.Read(0xF2);
+            Assert.Equal(0x27, asic.PressureExtendedMMPShadow[0xF4]);
+            Assert.Equal(0x01, asic.PressureExtendedMMPShadow[0xF2]);
+        }
+
+        [Fact]
+        public void StreamingShowsCompensatedPressureTemperatureAndHumidity()
+        {
+            SetUp();
+            view.Plugin.HandleStreamingData(true, true);
+            PluginFixture.Pump(3000);
+            view.Plugin.HandleStreamingData(false);
+            PluginFixture.Pump(500);
+
+            // The data sheet's example: about 1006.5 hPa and 25.08 °C; humidity near 45 %RH
+            Assert.InRange(Number("txtAbsolutePressure"), 1000, 1012);
+            Assert.InRange(Number("txtAbsoluteTemperature"), 24, 27);
+            Assert.InRange(Number("txtHumidity"), 30, 60);
+        }
+    }
+}
