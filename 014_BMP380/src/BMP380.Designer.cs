@@ -109,7 +109,7 @@ namespace BMP380
             toolStripSeparator1 = new ToolStripSeparator();
             toolStripSeparator2 = new ToolStripSeparator();
             toolStripSeparator3 = new ToolStripSeparator();
-            panelsToolStripMenuItem = new ToolStripMenuItem { Name = "panelsToolStripMenuItem", Text = "&Panels" };
+            panelsToolStripMenuItem = new ToolStripMenuItem { Name = "panelsToolStripMenuItem", Text = "&Panels", MergeAction = MergeAction.MatchOnly };
             panelsToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
                 generalSettingsToolStripMenuItem, pressureToolStripMenuItem, temperatureToolStripMenuItem, toolStripSeparator1,
                 dialToolStripMenuItem, registerAccesstoolStripMenuItem, memorymaptoolStripMenuItem, calibrationRegistersToolStripMenuItem,

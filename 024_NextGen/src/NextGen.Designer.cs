@@ -27,6 +27,7 @@ namespace NextGen
             this.boardCommunicationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sensorInterfaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.panelsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.realignViewsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.settingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.boardPowerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -56,7 +57,7 @@ namespace NextGen
             //
             // menuStripMain
             //
-            this.menuStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.fileToolStripMenuItem, this.interfaceSelectionToolStripMenuItem, this.viewToolStripMenuItem, this.settingsToolStripMenuItem, this.helpToolStripMenuItem });
+            this.menuStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.fileToolStripMenuItem, this.interfaceSelectionToolStripMenuItem, this.viewToolStripMenuItem, this.panelsToolStripMenuItem, this.settingsToolStripMenuItem, this.helpToolStripMenuItem });
             this.menuStripMain.Name = "menuStripMain";
             // fileToolStripMenuItem
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
@@ -87,6 +88,9 @@ namespace NextGen
             this.sensorInterfaceToolStripMenuItem.Text = "&Sensor Interface...";
             this.sensorInterfaceToolStripMenuItem.Click += new System.EventHandler(this.sensorInterfaceToolStripMenuItem_Click);
             // viewToolStripMenuItem
+            // panelsToolStripMenuItem: the plug-ins merge their Panels menus into it (MergeAction.MatchOnly)
+            this.panelsToolStripMenuItem.Name = "panelsToolStripMenuItem";
+            this.panelsToolStripMenuItem.Text = "&Panels";
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
             this.viewToolStripMenuItem.Text = "&View";
             this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.realignViewsToolStripMenuItem });
@@ -204,6 +208,7 @@ namespace NextGen
         private System.Windows.Forms.ToolStripMenuItem boardCommunicationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sensorInterfaceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem panelsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem realignViewsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem boardPowerToolStripMenuItem;
