@@ -86,7 +86,7 @@ namespace NextGen
             this.sensorInterfaceToolStripMenuItem.Name = "sensorInterfaceToolStripMenuItem";
             this.sensorInterfaceToolStripMenuItem.Text = "&Sensor Interface...";
             this.sensorInterfaceToolStripMenuItem.Click += new System.EventHandler(this.sensorInterfaceToolStripMenuItem_Click);
-            // viewToolStripMenuItem
+            // viewToolStripMenuItem: the Panels menu, which the plug-ins' Panels menus merge into (MergeAction.MatchOnly)
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
             this.viewToolStripMenuItem.Text = "&Panels";
             this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.realignViewsToolStripMenuItem });

@@ -6,8 +6,6 @@ namespace Syncfusion.Windows.Forms.Tools
 {
     public partial class DockingManager
     {
-        public bool EnableDoubleClickOnCaption { get; set; }
-        public bool Office2007MdiChildForm { get; set; }
     }
 
     public partial class ComboBoxAdv

@@ -302,6 +302,8 @@ namespace Syncfusion.Windows.Forms.Tools
                 : style == DockingStyle.Right ? DockStyle.Right : style == DockingStyle.Fill ? DockStyle.Fill : DockStyle.Bottom;
             if (size > 0) entry.Host.Height = entry.Host.Width = size;
             host.Controls.Add(entry.Host);
+            // Hidden after the panel has left it, so that docking is not taken for closing the panel.
+            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
             entry.Host.Visible = entry.Visible;
             // Hidden once its pane has left it, so that the hiding is not taken for the user closing the pane.
             if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
