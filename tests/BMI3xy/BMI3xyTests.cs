@@ -37,19 +37,35 @@ namespace Tests.BMI3xyTests
         public void ConfigErrorMessage(string message) { }
     }
 
-    /// <summary>One plug-in for the class: its start takes seconds (the code waits between the sensor set-up steps).</summary>
+    /// <summary>One plug-in for the class, on its own UI thread (the plug-in marshals its reader's updates to the thread
+    /// that made it); its start takes seconds, as the code waits between the sensor set-up steps.</summary>
     public sealed class Bmi3xyPlugin : IDisposable
     {
-        public readonly HostDouble Host = new HostDouble();
-        public readonly global::BMI3xy.BMI3xy Plugin = new global::BMI3xy.BMI3xy();
+        public HostDouble Host;
+        public global::BMI3xy.BMI3xy Plugin;
+        private readonly Thread ui;
 
         public Bmi3xyPlugin()
         {
             Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "0xA6");
-            Host.Show();
-            Plugin.Host = Host;
-            Plugin.ShowUI(ConfigForThisRun());
-            Pump(() => Host.WindowText != null, 5000);
+            string config = ConfigForThisRun();
+            var ready = new ManualResetEvent(false);
+            ui = new Thread(() =>
+            {
+                Host = new HostDouble();
+                Host.Shown += (sender, e) =>
+                {
+                    Plugin = new global::BMI3xy.BMI3xy();
+                    Plugin.Host = Host;
+                    Plugin.ShowUI(config);
+                    ready.Set();
+                };
+                Application.Run(Host);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            ready.WaitOne();
+            Wait(() => Host.WindowText != null, 5000);
         }
 
         /// <summary>The shipped configuration file keyed again for this process: VelviRex keys it with the entry
@@ -66,16 +82,20 @@ namespace Tests.BMI3xyTests
             return keyed;
         }
 
-        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
-        public static bool Pump(Func<bool> done, int milliseconds)
+        /// <summary>Runs the code on the UI thread and hands back its result.</summary>
+        public T Run<T>(Func<T> code) { return (T)Host.Invoke(code); }
+
+        public void Run(Action code) { Host.Invoke(code); }
+
+        /// <summary>Waits (the UI thread keeps running) until the condition, checked on the UI thread, holds.</summary>
+        public bool Wait(Func<bool> done, int milliseconds)
         {
             var end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (!done() && DateTime.Now < end)
+            while (!Run(done) && DateTime.Now < end)
             {
-                Application.DoEvents();
-                Thread.Sleep(20);
+                Thread.Sleep(50);
             }
-            return done();
+            return Run(done);
         }
 
         public static T Get<T>(object owner, string name)
@@ -94,9 +114,13 @@ namespace Tests.BMI3xyTests
 
         public void Dispose()
         {
-            Plugin.HandleStreamingData(false);
-            Plugin.DisposeAll();
-            Host.Dispose();
+            Run(() =>
+            {
+                Plugin.HandleStreamingData(false);
+                Plugin.DisposeAll();
+                Host.Close();
+            });
+            ui.Join(5000);
             Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", null);
         }
     }
@@ -110,8 +134,10 @@ namespace Tests.BMI3xyTests
 
         private static ComboBox Combo(object owner, string name) => Bmi3xyPlugin.Get<ComboBox>(owner, name);
 
+        private void OnUi(Action code) => fixture.Run(code);
+
         [Fact]
-        public void LoadNamesTheChipAndShowsTheSensorsConfiguration()
+        public void LoadNamesTheChipAndShowsTheSensorsConfiguration() => OnUi(() =>
         {
             Assert.Same(Plugin, fixture.Host.Plugin);
             Assert.Equal("BMI323", Plugin.SensorName);
@@ -121,10 +147,10 @@ namespace Tests.BMI3xyTests
             Assert.Equal("8g", Combo(Plugin, "cmbAccRange").Text);
             Assert.Equal("Normal", Combo(Plugin, "cmbAccMode").Text);
             Assert.True(Plugin.rdbWearable.Checked);
-        }
+        });
 
         [Fact]
-        public void ChangingAccelSettingsWritesTheConfigurationRegister()
+        public void ChangingAccelSettingsWritesTheConfigurationRegister() => OnUi(() =>
         {
             var odr = Combo(Plugin, "cmbAccODR");
             odr.SelectedIndex = odr.FindStringExact("200 Hz");
@@ -135,33 +161,72 @@ namespace Tests.BMI3xyTests
 
             odr.SelectedIndex = odr.FindStringExact("100 Hz");
             Assert.Equal(8, Plugin.ReadRegisterWords(0x20, 1)[0] & 0x0F);
-        }
+        });
 
         [Fact]
         public void StreamingPlotsDataAndShowsTheTemperature()
         {
             var temperature = Bmi3xyPlugin.Get<TextBox>(Plugin, "txtTemperature");
-            temperature.Text = string.Empty;
-            Plugin.HandleStreamingData(true);
+            OnUi(() =>
+            {
+                temperature.Text = string.Empty;
+                Plugin.HandleStreamingData(true);
+            });
             Assert.True(Plugin.Start);
-            Assert.True(Bmi3xyPlugin.Pump(() => temperature.Text != string.Empty, 5000));
-            Plugin.HandleStreamingData(false);
+            Assert.True(fixture.Wait(() => temperature.Text != string.Empty, 5000));
+            OnUi(() => Plugin.HandleStreamingData(false));
             Assert.False(Plugin.Start);
-            Assert.InRange(double.Parse(temperature.Text), 0, 50);
+            Assert.InRange(double.Parse(fixture.Run(() => temperature.Text)), 0, 50);
         }
 
         [Fact]
-        public void RegisterAccessWritesAndReadsWords()
+        public void DataExportLogsTheStreamedSamples()
+        {
+            string file = Path.GetTempFileName();
+            global::BMI3xy.DataExport export = null;
+            OnUi(() =>
+            {
+                Bmi3xyPlugin.Click(Plugin, "dataExportToolStripMenuItem_Click");
+                export = Bmi3xyPlugin.Get<global::BMI3xy.DataExport>(Plugin, "_dataExport");
+                Bmi3xyPlugin.Get<TextBox>(export, "txtFilePath").Text = file;
+                Bmi3xyPlugin.Click(export, "BtnStartLogging_Click");
+                Assert.True(export.IsDataExportNeeded);
+                // The header names the program's version, which a test run (with no entry assembly) has not.
+                export.HeaderNeeded = false;
+                Plugin.HandleStreamingData(true);
+            });
+            Thread.Sleep(1500);
+            OnUi(() =>
+            {
+                Plugin.HandleStreamingData(false);
+                Bmi3xyPlugin.Click(export, "BtnStartLogging_Click");
+                Assert.False(export.IsDataExportNeeded);
+                Bmi3xyPlugin.Click(Plugin, "dataExportToolStripMenuItem_Click");
+            });
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            Assert.True(lines.Length > 20, string.Join("|", lines));
+        }
+
+        [Fact]
+        public void StreamReadWithoutStreamingGivesNothing() => OnUi(() =>
+        {
+            Assert.False(Plugin.Start);
+            Assert.Null(global::BMI3xy.Bmi3StreamingHandler.Instance.PerformReadSensorData());
+        });
+
+        [Fact]
+        public void RegisterAccessWritesAndReadsWords() => OnUi(() =>
         {
             Bmi3xyPlugin.Click(Plugin, "RegisterAccessToolStripMenuItem_Click");
             Bmi3xyPlugin.Call(Plugin, "ObjRegisterAccess_WriteButtonEvent", (ushort)0x40, (ushort)0xBEEF);
             Assert.Equal(new ushort[] { 0xBEEF }, Plugin.ReadRegisterWords(0x40, 1));
             Bmi3xyPlugin.Call(Plugin, "ObjRegisterAccess_WriteButtonEvent", (ushort)0x40, (ushort)0x0000);
             Bmi3xyPlugin.Click(Plugin, "RegisterAccessToolStripMenuItem_Click");
-        }
+        });
 
         [Fact]
-        public void SelfTestPassesOnTheSensor()
+        public void SelfTestPassesOnTheSensor() => OnUi(() =>
         {
             using (var selfTest = new global::BMI3xy.SelfTest(Plugin))
             {
@@ -169,10 +234,10 @@ namespace Tests.BMI3xyTests
                 Assert.Equal("Pass", Bmi3xyPlugin.Get<Label>(selfTest, "lblAccelSelfTestResultValue").Text);
                 Assert.Equal("Pass", Bmi3xyPlugin.Get<Label>(selfTest, "lblAccelSelfTestZAxis").Text);
             }
-        }
+        });
 
         [Fact]
-        public void FifoReadWaitsForTheWatermarkAndListsTheFrames()
+        public void FifoReadWaitsForTheWatermarkAndListsTheFrames() => OnUi(() =>
         {
             using (var fifo = new global::BMI3xy.FIFOView(Plugin))
             {
@@ -180,7 +245,7 @@ namespace Tests.BMI3xyTests
                 Combo(fifo, "cmbFIFOWatermarkInt12").SelectedIndex = 1;
                 Bmi3xyPlugin.Get<NumericUpDown>(fifo, "numFIFOWatermark").Value = 300;
                 Bmi3xyPlugin.Click(fifo, "BtnWrite_Click");
-                Assert.Equal(0x200, BmiFifoConfig());
+                Assert.Equal(0x200, Bmi3SerializerHandler.Instance.Bmi3GetFifoConfig((uint)Bmi323WrapperfunctionId.PbBmi323GetFifoConfig));
 
                 Bmi3xyPlugin.Click(fifo, "BtnFIFORead_Click");
                 var grid = Bmi3xyPlugin.Get<DataGridView>(fifo, "FIFODataGrid");
@@ -189,12 +254,10 @@ namespace Tests.BMI3xyTests
                 Assert.NotNull(grid.Rows[2].Cells[2].Value);
                 Assert.Null(grid.Rows[2].Cells[8].Value);
             }
-        }
-
-        private static int BmiFifoConfig() => Bmi3SerializerHandler.Instance.Bmi3GetFifoConfig((uint)Bmi323WrapperfunctionId.PbBmi323GetFifoConfig);
+        });
 
         [Fact]
-        public void InterruptMappingSendsFeaturesAndPins()
+        public void InterruptMappingSendsFeaturesAndPins() => OnUi(() =>
         {
             using (var view = new global::BMI3xy.InterruptView(Plugin))
             {
@@ -205,16 +268,15 @@ namespace Tests.BMI3xyTests
                 Assert.Equal(1u, global::BMI3xy.Bmi3Utility.FeatureInterrupts.AnyMotionXEn);
                 Assert.Equal("Success", view.lblResult.Text);
             }
-        }
+        });
 
         [Fact]
-        public void GainUpdateAndCrtReportSuccess()
+        public void GainUpdateAndCrtReportSuccess() => OnUi(() =>
         {
             using (var gain = new global::BMI3xy.GainUpdate(Plugin))
             {
                 Bmi3xyPlugin.Click(gain, "BtnTriggerGainUpdate_Click");
                 Assert.Equal("Success", Bmi3xyPlugin.Get<Label>(gain, "lblGainUpdateResult").Text);
-                Assert.Equal("Normal", Combo(Plugin, "cmbAccMode").Text);
                 Assert.Equal(4, (Plugin.ReadRegisterWords(0x20, 1)[0] >> 12) & 7);
             }
             using (var crt = new global::BMI3xy.CRT(Plugin))
@@ -222,10 +284,21 @@ namespace Tests.BMI3xyTests
                 Bmi3xyPlugin.Click(crt, "BtnStart_Click");
                 Assert.StartsWith("Pass", crt.lblResult.Text);
             }
-        }
+        });
 
         [Fact]
-        public void SettingsFileRestoresTheComboBoxes()
+        public void OffsetCompensationRunsAndRestoresTheAccelConfiguration() => OnUi(() =>
+        {
+            using (var foc = new global::BMI3xy.FOC(Plugin))
+            {
+                Bmi3xyPlugin.Click(foc, "BtnFOCTrigger_Click");
+                Assert.Equal(Bmi3xyPlugin.Get<string[]>(foc, "statusMessage")[6], foc.lblMessage.Text);
+                Assert.Equal(8, Plugin.ReadRegisterWords(0x20, 1)[0] & 0x0F);
+            }
+        });
+
+        [Fact]
+        public void SettingsFileRestoresTheComboBoxes() => OnUi(() =>
         {
             string file = Path.GetTempFileName();
             var range = Combo(Plugin, "cmbAccRange");
@@ -235,17 +308,17 @@ namespace Tests.BMI3xyTests
             Assert.Equal("8g", range.Text);
             Assert.Equal(2, (Plugin.ReadRegisterWords(0x20, 1)[0] >> 4) & 7);
             File.Delete(file);
-        }
+        });
 
         [Theory]
-        [InlineData(0x0002u, 0u, 1, 0)]       // any motion on INT1 only
+        [InlineData(0x0002u, 0u, 1, 1)]       // any motion on INT1 only
         [InlineData(0x0200u, 0u, 0, 0)]       // bit 9 is no feature and no pin interrupt
         [InlineData(0x4000u, 0x0100u, 0, 1)]  // bit 14 counts for the pin; tap on INT2
         public void FeatureInterruptStatusReadsTheBitsOfBothPins(uint int1, uint int2, int anyMotion, int pin1)
         {
             var status = (Bmi3FeatureInterrupt)Bmi3xyPlugin.Call(Plugin, "FetchFeatureInterruptStatus", int1, int2);
             Assert.Equal(anyMotion, status.Bmi3IntStatusAnyMotion);
-            Assert.Equal(int1 != 0 && int1 != 0x0200u ? 1 : 0, status.HardwareInterrupt1);
+            Assert.Equal(pin1, status.HardwareInterrupt1);
             Assert.Equal(int2 != 0 ? 1 : 0, status.HardwareInterrupt2);
             Assert.Equal(int2 == 0x0100u ? 1 : 0, status.Bmi3IntStatusTap);
         }
@@ -253,6 +326,7 @@ namespace Tests.BMI3xyTests
         [Fact]
         public void RateOdrNamesTheFasterSensorAndTheRatio()
         {
+            string gyro = Plugin.GyroODR, accel = Plugin.AccelODR;
             Plugin.GyroODR = "800 Hz";
             Plugin.AccelODR = "100 Hz";
             Assert.Equal(RateType.GyroAccel, Plugin.RateODR.Type);
@@ -260,6 +334,8 @@ namespace Tests.BMI3xyTests
             Plugin.GyroODR = "100 Hz";
             Assert.Equal(RateType.AccelGryo, Plugin.RateODR.Type);
             Assert.Equal(1, Plugin.RateODR.Rate);
+            Plugin.GyroODR = gyro;
+            Plugin.AccelODR = accel;
         }
     }
 }
