@@ -166,17 +166,20 @@ namespace BMI3xy
                 bgw.CancelAsync();
             }
             bgw.DoWork -= Bgw_DoWork;
-            _fifoView?.Dispose();
             _dataExport?.CloseDatalogFile();
-            _dataExport?.Dispose();
-            _selfTest?.Dispose();
+            // The views that only hide on closing close for good with CloseForm (the FIFO view ends its reader).
+            foreach (dynamic view in new object[] { _fifoView, _dataExport, _selfTest, ObjGain, ObjOffset, RamFirmwareUpdate })
+            {
+                if (view != null)
+                {
+                    view.CloseForm = true;
+                    view.Close();
+                }
+            }
             _altConfig?.Dispose();
             _objCRT?.Dispose();
             _configForm?.Dispose();
-            ObjGain?.Dispose();
-            ObjOffset?.Dispose();
             InterruptView?.Dispose();
-            RamFirmwareUpdate?.Dispose();
             if (_objRegisterAccess != null)
             {
                 _objRegisterAccess.FormClosing -= ObjRegisterAccess_FormClosing;

@@ -236,25 +236,57 @@ namespace Tests.BMI3xyTests
             }
         });
 
+        /// <summary>A FIFO view set to accel (and temperature), the watermark interrupt on INT1 at 300 words.</summary>
+        private static global::BMI3xy.FIFOView FifoView(global::BMI3xy.BMI3xy plugin, bool temperature)
+        {
+            var fifo = new global::BMI3xy.FIFOView(plugin);
+            Bmi3xyPlugin.Get<CheckBox>(fifo, "chkFIFOAccelEnable").Checked = true;
+            Bmi3xyPlugin.Get<CheckBox>(fifo, "chkFIFOTempEnable").Checked = temperature;
+            Combo(fifo, "cmbFIFOWatermarkInt12").SelectedIndex = 1;
+            Bmi3xyPlugin.Get<NumericUpDown>(fifo, "numFIFOWatermark").Value = 300;
+            Bmi3xyPlugin.Click(fifo, "BtnWrite_Click");
+            return fifo;
+        }
+
+        private static void Close(global::BMI3xy.FIFOView fifo)
+        {
+            fifo.CloseForm = true;
+            fifo.Close();
+        }
+
         [Fact]
         public void FifoReadWaitsForTheWatermarkAndListsTheFrames() => OnUi(() =>
         {
-            using (var fifo = new global::BMI3xy.FIFOView(Plugin))
-            {
-                Bmi3xyPlugin.Get<CheckBox>(fifo, "chkFIFOAccelEnable").Checked = true;
-                Combo(fifo, "cmbFIFOWatermarkInt12").SelectedIndex = 1;
-                Bmi3xyPlugin.Get<NumericUpDown>(fifo, "numFIFOWatermark").Value = 300;
-                Bmi3xyPlugin.Click(fifo, "BtnWrite_Click");
-                Assert.Equal(0x200, Bmi3SerializerHandler.Instance.Bmi3GetFifoConfig((uint)Bmi323WrapperfunctionId.PbBmi323GetFifoConfig));
-
-                Bmi3xyPlugin.Click(fifo, "BtnFIFORead_Click");
-                var grid = Bmi3xyPlugin.Get<DataGridView>(fifo, "FIFODataGrid");
-                // The read starts once 300 words (100 accel frames) wait; rows 2.. hold the frames, column 2 the X LSB.
-                Assert.Equal(100, Convert.ToInt32(grid.Rows[101].Cells[0].Value));
-                Assert.NotNull(grid.Rows[2].Cells[2].Value);
-                Assert.Null(grid.Rows[2].Cells[8].Value);
-            }
+            var fifo = FifoView(Plugin, false);
+            Assert.Equal(0x200, Bmi3SerializerHandler.Instance.Bmi3GetFifoConfig((uint)Bmi323WrapperfunctionId.PbBmi323GetFifoConfig));
+            Bmi3xyPlugin.Click(fifo, "BtnFIFORead_Click");
+            var grid = Bmi3xyPlugin.Get<DataGridView>(fifo, "FIFODataGrid");
+            // The read starts once 300 words (100 accel frames) wait; rows 2.. hold the frames, column 2 the X LSB.
+            Assert.Equal(100, Convert.ToInt32(grid.Rows[101].Cells[0].Value));
+            Assert.NotNull(grid.Rows[2].Cells[2].Value);
+            Assert.Null(grid.Rows[2].Cells[8].Value);
+            Close(fifo);
         });
+
+        [Fact]
+        public void FifoStreamingPlotsTheFramesInTheView()
+        {
+            var temperature = Bmi3xyPlugin.Get<TextBox>(Plugin, "txtTemperature");
+            global::BMI3xy.FIFOView fifo = null;
+            OnUi(() =>
+            {
+                temperature.Text = string.Empty;
+                fifo = FifoView(Plugin, true);
+                Bmi3xyPlugin.Click(fifo, "BtnFifoStreaming_Click");
+                Assert.Equal("Stop FIFO Streaming", Bmi3xyPlugin.Get<Button>(fifo, "btnFifoStreaming").Text);
+            });
+            Assert.True(fixture.Wait(() => temperature.Text != string.Empty, 5000));
+            OnUi(() =>
+            {
+                Bmi3xyPlugin.Click(fifo, "BtnFifoStreaming_Click");
+                Close(fifo);
+            });
+        }
 
         [Fact]
         public void InterruptMappingSendsFeaturesAndPins() => OnUi(() =>
