@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using BaseMasterView;
 using BSTMVDLLInterface;
 using Syncfusion.Windows.Forms.Tools;
-using Sensors;
 using System.Windows.Forms;
 using Google.Protobuf;
-using GarmeZo.ProtocolLib;
-using CoinesRegisterData = BraviTra.BraviTra.CoinesRegisterData;
+
 
 namespace BME6xy
 {
@@ -122,6 +120,10 @@ namespace BME6xy
             if (ObjReadGasHumiditySensorConfig == null)
             {
                 ObjReadGasHumiditySensorConfig = new XMLConfigLib.ReadGasHumiditySensorConfig(XMLFileName);
+                XMLConfigData.GasHumidityConfiguredData gasSettings = ObjReadGasHumiditySensorConfig.GetGasSensorConfiguredData();
+                IAQSettings = gasSettings.GetGasAribitaryValue ?? IAQSettings;
+                TemperatureSettings = gasSettings.GetTemperatureValue ?? TemperatureSettings;
+                HumiditySettings = gasSettings.GetHumdityAirValue ?? HumiditySettings;
             }
         }
         private void ObjRegisterAccess_WriteButtonEvent()

@@ -12,7 +12,7 @@ using VelviRex;
 using DralaDor;
 using PrilaVo;
 using GarmeZo;
-using BMM150.Properties;
+using Syncfusion.Windows.Forms;
 using BaseMasterView;
 using GenericControls;
 using System.Reflection;
@@ -136,7 +136,9 @@ namespace BMM150
             // already brings its own separator.
             _hexFormat = Utility.HexDataFormat + _characterDelimiter;
             // objSensor is set in its field initializer, which runs before this constructor body,
-            // so BinaryView gets a live instance.
+            // so BinaryView gets a live instance. It subscribes to the binary view window, which
+            // is created first.
+            GenericBinaryView = new GenericControls.GenericBinaryView();
             _binaryView = new BinaryView(objSensor, this);
         }
 

@@ -97,6 +97,25 @@ namespace PrilaVo
         public bool IntEnablePinEn { get { return Flag(0x4E, 0x40); } set { SetFlag(0x4E, 0x40, value); } }
         public bool IntLatchEn { get { return Flag(0x4E, 0x02); } set { SetFlag(0x4E, 0x02, value); } }
         public bool IntPolarityXEn { get { return Flag(0x4E, 0x01); } set { SetFlag(0x4E, 0x01, value); } }
+        public bool LowIntXEn { get { return Flag(0x4D, 0x01); } set { SetFlag(0x4D, 0x01, value); } }
+        public bool LowIntYEn { get { return Flag(0x4D, 0x02); } set { SetFlag(0x4D, 0x02, value); } }
+        public bool LowIntZEn { get { return Flag(0x4D, 0x04); } set { SetFlag(0x4D, 0x04, value); } }
+        public bool HighIntXEn { get { return Flag(0x4D, 0x08); } set { SetFlag(0x4D, 0x08, value); } }
+        public bool HighIntYEn { get { return Flag(0x4D, 0x10); } set { SetFlag(0x4D, 0x10, value); } }
+        public bool HighIntZEn { get { return Flag(0x4D, 0x20); } set { SetFlag(0x4D, 0x20, value); } }
+        public bool DRPolarity { get { return Flag(0x4E, 0x04); } set { SetFlag(0x4E, 0x04, value); } }
+        public bool ChannelXIntEn { get { return Flag(0x4E, 0x08); } set { SetFlag(0x4E, 0x08, value); } }
+        public bool ChannelYIntEn { get { return Flag(0x4E, 0x10); } set { SetFlag(0x4E, 0x10, value); } }
+        public bool ChannelZIntEn { get { return Flag(0x4E, 0x20); } set { SetFlag(0x4E, 0x20, value); } }
+        public bool DataReadyPinEn { get { return Flag(0x4E, 0x80); } set { SetFlag(0x4E, 0x80, value); } }
+        public byte RepetitionXY { get { return _regValue[0x51]; } set { SetField(0x51, 0xFF, value); } }
+        public byte RepetitionZ { get { return _regValue[0x52]; } set { SetField(0x52, 0xFF, value); } }
+
+        /// <summary>Production data of the extended trim area read with the CRC block (0x54..0x71).</summary>
+        public byte XCoordinate { get { return _regValue[0x60]; } }
+        public byte YCoordinate { get { return _regValue[0x61]; } }
+        public ushort WaferId { get { return (ushort)Word(0x66); } }
+        public string SensorId { get { return "0x" + _regValue[0x40].ToString("X2"); } }
 
         /// <summary>Low (0x4F) and high (0x50) threshold, 6 µT a step.</summary>
         public byte LowThreshold { get { return _regValue[0x4F]; } set { SetField(0x4F, 0xFF, value); } }

@@ -1,0 +1,95 @@
+using System;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using BraviTra;
+using BSTMVDLLInterface;
+using GarmeZo;
+using LorveZo;
+using VelviRex;
+
+namespace Tests.BMM150
+{
+    /// <summary>
+    /// What the host does for a plug-in (the MDI main form, its board connection over the
+    /// simulated board with the given shuttle, its plug-in calls), for the plug-in tests.
+    /// </summary>
+    public class PluginHost : Syncfusion.Windows.Forms.Office2007Form, IMVDLLPluginHost
+    {
+        public IMVDLLPlugin Plugin;
+        /// <summary>Exceptions of the plug-in's event handlers (the program shows them and goes on).</summary>
+        public static readonly System.Collections.Concurrent.ConcurrentQueue<Exception> Errors = new System.Collections.Concurrent.ConcurrentQueue<Exception>();
+        public bool StartStreamingEnabled;
+
+        public PluginHost(string shuttle)
+        {
+            BSTTraceLog.TracerInit();
+            Application.ThreadException += (sender, e) => Errors.Enqueue(e.Exception);
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
+            var communication = new Communication();
+            new Protocol(communication);
+            CBoard.CommunicationType = (byte)ECommunicationChannel.USB;
+            if (communication.Initialisation(ECommunicationChannel.USB) != 0)
+                throw new InvalidOperationException("no board");
+            IsMdiContainer = true;
+            Show();
+        }
+
+        /// <summary>
+        /// Sets Host, then ShowUI with the configuration file the project ships (bin/Config), keyed
+        /// for this run: the code keys it by the entry assembly's version, NextGen 1.0 in the program.
+        /// </summary>
+        public void Open(IMVDLLPlugin plugin, string name)
+        {
+            plugin.Host = this;
+            plugin.ShowUI(ConfigForThisRun(name));
+            plugin.CommunicationInterfaceChanged((byte)ECommunicationChannel.USB);
+        }
+
+        public static string ConfigForThisRun(string name)
+        {
+            string plain = Path.GetTempFileName(), keyed = Path.Combine(Path.GetTempPath(), name + ".xml");
+            MemoryStream stream;
+            if (!Utility.DecryptFileAsStream(Path.Combine(Path.GetDirectoryName(typeof(VelviRex.Utility).Assembly.Location), "Config", name + ".xml"), out stream, "BSTDD2.11.0"))
+                throw new InvalidDataException(name + ".xml does not decrypt with the program's key");
+            File.WriteAllBytes(plain, stream.ToArray());
+            Type cryptor = typeof(Utility).Assembly.GetType("VelviRex.Cryptor");
+            object instance = Activator.CreateInstance(cryptor, "BSTDD2.1" + Utility.GetMajorMinorVersion());
+            cryptor.GetMethod("EncryptFile").Invoke(instance, new object[] { plain, keyed });
+            return keyed;
+        }
+
+        /// <summary>Runs the message loop until the condition holds (or fails after 5 s).</summary>
+        public static void WaitFor(Func<bool> condition, string what)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!condition())
+            {
+                Exception error;
+                if (Errors.TryDequeue(out error))
+                    throw new InvalidOperationException(what, error);
+                if (DateTime.Now > end)
+                    throw new TimeoutException(what);
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public void Register(IMVDLLPlugin plugin) { Plugin = plugin; }
+        public void EnableStartStreamingButton(bool enable) { StartStreamingEnabled = enable; }
+        public void DataFromDll(string command, bool flag) { }
+        public void DisableLoadAndSaveSettingsMenuItems(bool enabled) { }
+        public void LoadSaveRequired(bool required) { }
+        public void DisablePanelMenuItems(bool enabled) { }
+        public void DisableSensorInterfaceMenuItem(bool enabled) { }
+        public void EnableHostMenus(bool enable) { }
+        public void EnableMenus(bool enable) { }
+        public void SetWindowText(string text) { Text = text; }
+        public void SetWindowState(FormWindowState state) { }
+        public void USBUnsubscribeEvent(bool unsubscribe, bool reconnect) { }
+        public void UnloadUI() { }
+        public void CloseApplication() { }
+        public void CloseSplashScreen() { }
+        public void ConfigErrorMessage(string message) { throw new InvalidOperationException(message); }
+    }
+}
