@@ -168,14 +168,12 @@ namespace BMI3xy
             bgw.DoWork -= Bgw_DoWork;
             _dataExport?.CloseDatalogFile();
             // The views that only hide on closing close for good with CloseForm (the FIFO view ends its reader).
-            foreach (dynamic view in new object[] { _fifoView, _dataExport, _selfTest, ObjGain, ObjOffset, RamFirmwareUpdate })
-            {
-                if (view != null)
-                {
-                    view.CloseForm = true;
-                    view.Close();
-                }
-            }
+            if (_fifoView != null) { _fifoView.CloseForm = true; _fifoView.Close(); }
+            if (_dataExport != null) { _dataExport.CloseForm = true; _dataExport.Close(); }
+            if (_selfTest != null) { _selfTest.CloseForm = true; _selfTest.Close(); }
+            if (ObjGain != null) { ObjGain.CloseForm = true; ObjGain.Close(); }
+            if (ObjOffset != null) { ObjOffset.CloseForm = true; ObjOffset.Close(); }
+            if (RamFirmwareUpdate != null) { RamFirmwareUpdate.CloseForm = true; RamFirmwareUpdate.Close(); }
             _altConfig?.Dispose();
             _objCRT?.Dispose();
             _configForm?.Dispose();
