@@ -44,6 +44,7 @@ namespace Tests.BMI3xyTests
         public HostDouble Host;
         public global::BMI3xy.BMI3xy Plugin;
         private readonly Thread ui;
+        private readonly string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
 
         public Bmi3xyPlugin()
         {
@@ -121,7 +122,7 @@ namespace Tests.BMI3xyTests
                 Host.Close();
             });
             ui.Join(5000);
-            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", null);
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
         }
     }
 
