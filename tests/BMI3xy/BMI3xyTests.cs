@@ -331,6 +331,19 @@ namespace Tests.BMI3xyTests
         });
 
         [Fact]
+        public void ResetSensorBringsBackTheResetConfiguration() => OnUi(() =>
+        {
+            var range = Combo(Plugin, "cmbAccRange");
+            range.SelectedIndex = range.FindStringExact("16g");
+            Assert.Equal(3, (Plugin.ReadRegisterWords(0x20, 1)[0] >> 4) & 7);
+            Bmi3xyPlugin.Click(Plugin, "BtnResetSensor_Click");
+            // The soft reset restores ACC_CONF (range 8g), which the plug-in reads back and shows with normal mode.
+            Assert.Equal("8g", range.Text);
+            Assert.Equal(0x4028, Plugin.ReadRegisterWords(0x20, 1)[0]);
+            Assert.False(Plugin.InterruptStreamingEnabled);
+        });
+
+        [Fact]
         public void SettingsFileRestoresTheComboBoxes() => OnUi(() =>
         {
             string file = Path.GetTempFileName();
