@@ -347,6 +347,10 @@ namespace NextGen
 
                 CBoard.SensorName = entry.SensorName;
                 SetWindowText(Utility.AppName + " - " + entry.SensorName);
+                // The plug-in form becomes an MDI child before it is shown: under Mono, a form whose
+                // Load sets MdiParent on its created window is created again and loads twice.
+                if (plugin is Form pluginForm)
+                    pluginForm.MdiParent = this;
                 plugin.ShowUI(xmlFile);
                 EnablePluginMenus(true);
                 return;
@@ -526,6 +530,19 @@ namespace NextGen
             if (!unsubscribe)
             {
                 _objCommunication.Notify += Communication_Notify;
+                // An outside tool had the board: the host takes it back, and loads the plug-in again where the
+                // plug-in unloaded itself for the tool.
+                if (reconnect)
+                {
+                    OnUi(() =>
+                    {
+                        EnableHostMenus(true);
+                        if (_plugin == null)
+                        {
+                            AutoLoadUI();
+                        }
+                    });
+                }
             }
         }
 

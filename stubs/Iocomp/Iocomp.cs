@@ -222,7 +222,7 @@ namespace Iocomp.Classes
 
     public class PlotChannelBase : PlotObject
     {
-        internal readonly List<PointF> Points = new List<PointF>();
+        internal readonly List<(double X, double Y)> Points = new List<(double X, double Y)>();
         public Color Color { get; set; } = Color.Red;
         public bool VisibleInLegend { get; set; } = true;
         public string YAxisName { get; set; } = "";
@@ -230,7 +230,7 @@ namespace Iocomp.Classes
         /// <summary>Points kept (0: all); the oldest go first.</summary>
         public int RingBufferCount { get; set; }
         /// <summary>Appends a point; the tracking X axis then follows the newest one.</summary>
-        public void AddXY(double x, double y) { Points.Add(new PointF((float)x, (float)y)); if (RingBufferCount > 0 && Points.Count > RingBufferCount) Points.RemoveAt(0); Owner?.PointAdded(x); }
+        public void AddXY(double x, double y) { Points.Add((x, y)); if (RingBufferCount > 0 && Points.Count > RingBufferCount) Points.RemoveAt(0); Owner?.PointAdded(x); }
         public void Clear() { Points.Clear(); }
     }
 
