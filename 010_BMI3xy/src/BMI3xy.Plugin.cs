@@ -166,17 +166,18 @@ namespace BMI3xy
                 bgw.CancelAsync();
             }
             bgw.DoWork -= Bgw_DoWork;
-            _fifoView?.Dispose();
             _dataExport?.CloseDatalogFile();
-            _dataExport?.Dispose();
-            _selfTest?.Dispose();
+            // The views that only hide on closing close for good with CloseForm (the FIFO view ends its reader).
+            if (_fifoView != null) { _fifoView.CloseForm = true; _fifoView.Close(); }
+            if (_dataExport != null) { _dataExport.CloseForm = true; _dataExport.Close(); }
+            if (_selfTest != null) { _selfTest.CloseForm = true; _selfTest.Close(); }
+            if (ObjGain != null) { ObjGain.CloseForm = true; ObjGain.Close(); }
+            if (ObjOffset != null) { ObjOffset.CloseForm = true; ObjOffset.Close(); }
+            if (RamFirmwareUpdate != null) { RamFirmwareUpdate.CloseForm = true; RamFirmwareUpdate.Close(); }
             _altConfig?.Dispose();
             _objCRT?.Dispose();
             _configForm?.Dispose();
-            ObjGain?.Dispose();
-            ObjOffset?.Dispose();
             InterruptView?.Dispose();
-            RamFirmwareUpdate?.Dispose();
             if (_objRegisterAccess != null)
             {
                 _objRegisterAccess.FormClosing -= ObjRegisterAccess_FormClosing;
