@@ -17,17 +17,12 @@ using VelviRex;
 using BSTMVDLLInterface;
 using GenericControls;
 using Iocomp.Classes;
-using Iocomp.Instrumentation.WF;
 using Iocomp.Types;
 using BaseMasterView;
 using Syncfusion.Windows.Forms.Tools.XPMenus;
-using Panel = Iocomp.Panel;
 using XMLConfigData;
 using XMLConfigLib;
-using Syncfusion.Runtime.Serialization;
-using Syncfusion.Shared;
 using Syncfusion.Windows.Forms;
-using Syncfusion.Windows.Forms.Base;
 using Syncfusion.Windows.Forms.Tools;
 
 #endregion #Using Directive
@@ -511,7 +506,7 @@ namespace BMI08x
                     // Convert.ToByte throws if the sum exceeds 255.
                     ValidBytes = Convert.ToByte(data[8] + StartInDex);
                     // Switching from Read/Write to DMA/FirmwareUpdate & DMA/DataConfig
-                    if (ReadType == ReadRequestType.Read)
+                    if (ReadType == ReadRequestType.ImageConfiguration)
                     {
                         (RegAddress, NUMOFBytes, StartInDex, MemoryMapIndex, ValidBytes) =
                             ifConditionProtocolMemoryMap(RegAddress, NUMOFBytes, StartInDex, data, MemoryMapIndex, ValidBytes);
@@ -690,7 +685,7 @@ namespace BMI08x
 
                             if (_firmwareUpdateForm.DisplayRAMUpdateStatus)
                             {
-                                _firmwareUpdateForm.FirmwareUpdateResponse = (int)data[i];
+                                _firmwareUpdateForm.FirmwareUpdateResponse = data[i];
                                 _firmwareUpdateForm.DisplayRAMUpdateStatus = false;
                             }
                             // To unblock for enabling gyro pin after accel firmware update

@@ -16,7 +16,6 @@ using Syncfusion.Windows.Forms.Tools;
 using Iocomp.Instrumentation;
 using GenericControls;
 using XMLConfigData;
-using SensorSettings;
 using VelviRex;
 using DralaDor;
 using RenviBex;
@@ -145,7 +144,7 @@ namespace BMI08x
             // during the wait are handled as first-time updates.
             ObjSensor.ObjAccel._bmy4xyMMP.FirstTimeUpdate = false;
             ObjSensor.ObjAccel._bmy4xyShadowMMP.FirstTimeUpdate = false;
-            ((Asic)ObjSensor.ObjAccel).Write(0x53, 0x0A, EWriteRespone.Disable);
+            ((Asic)ObjSensor.ObjAccel).Write(0x53, 0x0A, EWriteRespone.WriteOnly);
             Thread.CurrentThread.Join(100);
             ObjSensor.ObjGyro.oCAAZF271MMP.FirstTimeUpdate = true;
             ObjSensor.ObjGyro.oCAAZF271MMPShadow.FirstTimeUpdate = true;
@@ -164,7 +163,7 @@ namespace BMI08x
             CharacterDelimiter = Utility.InitializeLogFileDelimiter();
 
             /// Since we are reading the 0x16 once, there is a need to reset the value
-            ((Asic)ObjSensor.ObjGyro).Write(0x16, 0x01, EWriteRespone.Disable);
+            ((Asic)ObjSensor.ObjGyro).Write(0x16, 0x01, EWriteRespone.WriteOnly);
             Thread.CurrentThread.Join(100);
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
             InitializePlotter();
@@ -478,7 +477,7 @@ namespace BMI08x
                     communicationSettings.SPISettings.SPILengthCollection.Remove("32bits");
                     selSPILength = "8";
                 }
-                CInterfaceSelection.SPILength = ESPILength.Bits_8;
+                CInterfaceSelection.SPILength = ESPILength.SPI8BIT;
             }
             _objinterfaceSelection.UpdateComboboxCollection(_objinterfaceSelection.ComboSPILength, communicationSettings.SPISettings.SPILengthCollection, selSPILength);
             _objinterfaceSelection.UpdateComboboxCollection(_objinterfaceSelection.ComboSPIMode, communicationSettings.SPISettings.SPIModeCollection, communicationSettings.SPISettings.SelectedSPIMode);

@@ -283,7 +283,7 @@ namespace BMI08x
         /// <param name="index">index value</param>
         public void RecommendedODRlevelaForAccel(byte index)
         {
-            if (ObjSensor.SensorInterface == ESensorInterface.I3CSPI) //SPI interface
+            if (ObjSensor.SensorInterface == ESensorInterface.SPI) //SPI interface
             {
                 // For SPI, index values above 11 are the accel ODRs that the message reports as
                 // above 800 Hz.
@@ -292,7 +292,7 @@ namespace BMI08x
                     MessageBox.Show(this, "Number of data received will be less for Higher ODR(>800Hz) in SPI interface.", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
-            else if (ObjSensor.SensorInterface == ESensorInterface.I3CI2C && CInterfaceSelection.I2CSPEED == EI2CSpeed.STANDARD)   // i2c standardmode
+            else if (ObjSensor.SensorInterface == ESensorInterface.I2C && CInterfaceSelection.I2CSPEED == EI2CSpeed.STANDARDMODE)   // i2c standardmode
             {
                 if (index > _accelodrLevelI2CStandardMode)
                 {
@@ -310,7 +310,7 @@ namespace BMI08x
         /// <param name="index">index value</param>
         public void RecommendedODRlevelaForGyro(byte index)
         {
-            if (ObjSensor.SensorInterface == ESensorInterface.I3CSPI) //SPI interface
+            if (ObjSensor.SensorInterface == ESensorInterface.SPI) //SPI interface
             {
                 // The gyro ODR index runs the other way from accel, so lower indexes mean higher
                 // rates. That is why these checks use "<" rather than ">".
@@ -319,7 +319,7 @@ namespace BMI08x
                     MessageBox.Show(this, "Number of data received will be less for Higher ODR(>1000Hz) in SPI interface.", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
-            else if (ObjSensor.SensorInterface == ESensorInterface.I3CI2C && CInterfaceSelection.I2CSPEED == EI2CSpeed.STANDARD)   // i2c standardmode
+            else if (ObjSensor.SensorInterface == ESensorInterface.I2C && CInterfaceSelection.I2CSPEED == EI2CSpeed.STANDARDMODE)   // i2c standardmode
             {
                 if (index < _gyroOdrLevelI2CStandardMode)
                 {
@@ -370,7 +370,7 @@ namespace BMI08x
         {
             // The control is hidden while InitUserInterface builds it and shown only afterwards.
             this.Visible = false;
-            base.xmlFileName = xmlFileName;
+            this.xmlFileName = xmlFileName;
             InitUserInterface();
             this.Show();
         }
@@ -492,11 +492,11 @@ namespace BMI08x
                 {
                     // The start command goes to the board's target slot. The matching stop
                     // commands below send header 0xAA instead.
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.DEV_CC_WITH_INTERRUPT_PACKET, ESamples.SAMPLE_NULL, (CommandHeaderType)(byte)CBoard.TargetSlot);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, (CommandHeaderType)(byte)CBoard.TargetSlot);
                 }
                 else
                 {
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.DEV_CC, ESamples.SAMPLE_NULL, (CommandHeaderType)(byte)CBoard.TargetSlot);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop, (CommandHeaderType)(byte)CBoard.TargetSlot);
                 }
                 Thread.CurrentThread.Join(100);
 
@@ -531,13 +531,13 @@ namespace BMI08x
             {
                 if (InterruptStreamingEnabled)
                 {
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.DEV_CC_WITH_INTERRUPT_PACKET, ESamples.SAMPLE_NULL, (CommandHeaderType)0xAA);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, (CommandHeaderType)0xAA);
                     ResetInterruptStreamingConditions();
 
                 }
                 else
                 {
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.DEV_CC, ESamples.SAMPLE_NULL, (CommandHeaderType)0xAA);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop, (CommandHeaderType)0xAA);
                 }
                 _start = false;
                 // After stopping, the 250 ms wait lets any packets still in flight arrive, so they
@@ -872,7 +872,7 @@ namespace BMI08x
                             {
                                 _secondSensorIDAvailability = false;
                                 _firstSensorIDAvailability = false;
-                                if (streamingdata[4] == (byte)Protocol.packetstype.ESTREAM_TS_IMU)
+                                if (streamingdata[4] == (byte)EResponseType.SENSOR_POLLING_CHUNK_STREAMING_DATA)
                                 {
                                     sensorIdentifierPos = Convert.ToByte(streamingdata[packetLengthPos] - delimiterLength);
                                     // Bit 0 of the flags byte marks the first sensor's data and
@@ -885,7 +885,7 @@ namespace BMI08x
                                     AssignDataIndexForFirstSensor();
                                     AssignDataIndexForSecondSensor();
                                 }
-                                else if (streamingdata[4] == (byte)Protocol.packetstype.ESTREAM_TS_SENSORS_EXT)
+                                else if (streamingdata[4] == (byte)EResponseType.SENSOR_SYNC_CHUNK_STREAMING_DATA)
                                 {
                                     sensorId = streamingdata[5];
                                     AssignDataBasedOnSensorID();

@@ -5,18 +5,15 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using BaseMasterView;
-using BMI08x.Value;
 using PrilaVo;
 using BSTMVDLLInterface;
 using GarmeZo;
 using DralaDor;
+using LorveZo;
 using VelviRex;
-using Iocomp.Instrumentation.Plot.RealTime;
-using Syncfusion.Win32;
 using Syncfusion.Windows.Forms.Tools;
 using XMLConfigData;
 using XMLConfigLib;
-using XMLFiles;
 
 /// <summary>
 /// The namespace of the plugin
@@ -54,7 +51,7 @@ namespace BMI08x {
 
         private void AssignDataIndexForFirstSensor() {
             if (_firstSensorIDAvailability) {
-                if (((Asic) ObjSensor.ObjAccel).SelectedSensorInterface == ESensorInterface.SPI3) {
+                if (((Asic) ObjSensor.ObjAccel).SelectedSensorInterface == ESensorInterface.SPI) {
                     // The SPI frame has one more leading byte and a 10-register first accel block,
                     // where I2C has 9. All accel offsets therefore shift, and the gyro block
                     // begins 16 bytes after the accel start instead of 14.
@@ -105,7 +102,7 @@ namespace BMI08x {
             // than in the combined layout, for example SPI accel data at 11 instead of 6.
             if (sensorId == 1) {
                 _firstSensorIDAvailability = true;
-                if (((Asic) ObjSensor.ObjAccel).SelectedSensorInterface == ESensorInterface.SPI3) {
+                if (((Asic) ObjSensor.ObjAccel).SelectedSensorInterface == ESensorInterface.SPI) {
                     // Here the temperature and accel status share an index, so both read from the
                     // same byte offset.
                     accel_datastart_index = 11;
@@ -149,7 +146,7 @@ namespace BMI08x {
                 SetXAxisRangeAndResetSamples();
                 SendStreamingSettings(true);
                 SetInterruptStreamingConditions();
-                Protocol.Set.StartStopStreaming(EStreamingFeature.SynchronousChunkStreaming, ESamples._GC_256_Samples, CommandHeaderType.BridgeCommunicationProtocol);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
                 // This runs after streaming starts and replaces the X range set above with one
                 // taken from the selected accel ODR, when that ODR has an entry in the table.
                 ObtainSamplingTime();
@@ -160,10 +157,10 @@ namespace BMI08x {
                 // The two sensors are polled from one timer, so its period is the GCD of both
                 // sampling times, which lets each rate be a whole multiple of it.
                 gcd = CInterfaceSelection.CalculateGCD(accelSamplingTime, gyroSamplingtime);
-                Protocol.Set.GeneralStreamingSettings(2, 1, gcd.SamplingTime, gcd.timeInUnits, CommandHeaderType.BridgeCommunicationProtocol);
+                Protocol.Set.GeneralStreamingSettings(2, 1, gcd.SamplingTime, gcd.timeInUnits, CommandHeaderType.NORMAL_COMMAND_HEADER);
                 SetXAxisRangeAndResetSamples();
                 SendStreamingSettings(false);
-                Protocol.Set.StartStopStreaming(EStreamingFeature.CombinedStreaming, ESamples._GC_256_Samples, CommandHeaderType.BridgeCommunicationProtocol);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -206,23 +203,23 @@ namespace BMI08x {
         /// before streaming starts.
         /// </summary>
         private void SetInterruptStreamingConditions() {
-            ((Asic) ObjSensor.ObjGyro).Write((byte) 21, (byte) 128, GarmeZo.EWriteRespone.WaitforFinish);
-            ((Asic) ObjSensor.ObjAccel).Write((byte) 83, (byte) 10, GarmeZo.EWriteRespone.WaitforFinish);
-            ((Asic) ObjSensor.ObjGyro).Write((byte) 22, (byte) 13, GarmeZo.EWriteRespone.WaitforFinish);
-            ((Asic) ObjSensor.ObjAccel).Write((byte) 88, (byte) 4, GarmeZo.EWriteRespone.WaitforFinish);
+            ((Asic) ObjSensor.ObjGyro).Write((byte) 21, (byte) 128, GarmeZo.EWriteRespone.WriteRead);
+            ((Asic) ObjSensor.ObjAccel).Write((byte) 83, (byte) 10, GarmeZo.EWriteRespone.WriteRead);
+            ((Asic) ObjSensor.ObjGyro).Write((byte) 22, (byte) 13, GarmeZo.EWriteRespone.WriteRead);
+            ((Asic) ObjSensor.ObjAccel).Write((byte) 88, (byte) 4, GarmeZo.EWriteRespone.WriteRead);
             ((Asic) ObjSensor.ObjGyro).Write((byte) 24, (byte) 1,
                 GarmeZo.EWriteRespone.
-                    WaitforFinish);
+                    WriteRead);
         }
 
         //resetting interrupt settings once interrupt streaming is completed
         private void ResetInterruptStreamingConditions() {
-            ((Asic) ObjSensor.ObjAccel).Write((byte) 83, (byte) 10, GarmeZo.EWriteRespone.WaitforFinish);
-            ((Asic) ObjSensor.ObjAccel).Write((byte) 88, (byte) 0, GarmeZo.EWriteRespone.WaitforFinish);
+            ((Asic) ObjSensor.ObjAccel).Write((byte) 83, (byte) 10, GarmeZo.EWriteRespone.WriteRead);
+            ((Asic) ObjSensor.ObjAccel).Write((byte) 88, (byte) 0, GarmeZo.EWriteRespone.WriteRead);
 
-            ((Asic) ObjSensor.ObjGyro).Write((byte) 21, (byte) 0, GarmeZo.EWriteRespone.WaitforFinish);
-            ((Asic) ObjSensor.ObjGyro).Write((byte) 22, (byte) 1, GarmeZo.EWriteRespone.WaitforFinish);
-            ((Asic) ObjSensor.ObjGyro).Write((byte) 24, (byte) 0, GarmeZo.EWriteRespone.WaitforFinish);
+            ((Asic) ObjSensor.ObjGyro).Write((byte) 21, (byte) 0, GarmeZo.EWriteRespone.WriteRead);
+            ((Asic) ObjSensor.ObjGyro).Write((byte) 22, (byte) 1, GarmeZo.EWriteRespone.WriteRead);
+            ((Asic) ObjSensor.ObjGyro).Write((byte) 24, (byte) 0, GarmeZo.EWriteRespone.WriteRead);
         }
 
 
@@ -245,8 +242,8 @@ namespace BMI08x {
             // When ObjSensor is null, only the blocks are created. accelSamplingTime keeps its
             // previous value and is still used by StartStreaming.
             if (ObjSensor != null) {
-                if (ObjSensor.SensorInterface == ESensorInterface.SPI3) {
-                    accelPollingStreamingSettings.SensorInterface = ESensorInterfaceCS.SPI_CS7;
+                if (ObjSensor.SensorInterface == ESensorInterface.SPI) {
+                    accelPollingStreamingSettings.SensorInterface = ESensorInterfaceCS.SPIChipSelectMultiIO7;
                     streamDetails_accel0.NoofDataRegisters = 10;
                     streamDetails_accel1.NoofDataRegisters = 3;
                     streamDetails_accel2.NoofDataRegisters = 3;
@@ -261,7 +258,7 @@ namespace BMI08x {
                 accelPollingStreamingSettings.SensorID = 1;
                 accelPollingStreamingSettings.AnalogSwitchState = EONOFF.ON;
                 accelPollingStreamingSettings.IsPrePostOperationRequired = false;
-                accelPollingStreamingSettings.TypeOfRead = ReadingChunkMode.MultiByte;
+                accelPollingStreamingSettings.TypeOfRead = ReadingChunkMode.READNCHUNKS;
                 accelPollingStreamingSettings.ListOfBlockOfRegisters.Add(streamDetails_accel0);
                 accelPollingStreamingSettings.ListOfBlockOfRegisters.Add(streamDetails_accel1);
                 accelPollingStreamingSettings.ListOfBlockOfRegisters.Add(streamDetails_accel2);
@@ -310,8 +307,8 @@ namespace BMI08x {
             streamDetails_gyro1.NoofDataRegisters = 1;
             streamDetails_gyro2.NoofDataRegisters = 1;
             if (ObjSensor != null) {
-                if (ObjSensor.SensorInterface == ESensorInterface.SPI3) {
-                    gyroPollingStreamingSettings.SensorInterface = ESensorInterfaceCS.SPI_CS3;
+                if (ObjSensor.SensorInterface == ESensorInterface.SPI) {
+                    gyroPollingStreamingSettings.SensorInterface = ESensorInterfaceCS.SPIChipSelectMultiIO3;
                 }
                 else {
                     gyroPollingStreamingSettings.SensorInterface = ESensorInterfaceCS.I2C;
@@ -320,7 +317,7 @@ namespace BMI08x {
                 gyroPollingStreamingSettings.SensorID = 2;
                 gyroPollingStreamingSettings.AnalogSwitchState = EONOFF.ON;
                 gyroPollingStreamingSettings.IsPrePostOperationRequired = false;
-                gyroPollingStreamingSettings.TypeOfRead = ReadingChunkMode.MultiByte;
+                gyroPollingStreamingSettings.TypeOfRead = ReadingChunkMode.READNCHUNKS;
                 gyroPollingStreamingSettings.ListOfBlockOfRegisters.Add(streamDetails_gyro0);
                 gyroPollingStreamingSettings.ListOfBlockOfRegisters.Add(streamDetails_gyro1);
                 gyroPollingStreamingSettings.ListOfBlockOfRegisters.Add(streamDetails_gyro2);
@@ -353,11 +350,11 @@ namespace BMI08x {
             if (interruptStreaming) {
                 Protocol.Set.SynchronousChunkDataStreamingSettings(accelInterruptStreamingSettings,
                     (CommandHeaderType) (byte) CBoard.TargetSlot,
-                    RegisterType.RawData, ClearOnWrite.BitClearedOnWrite,
+                    RegisterType.Eightbit, ClearOnWrite.yes,
                     false, false);
                 Protocol.Set.SynchronousChunkDataStreamingSettings(gyroInterruptStreamingSettings,
                     (CommandHeaderType) (byte) CBoard.TargetSlot,
-                    RegisterType.RawData, ClearOnWrite.BitClearedOnWrite,
+                    RegisterType.Eightbit, ClearOnWrite.yes,
                     false, false);
             }
 
@@ -365,20 +362,20 @@ namespace BMI08x {
 
                 Protocol.Set.PollingChunkStreamingSettings(accelPollingStreamingSettings, accelSamplingTimeInfo, _accelHWInterruptInfo,
                     (CommandHeaderType) (byte) CBoard.TargetSlot,
-                    RegisterType.RawData,
-                    ClearOnWrite.BitClearedOnWrite, false, false);
+                    RegisterType.Eightbit,
+                    ClearOnWrite.yes, false, false);
                 Protocol.Set.PollingChunkStreamingSettings(gyroPollingStreamingSettings, gyroSamplingTimeInfo, _gyroHWInterruptInfo,
                     (CommandHeaderType) (byte) CBoard.TargetSlot,
-                    RegisterType.RawData,
-                    ClearOnWrite.BitClearedOnWrite, false, false);
+                    RegisterType.Eightbit,
+                    ClearOnWrite.yes, false, false);
             }
         }
 
         private void AccelInterruptStreamingCommand() {
             accelInterruptStreamingSettings = new SSynchronousChunkDataStreamingSetting();
-            accelInterruptStreamingSettings.ChunkMode = ReadingChunkMode.MultiByte;
+            accelInterruptStreamingSettings.ChunkMode = ReadingChunkMode.READNCHUNKS;
             accelInterruptStreamingSettings.SensorID = 1;
-            accelInterruptStreamingSettings.TimeStamp = TimeStampRequirement.Enable;
+            accelInterruptStreamingSettings.TimeStamp = TimeStampRequirement.GETFROMCONTROLLER;
             accelInterruptStreamingSettings.StreamDetails = new List<ChunkDataSettingdetails>();
             var streamDetails_accel0 = new ChunkDataSettingdetails();
             var streamDetails_accel1 = new ChunkDataSettingdetails();
@@ -388,8 +385,8 @@ namespace BMI08x {
             // The third accel block in interrupt mode starts at register 3. In polling mode it
             // starts at 28.
             streamDetails_accel2.DataRegisterStartAddress = 3;
-            if (ObjSensor.SensorInterface == ESensorInterface.SPI3) {
-                accelInterruptStreamingSettings.SensorInterface = ESensorInterfaceCS.SPI_CS7;
+            if (ObjSensor.SensorInterface == ESensorInterface.SPI) {
+                accelInterruptStreamingSettings.SensorInterface = ESensorInterfaceCS.SPIChipSelectMultiIO7;
                 streamDetails_accel0.NoofDataRegisters = 10;
                 streamDetails_accel1.NoofDataRegisters = 3;
                 streamDetails_accel2.NoofDataRegisters = 3;
@@ -404,14 +401,14 @@ namespace BMI08x {
             accelInterruptStreamingSettings.StreamDetails.Add(streamDetails_accel0);
             accelInterruptStreamingSettings.StreamDetails.Add(streamDetails_accel1);
             accelInterruptStreamingSettings.StreamDetails.Add(streamDetails_accel2);
-            accelInterruptStreamingSettings.DataReadyLine = MultiIO.INT1; //Sig_Chip_INT1 = 7
+            accelInterruptStreamingSettings.DataReadyLine = MultiIO.MultiIO_7; //Sig_Chip_INT1 = 7
             accelInterruptStreamingSettings.NumberofChunkstoRead = 3;
             // The timeout is 0xF0F0.
             accelInterruptStreamingSettings.TimeOut = 61680; //Raw = 0xF0F0 It is defaulted to be 0xF0F0
             accelInterruptStreamingSettings.NoofInterrupts = 2;
             accelInterruptStreamingSettings.DelayToObtainSensorData = 0;
-            accelInterruptStreamingSettings.Int1 = MultiIO.INT1; //Sig_Chip_INT1 = 7
-            accelInterruptStreamingSettings.Int2 = MultiIO.INT2; //Sig_Chip_INT2 = 6
+            accelInterruptStreamingSettings.Int1 = MultiIO.MultiIO_7; //Sig_Chip_INT1 = 7
+            accelInterruptStreamingSettings.Int2 = MultiIO.MultiIO_6; //Sig_Chip_INT2 = 6
             // In interrupt mode the sampling time comes from the requested rate alone, with no
             // interface or byte count, unlike in polling mode.
             accelSamplingTime = CInterfaceSelection.CalculateSensorSamplingTime(Convert.ToDouble(txtAccelSamplingRate.DoubleValue));
@@ -419,9 +416,9 @@ namespace BMI08x {
 
         private void GyroInterruptStreamingCommand() {
             gyroInterruptStreamingSettings = new SSynchronousChunkDataStreamingSetting();
-            gyroInterruptStreamingSettings.ChunkMode = ReadingChunkMode.MultiByte;
+            gyroInterruptStreamingSettings.ChunkMode = ReadingChunkMode.READNCHUNKS;
             gyroInterruptStreamingSettings.SensorID = 2;
-            gyroInterruptStreamingSettings.TimeStamp = TimeStampRequirement.Enable;
+            gyroInterruptStreamingSettings.TimeStamp = TimeStampRequirement.GETFROMCONTROLLER;
             gyroInterruptStreamingSettings.StreamDetails = new List<ChunkDataSettingdetails>();
             var streamDetails_gyro0 = new ChunkDataSettingdetails();
             var streamDetails_gyro1 = new ChunkDataSettingdetails();
@@ -429,8 +426,8 @@ namespace BMI08x {
             streamDetails_gyro1.DataRegisterStartAddress = 10;
             streamDetails_gyro0.NoofDataRegisters = 6;
             streamDetails_gyro1.NoofDataRegisters = 1;
-            if (ObjSensor.SensorInterface == ESensorInterface.SPI3) {
-                gyroInterruptStreamingSettings.SensorInterface = ESensorInterfaceCS.SPI_CS3;
+            if (ObjSensor.SensorInterface == ESensorInterface.SPI) {
+                gyroInterruptStreamingSettings.SensorInterface = ESensorInterfaceCS.SPIChipSelectMultiIO3;
             }
             else {
                 gyroInterruptStreamingSettings.SensorInterface = ESensorInterfaceCS.I2C;
@@ -438,14 +435,14 @@ namespace BMI08x {
             }
             gyroInterruptStreamingSettings.StreamDetails.Add(streamDetails_gyro0);
             gyroInterruptStreamingSettings.StreamDetails.Add(streamDetails_gyro1);
-            gyroInterruptStreamingSettings.DataReadyLine = MultiIO.INT3; //Sig_Chip_INT3 = 4
+            gyroInterruptStreamingSettings.DataReadyLine = MultiIO.MultiIO_4; //Sig_Chip_INT3 = 4
             // In interrupt mode the gyro reads two chunks, axes and status, with no third block.
             gyroInterruptStreamingSettings.NumberofChunkstoRead = 2;
             gyroInterruptStreamingSettings.TimeOut = 61680; //Raw = 0xF0F0 It is defaulted to be 0xF0F0
             gyroInterruptStreamingSettings.NoofInterrupts = 2;
             gyroInterruptStreamingSettings.DelayToObtainSensorData = 0;
-            gyroInterruptStreamingSettings.Int1 = MultiIO.INT3; //Sig_Chip_INT3 = 4
-            gyroInterruptStreamingSettings.Int2 = MultiIO.INT4; //Sig_Chip_INT4 = 8
+            gyroInterruptStreamingSettings.Int1 = MultiIO.MultiIO_4; //Sig_Chip_INT3 = 4
+            gyroInterruptStreamingSettings.Int2 = MultiIO.MultiIO_8; //Sig_Chip_INT4 = 8
             gyroSamplingtime = CInterfaceSelection.CalculateSensorSamplingTime(Convert.ToDouble(txtGyroSamplingRate.DoubleValue));
         }
 
@@ -483,7 +480,7 @@ namespace BMI08x {
             if (!InterruptStreamingEnabled) {
                 int addition = 0;
                 //19 - SPI, 16 - I2C
-                if (((Asic) ObjSensor.ObjAccel).SelectedSensorInterface == ESensorInterface.SPI3) {
+                if (((Asic) ObjSensor.ObjAccel).SelectedSensorInterface == ESensorInterface.SPI) {
                     // The INT status byte lies at 19 for SPI and 16 for I2C, and the next status
                     // byte lies 2 bytes later. Any other interface reads from index 0.
                     addition = 19; // for SPI

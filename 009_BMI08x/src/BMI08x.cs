@@ -1,7 +1,6 @@
 using PrilaVo;
 using PRILAVO;
 using LorveZo;
-using BRIVONORLibrary;
 using BSTMVDLLInterface;
 using GarmeZo;
 using DralaDor;
@@ -334,7 +333,7 @@ namespace BMI08x
                     this._resetAccel = false;
                     // This runs only after the reset read-back and the _resetAccel clear. It
                     // writes 0x0a to accelerometer register 0x53 and then pauses 100 ms.
-                    ObjSensor.ObjAccel.Write(0x53, 0xa, EWriteRespone.Normal);
+                    ObjSensor.ObjAccel.Write(0x53, 0xa, EWriteRespone.WriteRead);
                     Thread.CurrentThread.Join(0x64);
                 }
             }
@@ -358,7 +357,7 @@ namespace BMI08x
                     {
                         ObjSensor.ObjGyro.WriteBytes(0x14, 0x1, 0x2, 0x64);
                         ReadGyroRegisters();
-                        ObjSensor.ObjGyro.Write(0x16, 0x1, EWriteRespone.Normal);
+                        ObjSensor.ObjGyro.Write(0x16, 0x1, EWriteRespone.WriteRead);
                         Thread.CurrentThread.Join(0x64);
                     }
                     else
@@ -391,7 +390,7 @@ namespace BMI08x
                 0xB6)
                 {
                     ReadGyroRegisters();
-                    ObjSensor.ObjGyro.Write(0x16, 0x1, EWriteRespone.Normal);
+                    ObjSensor.ObjGyro.Write(0x16, 0x1, EWriteRespone.WriteRead);
                     Thread.CurrentThread.Join(0x64);
                 }
             }
@@ -672,7 +671,7 @@ namespace BMI08x
             InitXmlConfiguration();
             // The XML configuration is loaded before the view manager is set up, with panels
             // hidden at start.
-            base.InitViewManager(dockingManager: dockingManager1, showPanels: false);
+            base.InitViewManager(dockingManager: dockingManager1, isCustomDockVisibility: false);
         }
         private void UpdateGPIOToFeatureMap()
         {
@@ -740,7 +739,7 @@ namespace BMI08x
             // Only the register access entry is handled. Any other MenuItem value changes nothing.
             switch (dialogName)
             {
-                case MenuItem.RegisterAcces:
+                case MenuItem.RegisterAccess:
                     registerAccessToolStripMenuItem.Checked = state;
                     break;
             }

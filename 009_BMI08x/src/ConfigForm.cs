@@ -308,7 +308,7 @@ namespace BMI08x
             if (dmaRegisterArray != null)
             {
                 this.DMAResponseNeeded = true;
-                _bmi08x.ObjSensor.ObjAccel.BurstContinuousWrite(94, dmaRegisterArray, GarmeZo.EWriteRespone.WriteResponseOn, GarmeZo.EWriteMode.Normal,
+                _bmi08x.ObjSensor.ObjAccel.BurstContinuousWrite(94, dmaRegisterArray, GarmeZo.EWriteRespone.WriteRead, GarmeZo.EWriteMode.NormalMode,
                     200, (byte)0x01, (byte)0x0);
                 // This blocks the UI thread for 1000 ms after the burst write.
                 System.Threading.Thread.CurrentThread.Join(1000);

@@ -1,5 +1,4 @@
 using LorveZo;
-using DRALADOR;
 using VelviRex;
 using System;
 using System.Drawing;

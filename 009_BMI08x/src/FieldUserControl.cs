@@ -132,7 +132,7 @@ namespace BMI08x
             this.components = new System.ComponentModel.Container();
             this.grpLabel = new System.Windows.Forms.Label();
             this.labelRange = new System.Windows.Forms.Label();
-            this.formatedUpdownBox1 = new BMI08x.FormatedUpdownBox(this.components);
+            this.formatedUpdownBox1 = new FormatedUpdownBox(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.formatedUpdownBox1)).BeginInit();
             this.SuspendLayout();
             // 

@@ -203,7 +203,7 @@ namespace BMI08x
                 Thread.Sleep(1);
                 // The read-back length is 1 byte on I2C and 2 bytes on other interfaces.
                 if (_objBmi08xy.ObjSensor.ObjAccel.SelectedSensorInterface ==
-                    GarmeZo.ESensorInterface.I2CInterface)
+                    GarmeZo.ESensorInterface.I2C)
                     _objBmi08xy.ObjSensor.ObjAccel.ReadBytes(89, 1, 0, 1);
                 else
                     _objBmi08xy.ObjSensor.ObjAccel.ReadBytes(89, 2, 0, 1);

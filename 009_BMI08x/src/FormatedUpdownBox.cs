@@ -5,7 +5,7 @@ namespace BMI08x
     /// <summary>
     /// NumericUpDown that shows its value as uppercase hex, zero-padded to Length digits.
     /// </summary>
-    public class FormatedUpdownBox : NumericUpDown
+    public class FormatedUpdownBox : RenviBex.FormattedUpDown
     {
         private System.ComponentModel.IContainer components = null;
 

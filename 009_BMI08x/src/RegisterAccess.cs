@@ -257,12 +257,12 @@ namespace BMI08x
                     {
                         if (!_objBMI08x.StartStreamingFlag)
                         {
-                            _objBMI08x.ObjSensor.ObjAccel.Write((byte)(objRegisterAccess.numAdressRegAccess.Value), (byte)(objRegisterAccess.numDataRegAccess1.Value), EWriteRespone.WR_REG_UPDATE);
+                            _objBMI08x.ObjSensor.ObjAccel.Write((byte)(objRegisterAccess.numAdressRegAccess.Value), (byte)(objRegisterAccess.numDataRegAccess1.Value), EWriteRespone.WriteRead);
                         }
                     }                  
                     else
                     {                        
-                        _objBMI08x.ObjSensor.ObjAccel.Write((byte)(objRegisterAccess.numAdressRegAccess.Value), (byte)(objRegisterAccess.numDataRegAccess1.Value), EWriteRespone.WR_REG_UPDATE);
+                        _objBMI08x.ObjSensor.ObjAccel.Write((byte)(objRegisterAccess.numAdressRegAccess.Value), (byte)(objRegisterAccess.numDataRegAccess1.Value), EWriteRespone.WriteRead);
                     }
                     // After the 0x7E/0xB6 pair, and only when not streaming, FirstTimeUpdate on
                     // both accel register images stays true across ReadImage(0) and the 1000 ms
@@ -279,19 +279,19 @@ namespace BMI08x
                         System.Threading.Thread.CurrentThread.Join(1000);                       
                         _objBMI08x.ObjSensor.ObjAccel._bmy4xyMMP.FirstTimeUpdate = false;
                         _objBMI08x.ObjSensor.ObjAccel._bmy4xyShadowMMP.FirstTimeUpdate = false;
-                        _objBMI08x.ObjSensor.ObjAccel.Write(0x53, 0x0A, EWriteRespone.WR_REG_UPDATE);
+                        _objBMI08x.ObjSensor.ObjAccel.Write(0x53, 0x0A, EWriteRespone.WriteRead);
                         System.Threading.Thread.CurrentThread.Join(100);
                     }
                 }
                 else
                 {
-                    _objBMI08x.ObjSensor.ObjGyro.Write((byte)(objRegisterAccess.numAdressRegAccess.Value), (byte)(objRegisterAccess.numDataRegAccess1.Value), EWriteRespone.WR_REG_UPDATE);
+                    _objBMI08x.ObjSensor.ObjGyro.Write((byte)(objRegisterAccess.numAdressRegAccess.Value), (byte)(objRegisterAccess.numDataRegAccess1.Value), EWriteRespone.WriteRead);
                     System.Threading.Thread.CurrentThread.Join(500);
                     // For 0x11/0x80 the same write is sent a second time, so that pair costs 1000
                     // ms of waiting in total.
                     if ((byte)(objRegisterAccess.numAdressRegAccess.Value) == 0x11 && (byte)(objRegisterAccess.numDataRegAccess1.Value) == 0x80)
                     {
-                        _objBMI08x.ObjSensor.ObjGyro.Write((byte)(objRegisterAccess.numAdressRegAccess.Value), (byte)(objRegisterAccess.numDataRegAccess1.Value), EWriteRespone.WR_REG_UPDATE);
+                        _objBMI08x.ObjSensor.ObjGyro.Write((byte)(objRegisterAccess.numAdressRegAccess.Value), (byte)(objRegisterAccess.numDataRegAccess1.Value), EWriteRespone.WriteRead);
                         System.Threading.Thread.CurrentThread.Join(500);
                     }
                     // After 0x14/0xB6 the gyro images keep FirstTimeUpdate true while 64 bytes
@@ -305,7 +305,7 @@ namespace BMI08x
                         System.Threading.Thread.CurrentThread.Join(1000);                       
                         _objBMI08x.ObjSensor.ObjGyro.oCAAZF271MMP.FirstTimeUpdate = false;
                         _objBMI08x.ObjSensor.ObjGyro.oCAAZF271MMPShadow.FirstTimeUpdate = false;
-                        _objBMI08x.ObjSensor.ObjGyro.Write(0x16, 0x01, EWriteRespone.WR_REG_UPDATE);
+                        _objBMI08x.ObjSensor.ObjGyro.Write(0x16, 0x01, EWriteRespone.WriteRead);
                         System.Threading.Thread.CurrentThread.Join(100);
                     }
                 }               
@@ -383,7 +383,7 @@ namespace BMI08x
                 {
                     // Accel uses a blocking address-burst write, gyro a plain WriteBytes. Both get
                     // two bytes per text line.
-                    _objBMI08x.ObjSensor.ObjAccel.BurstContinuousWrite((byte)numBurstReadAddress.Value, GetValuesFromTextBox().ToArray(), EWriteRespone.WR_BLOCKING, EWriteMode.ADDR_BURST, 200, 1, 0);
+                    _objBMI08x.ObjSensor.ObjAccel.BurstContinuousWrite((byte)numBurstReadAddress.Value, GetValuesFromTextBox().ToArray(), EWriteRespone.WriteRead, EWriteMode.BurstMode, 200, 1, 0);
                 }
                 else
                 {

@@ -14,8 +14,8 @@ using Iocomp.Types;
 namespace Iocomp.Types
 {
     public enum ScaleGeneratorStyle { Auto, Fixed }
-    public enum PlotAutoRotation { Auto, Bottom90, X000, X090, X180, X270, Left, Right, Rotate90, Rotation90L, R270 }
-    public enum PlotDataViewAxesControlStyle { None, Full, FullAndZoom, MinMaxOnly, Disabled, Enabled, Scroll, ScrollScroll, Zoom, ZoomX, ZoomReset, ZoomSmartReset, ZoomXScrollY, ScrollXZoomY, HorizontalPan, PanAndZoom, Spin, XAxesMove, XYZoomAxesX, XYZoomBox, Enabled_and_SuppressServices }
+    public enum PlotAutoRotation { Auto, Bottom90, X000, X090, X180, X270, Left, Right, Rotate90, Rotation90L, R270, True }
+    public enum PlotDataViewAxesControlStyle { None, Full, FullAndZoom, MinMaxOnly, Disabled, Enabled, Scroll, ScrollScroll, Zoom, ZoomX, ZoomReset, ZoomSmartReset, ZoomXScrollY, ScrollXZoomY, HorizontalPan, PanAndZoom, Spin, XAxesMove, XYZoomAxesX, XYZoomBox, Enabled_and_SuppressServices, ZoomOut, ZoomAndScroll }
     public enum BorderStyleControl { None, Line, Flat, Raised, Sunken }
     public enum PlotBrushStyle { None, Solid }
     public enum PlotMarkerStyle { None, Square, Circle }

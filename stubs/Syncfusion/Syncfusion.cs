@@ -357,7 +357,9 @@ namespace Syncfusion.Windows.Forms.Tools.XPMenus
         public BarItem() { }
         public BarItem(string text) { Text = text; }
         public string Text { get; set; }
-        public string ID { get; set; }
+        private string _id;
+        /// <summary>The item's ID; an item given none goes by its text.</summary>
+        public string ID { get => _id ?? Text; set => _id = value; }
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
         public bool Checked { get; set; }
