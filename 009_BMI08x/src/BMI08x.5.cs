@@ -372,6 +372,8 @@ namespace BMI08x
             this.Visible = false;
             this.xmlFileName = xmlFileName;
             InitUserInterface();
+            // Mono raises Load again when MdiParent changes inside Load; set here, Load's assignment changes nothing.
+            this.MdiParent = (Office2007Form)nextGenHost;
             this.Show();
         }
 
