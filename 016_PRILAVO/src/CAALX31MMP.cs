@@ -47,7 +47,7 @@ namespace PRILAVO
         protected override void RegisterChanged(byte index, string name = null)
         {
             base.RegisterChanged(index, name);
-            if (!_shadowMemoryMap || ASICPropertyUpdateEvent == null)
+            if (ASICPropertyUpdateEvent == null)
                 return;
             if (index == 0x40) ASICPropertyUpdateEvent(ResponseType.AccelODR, AccelODR);
             if (index == 0x41) ASICPropertyUpdateEvent(ResponseType.RangeAccel, AccelRange);

@@ -104,7 +104,7 @@ namespace PrilaVo
 
         /// <summary>
         /// Merges a field into its register byte: in a shadow map the byte is kept and the views
-        /// are told; otherwise the byte goes to the chip when bTransmittoBoard is set.
+        /// are told; otherwise the byte goes to the chip when bTransmittoBoard is set, else the views are told the value read.
         /// </summary>
         private void SetRegisterField(byte index, ParamDesc field, byte value, string name)
         {
@@ -124,6 +124,11 @@ namespace PrilaVo
             else if (bTransmittoBoard)
             {
                 oCAAZF271.Write(index, registerValue);
+            }
+            else
+            {
+                // A value read back from the chip: the views select it.
+                EvtGyroASICProperty?.Invoke(name, value);
             }
         }
 
