@@ -1,0 +1,134 @@
+// Tests of the 009 BMI08x plug-in: loaded as the host loads it (Tests.BMM150.PluginHost) over the board stand-in
+// with the BMI088 shuttle (0x147: accel at I2C 0x18, gyro at 0x68).
+using System;
+using System.Collections.Concurrent;
+using System.Reflection;
+using System.Windows.Forms;
+using GarmeZo;
+using Syncfusion.Windows.Forms.Tools;
+using Tests.BMM150;
+using Xunit;
+
+namespace Tests.BMI08xTests
+{
+    /// <summary>One plug-in for the class: its start takes seconds (the code waits between its first reads).</summary>
+    public sealed class Bmi08xPlugin : IDisposable
+    {
+        public readonly PluginHost Host = new PluginHost("0x147");
+        public readonly global::BMI08x.BMI08x Plugin = new global::BMI08x.BMI08x();
+
+        public Bmi08xPlugin()
+        {
+            Host.Open(Plugin, "BMI08x");
+        }
+
+        public T Field<T>(string name)
+        {
+            return (T)typeof(global::BMI08x.BMI08x).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Plugin);
+        }
+
+        /// <summary>An accel register as the board holds it, read past the plug-in's own requests.</summary>
+        public byte BoardRegister(ushort device, byte register)
+        {
+            byte sensorId = Plugin.ObjSensor.ObjAccel.SensorID;
+            var answers = new ConcurrentQueue<byte[]>();
+            Protocol.MemoryMapUpdate += answers.Enqueue;
+            try
+            {
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, sensorId, EONOFF.OFF, device, register, 1, EWriteRespone.WriteRead);
+                byte[] answer = null;
+                // The answer as the decoder hands it on: [feature, sensor id, register, count, 0, 0, data...].
+                PluginHost.WaitFor(() => answers.TryDequeue(out answer) && answer[1] == sensorId && answer[2] == register, "register " + register);
+                return answer[6];
+            }
+            finally
+            {
+                Protocol.MemoryMapUpdate -= answers.Enqueue;
+            }
+        }
+
+        public void Dispose()
+        {
+            Plugin.DisposeAll();
+            Host.Close();
+        }
+    }
+
+    [Collection("BMM150")]
+    public class BMI08xTests : IClassFixture<Bmi08xPlugin>
+    {
+        private readonly Bmi08xPlugin _fixture;
+        private global::BMI08x.BMI08x Plugin => _fixture.Plugin;
+
+        public BMI08xTests(Bmi08xPlugin fixture)
+        {
+            _fixture = fixture;
+        }
+
+        [Fact]
+        public void OpenShowsTheSettingsTheSensorHolds()
+        {
+            Assert.Equal("100Hz", _fixture.Field<ComboBoxAdv>("cmbAccelODR").Text);
+            Assert.Equal("6g", _fixture.Field<ComboBoxAdv>("cmbAccelRange").Text);
+            Assert.Equal("523Hz (ODR 2KHz)", _fixture.Field<ComboBoxAdv>("cmbGyroBandwidth").Text);
+        }
+
+        [Fact]
+        public void AccelRangeChoiceGoesToTheRegister()
+        {
+            ComboBoxAdv range = _fixture.Field<ComboBoxAdv>("cmbAccelRange");
+            range.SelectedIndex = 3;
+            PluginHost.WaitFor(() => _fixture.BoardRegister(0x18, 0x41) == 3, "ACC_RANGE 24g");
+            Assert.Equal("24g", Plugin.AccelRange);
+            range.SelectedIndex = 1;
+            PluginHost.WaitFor(() => _fixture.BoardRegister(0x18, 0x41) == 1, "ACC_RANGE 6g");
+        }
+
+        [Fact]
+        public void PollingStreamPlotsAccelAndGyro()
+        {
+            Plugin.HandleStreamingData(true, true);
+            try
+            {
+                PluginHost.WaitFor(() => Plugin.AccelPlotter.plot1.Channels[0].Count > 3 && Plugin.GyroPlotter.GyroPlot.Channels[0].Count > 3, "samples on both plots");
+            }
+            finally
+            {
+                Plugin.HandleStreamingData(false);
+            }
+        }
+
+        [Fact]
+        public void RegisterAccessReadsAndWritesTheChosenSensor()
+        {
+            _fixture.Field<ToolStripMenuItem>("registerAccessToolStripMenuItem").PerformClick();
+            var form = _fixture.Field<global::BMI08x.RegisterAccess>("_objRegisterAccess");
+            var view = (RenviBex.RegisterAccess)typeof(global::BMI08x.RegisterAccess).GetField("objRegisterAccess", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            form.rdBtnAccelerometer.Checked = true;
+            view.numAdressRegAccess.Value = 0x00;
+            view.btnReadRegAcces.PerformClick();
+            PluginHost.WaitFor(() => view.numDataRegAccess1.Value == 0x1E, "accel chip id");
+
+            view.numAdressRegAccess.Value = 0x7C;
+            view.numDataRegAccess1.Value = 0x00;
+            view.btnWriteRegAcces.PerformClick();
+            PluginHost.WaitFor(() => _fixture.BoardRegister(0x18, 0x7C) == 0x00, "ACC_PWR_CONF active");
+            PluginHost.WaitFor(() => _fixture.Field<ComboBoxAdv>("cmbAccelPowerMode").Text == "Normal", "power mode shown");
+        }
+
+        /// <summary>A read answer that comes while the RAM patch is checked leaves the register map alone; a plain read updates it.</summary>
+        [Fact]
+        public void ReadsDuringFirmwareUpdateLeaveTheRegisterMap()
+        {
+            MethodInfo memoryMapUpdate = typeof(global::BMI08x.BMI08x).GetMethod("Protocol_MemoryMapUpdate", BindingFlags.Instance | BindingFlags.NonPublic);
+            byte accel = Plugin.ObjSensor.ObjAccel.SensorID, before = Plugin.ObjSensor.ObjAccel._bmy4xyMMP[0x4B];
+            byte[] answer = { 0xAA, 15, 0, 0, 0x42, 0x16, accel, 0x4B, 1, 0, 0, (byte)(before ^ 0x5A), 0x0D, 0x0A };
+            Plugin.ReadType = global::BMI08x.BMI08x.ReadRequestType.FirmwareUpdate;
+            memoryMapUpdate.Invoke(Plugin, new object[] { answer });
+            Assert.Equal(before, Plugin.ObjSensor.ObjAccel._bmy4xyMMP[0x4B]);
+            Plugin.ReadType = global::BMI08x.BMI08x.ReadRequestType.GeneralRead;
+            memoryMapUpdate.Invoke(Plugin, new object[] { answer });
+            Assert.Equal((byte)(before ^ 0x5A), Plugin.ObjSensor.ObjAccel._bmy4xyMMP[0x4B]);
+        }
+    }
+}
