@@ -364,7 +364,9 @@ namespace Iocomp.Instrumentation.Plotting
         {
             foreach (var a in XAxes)
                 if (a.Tracking.Enabled && x > a.Max) a.Min = x - a.Span;
-            Invalidate();
+            // Data comes from the callers' worker threads; the repaint is asked for on the control's own thread.
+            if (InvokeRequired && IsHandleCreated) BeginInvoke((MethodInvoker)Invalidate);
+            else Invalidate();
         }
 
         internal Rectangle DataArea
