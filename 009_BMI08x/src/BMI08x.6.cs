@@ -168,14 +168,15 @@ namespace BMI08x {
             try {
                 // A failed cast or lookup here is only logged to the console, and the plot ranges
                 // stay as they were.
-                var odrRate = (KeyValuePair<string, byte>) cmbAccelODR.Items[cmbAccelODR.SelectedIndex];
-                if (_samplingTimeCombination.ContainsKey(odrRate.Value)) {
-                    userCtrlAccelPlotter.plotSetRangeXAxis(0, _samplingTimeCombination[odrRate.Value]);
+                var odrRate = (System.Collections.DictionaryEntry) cmbAccelODR.Items[cmbAccelODR.SelectedIndex];
+                double odrValue = Convert.ToDouble(odrRate.Value);
+                if (_samplingTimeCombination.ContainsKey(odrValue)) {
+                    userCtrlAccelPlotter.plotSetRangeXAxis(0, _samplingTimeCombination[odrValue]);
                     // The reset point is the ODR-based range times the ring buffer duration
                     // divided by 5.
-                    userCtrlAccelPlotter.PlotterResetSamples = _samplingTimeCombination[odrRate.Value] * _ringBufferDuration / 5d;
-                    UserCtrlInterruptsPlotter.plotSetRangeXAxis(0, _samplingTimeCombination[odrRate.Value]);
-                    UserCtrlInterruptsPlotter.PlotterResetSamples = _samplingTimeCombination[odrRate.Value] * _ringBufferDuration /
+                    userCtrlAccelPlotter.PlotterResetSamples = _samplingTimeCombination[odrValue] * _ringBufferDuration / 5d;
+                    UserCtrlInterruptsPlotter.plotSetRangeXAxis(0, _samplingTimeCombination[odrValue]);
+                    UserCtrlInterruptsPlotter.PlotterResetSamples = _samplingTimeCombination[odrValue] * _ringBufferDuration /
                         5d;
                 }
             }
