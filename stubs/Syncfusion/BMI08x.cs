@@ -7,22 +7,6 @@ namespace Syncfusion.Windows.Forms.Tools
     {
         public Size BeforeTouchSize { get; set; }
     }
-
-    public partial class ComboBoxAdv
-    {
-        public string ThemeName { get; set; }
-    }
-
-    public partial class DockingManager
-    {
-        public bool AnimateAutoHiddenWindow { get; set; }
-        public Color AutoHideTabForeColor { get; set; }
-        public bool CloseTabOnMiddleClick { get; set; }
-        public Color MetroButtonColor { get; set; }
-        public Color MetroColor { get; set; }
-        public Color MetroSplitterBackColor { get; set; }
-        public string ThemeName { get; set; }
-    }
 }
 
 namespace Syncfusion.Windows.Forms.Tools.XPMenus
