@@ -629,6 +629,8 @@ namespace BME6xy
             Visible = false;
             XMLFileName = xmlFileName;
             InitUserInterface();
+            // Mono raises Load again when MdiParent changes inside Load; set here, Load's assignment changes nothing.
+            MdiParent = (Syncfusion.Windows.Forms.Office2007Form)NextGenHost;
 
             Show();
 

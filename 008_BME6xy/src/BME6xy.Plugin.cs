@@ -7,6 +7,7 @@ using DralaDor;
 using GarmeZo;
 using LorveZo;
 using SensorSerializerManager.Handlers.BmeHandler;
+using VelviRex;
 
 namespace BME6xy
 {
@@ -158,6 +159,33 @@ namespace BME6xy
         {
             CalculateDefaultViewAlignment();
             SetDefaultView();
+        }
+
+        /// <summary>
+        /// Default layout: the settings panel on the right, the default plotters in two rows of two on the left.
+        /// </summary>
+        public override void CalculateDefaultViewAlignment()
+        {
+            Rectangle area = ClientRectangle;
+            int height = area.Height - dockingManager1.DockTabHeight, width = (area.Width - 368) / 2;
+            Place(panGeneralSettings, new Rectangle(area.Right - 368, area.Top, 366, height));
+            Place(panPressurePlotter, new Rectangle(area.Left, area.Top, width, height / 2));
+            Place(panTemperaturePlotter, new Rectangle(area.Left + width, area.Top, width, height / 2));
+            Place(panHumidityPlotter, new Rectangle(area.Left, area.Top + height / 2, width, height / 2));
+            Place(BSECModeRealignment ? panGasSensorPlotter : panIAQPlotter, new Rectangle(area.Left + width, area.Top + height / 2, width, height / 2));
+        }
+
+        private void Place(Control panel, Rectangle bounds)
+        {
+            CPanelSizeLocation place = panel.Tag as CPanelSizeLocation ?? new CPanelSizeLocation();
+            panel.Tag = place;
+            if (!Resizing || place.DefaultPlace)
+            {
+                place.DockStyle = Syncfusion.Windows.Forms.Tools.DockingStyle.Left;
+                place.Size = bounds.Size;
+                place.Location = PointToScreen(bounds.Location);
+                place.DefaultPlace = true;
+            }
         }
 
         public void RealignViews()

@@ -191,6 +191,9 @@ namespace Syncfusion.Windows.Forms.Tools
         public event DockContextMenuEventHandler DockContextMenu;
         public event AutoHideAnimationEventHandler AutoHideAnimationStop;
 
+        // Set while DockControl hides a floating pane to dock it again, which is no user closing the pane.
+        private bool _redocking;
+
         public Control HostControl
         {
             get { return _hostControl; }
@@ -255,7 +258,7 @@ namespace Syncfusion.Windows.Forms.Tools
             if (entry.Floating == null)
             {
                 entry.Floating = new FloatingForm { Text = entry.Label, Size = entry.Host.Size };
-                entry.Floating.VisibleChanged += (s, e) => { if (!entry.Floating.Visible && entry.Visible && !(_hostControl?.IsDisposed ?? true) && _hostControl.Visible) { entry.Visible = false; DockVisibilityChanged?.Invoke(this, new DockVisibilityChangedEventArgs(control)); } };
+                entry.Floating.VisibleChanged += (s, e) => { if (!_redocking && !entry.Floating.Visible && entry.Visible && !(_hostControl?.IsDisposed ?? true) && _hostControl.Visible) { entry.Visible = false; DockVisibilityChanged?.Invoke(this, new DockVisibilityChangedEventArgs(control)); } };
             }
             entry.Host.Dock = DockStyle.Fill;
             entry.Floating.Controls.Add(entry.Host);
@@ -293,7 +296,9 @@ namespace Syncfusion.Windows.Forms.Tools
         public void DockControl(Control control, Control host, DockingStyle style, int size)
         {
             var entry = EntryOf(control);
+            _redocking = true;
             if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
+            _redocking = false;
             entry.Host.Dock = style == DockingStyle.Top ? DockStyle.Top : style == DockingStyle.Left ? DockStyle.Left
                 : style == DockingStyle.Right ? DockStyle.Right : style == DockingStyle.Fill ? DockStyle.Fill : DockStyle.Bottom;
             if (size > 0) entry.Host.Height = entry.Host.Width = size;
