@@ -231,7 +231,8 @@ static const char *bme_duration(const char *conf)
     return reply;
 }
 
-/* One field of a BME68x/69x from its data registers, in degrees Celsius, Pa, %rH and Ohm. */
+/* One field of a BME68x/69x from its data registers, in degrees Celsius, Pa, %rH and Ohm; the gas is valid and the heater
+ * stable only while the heater configuration enables the gas measurement. */
 static const char *bme_data(int s)
 {
     unsigned char *d = memory[s] + maps[s].data_reg;
@@ -240,7 +241,7 @@ static const char *bme_data(int s)
     long hum = (d[8] << 8) | d[9], gas = (d[13] << 2) | (d[14] >> 6);
     snprintf(reply, sizeof reply,
              "{\"nFields\":1,\"%s\":[{\"status\":%d,\"measIndex\":%d,\"temperature\":%.2f,\"pressure\":%.1f,\"humidity\":%.2f,\"gasResistance\":%.1f}]}",
-             s == BME690 ? "bme69xSensData" : "bme68xSensData", d[0] | 0x30, d[1], temp / 20000.0, 80000 + press / 20.0, hum / 1000.0, 5000.0 + gas * 100);
+             s == BME690 ? "bme69xSensData" : "bme68xSensData", d[0] | (number_of(bme_heater[s], "enable", 0) ? 0x30 : 0), d[1], temp / 20000.0, 80000 + press / 20.0, hum / 1000.0, 5000.0 + gas * 100);
     return reply;
 }
 
@@ -267,7 +268,7 @@ static const char *sensor(int s, int function, char **args, int count)
         return status(memory[s][function == 9 ? 0x1A : 0x1C] | memory[s][function == 9 ? 0x1B : 0x1D] << 8);
     if (bmi3 && function == 20) return status((int)(long)(now() * 25600));
     if (bme) switch (function) {
-        case 6: bme_mode = count > 0 ? atoi(args[0]) : 0; return status(0);
+        case 6: bme_mode = count > 0 ? (int)(strtoul(args[0], NULL, 10) & 3) : 0; return status(0); /* two mode bits */
         case 7: snprintf(reply, sizeof reply, "{\"value\":%d}", bme_mode); return reply;
         case 8: return bme_duration(count > 1 ? args[1] : "");
         case 9: case 15: return bme_data(s);
