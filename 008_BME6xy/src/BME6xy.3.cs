@@ -502,6 +502,12 @@ namespace BME6xy
 
 		private void UpdateGeneralSettings()
 		{
+			// Called from the streaming worker: the text boxes are set on the form's thread, as UpdateTextBox does.
+			if (InvokeRequired)
+			{
+				BeginInvoke((MethodInvoker)UpdateGeneralSettings);
+				return;
+			}
 			// Absolute-pressure mode shows no altitude or sea-level pressure, so those fields show
 			// dashes.
 			if (Mode == 2)

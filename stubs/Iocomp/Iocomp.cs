@@ -230,8 +230,8 @@ namespace Iocomp.Classes
         /// <summary>Points kept (0: all); the oldest go first.</summary>
         public int RingBufferCount { get; set; }
         /// <summary>Appends a point; the tracking X axis then follows the newest one.</summary>
-        public void AddXY(double x, double y) { Points.Add(new PointF((float)x, (float)y)); if (RingBufferCount > 0 && Points.Count > RingBufferCount) Points.RemoveAt(0); Owner?.PointAdded(x); }
-        public void Clear() { Points.Clear(); }
+        public void AddXY(double x, double y) { lock (Points) { Points.Add(new PointF((float)x, (float)y)); if (RingBufferCount > 0 && Points.Count > RingBufferCount) Points.RemoveAt(0); } Owner?.PointAdded(x); }
+        public void Clear() { lock (Points) Points.Clear(); }
     }
 
     public class PlotChannelTrace : PlotChannelBase
@@ -362,6 +362,12 @@ namespace Iocomp.Instrumentation.Plotting
         /// <summary>A tracking X axis moves on so that the newest point stays at its right end.</summary>
         internal void PointAdded(double x)
         {
+            // Points come from the callers' worker threads: the axes follow and the control repaints on its own thread.
+            if (InvokeRequired)
+            {
+                if (IsHandleCreated) BeginInvoke((Action<double>)PointAdded, x);
+                return;
+            }
             foreach (var a in XAxes)
                 if (a.Tracking.Enabled && x > a.Max) a.Min = x - a.Span;
             Invalidate();
@@ -407,7 +413,8 @@ namespace Iocomp.Instrumentation.Plotting
                     PlotYAxis y = YAxes[c.YAxisName] ?? YAxes.FirstOrDefault();
                     if (y == null || y.Span == 0) continue;
                     int bottom = y.AxisBottom(area), height = y.AxisPixels(area);
-                    PointF[] pts = c.Points.Select(p => new PointF(
+                    PointF[] pts;
+                    lock (c.Points) pts = c.Points.Select(p => new PointF(
                         area.Left + (float)((p.X - x.Min) / x.Span * area.Width),
                         bottom - (float)((p.Y - y.Min) / y.Span * height))).ToArray();
                     using (var pen = new Pen(c.Color, (float)((c as PlotChannelTrace)?.Trace.Thickness ?? 1)))
