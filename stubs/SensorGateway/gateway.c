@@ -72,7 +72,7 @@ static void refresh(int s, double t)
     } else if (s >= BME680 && s <= BME690) { /* status, index, pressure, temperature (20 bit MSB first), humidity, gas */
         long press = 400000 + (long)(2000 * sin(t / 3)), temp = 500000 + (long)(8000 * sin(t / 5));
         long hum = 25000 + (long)(3000 * sin(t / 4)), gas = 512 + (long)(300 * sin(t / 6));
-        d[0] = 0x80; d[1]++;
+        d[0] = 0x80 | (strstr(bme_heater[s], "\"enable\": 1") ? 0x30 : 0); d[1]++; /* new data; gas valid and heater stable while gas is on */
         d[2] = press >> 12; d[3] = press >> 4; d[4] = (press & 15) << 4;
         d[5] = temp >> 12; d[6] = temp >> 4; d[7] = (temp & 15) << 4;
         d[8] = hum >> 8; d[9] = hum;
@@ -244,8 +244,7 @@ static const char *bme_duration(const char *conf)
     return reply;
 }
 
-/* One field of a BME68x/69x from its data registers, in degrees Celsius, Pa, %rH and Ohm; the gas is valid and the heater
- * stable only while the heater configuration enables the gas measurement. */
+/* One field of a BME68x/69x from its data registers, in degrees Celsius, Pa, %rH and Ohm. */
 static const char *bme_data(int s)
 {
     unsigned char *d = memory[s] + maps[s].data_reg;
@@ -254,7 +253,7 @@ static const char *bme_data(int s)
     long hum = (d[8] << 8) | d[9], gas = (d[13] << 2) | (d[14] >> 6);
     snprintf(reply, sizeof reply,
              "{\"nFields\":1,\"%s\":[{\"status\":%d,\"measIndex\":%d,\"temperature\":%.2f,\"pressure\":%.1f,\"humidity\":%.2f,\"gasResistance\":%.1f}]}",
-             s == BME690 ? "bme69xSensData" : "bme68xSensData", d[0] | (number_of(bme_heater[s], "enable", 0) ? 0x30 : 0), d[1], temp / 20000.0, 80000 + press / 20.0, hum / 1000.0, 5000.0 + gas * 100);
+             s == BME690 ? "bme69xSensData" : "bme68xSensData", d[0], d[1], temp / 20000.0, 80000 + press / 20.0, hum / 1000.0, 5000.0 + gas * 100);
     return reply;
 }
 
