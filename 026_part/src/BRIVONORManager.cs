@@ -17,7 +17,7 @@ public class BRIVONORManager : MonoBehaviour
     public Text TxtTemperature;
     public Text TxtHumidity;
     public Text TxtIAQ;
-    private string _pipeName = "BRIVONOR_EPC_Sample";
+    private string _pipeName = "BST_EPC_Roger";
     private byte[] array = new byte[32];
     public bool initTemperature = true;
     public bool initHumidity = true;
