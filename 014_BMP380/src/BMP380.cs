@@ -274,7 +274,8 @@ namespace BMP380
 
         public object Objectlock { get; set; } = new object();
 
-        private bool Transmit { get; set; } = true;
+        // One flag under two names: the register handlers read bTransmit, the sensor read-back clears Transmit.
+        private bool Transmit { get => bTransmit; set => bTransmit = value; }
 
         private double[] _measurementTime = new double[] { 5.5, 7.5, 11.5, 19.5, 37.5, 65.5 };
         private double[] _standByTime = new double[] { 0.5, 62.5, 125d, 250d, 500d, 1000d, 2000d, 4000d };

@@ -38,11 +38,7 @@ namespace Tests.BMP380
         public void EnablingAndNormalModeWriteTheRegistersAndShowCompensatedValues()
         {
             Assert.Same(view.Plugin, view.Host.Registered);
-            ((CheckBox)view.Find("ChkPressureEnable")).Checked = true;
-            ((CheckBox)view.Find("chkTemperatureEnable")).Checked = true;
-            var powerMode = (ComboBox)view.Find("cmbPowerMode");
-            powerMode.SelectedIndex = powerMode.FindStringExact("Normal");
-            PluginFixture.Pump(4000);
+            EnableAndNormalMode();
 
             // PWR_CTRL: press_en, temp_en and mode 11 (normal)
             Assert.Equal(0x33, Register(0x1B));
@@ -50,5 +46,78 @@ namespace Tests.BMP380
             Assert.InRange(view.Number("txtAbsoluteTemperature"), 24, 26);
             Assert.InRange(view.Number("txtAbsolutePressure"), 999, 1001);
         }
+
+        /// <summary>Pressure and temperature on and normal mode, as the user sets them.</summary>
+        private void EnableAndNormalMode()
+        {
+            ((CheckBox)view.Find("ChkPressureEnable")).Checked = true;
+            ((CheckBox)view.Find("chkTemperatureEnable")).Checked = true;
+            var powerMode = (ComboBox)view.Find("cmbPowerMode");
+            powerMode.SelectedIndex = powerMode.FindStringExact("Normal");
+            PluginFixture.Pump(4000);
+        }
+
+        [Fact]
+        public void RegisterAccessReadsAndWritesARegister()
+        {
+            ((ToolStripMenuItem)Field("registerAccesstoolStripMenuItem")).PerformClick();
+            var access = (RenviBex.RegisterAccessForm)Field("_objRegisterAccess");
+            access.numAdressRegAccess.Value = 0x00;
+            access.btnReadRegAcces.PerformClick();
+            PluginFixture.Pump(500);
+            Assert.Equal(0x50, access.numDataRegAccess.Value);
+
+            // IIR filter coefficient 3 in CONFIG (0x1F), read back from the board
+            access.numAdressRegAccess.Value = 0x1F;
+            access.numDataRegAccess.Value = 0x06;
+            access.btnWriteRegAcces.PerformClick();
+            PluginFixture.Pump(500);
+            Assert.Equal(0x06, Register(0x1F));
+            ((ToolStripMenuItem)Field("registerAccesstoolStripMenuItem")).PerformClick();
+        }
+
+        [Fact]
+        public void SavedSettingsLoadBackIntoTheRegisters()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                view.Plugin.SaveSensorSettings(file);
+                string[] lines = System.IO.File.ReadAllLines(file);
+                Assert.StartsWith("BMP38x", lines[0]);
+                Assert.Equal("0x00      0x50", lines[4]);
+                Assert.Equal(4 + 128 + 2, lines.Length);
+
+                // IIR filter (CONFIG 0x1F) changed in the file: loading writes it to the board
+                lines[4 + 0x1F] = "0x1F      0x04";
+                System.IO.File.WriteAllLines(file, lines);
+                view.Plugin.LoadSensorSettings(file);
+                Assert.Equal(0x04, Register(0x1F));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void SettingsOfAnotherSensorAreRefusedAndNothingIsWritten()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                System.IO.File.WriteAllLines(file, new[] { "BME280 Development Desktop-Memory Map Register values", "", "Address   Data", "", "0x00      0x11" });
+                byte before = Register(0x00);
+                // The plug-in answers with a message box (Mono draws its text, so only the box is seen)
+                Assert.NotNull(PluginFixture.Answer(() => view.Plugin.LoadSensorSettings(file)));
+                Assert.Equal(before, Register(0x00));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        private object Field(string name) => view.Plugin.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view.Plugin);
     }
 }

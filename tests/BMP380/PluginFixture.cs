@@ -51,6 +51,37 @@ namespace Tests.BMP380
             }
         }
 
+        /// <summary>Runs an action that shows a message box, closes the box and returns its text.</summary>
+        public static string Answer(Action action)
+        {
+            string text = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form.GetType().Name.Contains("MessageBox"))
+                    {
+                        text = string.Join(" ", Texts(form));
+                        form.Close();
+                        timer.Stop();
+                        return;
+                    }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return text;
+        }
+
+        private static System.Collections.Generic.IEnumerable<string> Texts(Control control)
+        {
+            foreach (Control child in control.Controls)
+                foreach (string text in Texts(child))
+                    yield return text;
+            if (!(control is Form) && !(control is Button) && control.Text.Length > 0)
+                yield return control.Text;
+        }
+
         private static string Rekey(string shipped)
         {
             Type cryptor = typeof(Utility).Assembly.GetType("VelviRex.Cryptor");
