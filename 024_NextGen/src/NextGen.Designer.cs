@@ -27,7 +27,6 @@ namespace NextGen
             this.boardCommunicationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sensorInterfaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.panelsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.realignViewsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.settingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.boardPowerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -57,7 +56,7 @@ namespace NextGen
             //
             // menuStripMain
             //
-            this.menuStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.fileToolStripMenuItem, this.interfaceSelectionToolStripMenuItem, this.viewToolStripMenuItem, this.panelsToolStripMenuItem, this.settingsToolStripMenuItem, this.helpToolStripMenuItem });
+            this.menuStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.fileToolStripMenuItem, this.interfaceSelectionToolStripMenuItem, this.viewToolStripMenuItem, this.settingsToolStripMenuItem, this.helpToolStripMenuItem });
             this.menuStripMain.Name = "menuStripMain";
             // fileToolStripMenuItem
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
@@ -87,12 +86,9 @@ namespace NextGen
             this.sensorInterfaceToolStripMenuItem.Name = "sensorInterfaceToolStripMenuItem";
             this.sensorInterfaceToolStripMenuItem.Text = "&Sensor Interface...";
             this.sensorInterfaceToolStripMenuItem.Click += new System.EventHandler(this.sensorInterfaceToolStripMenuItem_Click);
-            // viewToolStripMenuItem
-            // panelsToolStripMenuItem: the plug-ins merge their Panels menus into it (MergeAction.MatchOnly)
-            this.panelsToolStripMenuItem.Name = "panelsToolStripMenuItem";
-            this.panelsToolStripMenuItem.Text = "&Panels";
+            // viewToolStripMenuItem: the Panels menu, which the plug-ins' Panels menus merge into (MergeAction.MatchOnly)
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
-            this.viewToolStripMenuItem.Text = "&View";
+            this.viewToolStripMenuItem.Text = "&Panels";
             this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.realignViewsToolStripMenuItem });
             // realignViewsToolStripMenuItem
             this.realignViewsToolStripMenuItem.Name = "realignViewsToolStripMenuItem";
@@ -208,7 +204,6 @@ namespace NextGen
         private System.Windows.Forms.ToolStripMenuItem boardCommunicationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sensorInterfaceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem panelsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem realignViewsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem boardPowerToolStripMenuItem;
