@@ -22,6 +22,7 @@ namespace Tests.BMP380
         public readonly HostDouble Host = new HostDouble();
         public readonly IMVDLLPlugin Plugin;
         public readonly string ConfigFile;
+        private readonly string _shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
 
         protected PluginFixture(string shuttle, string sensorName, string configName, Func<IMVDLLPlugin> create)
         {
@@ -30,7 +31,7 @@ namespace Tests.BMP380
             new Protocol(Communication);
             CBoard.CommunicationType = (byte)ECommunicationChannel.USB;
             Assert.Equal(0, Communication.Initialisation(ECommunicationChannel.USB));
-            ConfigFile = Rekey(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", configName));
+            ConfigFile = Rekey(Path.Combine(Path.GetDirectoryName(typeof(Utility).Assembly.Location), "Config", configName));
             Host.Show();
             Plugin = create();
             Plugin.Host = Host;
@@ -100,6 +101,7 @@ namespace Tests.BMP380
             Host.Dispose();
             Communication.Dispose();
             File.Delete(ConfigFile);
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", _shuttle);
         }
     }
 
