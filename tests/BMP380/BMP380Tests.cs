@@ -58,6 +58,21 @@ namespace Tests.BMP380
         }
 
         [Fact]
+        public void StreamingPlotsPressureAndTemperature()
+        {
+            EnableAndNormalMode();
+            // The host starts and stops streaming from its menu, on the window's thread
+            var form = (Form)view.Plugin;
+            form.Invoke(new Action(() => view.Plugin.HandleStreamingData(true, true)));
+            PluginFixture.Pump(3000);
+            int[] points = new[] { "objPressurePlotter", "objTemperaturePlotter" }.Select(plotter => ((RenviBex.BAPEPlotter)view.Find(plotter)).plot1.Channels[0].Count).ToArray();
+            form.Invoke(new Action(() => view.Plugin.HandleStreamingData(false)));
+
+            Assert.All(points, count => Assert.True(count > 5, count.ToString()));
+            Assert.InRange(view.Number("txtAbsolutePressure"), 999, 1001);
+        }
+
+        [Fact]
         public void RegisterAccessReadsAndWritesARegister()
         {
             ((ToolStripMenuItem)Field("registerAccesstoolStripMenuItem")).PerformClick();
