@@ -22,6 +22,7 @@ namespace Tests.BMP380
         public readonly HostDouble Host = new HostDouble();
         public readonly IMVDLLPlugin Plugin;
         public readonly string ConfigFile;
+        private readonly string _shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
 
         protected PluginFixture(string shuttle, string sensorName, string configName, Func<IMVDLLPlugin> create)
         {
@@ -30,7 +31,7 @@ namespace Tests.BMP380
             new Protocol(Communication);
             CBoard.CommunicationType = (byte)ECommunicationChannel.USB;
             Assert.Equal(0, Communication.Initialisation(ECommunicationChannel.USB));
-            ConfigFile = Rekey(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", configName));
+            ConfigFile = Rekey(Path.Combine(Path.GetDirectoryName(typeof(Utility).Assembly.Location), "Config", configName));
             Host.Show();
             Plugin = create();
             Plugin.Host = Host;
@@ -51,6 +52,37 @@ namespace Tests.BMP380
             }
         }
 
+        /// <summary>Runs an action that shows a message box, closes the box and returns its text.</summary>
+        public static string Answer(Action action)
+        {
+            string text = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form.GetType().Name.Contains("MessageBox"))
+                    {
+                        text = string.Join(" ", Texts(form));
+                        form.Close();
+                        timer.Stop();
+                        return;
+                    }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return text;
+        }
+
+        private static System.Collections.Generic.IEnumerable<string> Texts(Control control)
+        {
+            foreach (Control child in control.Controls)
+                foreach (string text in Texts(child))
+                    yield return text;
+            if (!(control is Form) && !(control is Button) && control.Text.Length > 0)
+                yield return control.Text;
+        }
+
         private static string Rekey(string shipped)
         {
             Type cryptor = typeof(Utility).Assembly.GetType("VelviRex.Cryptor");
@@ -69,6 +101,7 @@ namespace Tests.BMP380
             Host.Dispose();
             Communication.Dispose();
             File.Delete(ConfigFile);
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", _shuttle);
         }
     }
 
