@@ -333,6 +333,8 @@ namespace BMA55x
             _xmlFileName = xmlFileName;
             GetChipIdInfo();
             InitUserInterface();
+            // Mono raises Load again when MdiParent changes inside Load; set before Show.
+            MdiParent = _nextGenHost as Form;
             Show();
         }
 
@@ -440,11 +442,11 @@ namespace BMA55x
                 if (InterruptStreamingEnabled)
                 {
                     // Only the start call is addressed to the current board slot.
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.StreamingFeatureInterrupt, ESamples.Samples_None, (CommandHeaderType)(byte)CBoard.TargetSlot);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, (CommandHeaderType)(byte)CBoard.TargetSlot);
                 }
                 else
                 {
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.StreamingFeatureAccelerometer, ESamples.Samples_None, (CommandHeaderType)(byte)CBoard.TargetSlot);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop, (CommandHeaderType)(byte)CBoard.TargetSlot);
                 }
                 // After the 100 ms wait the decoder buffer is emptied, so samples from before this
                 // start never reach the plotter.
@@ -468,12 +470,12 @@ namespace BMA55x
             {
                 if (InterruptStreamingEnabled)
                 {
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.StreamingFeatureInterrupt, ESamples.Samples_None);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop);
                     ResetInterruptStreamingConditions();
                 }
                 else
                 {
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.StreamingFeatureAccelerometer, ESamples.Samples_None);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop);
 
                     _dataParser.StreamingDataList.Clear();
                 }
@@ -631,10 +633,10 @@ namespace BMA55x
             // it is set, off otherwise.
             if (configuredBmiData.SPIConfigList[0].ChipSelect[0].MultiIOPinstate)
             {
-                _objSensor.ObjBmiAsic.AnalogSwitchState = EONOFF._ON;
+                _objSensor.ObjBmiAsic.AnalogSwitchState = EONOFF.ON;
                 return;
             }
-            _objSensor.ObjBmiAsic.AnalogSwitchState = EONOFF._OFF;
+            _objSensor.ObjBmiAsic.AnalogSwitchState = EONOFF.OFF;
         }
 
         /// <summary>
@@ -672,7 +674,7 @@ namespace BMA55x
                 _i2cEnabled = true;
                 string selectedI2CSpeed = commSettings.I2CSettings.SelectedI2CSpeed;
                 sensorCommunicationSetup = new I2CCommunicationSetup(asicConfiguredDataList, selectedI2CSpeed);
-                objSensorInterface = ESensorInterface._I2C;
+                objSensorInterface = ESensorInterface.I2C;
             }
             else
             {
@@ -681,10 +683,10 @@ namespace BMA55x
                 string selectedSPIMode = commSettings.SPISettings.SelectedSPIMode;
                 string selectedSPILength = commSettings.SPISettings.SelectedSPILength;
                 sensorCommunicationSetup = new SPICommunicationSetup(asicConfiguredDataList, selectedSPICSpeed, selectedSPILength, selectedSPIMode);
-                objSensorInterface = ESensorInterface._SPI;
+                objSensorInterface = ESensorInterface.SPI;
             }
             _objSensor.ObjSensorInterface = objSensorInterface;
-            sensorCommunicationSetup.Initialise(BMA550_transducer: false, BMA530_transducer: false);
+            sensorCommunicationSetup.Initialise(bma552: false, bma5xy: false);
         }
 
         private void PlotterReset()
@@ -739,7 +741,7 @@ namespace BMA55x
             {
                 // BMA552 on SPI keeps the reset buttons greyed even when enabled. The I2C path in
                 // SensorInterface colours them as active.
-                if (SensorName == "BMA552" && _objSensor.ObjBmiAsic.SensorInterface == ESensorInterface._SPI)
+                if (SensorName == "BMA552" && _objSensor.ObjBmiAsic.SensorInterface == ESensorInterface.SPI)
                 {
                     btnResetSensor.BackColor = SystemColors.ControlDark;
                     btnResetSensor.ForeColor = Color.White;

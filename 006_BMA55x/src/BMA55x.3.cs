@@ -64,9 +64,9 @@ namespace BMA55x
             Thread.CurrentThread.Join(100);
             _objSensor.ObjBmiAsic.ReadBytes(0x0c, 0x1, 0, 1);
             Thread.CurrentThread.Join(100);
-            _objSensor.ObjBmiAsic.WriteByte(0x0c, 0x08, EWriteRespone.WithResponse);//Accel off
+            _objSensor.ObjBmiAsic.WriteByte(0x0c, 0x08, EWriteRespone.WriteRead);//Accel off
             Thread.CurrentThread.Join(100);
-            _objSensor.ObjBmiAsic.WriteByte(0x7d, 0x01, EWriteRespone.WithResponse); //enable upload MMP,RAM Config
+            _objSensor.ObjBmiAsic.WriteByte(0x7d, 0x01, EWriteRespone.WriteRead); //enable upload MMP,RAM Config
             Thread.CurrentThread.Join(100);
             _objSensor.ObjBmiAsic.ReadBytes(0x0d, 0x01, 0, 1);//Chip ID 
             Thread.CurrentThread.Join(200);
@@ -94,9 +94,9 @@ namespace BMA55x
                 Thread.CurrentThread.Join(100);
                 _objSensor.ObjBmiAsic.ReadBytes(0x0c, 0x1, 0, 1);
                 Thread.CurrentThread.Join(100);
-                _objSensor.ObjBmiAsic.WriteByte(0x0c, 0x08, EWriteRespone.WithResponse);//Accel off.
+                _objSensor.ObjBmiAsic.WriteByte(0x0c, 0x08, EWriteRespone.WriteRead);//Accel off.
                 Thread.CurrentThread.Join(100);
-                _objSensor.ObjBmiAsic.WriteByte(0x7d, 0x01, EWriteRespone.WithResponse); //enable upload MMP,RAM Config
+                _objSensor.ObjBmiAsic.WriteByte(0x7d, 0x01, EWriteRespone.WriteRead); //enable upload MMP,RAM Config
                 Thread.CurrentThread.Join(100);
                 _objSensor.ObjBmiAsic.ReadBytes(0x0d, 0x01, 0, 1);//Chip ID 
                 Thread.CurrentThread.Join(200);
@@ -192,7 +192,7 @@ namespace BMA55x
                 // below still run.
                 if (actualValue != 0x77 || !InterruptStreamingEnabled)
                 {
-                    _objSensor.ObjBmiAsic.WriteByte(actualValue, (byte)value, EWriteRespone.WithResponse);
+                    _objSensor.ObjBmiAsic.WriteByte(actualValue, (byte)value, EWriteRespone.WriteRead);
                 }
 
                 // ReadType is switched before the register map is read, so the replies count as
@@ -213,7 +213,7 @@ namespace BMA55x
                     ReadType = ReadRequestType.GeneralSettings;
                     _objSensor.ObjBmiAsic.ReadBytes(0x00, 0x04, 0, 1); // dummy read
                     Thread.CurrentThread.Join(100);
-                    _objSensor.ObjBmiAsic.WriteByte(0x7d, 0x01, EWriteRespone.WithResponse); //enable upload MMP,RAM Config
+                    _objSensor.ObjBmiAsic.WriteByte(0x7d, 0x01, EWriteRespone.WriteRead); //enable upload MMP,RAM Config
                     Thread.CurrentThread.Join(500);
                     _objSensor.ObjBmiAsic.ReadBytes(0x00, 0x02, 0, 1);//Chip ID and Rev ID
                     Thread.CurrentThread.Join(100);
@@ -258,13 +258,13 @@ namespace BMA55x
         {
             byte[] data = new byte[1];
             //latched_int Disable 
-            _objSensor.ObjBmiAsic.WriteByte(0x23, 0x00, EWriteRespone.WithoutResponse);
+            _objSensor.ObjBmiAsic.WriteByte(0x23, 0x00, EWriteRespone.WriteOnly);
 
             // The shadow copy is changed first and the whole register byte is written from it, so
             // the other bits of 0x22 keep their shadow values.
             SensorObject.ObjBmiAsic._bma55xShadowMMP.int_latch_en = true;
             data[0] = SensorObject.ObjBmiAsic._bma55xShadowMMP[0x22];
-            SensorObject.ObjBmiAsic.WriteByte(0x22, data[0], EWriteRespone.WithoutResponse);
+            SensorObject.ObjBmiAsic.WriteByte(0x22, data[0], EWriteRespone.WriteOnly);
         }
         private void StartStreaming()
         {
@@ -274,7 +274,7 @@ namespace BMA55x
 
                 AccelInterruptStreamingCommand();
 
-                Protocol.Set.StartStopStreaming(EStreamingFeature.StreamingEnable, ESamples.Infinite, CommandHeaderType.SensorLessThanRegularCommand);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
                 ObtainSamplingTime();
             }
             else
@@ -285,7 +285,7 @@ namespace BMA55x
                 AccelPollingStreamingCommand();
                 SendGeneralStreamingCommands();
                 AccelPollingStreamingCommand(true);
-                Protocol.Set.StartStopStreaming(EStreamingFeature.DataStreaming, ESamples.Infinite, CommandHeaderType.SensorLessThanRegularCommand);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
 
                 SetPlotXRangeAndResetSamples();
             }
@@ -328,9 +328,9 @@ namespace BMA55x
 
 
             chunkdetails.SensorID = (byte)StreamingSensor.Accelerometer;
-            chunkdetails.AnalogSwitchState = EONOFF.On;
+            chunkdetails.AnalogSwitchState = EONOFF.ON;
             chunkdetails.IsPrePostOperationRequired = false;
-            chunkdetails.TypeOfRead = ReadingChunkMode.MultiBlockRead;
+            chunkdetails.TypeOfRead = ReadingChunkMode.READNCHUNKS;
             chunkdetails.ListOfBlockOfRegisters.Add(accelData);
             chunkdetails.ListOfBlockOfRegisters.Add(tempData);
             chunkdetails.ClearOnWriteRegisters.Add(ClearOnWriteData);
@@ -355,7 +355,7 @@ namespace BMA55x
             }
             else
             {
-                Protocol.Set.PollingChunkStreamingSettings(chunkdetails, samplingTimeValue, (CommandHeaderType)(byte)CBoard.TargetSlot, 1, RegisterType.DataRegister, ClearOnWrite.ValueD, false, true);
+                Protocol.Set.PollingChunkStreamingSettings(chunkdetails, samplingTimeValue, (CommandHeaderType)(byte)CBoard.TargetSlot, 1, RegisterType.Eightbit, ClearOnWrite.no, false, true);
             }
         }
 
@@ -379,13 +379,13 @@ namespace BMA55x
         {
             byte[] data = new byte[1];
             //latched_int Disable 
-            _objSensor.ObjBmiAsic.WriteByte(0x23, 0x04, EWriteRespone.WithoutResponse);
+            _objSensor.ObjBmiAsic.WriteByte(0x23, 0x04, EWriteRespone.WriteOnly);
 
             // This is the counterpart of the reset routine: latching is turned off in the shadow
             // before the full register byte is written.
             SensorObject.ObjBmiAsic._bma55xShadowMMP.int_latch_en = false;
             data[0] = SensorObject.ObjBmiAsic._bma55xShadowMMP[0x22];
-            SensorObject.ObjBmiAsic.WriteByte(0x22, data[0], EWriteRespone.WithoutResponse);
+            SensorObject.ObjBmiAsic.WriteByte(0x22, data[0], EWriteRespone.WriteOnly);
 
         }
         public void ObtainSamplingTime()
@@ -429,10 +429,10 @@ namespace BMA55x
         {
             SSynchronousChunkDataStreamingSetting synchronousChunkDefinition = new SSynchronousChunkDataStreamingSetting();
 
-            synchronousChunkDefinition.ChunkMode = ReadingChunkMode.MultiBlockRead;
+            synchronousChunkDefinition.ChunkMode = ReadingChunkMode.READNCHUNKS;
             synchronousChunkDefinition.SensorID = (byte)StreamingSensor.Accelerometer;
-            synchronousChunkDefinition.SensorInterface = ESensorInterfaceCS.SPI;
-            synchronousChunkDefinition.TimeStamp = TimeStampRequirement.Disable;
+            synchronousChunkDefinition.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
+            synchronousChunkDefinition.TimeStamp = TimeStampRequirement.GETNOSTAMP;
             synchronousChunkDefinition.StreamDetails = new List<ChunkDataSettingdetails>();
             synchronousChunkDefinition.ClearOnWriteRegisters = new List<ChunkDataSettingdetails>();
 
@@ -446,7 +446,7 @@ namespace BMA55x
 
             if (_objSensor.ObjBmiAsic.SensorInterface == ESensorInterface.I2C)
             {
-                synchronousChunkDefinition.SensorInterface = ESensorInterfaceCS.SPI;
+                synchronousChunkDefinition.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 StreamingDatailsAccel.NoofDataRegisters = 0x06;
                 StreamingDatailsTemp.NoofDataRegisters = 0x02;
                 clearOnWriteData.NoofDataRegisters = 0x01;
@@ -468,7 +468,7 @@ namespace BMA55x
 
 
             // The board reads a chunk when the MEMS_INT0 line signals that data is ready.
-            synchronousChunkDefinition.DataReadyLine = MultiIO.MEMS_INT0;
+            synchronousChunkDefinition.DataReadyLine = MultiIO.MultiIO_0;
             synchronousChunkDefinition.NumberofChunkstoRead = 0x02;
 
             // The timeout is 61680 ms.
@@ -476,7 +476,7 @@ namespace BMA55x
             synchronousChunkDefinition.NoofInterrupts = 0x00;
             synchronousChunkDefinition.DelayToObtainSensorData = 0x00;
 
-            Protocol.Set.SynchronousChunkDataStreamingSettings(synchronousChunkDefinition, (CommandHeaderType)(byte)CBoard.TargetSlot, RegisterType.DataRegister, ClearOnWrite.ValueD, false, true);
+            Protocol.Set.SynchronousChunkDataStreamingSettings(synchronousChunkDefinition, (CommandHeaderType)(byte)CBoard.TargetSlot, RegisterType.Eightbit, ClearOnWrite.no, false, true);
         }
 
         private void Bgw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)

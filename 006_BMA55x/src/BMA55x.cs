@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using PrilaVo;
 using PRILAVO;
-using BSTGUIUtilities;
 using RenviBex;
 using DralaDor;
 using GarmeZo;
@@ -619,11 +618,11 @@ namespace BMA55x
             // The order matters here: write the reset command, wait 2 s, read back, then write
             // 0x7D and wait before the RAM patch is downloaded. The register map is read last so
             // the UI reflects the state after the reset.
-            _objSensor.ObjBmiAsic.WriteByte(0x7E, 0xB6, EWriteRespone.Read);
+            _objSensor.ObjBmiAsic.WriteByte(0x7E, 0xB6, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(2000);
             _objSensor.ObjBmiAsic.ReadBytes(0x00, 0x04, 0, 1);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objSensor.ObjBmiAsic.WriteByte(0x7D, 0x01, EWriteRespone.Read);
+            _objSensor.ObjBmiAsic.WriteByte(0x7D, 0x01, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(500);
             _objSensor.ObjBmiAsic.ReadBytes(0x00, 0x02, 0, 1);
             System.Threading.Thread.CurrentThread.Join(100);
@@ -654,9 +653,9 @@ namespace BMA55x
             System.Threading.Thread.CurrentThread.Join(100);
             _objSensor.ObjBmiAsic.ReadBytes(0x0C, 0x01, 0, 1);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objSensor.ObjBmiAsic.WriteByte(0x0C, 0x08, EWriteRespone.Read);
+            _objSensor.ObjBmiAsic.WriteByte(0x0C, 0x08, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objSensor.ObjBmiAsic.WriteByte(0x7D, 0x01, EWriteRespone.Read);
+            _objSensor.ObjBmiAsic.WriteByte(0x7D, 0x01, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
             _objSensor.ObjBmiAsic.ReadBytes(0x0D, 0x01, 0, 1);
             System.Threading.Thread.CurrentThread.Join(200);
@@ -794,7 +793,7 @@ namespace BMA55x
             ReadType = ReadRequestType.GeneralSettings;
             // interruptState[0] throws if nothing was collected. This relies on the box only ever
             // being unchecked after it was checked.
-            _objSensor.ObjBmiAsic.WriteByte(0x23, interruptState[0], EWriteRespone.Read);
+            _objSensor.ObjBmiAsic.WriteByte(0x23, interruptState[0], EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
             interruptState.Clear();
 
@@ -808,9 +807,9 @@ namespace BMA55x
                 lblVadMessage.Visible = false;
                 // Mode switching writes 0x77 first and then 0x79. The 100 ms waits keep the writes
                 // apart before the status registers are read back.
-                _objSensor.ObjBmiAsic.WriteByte(0x77, 0xD0, EWriteRespone.Read);
+                _objSensor.ObjBmiAsic.WriteByte(0x77, 0xD0, EWriteRespone.WriteRead);
                 System.Threading.Thread.CurrentThread.Join(100);
-                _objSensor.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.Read);
+                _objSensor.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.WriteRead);
                 System.Threading.Thread.CurrentThread.Join(100);
                 // In disable mode, the axis checkboxes can be edited only while the accelerometer
                 // is off.
@@ -848,9 +847,9 @@ namespace BMA55x
                 {
                     lblVadMessage.Visible = false;
                 }
-                _objSensor.ObjBmiAsic.WriteByte(0x77, 0xAF, EWriteRespone.Read);
+                _objSensor.ObjBmiAsic.WriteByte(0x77, 0xAF, EWriteRespone.WriteRead);
                 System.Threading.Thread.CurrentThread.Join(100);
-                _objSensor.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.Read);
+                _objSensor.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.WriteRead);
                 System.Threading.Thread.CurrentThread.Join(100);
                 // In VAD mode the axis checkboxes are always locked.
                 // DisableControlsInMeasurementMode keeps the same rule when it re-enables

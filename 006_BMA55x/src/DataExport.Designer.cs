@@ -5,7 +5,6 @@ namespace BMA55x
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
-    using DRALADOR;
     using RenviBex;
     using Syncfusion.Windows.Forms.Tools;
 

@@ -2,8 +2,6 @@ using BMA55x;
 using PrilaVo;
 using LorveZo;
 using GarmeZo;
-using GarmeZo.Protocol;
-using DRALADOR;
 using RenviBex;
 using VelviRex;
 using System;
@@ -12,7 +10,6 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using System.Linq;
-using GarmeZo.Protocol.Memory;
 
 namespace BMA55x
 {
@@ -31,6 +28,8 @@ namespace BMA55x
         string format = "{0,4:F4},";
 
         #region Private variables
+        /// <summary>The FIFO data register, the start of the chunk the FIFO streaming reads.</summary>
+        private const byte FIFO_DATA = 0x16;
         private int _gridColumnLength;
         private BMA55x _objbma55X;
         private byte _filewritemode;
@@ -343,7 +342,7 @@ namespace BMA55x
             _objbma55X.SensorObject.ObjBmiAsic._bma55xShadowMMP.fifowmint = false;
             _objbma55X.SensorObject.ObjBmiAsic._bma55xShadowMMP.fifofullint = false;
             byte data = _objbma55X.SensorObject.ObjBmiAsic._bma55xShadowMMP[0x23];
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x23, data, EWriteRespone.WriteNoResponse);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x23, data, EWriteRespone.WriteOnly);
             // Join on the current thread with a timeout acts as a 500 ms delay.
             System.Threading.Thread.CurrentThread.Join(500);
         }
@@ -550,7 +549,7 @@ namespace BMA55x
         private void BtnFIFOFlush_Click(object sender, EventArgs e)
         {
             _objbma55X.ReadType = BMA55x.ReadRequestType.FifoView;
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7E, 0xB0, EWriteRespone.WriteNoResponse);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7E, 0xB0, EWriteRespone.WriteOnly);
         }
 
         /// <summary>
@@ -625,20 +624,20 @@ namespace BMA55x
             GarmeZo.FIFOSettingStructure FIFOSettings = new FIFOSettingStructure();
             FIFOSettings.AnalogSwitchState = _objbma55X.SensorObject.ObjBmiAsic.AnalogSwitchState;
             FIFOSettings.DeviceAddress = PrilaVo.CAALZ44W.DeviceAddress;
-            FIFOSettings.FIFORegisterAddress = (byte)GarmeZo.Protocol.Memory.BMA55xRegisters.DeviceRegister.FIFO_DATA;
+            FIFOSettings.FIFORegisterAddress = FIFO_DATA;
             FIFOSettings.NoofFIFOBytesToRead = bytestoread;
             FIFOSettings.NoofResponsepackets = 0;
             // Read together with SamplingTimeUnits: 100 here means 100 microseconds.
             FIFOSettings.SamplingTime = 100;
-            FIFOSettings.SamplingTimeUnits = ESamplingTimeUnit.uSec;
+            FIFOSettings.SamplingTimeUnits = ESamplingTimeUnit.MicroSecond;
 
-            if (_objbma55X.SensorObject.ObjBmiAsic.SensorInterface == ESensorInterface.SPIInterface)
+            if (_objbma55X.SensorObject.ObjBmiAsic.SensorInterface == ESensorInterface.SPI)
             {
-                FIFOSettings.SensorInterface = ESensorAndChipSelect.Interface4;
+                FIFOSettings.SensorInterface = ESensorAndChipSelect.ChipSelectSensor;
             }
             else
             {
-                FIFOSettings.SensorInterface = _objbma55X.SensorObject.ObjBmiAsic.ChipSelect;
+                FIFOSettings.SensorInterface = (ESensorAndChipSelect)_objbma55X.SensorObject.ObjBmiAsic.ChipSelect;
             }
 
             FIFOSettings.NoofInterruptLines = 0;
@@ -647,7 +646,7 @@ namespace BMA55x
             FIFOSettings.BytesPerFrame = framesize;
 
             GarmeZo.Protocol.Set.FIFOSettings(FIFOSettings);
-            GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.FIFOStreaming, GarmeZo.ESamples.Continuous);
+            GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.FIFOStreaming, GarmeZo.ESamples.Infinite);
         }
 
         /// <summary>
@@ -724,7 +723,7 @@ namespace BMA55x
 
                 // This condition must stay identical to the one in the stop branch, or the menu
                 // item is left disabled.
-                if ((_objbma55X.SensorName == "BMA550" && CBoard.BoardType == CBoard.EBoardtype.ApplicationBoard30) || (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoard31Shuttle || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoard31))
+                if ((_objbma55X.SensorName == "BMA550" && CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3) || (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoard31Shuttle || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31))
                 {
                     _objbma55X.TDMDataViewToolStripMenuItem.Enabled = false;
                 }
@@ -772,7 +771,7 @@ namespace BMA55x
                 _objbma55X.Host.DisableSensorInterfaceMenuItem(true);
                 _objbma55X.InterruptViewControlsEnable(true);
 
-                if ((_objbma55X.SensorName == "BMA550" && CBoard.BoardType == CBoard.EBoardtype.ApplicationBoard30) || (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoard31Shuttle || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoard31))
+                if ((_objbma55X.SensorName == "BMA550" && CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV3) || (CBoard.BoardType == CBoard.EBoardtype.ApplicationBoard31Shuttle || CBoard.BoardType == CBoard.EBoardtype.ApplicationBoardV31))
                 {
                     _objbma55X.TDMDataViewToolStripMenuItem.Enabled = true;
                 }
@@ -789,15 +788,15 @@ namespace BMA55x
         {
             SSynchronousChunkDataStreamingSetting objFIFODataStreamingSetting = new SSynchronousChunkDataStreamingSetting(0xF0F0);
             objFIFODataStreamingSetting.SensorID = 1;
-            objFIFODataStreamingSetting.TimeStamp = TimeStampRequirement.TimestampNotRequired;
+            objFIFODataStreamingSetting.TimeStamp = TimeStampRequirement.GETNOSTAMP;
             ChunkDataSettingdetails objChunkDataSettingdetails = new ChunkDataSettingdetails();
             objChunkDataSettingdetails.DataRegisterStartAddress = 0x16;
             objChunkDataSettingdetails.NoofDataRegisters = 700;
             ChunkDataSettingdetails objCODdetails = new ChunkDataSettingdetails();
             objCODdetails.DataRegisterStartAddress = 0x0C;
-            if (_objbma55X.SensorObject.ObjBmiAsic.SensorInterface == ESensorInterface.SPIInterface)
+            if (_objbma55X.SensorObject.ObjBmiAsic.SensorInterface == ESensorInterface.SPI)
             {
-                objFIFODataStreamingSetting.SensorInterface = ESensorInterfaceCS.SPI;
+                objFIFODataStreamingSetting.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 objCODdetails.NoofDataRegisters = 1;
             }
             else
@@ -806,16 +805,16 @@ namespace BMA55x
                 objFIFODataStreamingSetting.DeviceAddress = PrilaVo.CAALZ44W.DeviceAddress;
                 objCODdetails.NoofDataRegisters = 1;
             }
-            objFIFODataStreamingSetting.DataReadyLine = MultiIO.Enable;
-            objFIFODataStreamingSetting.ChunkMode = ReadingChunkMode.InterruptRequired;
+            objFIFODataStreamingSetting.DataReadyLine = MultiIO.MultiIO_0;
+            objFIFODataStreamingSetting.ChunkMode = ReadingChunkMode.READINTERRUPTREGANDTWOCHUNKSLITTLEENDIAN;
             objFIFODataStreamingSetting.NumberofChunkstoRead = 1;
             objFIFODataStreamingSetting.StreamDetails = new List<ChunkDataSettingdetails>();
             objFIFODataStreamingSetting.StreamDetails.Add(objChunkDataSettingdetails);
             objFIFODataStreamingSetting.ClearOnWriteRegisters = new List<ChunkDataSettingdetails>();
             objFIFODataStreamingSetting.ClearOnWriteRegisters.Add(objCODdetails);
             objFIFODataStreamingSetting.FrameLength = 0xFA;
-            GarmeZo.Protocol.Set.SynchronousChunkDataStreamingSettings(objFIFODataStreamingSetting, (CommandHeaderType)(byte)LorveZo.CBoard.TargetSlot, RegisterType.AccessedThroughI2C, ClearOnWrite.Setting1, false, true);
-            GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.FIFOStreaming, GarmeZo.ESamples.Continuous);
+            GarmeZo.Protocol.Set.SynchronousChunkDataStreamingSettings(objFIFODataStreamingSetting, (CommandHeaderType)(byte)LorveZo.CBoard.TargetSlot, RegisterType.Eightbit, ClearOnWrite.yes, false, true);
+            GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.FIFOStreaming, GarmeZo.ESamples.Infinite);
         }
 
         /// <summary>
@@ -829,11 +828,11 @@ namespace BMA55x
 
             #region fifo initialization
             System.Threading.Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x1F, 0xbc, EWriteRespone.WriteNoResponse);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x1F, 0xbc, EWriteRespone.WriteOnly);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x20, 2, EWriteRespone.WriteNoResponse);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x20, 2, EWriteRespone.WriteOnly);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x22, 0, EWriteRespone.WriteNoResponse);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x22, 0, EWriteRespone.WriteOnly);
             System.Threading.Thread.CurrentThread.Join(100);
 
             byte byte_len = 1;
@@ -857,7 +856,7 @@ namespace BMA55x
                 // The shadow flag is changed first so that the byte taken from the shadow map at
                 // 0x23 carries the change when written.
                 byte data = _objbma55X.SensorObject.ObjBmiAsic._bma55xShadowMMP[0x23];
-                _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x23, data, EWriteRespone.WriteNoResponse);
+                _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x23, data, EWriteRespone.WriteOnly);
             }
         }
 
@@ -867,7 +866,7 @@ namespace BMA55x
         private void ResetFIFOStreamingConditions()
         {
             _objbma55X.SensorObject.ObjBmiAsic._bma55xMMP.fifowmint = false;
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x22, 0x01, EWriteRespone.WriteNoResponse);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x22, 0x01, EWriteRespone.WriteOnly);
             System.Threading.Thread.CurrentThread.Join(100);
 
             // Restores the data-ready interrupt only if FIFOStreamingInitialization switched it

@@ -187,8 +187,8 @@ namespace BMA55x
             byte baseAddress = Convert.ToByte((index & 0xF00) >> 8);
             //For bits 7:0
             byte baseNextAddressLSB = Convert.ToByte(index & 0xFF);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(DMADataBaseNextAddressLSB, baseNextAddressLSB, EWriteRespone.NoRespone);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(DMADataBaseAddress, baseAddress, EWriteRespone.NoRespone);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(DMADataBaseNextAddressLSB, baseNextAddressLSB, EWriteRespone.WriteOnly);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(DMADataBaseAddress, baseAddress, EWriteRespone.WriteOnly);
             _objbma55X.SensorObject.ObjBmiAsic.WriteBytes(DMADataRegisterAddress, singleBlock, 1, 0);
         }
         #endregion
@@ -211,12 +211,12 @@ namespace BMA55x
                     Thread.CurrentThread.Join(1000);
                     _objbma55X.SensorObject.ObjBmiAsic.ReadBytes(0x00, 4, 0, 1);
                     Thread.CurrentThread.Join(100);
-                    _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7D, 0x01, EWriteRespone.ReadBack); // Configure Page 1
+                    _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7D, 0x01, EWriteRespone.WriteRead); // Configure Page 1
                     Thread.CurrentThread.Join(100);
                     _objbma55X.SensorObject.ObjBmiAsic.ReadImage(0x00);
                     Thread.CurrentThread.Join(1000);
                 }
-                _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x6C, 0x00, EWriteRespone.ReadBack);
+                _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x6C, 0x00, EWriteRespone.WriteRead);
 
                 Thread.CurrentThread.Join(100);
                 #region Binary file load selection
@@ -236,7 +236,7 @@ namespace BMA55x
                 #endregion
                 EnableButton(btnFlashFirmware);
 
-                _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x6C, 0x01, EWriteRespone.ReadBack);
+                _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x6C, 0x01, EWriteRespone.WriteRead);
 
                 Thread.CurrentThread.Join(100);
                 _objbma55X.SensorObject.ObjBmiAsic.ReadBytes(0x75, 4, 0, 1); //Reading CRC32

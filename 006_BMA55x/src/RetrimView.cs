@@ -206,39 +206,39 @@ namespace BMA55x
             byte zmsbdata = Convert.ToByte((Convert.ToInt16(zdigital) >> 8) & 0xFF);
 
             byte hwinterrupt_map = _objbma55X.SensorObject.ObjBmiAsic._bma55xShadowMMP[0x23]; // read interrupt_map register backup
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x23, 0x80, EWriteRespone.Ok);    // int1_feature
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x23, 0x80, EWriteRespone.WriteRead);    // int1_feature
             // Each Join(100) blocks the UI thread for 100 ms. The whole sequence runs on the UI
             // thread: about 1.4 s before the first poll, plus up to 2 s per poll loop, so the form
             // does not respond until it finishes.
             Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7E, 0xAB, EWriteRespone.Ok);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7E, 0xAB, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7E, 0x05, EWriteRespone.Ok);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7E, 0x05, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7E, 0xC4, EWriteRespone.Ok);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7E, 0xC4, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
 
             _objbma55X.SensorObject.ObjBmiAsic.ReadBytes(0x0D, 0x01, 0x00, 0x01);
             Thread.CurrentThread.Join(100);
 
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x2C, xlsbdata, EWriteRespone.Ok); // write x lsb data to offset_0
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x2C, xlsbdata, EWriteRespone.WriteRead); // write x lsb data to offset_0
             Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x2D, xmsbdata, EWriteRespone.Ok); // write x msb data to offset_1
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x2D, xmsbdata, EWriteRespone.WriteRead); // write x msb data to offset_1
             Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x2E, zlsbdata, EWriteRespone.Ok); // write z lsb data to offset_2
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x2E, zlsbdata, EWriteRespone.WriteRead); // write z lsb data to offset_2
             Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x2F, zmsbdata, EWriteRespone.Ok); // write z msb data to offset_3
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x2F, zmsbdata, EWriteRespone.WriteRead); // write z msb data to offset_3
             Thread.CurrentThread.Join(100);
 
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7E, 0xCE, EWriteRespone.Ok);     // trim_ctrl
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x7E, 0xCE, EWriteRespone.WriteRead);     // trim_ctrl
             Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x77, 0x00, EWriteRespone.Ok);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x77, 0x00, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.Ok);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x77, 0xBD, EWriteRespone.Ok);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x77, 0xBD, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.Ok);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
 
 
@@ -256,7 +256,7 @@ namespace BMA55x
                     if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP[0x78] == 0x0C)
                     {
                         // Clears the latched status before the second phase polls the same flag.
-                        _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.Ok);     // clear  interrupt status
+                        _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.WriteRead);     // clear  interrupt status
                         lblresult.Text = "Retrim reference data receive success";
                         break;
                     }
@@ -270,10 +270,10 @@ namespace BMA55x
                 i = 0;
                 // retrim_command is 0xBC from the "Without NVM write" button or 0xBE from the
                 // "With NVM write" button.
-                _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x77, retrim_command, EWriteRespone.Ok);
+                _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x77, retrim_command, EWriteRespone.WriteRead);
                 Thread.CurrentThread.Join(100);
 
-                _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.Ok);
+                _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.WriteRead);
                 Thread.CurrentThread.Join(100);
 
                 // Every recognised result code clears the status, sets the message and stops.
@@ -291,50 +291,50 @@ namespace BMA55x
 
                         if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP[0x78] == 0x0D) // Retrim Done
                         {
-                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.Ok);
+                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.WriteRead);
                             lblresult.Text = "Retrim done successfully";
                             break;
                         }
                         else if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP[0x78] == 0x0B) //Noise Level Too High
                         {
-                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.Ok);
+                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.WriteRead);
                             lblresult.Text = "Retrim failured.Noise level too high error is occured.";
                             break;
                         }
                         else if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP[0x78] == 0x0A) // Retrim MAX Attempt Reached
                         {
-                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.Ok);
+                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.WriteRead);
                             lblresult.Text = "Retrim failured.Retrim procedure Maximum attempts reached";
                             break;
                         }
                         else if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP[0x78] == 0x0E) // Retrim Offset too High
                         {
-                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.Ok);
+                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.WriteRead);
                             lblresult.Text = "Retrim failured.Offset for the correction is too high >2000mg";
                             break;
                         }
                         else if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP[0x78] == 0x10) // NVM upload Failed
                         {
-                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.Ok);
+                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.WriteRead);
                             lblresult.Text = "Retrim failured.Nvm upload failed";
                             break;
                         }
                         else if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP[0x78] == 0x08) // Retrim algo abort
                         {
-                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.Ok);
+                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.WriteRead);
                             lblresult.Text = "Retrim failured.Retrim algo aborted";
                             break;
                         }
                         else if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP[0x78] == 0x09) // Retrim sensor data saturation
                         {
-                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.Ok);
+                            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x0C, 0xFF, EWriteRespone.WriteRead);
                             lblresult.Text = "Retrim failured.Sensor is in saturation";
                             break;
                         }
                     }
                 }
             }
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x23, hwinterrupt_map, EWriteRespone.Ok);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x23, hwinterrupt_map, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
 
             _objbma55X.SensorObject.ObjBmiAsic.ReadBytes(0x1D, 0x02, 0x00, 0x01);
@@ -356,7 +356,7 @@ namespace BMA55x
             var item = (DictionaryEntry)cmbNoiseLevel.Items[cmbNoiseLevel.SelectedIndex];
             byte value = Convert.ToByte(item.Value);
             _objbma55X.SensorObject.ObjBmiAsic._bma55xMMP.noise_level = value;
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.Ok);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.WriteRead);
         }
 
         private void cmbSampleCount_SelectedIndexChanged(object sender, EventArgs e)
@@ -364,7 +364,7 @@ namespace BMA55x
             var item = (DictionaryEntry)cmbSampleCount.Items[cmbSampleCount.SelectedIndex];
             byte value = Convert.ToByte(item.Value);
             _objbma55X.SensorObject.ObjBmiAsic._bma55xMMP.sample_count = value;
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.Ok);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.WriteRead);
         }
 
         /// <summary>
@@ -375,7 +375,7 @@ namespace BMA55x
             var item = (DictionaryEntry)cmbLargeOffset.Items[cmbLargeOffset.SelectedIndex];
             byte value = Convert.ToByte(item.Value);
             _objbma55X.SensorObject.ObjBmiAsic._bma55xMMP.large_offset_en = Convert.ToBoolean(value);
-            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.Ok);
+            _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x79, 0x01, EWriteRespone.WriteRead);
             if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP.large_offset_en == true)
                 this.lblNote.Text = string.Empty;
             else

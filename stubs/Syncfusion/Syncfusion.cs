@@ -31,7 +31,7 @@ namespace Syncfusion.Windows.Forms
 {
     public enum Office2007Theme { Custom = -1, Default, Blue, Black, Silver, Managed }
     public enum VisualStyle { Default, Office2003, Office2007, Office2007Outlook, OfficeXP, Office2010, Metro, Office2016Colorful, Office2016White, Office2016Black, Office2016DarkGray, Office2013, Office2007Silver, Office2010Silver, Classic }
-    public enum ButtonAppearance { Classic, Office2000, OfficeXP, Office2003, Office2007, Office2010, Metro, Office2016Colorful, Office2016White, Office2016Black, Office2016DarkGray }
+    public enum ButtonAppearance { Classic, Office2000, OfficeXP, Office2003, Office2007, Office2010, Metro, Office2016, Office2016Colorful, Office2016White, Office2016Black, Office2016DarkGray }
 
     /// <summary>The main and sensor forms: a plain form.</summary>
     public partial class Office2007Form : Form
