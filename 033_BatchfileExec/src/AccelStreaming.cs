@@ -112,7 +112,7 @@ namespace BatchfileExec
             if (StreamingForExportRegister)
             {
                 XValueInG.Add(_xInG);
-                XValueInG.Add(_zInG);
+                ZValueInG.Add(_zInG);
             }
         }
     }

@@ -1025,7 +1025,16 @@ namespace BatchfileExec
                 // digit.
                 using (var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity WHERE Name LIKE '%(COM[0-9]%'"))
                 {
-                    var comPortObject = searcher.Get().Cast<ManagementBaseObject>().ToList();
+                    List<ManagementBaseObject> comPortObject;
+                    try
+                    {
+                        comPortObject = searcher.Get().Cast<ManagementBaseObject>().ToList();
+                    }
+                    catch (NotImplementedException)
+                    {
+                        // No WMI (Mono): no port is listed.
+                        comPortObject = new List<ManagementBaseObject>();
+                    }
                     if (comPortObject?.Count != 0)
                     {
                         // For the objects the searcher returns, ToString gives the WMI path, which
