@@ -236,10 +236,12 @@ namespace BMA55x
             Dictionary<string, string[]> files;
             if (patches == null || !patches.TryGetValue(m_strChipId, out files) || !files.ContainsKey(SensorName))
                 return;
-            foreach (string name in files[SensorName])
+            // Each patch stands as a triple: binary file name, XML name, resolution.
+            string[] patch = files[SensorName];
+            for (int i = 0; i < patch.Length; i += 3)
             {
-                string path = Path.Combine(Application.StartupPath, "Firmware", "BMA55x", name);
-                if (!File.Exists(path))
+                string path = Path.Combine(Application.StartupPath, "Firmware", "BMA55x", patch[i]);
+                if (patch[i] == string.Empty || !File.Exists(path))
                     continue;
                 if (_firmwareUpdateForm == null || _firmwareUpdateForm.IsDisposed)
                     _firmwareUpdateForm = new FirmwareUpdate(this);
