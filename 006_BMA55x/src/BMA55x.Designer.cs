@@ -118,8 +118,6 @@ namespace BMA55x
             dockingManager1.SetEnableDocking(panGeneralSettings, true);
             dockingManager1.SetDockLabel(panAccelPlotter, "Accelerometer");
             dockingManager1.SetEnableDocking(panAccelPlotter, true);
-            Controls.Add(panGeneralSettings);
-            Controls.Add(panAccelPlotter);
             Controls.Add(menuStrip1);
             MainMenuStrip = menuStrip1;
             ClientSize = new System.Drawing.Size(1050, 600);

@@ -105,6 +105,7 @@ namespace BMA55x
         {
             bg.WorkerSupportsCancellation = true;
             bg.DoWork += Bgw_DoWork;
+            Load += (sender, e) => SetDefaultViewAlignment();
         }
 
         private void InitXmlConfiguration()
@@ -135,6 +136,11 @@ namespace BMA55x
             _transmit = true;
             _objSensor.ObjBmiAsic._bma55xMMP.TransmitToBoard = true;
             _objSensor.ObjBmiAsic.StreamingAsic.Accel.GRANGE = (SensorName == "SMA280" ? _accelRangeConfigForSMA280 : _accelRangeConfig)[0];
+            // Full scale of the plot from the configured resolution: one bit is the sign.
+            int resolution = SensorConfig.GetConfiguredBmiData().AccelerometerResolution;
+            double fullScale = Math.Pow(2, resolution - 1);
+            UserCtrlAccelPlotter.Resolution = (byte)resolution;
+            UserCtrlAccelPlotter.plotSetRangeYAxis(-fullScale, fullScale * 2);
             ReadRegisterMap();
             InitViewManager(dockingManager1, false);
             if (!bg.IsBusy)

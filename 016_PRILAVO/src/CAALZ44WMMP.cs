@@ -3,7 +3,7 @@ namespace PrilaVo
     /// <summary>
     /// Register map of the BMA55x: the register bytes, their notifications and the named fields the plug-in (006)
     /// reads and sets. The field positions follow the registers 006 reads and writes around each field: status 0x0C,
-    /// accelerometer configuration 0x10/0x11, FIFO configuration 0x1D, interrupt configuration 0x22 and map 0x23,
+    /// accelerometer configuration 0x1A/0x1B (past the data registers 0x0E-0x13 and the FIFO 0x14-0x16), FIFO configuration 0x1D, interrupt configuration 0x22 and map 0x23,
     /// feature (VAD/retrim) configuration 0x28/0x29, firmware mode 0x77, command 0x7E.
     /// </summary>
     public class CAALZ44WMMP : RegisterMap
@@ -23,7 +23,7 @@ namespace PrilaVo
             _asic = asic;
         }
 
-        private const byte STATUS = 0x0C, ACC_CONF_0 = 0x10, ACC_CONF_1 = 0x11, FIFO_CONF = 0x1D, INT_CONF = 0x22, INT_MAP = 0x23,
+        private const byte STATUS = 0x0C, ACC_CONF_0 = 0x1A, ACC_CONF_1 = 0x1B, FIFO_CONF = 0x1D, INT_CONF = 0x22, INT_MAP = 0x23,
             FEATURE_CONF = 0x28, RETRIM_CONF = 0x29, MODE = 0x77, CMD = 0x7E;
 
         public bool feature_intb_status { get { return Flag(STATUS, 0x08); } set { SetFlag(STATUS, 0x08, value); } }
