@@ -42,6 +42,7 @@ namespace BMA55x
             cmbAccODR = Combo(lblAccODR = new Label(), "ODR", ref y);
             label1 = Add(new Label { AutoSize = true }, 12, y); y += 30;
             cmbAccMode = Combo(lblAccMode = new Label(), "Mode", ref y);
+            y = 120; // the ODR handler moves the mode row down to 87 under a two-line note
             cmbAccRange = Combo(lblAccRange = new Label(), "Range", ref y);
             rdbtnAccdefault = Add(new RadioButton { Text = "Default rate", Checked = true, AutoSize = true }, 12, y);
             rdbtnAcccustom = Add(new RadioButton { Text = "Custom rate", AutoSize = true }, 120, y); y += 26;

@@ -171,7 +171,8 @@ namespace BMA55x
 
         /// <summary>
         /// A register read or write answer from the board: its bytes go into both register maps without being written
-        /// back (command 22 = read answer, 34 = write answer; register span in bytes 7 and 8, data from byte 11).
+        /// back (command 22 = read answer, 34 = write answer; first register in byte 7, byte count in byte 8, data from
+        /// byte 11).
         /// </summary>
         public void Protocol_MemoryMapUpdate(byte[] byMemoryMap)
         {
@@ -180,7 +181,8 @@ namespace BMA55x
             byte command = byMemoryMap[5];
             if (command != 22 && command != 34)
                 return;
-            byte first = byMemoryMap[7], last = byMemoryMap[8];
+            byte first = byMemoryMap[7];
+            int last = first + byMemoryMap[8] - 1;
             _transmit = false;
             _objSensor.ObjBmiAsic._bma55xMMP.TransmitToBoard = false;
             try
@@ -191,7 +193,7 @@ namespace BMA55x
                         break;
                     _objSensor.ObjBmiAsic._bma55xShadowMMP[(byte)address] = byMemoryMap[position];
                     _objSensor.ObjBmiAsic._bma55xMMP[(byte)address] = byMemoryMap[position];
-                    if (ObjRegisterAccess != null && ReadType == ReadRequestType.RegisterAccess && first == last)
+                    if (ObjRegisterAccess != null && ReadType == ReadRequestType.RegisterAccess && address == first)
                         ObjRegisterAccess.numDataRegAccess.Value = byMemoryMap[position];
                 }
             }

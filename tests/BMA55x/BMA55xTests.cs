@@ -1,0 +1,140 @@
+// Tests of the 006 BMA55x plug-in: loaded into the host double of the BMM150 tests (a board connection over the
+// simulated board, shuttle 0x149, BMA550), as the host loads it.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Syncfusion.Windows.Forms.Tools;
+using Tests.BMM150;
+using Xunit;
+
+namespace Tests.BMA55x
+{
+    [Collection("BMM150")]
+    public class BMA55xTests
+    {
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static global::BMA55x.BMA55x Open(PluginHost host)
+        {
+            var plugin = new global::BMA55x.BMA55x();
+            host.Open(plugin, "BMA55x");
+            return plugin;
+        }
+
+        /// <summary>Chooses a data rate in the general settings as the user does.</summary>
+        private static void SelectOdr(global::BMA55x.BMA55x plugin, string rate)
+        {
+            var combo = Field<ComboBoxAdv>(plugin, "cmbAccODR");
+            foreach (KeyValuePair<string, byte> item in combo.Items)
+                if (item.Key == rate)
+                    combo.SelectedItem = item;
+        }
+
+        /// <summary>Reads a register back from the board into the plug-in's register map.</summary>
+        private static byte ReadBack(global::BMA55x.BMA55x plugin, byte address)
+        {
+            var asic = plugin.SensorObject.ObjBmiAsic;
+            asic._bma55xMMP.MemoryMap[address] = 0xEE;
+            asic.ReadBytes(address, 1, 0, 1);
+            PluginHost.WaitFor(() => asic._bma55xMMP[address] != 0xEE, "register read back");
+            return asic._bma55xMMP[address];
+        }
+
+        [Fact]
+        public void OpensAndReadsTheChipId()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                Assert.Same(plugin, host.Plugin);
+                Assert.Equal(0xBD, Field<byte>(plugin, "m_strChipId"));
+                Assert.Same(host, plugin.MdiParent);
+                Assert.Equal(4, Field<ComboBoxAdv>(plugin, "cmbAccODR").Items.Count);
+            }
+            finally { plugin.DisposeAll(); host.Close(); }
+        }
+
+        [Fact]
+        public void DataRateIsWrittenToTheChipAndGatesStreaming()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                SelectOdr(plugin, "100 Hz");
+                Assert.Equal(3, ReadBack(plugin, 0x1A) & 0x03);
+                Assert.True(host.StartStreamingEnabled);
+                // 800 Hz is for FIFO streaming only on the BMA550: the host's start button goes off.
+                SelectOdr(plugin, "800 Hz");
+                Assert.Equal(2, ReadBack(plugin, 0x1A) & 0x03);
+                Assert.False(host.StartStreamingEnabled);
+            }
+            finally { plugin.DisposeAll(); host.Close(); }
+        }
+
+        [Fact]
+        public void StreamedSamplesReachTheAccelerometerData()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                SelectOdr(plugin, "100 Hz");
+                var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
+                plugin.HandleStreamingData(true);
+                Assert.True(plugin.IsStreaming);
+                PluginHost.WaitFor(() => accel.XValue != 0 || accel.ZValue != 0, "a streamed sample");
+                plugin.HandleStreamingData(false);
+                Assert.False(plugin.IsStreaming);
+            }
+            finally { plugin.DisposeAll(); host.Close(); }
+        }
+
+        [Fact]
+        public void RegisterAccessOutsideTheOpenListIsRefusedWhileMeasuring()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                plugin.SensorObject.ObjBmiAsic._bma55xMMP.acc_en = true;
+                PluginHost.WaitFor(() => (ReadBack(plugin, 0x1B) & 0x01) == 1, "accelerometer on");
+                var menu = Field<ToolStripMenuItem>(plugin, "registerAccessToolStripMenuItem");
+                menu.PerformClick();
+                var access = plugin.ObjRegisterAccess;
+                access.numAdressRegAccess.Value = 0x1D;
+                access.numDataRegAccess.Value = 0x03;
+                typeof(global::BMA55x.BMA55x).GetMethod("ObjRegisterAccess_WriteButtonEvent", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(plugin, new object[] { (ushort)0x1D, (ushort)0x03 });
+                Assert.StartsWith("Note: The selected register is not accessible", access.lblmessage.Text);
+                Assert.Equal(0, ReadBack(plugin, 0x1D));
+            }
+            finally { plugin.DisposeAll(); host.Close(); }
+        }
+
+        [Fact]
+        public void TdmDataViewStartsTheProgramBesideTheHost()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                Field<ToolStripMenuItem>(plugin, "TDMDataViewToolStripMenuItem").PerformClick();
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // The test runner's folder holds no BatchfileExec.exe; the program's folder (bin/) does.
+            }
+            var process = Field<System.Diagnostics.Process>(plugin, "_tdmDataViewProcess");
+            Assert.Equal(System.IO.Path.Combine(Application.StartupPath, "BatchfileExec.exe"), process.StartInfo.FileName);
+            try { if (!process.HasExited) process.Kill(); } catch (InvalidOperationException) { }
+            host.Close();
+        }
+    }
+}
