@@ -35,12 +35,12 @@ namespace BMA55x
         /// <summary>One sample: X, Z, the hardware interrupt and the microcontroller interrupts A and B.</summary>
         public void addDataToChannel(double x, double z, double int1, params double[] uCInt)
         {
-            addDataToChannel(x, 0, z, uCInt.Length > 0 ? uCInt[0] : 0, uCInt.Length > 1 ? uCInt[1] : 0);
+            base.addDataToChannel(x, 0, z, uCInt.Length > 0 ? uCInt[0] : 0, uCInt.Length > 1 ? uCInt[1] : 0);
         }
 
         public void addAccelDataToChannel(double x, double z)
         {
-            addDataToChannel(x, 0, z, 0, 0);
+            base.addDataToChannel(x, 0, z, 0, 0);
         }
     }
 }

@@ -22,6 +22,8 @@ namespace Tests.BMA55x
         private static global::BMA55x.BMA55x Open(PluginHost host)
         {
             var plugin = new global::BMA55x.BMA55x();
+            // The host names the sensor of its plug-in table before ShowUI.
+            LorveZo.CBoard.SensorName = "BMA550";
             host.Open(plugin, "BMA55x");
             return plugin;
         }
