@@ -171,8 +171,10 @@ namespace BMA55x
 
         /// <summary>
         /// A register read or write answer from the board: its bytes go into both register maps without being written
-        /// back (command 22 = read answer, 34 = write answer; first register in byte 7, byte count in byte 8, data from
-        /// byte 11).
+        /// back (command 22 = read answer, 34 = write answer; part counter in byte 2, register in byte 7, byte count in
+        /// byte 8, bytes from 11). The chip answers each read with a dummy byte first (ReadBytes asks for one byte
+        /// more): the first part holds it at byte 11, so its registers start at byte 12; a later part goes on with
+        /// the register before the one its byte 7 names.
         /// </summary>
         public void Protocol_MemoryMapUpdate(byte[] byMemoryMap)
         {
@@ -181,19 +183,21 @@ namespace BMA55x
             byte command = byMemoryMap[5];
             if (command != 22 && command != 34)
                 return;
-            byte first = byMemoryMap[7];
-            int last = first + byMemoryMap[8] - 1;
+            bool firstPart = (byMemoryMap[2] & 0x7F) == 0;
+            int first = firstPart ? byMemoryMap[7] : byMemoryMap[7] - 1;
+            int last = byMemoryMap[7] + byMemoryMap[8] - 2;
+            int start = firstPart ? 12 : 11;
             _transmit = false;
             _objSensor.ObjBmiAsic._bma55xMMP.TransmitToBoard = false;
             try
             {
-                for (int address = first, position = 11; address <= last && position < byMemoryMap.Length; address++, position++)
+                for (int address = first, position = start; address <= last && position < byMemoryMap.Length; address++, position++)
                 {
                     if (address >= _objSensor.ObjBmiAsic._bma55xMMP.MemoryMap.Length)
                         break;
                     _objSensor.ObjBmiAsic._bma55xShadowMMP[(byte)address] = byMemoryMap[position];
                     _objSensor.ObjBmiAsic._bma55xMMP[(byte)address] = byMemoryMap[position];
-                    if (ObjRegisterAccess != null && ReadType == ReadRequestType.RegisterAccess && address == first)
+                    if (ObjRegisterAccess != null && ReadType == ReadRequestType.RegisterAccess && address == byMemoryMap[7])
                         ObjRegisterAccess.numDataRegAccess.Value = byMemoryMap[position];
                 }
             }
