@@ -292,6 +292,8 @@ namespace Syncfusion.Windows.Forms.Tools
 
         public void DockControl(Control control, Control host, DockingStyle style, int size)
         {
+            // Without a HostControl set, the control docked into becomes the host (the form that holds the manager).
+            if (HostControl == null) HostControl = host;
             var entry = EntryOf(control);
             bool visible = entry.Visible;
             if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
@@ -300,6 +302,8 @@ namespace Syncfusion.Windows.Forms.Tools
                 : style == DockingStyle.Right ? DockStyle.Right : style == DockingStyle.Fill ? DockStyle.Fill : DockStyle.Bottom;
             if (size > 0) entry.Host.Height = entry.Host.Width = size;
             host.Controls.Add(entry.Host);
+            // Hidden after the panel has left it, so that docking is not taken for closing the panel.
+            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
             entry.Host.Visible = entry.Visible;
             // Hidden once its pane has left it, so that the hiding is not taken for the user closing the pane.
             if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
@@ -357,7 +361,9 @@ namespace Syncfusion.Windows.Forms.Tools.XPMenus
         public BarItem() { }
         public BarItem(string text) { Text = text; }
         public string Text { get; set; }
-        public string ID { get; set; }
+        private string _id;
+        /// <summary>The item's ID; an item given none goes by its text.</summary>
+        public string ID { get => _id ?? Text; set => _id = value; }
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
         public bool Checked { get; set; }
