@@ -183,6 +183,9 @@ namespace BNO055
                     _count = (Protocol.ProtocolDecoder.StreamingData.M_GetBufferCountForDisp());
                     if (_count > 0)
                     {
+                        // The controls and GDI+ of Mono are not safe to use from this thread, so
+                        // the samples of a pass are shown on the UI thread.
+                        Invoke((MethodInvoker)(() => {
                         while (_count != 0)
                         {
                             data = Protocol.ProtocolDecoder.StreamingData.M_ReadOneSampleForDisplay();
@@ -235,6 +238,7 @@ namespace BNO055
                                 _count--;
                             }
                         }
+                        }));
                     }
                 }
             }

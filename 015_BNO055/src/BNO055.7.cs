@@ -789,6 +789,12 @@ namespace BNO055
         /// <param name="data"></param>
         private void Protocol_MemoryMapUpdate(byte[] data)
         {
+            // Answers come on the USB thread; the controls they update belong to the UI thread.
+            if (InvokeRequired && IsHandleCreated)
+            {
+                BeginInvoke((Action<byte[]>)Protocol_MemoryMapUpdate, data);
+                return;
+            }
             // Feature 0x28 packets are not applied to the register mirrors or views here.
             if (data[0] == 0x28)
             {

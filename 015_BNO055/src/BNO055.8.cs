@@ -316,6 +316,8 @@ namespace BNO055
             Visible = false;
             _xmlFileName = xmlFileName;
             InitUserInterface();
+            // Mono raises Load again when MdiParent changes inside Load; set here, Load's assignment changes nothing.
+            MdiParent = (Form)_nextGenHost;
             Show();
         }
 

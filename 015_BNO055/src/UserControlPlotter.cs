@@ -55,6 +55,12 @@ namespace BNO055
             plot1.Channels[channel].Visible = visible;
         }
 
+        /// <summary>The callers give the lower and the upper limit of the Y axis.</summary>
+        public new void SetYAxisRange(double min, double max, int precision)
+        {
+            base.SetYAxisRange(min, max - min, precision);
+        }
+
         public void ResetPlotter()
         {
             ResetPlotter(true);

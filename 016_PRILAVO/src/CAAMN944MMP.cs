@@ -18,6 +18,8 @@ namespace PrilaVo
         public CAAMN944MMP1(CAAMN944 asic, bool shadowMemoryMap) : base(shadowMemoryMap)
         {
             _asic = asic;
+            // Every byte read back from the chip is passed on, changed or not.
+            AllowIndexToUpdateAgain = !shadowMemoryMap;
         }
 
         public byte SoftwareRevisionID_Lsb { get { return _regValue[0x04]; } set { SetField(0x04, 0xFF, value); } }
@@ -50,11 +52,35 @@ namespace PrilaVo
             BinaryViewUpdateEvent?.Invoke(0, index);
         }
 
+        /// <summary>A page holds 128 registers (0x00..0x7F), whatever number of bytes an image transfer takes.</summary>
+        public override byte MemorymapSize { get { return 0x80; } set { } }
+
+        /// <summary>
+        /// A byte read back from the chip into the live map goes on to the shadow map, so that the
+        /// views bound to it show it; the shadow map tells the view of the fields of that register,
+        /// changed or not.
+        /// </summary>
         protected override void RegisterChanged(byte index, string name = null)
         {
+            if (!_shadowMemoryMap && name == null)
+            {
+                _asic.ObjCAAMN944MMP1Shadow.UpdateControl = _asic.ObjCAAMN944MMP1Shadow.AllowIndexToUpdateAgain = true;
+                _asic.ObjCAAMN944MMP1Shadow[index] = _regValue[index];
+                _asic.ObjCAAMN944MMP1Shadow.UpdateControl = _asic.ObjCAAMN944MMP1Shadow.AllowIndexToUpdateAgain = false;
+            }
             base.RegisterChanged(index, name);
-            if (_shadowMemoryMap && index == 0x3D) ASICPropertyUpdateEvent?.Invoke(0, "OperationMode", OperationMode);
-            if (_shadowMemoryMap && index == 0x3E) ASICPropertyUpdateEvent?.Invoke(0, "PowerMode", PowerMode);
+            if (!_shadowMemoryMap || ASICPropertyUpdateEvent == null) return;
+            if (index == 0x3D) ASICPropertyUpdateEvent(0, "OperationMode", OperationMode);
+            if (index == 0x3E) ASICPropertyUpdateEvent(0, "PowerMode", PowerMode);
+            if (index == 0x40) ASICPropertyUpdateEvent(0, "TemperatureSource", TempSource);
+            if (index == 0x04 || index == 0x05) ASICPropertyUpdateEvent(0, "SoftwareVersion", _regValue[index]);
+            if (index == 0x3B)
+            {
+                ASICPropertyUpdateEvent(0, "AccelUnit", AccelUnit);
+                ASICPropertyUpdateEvent(0, "GyroUnit", GyroUnit);
+                ASICPropertyUpdateEvent(0, "EulerUnit", EulerUnit);
+                ASICPropertyUpdateEvent(0, "TemperatureUnit", TempUnit);
+            }
         }
     }
 
@@ -73,14 +99,20 @@ namespace PrilaVo
         public CAAMN944MMP2(CAAMN944 asic, bool shadowMemoryMap) : base(shadowMemoryMap)
         {
             _asic = asic;
+            // Every byte read back from the chip is passed on, changed or not.
+            AllowIndexToUpdateAgain = !shadowMemoryMap;
         }
 
         public byte PageID { get { return _regValue[0x07]; } set { SetField(0x07, 0xFF, value); } }
         public byte AccelRange { get { return Field(0x08, 0x03); } set { SetField(0x08, 0x03, value); } }
-        public byte AccelSamplingRate { get { return Field(0x08, 0x1C); } set { SetField(0x08, 0x1C, value); } }
-        public byte MagSamplingRate { get { return Field(0x09, 0x07); } set { SetField(0x09, 0x07, value); } }
+        /// <summary>Sampling rates in Hz: twice the accelerometer bandwidth, the magnetometer output rate, the rate of the gyroscope filter.</summary>
+        private static readonly double[] AccelRates = { 15.6, 31.2, 62.5, 125, 250, 500, 1000, 2000 };
+        private static readonly double[] MagRates = { 2, 6, 8, 10, 15, 20, 25, 30 };
+        private static readonly double[] GyroRates = { 2000, 2000, 1000, 400, 200, 100, 200, 100 };
+        public double AccelSamplingRate { get { return AccelRates[AccelBandwidth]; } }
+        public double MagSamplingRate { get { return MagRates[MagDataOutputRate]; } }
         public byte GyroRange { get { return Field(0x0A, 0x07); } set { SetField(0x0A, 0x07, value); } }
-        public byte GyroSamplingRate { get { return Field(0x0A, 0x38); } set { SetField(0x0A, 0x38, value); } }
+        public double GyroSamplingRate { get { return GyroRates[GyroBandwidth]; } }
         public byte AccelBandwidth { get { return Field(0x08, 0x1C); } set { SetField(0x08, 0x1C, value); } }
         public byte AccelPowerMode { get { return Field(0x08, 0xE0); } set { SetField(0x08, 0xE0, value); } }
         public byte MagDataOutputRate { get { return Field(0x09, 0x07); } set { SetField(0x09, 0x07, value); } }
@@ -193,6 +225,20 @@ namespace PrilaVo
         private string HighRateHysteresis(byte hysteresis)
         {
             return Text((255 + 256 * hysteresis) * 4 * GyroFullScale / 32768.0, "°/s");
+        }
+
+        public override byte MemorymapSize { get { return 0x80; } set { } }
+
+        /// <summary>A byte read back from the chip into the live map goes on to the shadow map.</summary>
+        protected override void RegisterChanged(byte index, string name = null)
+        {
+            if (!_shadowMemoryMap && name == null)
+            {
+                _asic.ObjCAAMN944MMP2Shadow.UpdateControl = _asic.ObjCAAMN944MMP2Shadow.AllowIndexToUpdateAgain = true;
+                _asic.ObjCAAMN944MMP2Shadow[index] = _regValue[index];
+                _asic.ObjCAAMN944MMP2Shadow.UpdateControl = _asic.ObjCAAMN944MMP2Shadow.AllowIndexToUpdateAgain = false;
+            }
+            base.RegisterChanged(index, name);
         }
 
         protected override void WriteRegister(byte index, byte value)

@@ -345,7 +345,7 @@ namespace DralaDor
             double dvalue2 = 0;
             SensorSamplingTime oTime = new SensorSamplingTime();
 
-            if (value1.timeInUnits == ESamplingTimeUnit.MilliSecond)
+            if (value1.timeInUnits == ESamplingTimeUnit.MicroSecond)
             {
                 dvalue1 = value1.SamplingTime / 1000.0;
             }
@@ -354,7 +354,7 @@ namespace DralaDor
                 dvalue1 = value1.SamplingTime;
             }
 
-            if (value2.timeInUnits == ESamplingTimeUnit.MilliSecond)
+            if (value2.timeInUnits == ESamplingTimeUnit.MicroSecond)
             {
                 dvalue2 = value2.SamplingTime / 1000.0;
             }
@@ -374,25 +374,25 @@ namespace DralaDor
             {
                 //Decimal value
                 oTime.SamplingTime = (UInt16)(dvalue1 * 1000);
-                oTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
+                oTime.timeInUnits = ESamplingTimeUnit.MicroSecond;
             }
             else
             {
                 oTime.SamplingTime = (UInt16)(dvalue1);
-                oTime.timeInUnits = ESamplingTimeUnit.Second;
+                oTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
             }
 
             return oTime;
         }
 
         /// <summary>
-        /// MILLS values are divided by 1000 twice, so 500 MILLS counts as 0.0005, and 10 gives
+        /// Microsecond values are divided by 1000 twice, so 500 counts as 0.0005, and 10 gives
         /// Math.Round(10 / 0.0005) = 20000.
         /// </summary>
         public static double NumberOfSamples(SensorSamplingTime samplingTime, Int16 bySec)
         {
             double time = 0;
-            if (samplingTime.timeInUnits == ESamplingTimeUnit.MilliSecond)
+            if (samplingTime.timeInUnits == ESamplingTimeUnit.MicroSecond)
             {
                 time = samplingTime.SamplingTime / 1000.0;
             }
@@ -425,38 +425,38 @@ namespace DralaDor
             if (boolresult)
             {
                 int iDigits = GetNumberOfDigits((int)dTime);
-                //Seconds
+                //Milliseconds
                 if (iDigits > 2)
                 {
                     SamplingTime.SamplingTime = (UInt16)Math.Round(dTime);
-                    SamplingTime.timeInUnits = ESamplingTimeUnit.Second;
+                    SamplingTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
                 }
-                else if (iDigits == 2)   //Milliseconds
+                else if (iDigits == 2)   //Microseconds
                 {
                     // Values of 65.536 and up would overflow the 16-bit field, so they fall back
-                    // to rounding under SECONDS.
+                    // to rounding in milliseconds.
                     if ((dTime * 1000) > 65535)
                     {
                         SamplingTime.SamplingTime = (UInt16)Math.Round(dTime);
-                        SamplingTime.timeInUnits = ESamplingTimeUnit.Second;
+                        SamplingTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
                     }
                     else
                     {
                         SamplingTime.SamplingTime = (UInt16)(dTime * 1000);
-                        SamplingTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
+                        SamplingTime.timeInUnits = ESamplingTimeUnit.MicroSecond;
                     }
                 }
                 else
                 {
                     SamplingTime.SamplingTime = (UInt16)(dTime * 1000);
-                    SamplingTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
+                    SamplingTime.timeInUnits = ESamplingTimeUnit.MicroSecond;
                 }
 
             }
             else
             {
                 SamplingTime.SamplingTime = (UInt16)Math.Round(dTime);
-                SamplingTime.timeInUnits = ESamplingTimeUnit.Second;
+                SamplingTime.timeInUnits = ESamplingTimeUnit.MilliSecond;
             }
 
             return SamplingTime;
