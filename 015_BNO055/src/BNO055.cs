@@ -163,11 +163,32 @@ namespace BNO055
         /// </summary>
         const int WM_NCDESTROY = 0x0082;
 
-        [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "FindWindow", SetLastError = true)]
-        static extern IntPtr FindWindowByCaption(IntPtr ZeroOnly, string lpWindowName);
+        /// <summary>
+        /// The window of that caption among the program's open forms, or zero. Mono has no user32
+        /// to ask; its message boxes are forms of the program.
+        /// </summary>
+        static IntPtr FindWindowByCaption(IntPtr ZeroOnly, string lpWindowName)
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form.Text == lpWindowName)
+                {
+                    return form.Handle;
+                }
+            }
+            return IntPtr.Zero;
+        }
 
-        [System.Runtime.InteropServices.DllImport("user32.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-        static extern int SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam);
+        /// <summary>WM_NCDESTROY closes the form of that handle.</summary>
+        static int SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam)
+        {
+            Form form = Control.FromHandle(hwnd) as Form;
+            if (form != null && wMsg == WM_NCDESTROY)
+            {
+                form.BeginInvoke((MethodInvoker)form.Close);
+            }
+            return 0;
+        }
 
         /// <summary>
         /// Unit names as the mode tables, the unit combo boxes and the stream converters spell them.

@@ -85,10 +85,11 @@ namespace BNO055
             g.SetClip(new Rectangle(horizon.X, horizon.Y, horizon.Width, horizon.Height));
             g.TranslateTransform(horizon.X + horizon.Width / 2f, horizon.Y + horizon.Height / 2f);
             g.RotateTransform((float)(-_roll * scale));
-            float shift = (float)(_pitch * scale * 2);
-            g.FillRectangle(Brushes.SkyBlue, -200, -200 + shift, 400, 200);
-            g.FillRectangle(Brushes.SaddleBrown, -200, shift, 400, 200);
-            g.DrawLine(Pens.White, -200, shift, 200, shift);
+            // Pitch moves the horizon: ±180° to the edges of the indicator.
+            float shift = (float)(Math.IEEERemainder(_pitch * scale, 360) * horizon.Height / 360);
+            g.FillRectangle(Brushes.SkyBlue, -400, -400 + shift, 800, 400);
+            g.FillRectangle(Brushes.SaddleBrown, -400, shift, 800, 400);
+            g.DrawLine(Pens.White, -400, shift, 400, shift);
             g.ResetTransform();
             g.ResetClip();
             g.DrawRectangle(Pens.DarkBlue, horizon);
