@@ -130,6 +130,8 @@ namespace BNO055
             // The logging button is wired here, not in InitializeComponent, because it belongs to
             // the embedded BAPDataExport control.
             objDataExport.btnDataLogging.Click += btnLogging_Click;
+            // The toggle reads its state from this text.
+            objDataExport.btnDataLogging.Text = "Start Logging";
         }
 
         #endregion Public Constructor

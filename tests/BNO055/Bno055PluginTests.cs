@@ -232,6 +232,27 @@ namespace Tests.Bno055
         }
 
         [Fact]
+        public void DataExportLogsTheStreamedFusionData()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bno055-export.csv");
+            File.Delete(file);
+            SelectOperationMode("NDoF");
+            Menu("dataExportToolStripMenuItem");
+            var export = Field<BNO055.DataExport>(plugin, "_objDataExport");
+            var control = Field<RenviBex.BAPDataExport>(export, "objDataExport");
+            control.txtFilePath.Text = control.LogFilePath = file;
+            Field<CheckBox>(export, "chkEuler").Checked = true;
+            control.btnDataLogging.PerformClick();
+            view.HandleStreamingData(true);
+            Pump(1500);
+            view.HandleStreamingData(false);
+            control.btnDataLogging.PerformClick();
+            string[] lines = File.ReadAllLines(file);
+            Assert.True(lines.Length > 10, string.Join("\n", lines));
+            Assert.Contains(lines, line => line.Contains("heading_degree"));
+        }
+
+        [Fact]
         public void SavedSettingsLoadBackOntoTheBoard()
         {
             string file = Path.Combine(Path.GetTempPath(), "bno055-settings.txt");
