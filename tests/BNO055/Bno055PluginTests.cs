@@ -282,6 +282,34 @@ namespace Tests.Bno055
             sensor.ObjBnoAsic.Write(1, 0x0B, gyroConfig);
         }
 
+        /// <summary>An Intel HEX record: count, address, type, data and the checksum that brings the sum to zero.</summary>
+        private static string Record(int address, byte type, byte[] data)
+        {
+            var bytes = new[] { (byte)data.Length, (byte)(address >> 8), (byte)address, type }.Concat(data).ToList();
+            bytes.Add((byte)-bytes.Sum(b => b));
+            return ":" + string.Concat(bytes.Select(b => b.ToString("X2")));
+        }
+
+        [Fact]
+        public void CustomFirmwareIsFlashedFrameByFrame()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bno055-custom.hex");
+            File.WriteAllLines(file, new[] { Record(0x4000, 0, Enumerable.Range(0, 16).Select(i => (byte)i).ToArray()),
+                                             Record(0x4010, 0, Enumerable.Range(16, 16).Select(i => (byte)i).ToArray()),
+                                             Record(0, 1, new byte[0]) });
+            var upgrade = new BNO055.FirmwareUpgrade(sensor, plugin);
+            Field<RadioButton>(upgrade, "rdBtnCustomFW").Checked = true;
+            upgrade.UpdateFirmware(file);
+            upgrade.Show();
+            var status = Field<ToolStripStatusLabel>(upgrade, "toolStripStatusLabelMessage");
+            for (int i = 0; i < 100 && status.Text != "BNO firmware upgrade completed."; i++) Pump(100);
+            Assert.Equal("BNO firmware upgrade completed.", status.Text);
+            Assert.Equal(32u, Field<uint>(upgrade, "_lengthOfHexData"));
+            upgrade.CloseForm = true;
+            upgrade.UnsubscribeEvents();
+            upgrade.Close();
+        }
+
         [Fact]
         public void FirmwareVersionComesFromTheFileName()
         {
