@@ -274,7 +274,8 @@ namespace BMP380
 
         public object Objectlock { get; set; } = new object();
 
-        private bool Transmit { get; set; } = true;
+        // One flag under two names: the register handlers read bTransmit, the sensor read-back clears Transmit.
+        private bool Transmit { get => bTransmit; set => bTransmit = value; }
 
         private double[] _measurementTime = new double[] { 5.5, 7.5, 11.5, 19.5, 37.5, 65.5 };
         private double[] _standByTime = new double[] { 0.5, 62.5, 125d, 250d, 500d, 1000d, 2000d, 4000d };
@@ -436,19 +437,19 @@ namespace BMP380
                 // as being refreshed during that time.
                 _resetDone = true;
 
-                if (SensorBMP380Object.ObjBAP380.EInterfaceSelection == ESensorInterface.SENSOR_INTERFACE_I2C)
+                if (SensorBMP380Object.ObjBAP380.EInterfaceSelection == ESensorInterface.I2C)
                 {
                     // Over I2C the map is read in two blocks with a one second pause between them:
                     // 0x14 bytes from address 0x00, then 0x6A bytes from 0x15. The second block
                     // ends at 0x15 + 0x6A = 0x7F.
-                    SensorBMP380Object.ObjBAP380.ReadBytes(0x00, 0x14, EWriteMode.SYNCHRONOUS);
+                    SensorBMP380Object.ObjBAP380.ReadBytes(0x00, 0x14, EWriteMode.NormalMode);
                     Thread.CurrentThread.Join(1000);
-                    SensorBMP380Object.ObjBAP380.ReadBytes(0x15, 0x6A, EWriteMode.SYNCHRONOUS);
+                    SensorBMP380Object.ObjBAP380.ReadBytes(0x15, 0x6A, EWriteMode.NormalMode);
                 }
                 else
                 {
                     // Over SPI a single block of 0x7F bytes from address 0x00 is read.
-                    SensorBMP380Object.ObjBAP380.ReadBytes(0x00, 0x7F, EWriteMode.SYNCHRONOUS);
+                    SensorBMP380Object.ObjBAP380.ReadBytes(0x00, 0x7F, EWriteMode.NormalMode);
                 }
                 Thread.CurrentThread.Join(1000);
                 // AllowIndexToUpdateAgain is true only while registers 0x1C, 0x1D and 0x1B are
@@ -456,11 +457,11 @@ namespace BMP380
                 // back to false afterwards, so these addresses are read in this order with the
                 // flag raised around them.
                 SensorBMP380Object.ObjBAP380.BAP380MMP.AllowIndexToUpdateAgain = true;
-                SensorBMP380Object.ObjBAP380.ReadBytes(0x1C, 0x01, EWriteMode.SYNCHRONOUS);
+                SensorBMP380Object.ObjBAP380.ReadBytes(0x1C, 0x01, EWriteMode.NormalMode);
                 Thread.CurrentThread.Join(1000);
-                SensorBMP380Object.ObjBAP380.ReadBytes(0x1D, 0x01, EWriteMode.SYNCHRONOUS);
+                SensorBMP380Object.ObjBAP380.ReadBytes(0x1D, 0x01, EWriteMode.NormalMode);
                 Thread.CurrentThread.Join(1000);
-                SensorBMP380Object.ObjBAP380.ReadBytes(0x1B, 0x01, EWriteMode.SYNCHRONOUS);
+                SensorBMP380Object.ObjBAP380.ReadBytes(0x1B, 0x01, EWriteMode.NormalMode);
                 Thread.CurrentThread.Join(1000);
                 SensorBMP380Object.ObjBAP380.BAP380MMP.AllowIndexToUpdateAgain = false;
                 _resetDone = false;

@@ -86,9 +86,9 @@ namespace NextGen
             this.sensorInterfaceToolStripMenuItem.Name = "sensorInterfaceToolStripMenuItem";
             this.sensorInterfaceToolStripMenuItem.Text = "&Sensor Interface...";
             this.sensorInterfaceToolStripMenuItem.Click += new System.EventHandler(this.sensorInterfaceToolStripMenuItem_Click);
-            // viewToolStripMenuItem
+            // viewToolStripMenuItem: the Panels menu, which the plug-ins' Panels menus merge into (MergeAction.MatchOnly)
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
-            this.viewToolStripMenuItem.Text = "&View";
+            this.viewToolStripMenuItem.Text = "&Panels";
             this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.realignViewsToolStripMenuItem });
             // realignViewsToolStripMenuItem
             this.realignViewsToolStripMenuItem.Name = "realignViewsToolStripMenuItem";

@@ -56,11 +56,12 @@ namespace NextGen
             new PluginEntry(0xA6, "BMI3xy", "BMI3xy.BMI3xy", "BMI3xy.xml", null, "BMI323"),
             new PluginEntry(0x1F8, "BMI3xy", "BMI3xy.BMI3xy", "BMI3xy.xml", null, "BMI330"),
             new PluginEntry(0x141, "BMA400", "BMA400.BMA400", "BMA400.xml", null, "BMA400"),
-            new PluginEntry(0x143, "BMP380", "BMP380.BMP380", "BMP380.xml", "0x50", "BMP380"),
+            new PluginEntry(0x143, "BMP380", "BMP380.BMP380", "BMP380.xml", "0x50", "BMP38x"),
             new PluginEntry(0x144, "BMP180", "BMP180.BMP180", "BMP180.xml", "0x55", "BMP180"),
             new PluginEntry(0x145, "BME280", "BME280.BME280", "BME280.xml", "0x60", "BME280"),
             new PluginEntry(0x146, "BMM150", "BMM150.BMM150", "BMM150.xml", "0x0F", "BMM150"),
             new PluginEntry(0x147, "BMI08x", "BMI08x.BMI08x", "BMI08x.xml", null, "BMI088"),
+            new PluginEntry(0x148, "BMM350", "BMM350.BMM350", "BMM350.xml", "0x0F", "BMM350"),
         };
 
         #endregion
@@ -261,7 +262,7 @@ namespace NextGen
         /// <summary>Loads the plug-in for the connected board's shuttle (after a connect).</summary>
         public void ReloadViews()
         {
-            OnUi(LoadPluginForShuttle);
+            OnUi(() => { LoadPluginForShuttle(); CheckFirmwareVersion(); });
         }
 
         public void CommunicationInterfaceChanged(ECommunicationChannel channel)
@@ -346,6 +347,10 @@ namespace NextGen
 
                 CBoard.SensorName = entry.SensorName;
                 SetWindowText(Utility.AppName + " - " + entry.SensorName);
+                // The plug-in form becomes an MDI child before it is shown: under Mono, a form whose
+                // Load sets MdiParent on its created window is created again and loads twice.
+                if (plugin is Form pluginForm)
+                    pluginForm.MdiParent = this;
                 plugin.ShowUI(xmlFile);
                 EnablePluginMenus(true);
                 return;
@@ -525,6 +530,19 @@ namespace NextGen
             if (!unsubscribe)
             {
                 _objCommunication.Notify += Communication_Notify;
+                // An outside tool had the board: the host takes it back, and loads the plug-in again where the
+                // plug-in unloaded itself for the tool.
+                if (reconnect)
+                {
+                    OnUi(() =>
+                    {
+                        EnableHostMenus(true);
+                        if (_plugin == null)
+                        {
+                            AutoLoadUI();
+                        }
+                    });
+                }
             }
         }
 
@@ -626,6 +644,30 @@ namespace NextGen
             {
                 dialog.ControlVisibility();
                 dialog.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// After a connect: warns when the board's firmware version (its SWID) is not the one the version table lists
+        /// for this program. Boards that the firmware dialog flashes with the tools are offered the automatic upload.
+        /// </summary>
+        private void CheckFirmwareVersion()
+        {
+            if (new FirmwareVersionChecker(Utility.GetBuildVersion(), string.Format("0x{0:X4}", CBoard.SWID)).IsVersionMatching)
+            {
+                return;
+            }
+            string text = "The firmware on the board does not match this version of " + Utility.AppName + ".";
+            if (CBoard.BoardType != CBoard.EBoardtype.ApplicationBoardV3 && CBoard.BoardType != CBoard.EBoardtype.ApplicationBoardV31 && CBoard.BoardType != CBoard.EBoardtype.NiclaBoard)
+            {
+                MessageBox.Show(text + "\nTo update it, go to 'Settings' -> 'Firmware Upgrade'.", Utility.AppName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            else if (MessageBox.Show(text + "\nUpdate it now?", Utility.AppName, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+            {
+                ProgressBarVisibility(true);
+                var upload = new FirmwareUpdate(this) { AutoUpload = true };
+                upload.FirmwareUpdate_Load(this, EventArgs.Empty);
+                upload.AutoFirmwareUpload();
             }
         }
 

@@ -14,12 +14,12 @@ using Iocomp.Types;
 namespace Iocomp.Types
 {
     public enum ScaleGeneratorStyle { Auto, Fixed }
-    public enum PlotAutoRotation { Auto, X000, X090, X180, X270, Left, Right, Rotate90, Rotation90L, R270 }
-    public enum PlotDataViewAxesControlStyle { None, Disabled, Enabled, Scroll, ScrollScroll, Zoom, ZoomX, ZoomReset, ZoomSmartReset, ZoomXScrollY, ScrollXZoomY, HorizontalPan, PanAndZoom, Spin, XAxesMove, XYZoomAxesX, XYZoomBox, Enabled_and_SuppressServices }
+    public enum PlotAutoRotation { Auto, Bottom90, X000, X090, X180, X270, Left, Right, Rotate90, Rotation90L, R270, True }
+    public enum PlotDataViewAxesControlStyle { None, Full, FullAndZoom, MinMaxOnly, Disabled, Enabled, Scroll, ScrollScroll, Zoom, ZoomX, ZoomReset, ZoomSmartReset, ZoomXScrollY, ScrollXZoomY, HorizontalPan, PanAndZoom, Spin, XAxesMove, XYZoomAxesX, XYZoomBox, Enabled_and_SuppressServices, ZoomOut, ZoomAndScroll }
     public enum BorderStyleControl { None, Line, Flat, Raised, Sunken }
     public enum PlotBrushStyle { None, Solid }
     public enum PlotMarkerStyle { None, Square, Circle }
-    public enum AlignmentStyle { Near, Center, Far, Inset }
+    public enum AlignmentStyle { Near, Center, Far, Inset, Inside }
 }
 
 namespace Iocomp.Delegates
@@ -55,6 +55,7 @@ namespace Iocomp.Classes
         public PlotAutoRotation TextRotation { get; set; }
     }
     public class PlotTextFormatting { public int Precision { get; set; } = 1; }
+    public class TextFormatDouble : PlotTextFormatting { }
     public class PlotTick { public int Length { get; set; } public int TextMargin { get; set; } public Font Font { get; set; } public AlignmentStyle Alignment { get; set; } }
     public class PlotGeneratorAuto { public double DesiredIncrement { get; set; } public double MinTextSpacing { get; set; } public bool FixedMinMaxMajors { get; set; } public int MinorCount { get; set; } }
     public class PlotGeneratorFixed { public int MajorCount { get; set; } = 5; public int MinorCount { get; set; } }
@@ -69,7 +70,7 @@ namespace Iocomp.Classes
         public bool LineInnerVisible { get; set; }
         public int Margin { get; set; }
         public bool StartRefEnabled { get; set; }
-        public PlotTextFormatting TextFormatting { get; } = new PlotTextFormatting();
+        public PlotTextFormatting TextFormatting { get; } = new TextFormatDouble();
         public double TextWidthMinValue { get; set; }
         public PlotTick TickMajor { get; } = new PlotTick();
         public PlotTick TickMinor { get; } = new PlotTick();
@@ -221,14 +222,16 @@ namespace Iocomp.Classes
 
     public class PlotChannelBase : PlotObject
     {
-        internal readonly List<PointF> Points = new List<PointF>();
+        internal readonly List<(double X, double Y)> Points = new List<(double X, double Y)>();
         public Color Color { get; set; } = Color.Red;
         public bool VisibleInLegend { get; set; } = true;
         public string YAxisName { get; set; } = "";
         public int Count => Points.Count;
+        /// <summary>Points kept (0: all); the oldest go first.</summary>
+        public int RingBufferCount { get; set; }
         /// <summary>Appends a point; the tracking X axis then follows the newest one.</summary>
-        public void AddXY(double x, double y) { Points.Add(new PointF((float)x, (float)y)); Owner?.PointAdded(x); }
-        public void Clear() { Points.Clear(); }
+        public void AddXY(double x, double y) { lock (Points) { Points.Add((x, y)); if (RingBufferCount > 0 && Points.Count > RingBufferCount) Points.RemoveAt(0); } Owner?.PointAdded(x); }
+        public void Clear() { lock (Points) Points.Clear(); }
     }
 
     public class PlotChannelTrace : PlotChannelBase
@@ -359,9 +362,17 @@ namespace Iocomp.Instrumentation.Plotting
         /// <summary>A tracking X axis moves on so that the newest point stays at its right end.</summary>
         internal void PointAdded(double x)
         {
+            // Points come from the callers' worker threads: the axes follow and the control repaints on its own thread.
+            if (InvokeRequired)
+            {
+                if (IsHandleCreated) BeginInvoke((Action<double>)PointAdded, x);
+                return;
+            }
             foreach (var a in XAxes)
                 if (a.Tracking.Enabled && x > a.Max) a.Min = x - a.Span;
-            Invalidate();
+            // Data comes from the callers' worker threads; the repaint is asked for on the control's own thread.
+            if (InvokeRequired && IsHandleCreated) BeginInvoke((MethodInvoker)Invalidate);
+            else Invalidate();
         }
 
         internal Rectangle DataArea
@@ -404,7 +415,8 @@ namespace Iocomp.Instrumentation.Plotting
                     PlotYAxis y = YAxes[c.YAxisName] ?? YAxes.FirstOrDefault();
                     if (y == null || y.Span == 0) continue;
                     int bottom = y.AxisBottom(area), height = y.AxisPixels(area);
-                    PointF[] pts = c.Points.Select(p => new PointF(
+                    PointF[] pts;
+                    lock (c.Points) pts = c.Points.Select(p => new PointF(
                         area.Left + (float)((p.X - x.Min) / x.Span * area.Width),
                         bottom - (float)((p.Y - y.Min) / y.Span * height))).ToArray();
                     using (var pen = new Pen(c.Color, (float)((c as PlotChannelTrace)?.Trace.Thickness ?? 1)))

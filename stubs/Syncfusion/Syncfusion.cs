@@ -255,7 +255,7 @@ namespace Syncfusion.Windows.Forms.Tools
             if (entry.Floating == null)
             {
                 entry.Floating = new FloatingForm { Text = entry.Label, Size = entry.Host.Size };
-                entry.Floating.VisibleChanged += (s, e) => { if (!entry.Floating.Visible && entry.Visible && !(_hostControl?.IsDisposed ?? true) && _hostControl.Visible) { entry.Visible = false; DockVisibilityChanged?.Invoke(this, new DockVisibilityChangedEventArgs(control)); } };
+                entry.Floating.VisibleChanged += (s, e) => { if (!entry.Floating.Visible && entry.Visible && entry.Host.Parent == entry.Floating && !(_hostControl?.IsDisposed ?? true) && _hostControl.Visible) { entry.Visible = false; DockVisibilityChanged?.Invoke(this, new DockVisibilityChangedEventArgs(control)); } };
             }
             entry.Host.Dock = DockStyle.Fill;
             entry.Floating.Controls.Add(entry.Host);
@@ -292,13 +292,21 @@ namespace Syncfusion.Windows.Forms.Tools
 
         public void DockControl(Control control, Control host, DockingStyle style, int size)
         {
+            // Without a HostControl set, the control docked into becomes the host (the form that holds the manager).
+            if (HostControl == null) HostControl = host;
             var entry = EntryOf(control);
+            bool visible = entry.Visible;
             if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
+            entry.Visible = visible; // hiding the floating form to dock the panel does not hide the panel
             entry.Host.Dock = style == DockingStyle.Top ? DockStyle.Top : style == DockingStyle.Left ? DockStyle.Left
                 : style == DockingStyle.Right ? DockStyle.Right : style == DockingStyle.Fill ? DockStyle.Fill : DockStyle.Bottom;
             if (size > 0) entry.Host.Height = entry.Host.Width = size;
             host.Controls.Add(entry.Host);
+            // Hidden after the panel has left it, so that docking is not taken for closing the panel.
+            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
             entry.Host.Visible = entry.Visible;
+            // Hidden once its pane has left it, so that the hiding is not taken for the user closing the pane.
+            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
         }
 
         public void DockControlInAutoHideMode(Control control, DockingStyle style, int size)
@@ -353,7 +361,9 @@ namespace Syncfusion.Windows.Forms.Tools.XPMenus
         public BarItem() { }
         public BarItem(string text) { Text = text; }
         public string Text { get; set; }
-        public string ID { get; set; }
+        private string _id;
+        /// <summary>The item's ID; an item given none goes by its text.</summary>
+        public string ID { get => _id ?? Text; set => _id = value; }
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
         public bool Checked { get; set; }

@@ -1,0 +1,138 @@
+using System;
+using System.Linq;
+using System.Globalization;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests.BMP380
+{
+    public class BMP380Fixture : PluginFixture
+    {
+        public BMP380Fixture() : base("0x143", "BMP38x", "BMP380.xml", () => new global::BMP380.BMP380()) { }
+
+        /// <summary>A control of the view (the docking manager moves the panels into their own windows).</summary>
+        public Control Find(string name) => (Control)Plugin.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Plugin);
+
+        public DralaDor.SensorBMP380 Sensor => ((global::BMP380.BMP380)Plugin).SensorBMP380Object;
+
+        public double Number(string name) => double.Parse(Find(name).Text, CultureInfo.InvariantCulture);
+    }
+
+    [CollectionDefinition("BMP380", DisableParallelization = true)]
+    public class BMP380Collection : ICollectionFixture<BMP380Fixture> { }
+
+    /// <summary>The BMP380 plug-in on the simulated BMP380 shuttle (trimming and raw values near 1000 hPa, 25 °C).</summary>
+    [Collection("BMP380")]
+    public class BMP380Tests
+    {
+        private readonly BMP380Fixture view;
+
+        public BMP380Tests(BMP380Fixture view)
+        {
+            this.view = view;
+        }
+
+        private byte Register(byte address) => view.Sensor.ObjBAP380.ReadBytes(address, 1)[7];
+
+        [Fact]
+        public void EnablingAndNormalModeWriteTheRegistersAndShowCompensatedValues()
+        {
+            Assert.Same(view.Plugin, view.Host.Registered);
+            EnableAndNormalMode();
+
+            // PWR_CTRL: press_en, temp_en and mode 11 (normal)
+            Assert.Equal(0x33, Register(0x1B));
+            Assert.InRange(view.Number("txtUncompensatedPressure"), 6490000, 6510000);
+            Assert.InRange(view.Number("txtAbsoluteTemperature"), 24, 26);
+            Assert.InRange(view.Number("txtAbsolutePressure"), 999, 1001);
+        }
+
+        /// <summary>Pressure and temperature on and normal mode, as the user sets them.</summary>
+        private void EnableAndNormalMode()
+        {
+            ((CheckBox)view.Find("ChkPressureEnable")).Checked = true;
+            ((CheckBox)view.Find("chkTemperatureEnable")).Checked = true;
+            var powerMode = (ComboBox)view.Find("cmbPowerMode");
+            powerMode.SelectedIndex = powerMode.FindStringExact("Normal");
+            PluginFixture.Pump(4000);
+        }
+
+        [Fact]
+        public void StreamingPlotsPressureAndTemperature()
+        {
+            EnableAndNormalMode();
+            // The host starts and stops streaming from its menu, on the window's thread
+            var form = (Form)view.Plugin;
+            form.Invoke(new Action(() => view.Plugin.HandleStreamingData(true, true)));
+            PluginFixture.Pump(3000);
+            int[] points = new[] { "objPressurePlotter", "objTemperaturePlotter" }.Select(plotter => ((RenviBex.BAPEPlotter)view.Find(plotter)).plot1.Channels[0].Count).ToArray();
+            form.Invoke(new Action(() => view.Plugin.HandleStreamingData(false)));
+
+            Assert.All(points, count => Assert.True(count > 5, count.ToString()));
+            Assert.InRange(view.Number("txtAbsolutePressure"), 999, 1001);
+        }
+
+        [Fact]
+        public void RegisterAccessReadsAndWritesARegister()
+        {
+            ((ToolStripMenuItem)Field("registerAccesstoolStripMenuItem")).PerformClick();
+            var access = (RenviBex.RegisterAccessForm)Field("_objRegisterAccess");
+            access.numAdressRegAccess.Value = 0x00;
+            access.btnReadRegAcces.PerformClick();
+            PluginFixture.Pump(500);
+            Assert.Equal(0x50, access.numDataRegAccess.Value);
+
+            // IIR filter coefficient 3 in CONFIG (0x1F), read back from the board
+            access.numAdressRegAccess.Value = 0x1F;
+            access.numDataRegAccess.Value = 0x06;
+            access.btnWriteRegAcces.PerformClick();
+            PluginFixture.Pump(500);
+            Assert.Equal(0x06, Register(0x1F));
+            ((ToolStripMenuItem)Field("registerAccesstoolStripMenuItem")).PerformClick();
+        }
+
+        [Fact]
+        public void SavedSettingsLoadBackIntoTheRegisters()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                view.Plugin.SaveSensorSettings(file);
+                string[] lines = System.IO.File.ReadAllLines(file);
+                Assert.StartsWith("BMP38x", lines[0]);
+                Assert.Equal("0x00      0x50", lines[4]);
+                Assert.Equal(4 + 128 + 2, lines.Length);
+
+                // IIR filter (CONFIG 0x1F) changed in the file: loading writes it to the board
+                lines[4 + 0x1F] = "0x1F      0x04";
+                System.IO.File.WriteAllLines(file, lines);
+                view.Plugin.LoadSensorSettings(file);
+                Assert.Equal(0x04, Register(0x1F));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void SettingsOfAnotherSensorAreRefusedAndNothingIsWritten()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                System.IO.File.WriteAllLines(file, new[] { "BME280 Development Desktop-Memory Map Register values", "", "Address   Data", "", "0x00      0x11" });
+                byte before = Register(0x00);
+                // The plug-in answers with a message box (Mono draws its text, so only the box is seen)
+                Assert.NotNull(PluginFixture.Answer(() => view.Plugin.LoadSensorSettings(file)));
+                Assert.Equal(before, Register(0x00));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        private object Field(string name) => view.Plugin.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view.Plugin);
+    }
+}

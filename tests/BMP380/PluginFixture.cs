@@ -1,0 +1,132 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BraviTra;
+using BSTMVDLLInterface;
+using GarmeZo;
+using LorveZo;
+using VelviRex;
+using Xunit;
+
+namespace Tests.BMP380
+{
+    /// <summary>
+    /// A pressure plug-in inside a host double, over its own USB link to the simulated board with the given shuttle.
+    /// The configuration file is the shipped one, keyed for this process as VelviRex keys it.
+    /// </summary>
+    public abstract class PluginFixture : IDisposable
+    {
+        public readonly Communication Communication = new Communication();
+        public readonly HostDouble Host = new HostDouble();
+        public readonly IMVDLLPlugin Plugin;
+        public readonly string ConfigFile;
+        private readonly string _shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
+
+        protected PluginFixture(string shuttle, string sensorName, string configName, Func<IMVDLLPlugin> create)
+        {
+            BSTTraceLog.TracerInit();
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
+            new Protocol(Communication);
+            CBoard.CommunicationType = (byte)ECommunicationChannel.USB;
+            Assert.Equal(0, Communication.Initialisation(ECommunicationChannel.USB));
+            ConfigFile = Rekey(Path.Combine(Path.GetDirectoryName(typeof(Utility).Assembly.Location), "Config", configName));
+            Host.Show();
+            Plugin = create();
+            Plugin.Host = Host;
+            Plugin.GetChipId(ConfigFile);
+            CBoard.SensorName = sensorName;
+            Plugin.ShowUI(ConfigFile);
+            Pump(15000);
+        }
+
+        /// <summary>Runs the message loop for a while, so that posted work (Shown, value updates) is done.</summary>
+        public static void Pump(int milliseconds)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Runs an action that shows a message box, closes the box and returns its text.</summary>
+        public static string Answer(Action action)
+        {
+            string text = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form.GetType().Name.Contains("MessageBox"))
+                    {
+                        text = string.Join(" ", Texts(form));
+                        form.Close();
+                        timer.Stop();
+                        return;
+                    }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return text;
+        }
+
+        private static System.Collections.Generic.IEnumerable<string> Texts(Control control)
+        {
+            foreach (Control child in control.Controls)
+                foreach (string text in Texts(child))
+                    yield return text;
+            if (!(control is Form) && !(control is Button) && control.Text.Length > 0)
+                yield return control.Text;
+        }
+
+        private static string Rekey(string shipped)
+        {
+            Type cryptor = typeof(Utility).Assembly.GetType("VelviRex.Cryptor");
+            Func<string, object> make = key => Activator.CreateInstance(cryptor, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { key }, null);
+            string plain = Path.GetTempFileName(), keyed = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            cryptor.GetMethod("DecryptFile").Invoke(make("BSTDD2.11.0"), new object[] { shipped, plain });
+            cryptor.GetMethod("EncryptFile").Invoke(make("BSTDD2.1" + Utility.GetMajorMinorVersion()), new object[] { plain, keyed });
+            File.Delete(plain);
+            return keyed;
+        }
+
+        public void Dispose()
+        {
+            Plugin.DisposeAll();
+            ((Form)Plugin).Dispose();
+            Host.Dispose();
+            Communication.Dispose();
+            File.Delete(ConfigFile);
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", _shuttle);
+        }
+    }
+
+    /// <summary>The host's side of the plug-in interface: an MDI container that records what the plug-in tells it.</summary>
+    public class HostDouble : Syncfusion.Windows.Forms.Office2007Form, IMVDLLPluginHost
+    {
+        public IMVDLLPlugin Registered;
+        public string Title;
+
+        public HostDouble() { IsMdiContainer = true; Size = new System.Drawing.Size(1400, 900); }
+        public void Register(IMVDLLPlugin plugin) { Registered = plugin; }
+        public void EnableStartStreamingButton(bool enable) { }
+        public void DataFromDll(string command, bool flag) { }
+        public void DisableLoadAndSaveSettingsMenuItems(bool enabled) { }
+        public void LoadSaveRequired(bool required) { }
+        public void DisablePanelMenuItems(bool enabled) { }
+        public void DisableSensorInterfaceMenuItem(bool enabled) { }
+        public void EnableHostMenus(bool enable) { }
+        public void EnableMenus(bool enable) { }
+        public void SetWindowText(string text) { Title = text; }
+        public void SetWindowState(FormWindowState state) { }
+        public void USBUnsubscribeEvent(bool unsubscribe, bool reconnect) { }
+        public void UnloadUI() { }
+        public void CloseApplication() { }
+        public void CloseSplashScreen() { }
+        public void ConfigErrorMessage(string message) { }
+    }
+}
