@@ -78,7 +78,7 @@ namespace Tests.Bno055
         /// <summary>The shipped file is keyed to NextGen.exe's version; the test runner's key is derived the same way.</summary>
         private static string ConfigurationFile()
         {
-            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "BNO055.xml");
+            string shipped = Path.Combine(Path.GetDirectoryName(typeof(VelviRex.Utility).Assembly.Location), "Config", "BNO055.xml");
             string plain = Path.GetTempFileName(), keyed = Path.Combine(Path.GetTempPath(), "BNO055.test.xml");
             Type cryptor = typeof(VelviRex.Utility).Assembly.GetType("VelviRex.Cryptor");
             Func<string, object> create = key => Activator.CreateInstance(cryptor, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { key }, null);
