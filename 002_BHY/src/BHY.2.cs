@@ -204,12 +204,12 @@ namespace BHY
         /// </summary>
         private void UpdateControlsInGeneralSettings()
         {
-            _objBhySensor.AsicInstance.ReadBytes(0x35, 1, 1, EWriteMode.eInstantWrite);
+            _objBhySensor.AsicInstance.ReadBytes(0x35, 1, 1, EWriteMode.NormalMode);
             _refreshResetEvent.WaitOne(500);
-            _objBhySensor.AsicInstance.ReadBytes(0x55, 1, 1, EWriteMode.eInstantWrite);
+            _objBhySensor.AsicInstance.ReadBytes(0x55, 1, 1, EWriteMode.NormalMode);
             _refreshResetEvent.Reset();
             _refreshResetEvent.WaitOne(500);
-            _objBhySensor.AsicInstance.ReadBytes(0x50, 1, 1, EWriteMode.eInstantWrite);
+            _objBhySensor.AsicInstance.ReadBytes(0x50, 1, 1, EWriteMode.NormalMode);
             _refreshResetEvent.Reset();
             _refreshResetEvent.WaitOne(500);
             _objBhySensor.ReadParameter(1, 31, 15);
@@ -405,8 +405,8 @@ namespace BHY
                     }
 
                 }
-                Protocol.Set.StartStopStreaming(EStreamingFeature.STREAMING_DIRECT, ESamples.eNormal,
-                        CommandHeaderType.REGISTER_ACCESS_INTERFACE);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Infinite,
+                        CommandHeaderType.NORMAL_COMMAND_HEADER);
                 _start = true;
             }
             else
@@ -424,8 +424,8 @@ namespace BHY
                         _objDebugInformation.CloseDatalogFile();
                     }
                 }
-                Protocol.Set.StartStopStreaming(EStreamingFeature.STREAMING_DIRECT, ESamples.eStop,
-                    CommandHeaderType.REGISTER_ACCESS_INTERFACE);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop,
+                    CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
 
             if(_objExternalProcess != null

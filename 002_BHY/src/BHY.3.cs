@@ -4,13 +4,11 @@ using System.Threading;
 
 using BaseMasterView;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.Windows.Forms.Input;
 using GarmeZo;
 using BSTMVDLLInterface;
 using VelviRex;
 using RenviBex;
 using PRILAVO;
-using BSTBHYSENSOR;
 using System.Drawing;
 
 namespace BHY

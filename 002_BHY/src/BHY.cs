@@ -1,4 +1,4 @@
-using DRALADOR;
+using DralaDor;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +8,6 @@ using LorveZo;
 using System.ComponentModel;
 using GarmeZo;
 using BHY.Properties;
-using XMLSettings;
 using VelviRex;
 
 using RenviBex;
@@ -47,7 +46,7 @@ namespace BHY
             // Register 0x55 is read into the host interface control state. EnableInterrupts and
             // ChkApStatus_CheckStateChanged later modify that byte and write it back to the same
             // register.
-            _objBhySensor.AsicInstance.ReadBytes(0x55, 1, 1, EWriteMode.Blocking); //For handling interrupts
+            _objBhySensor.AsicInstance.ReadBytes(0x55, 1, 1, EWriteMode.NormalMode); //For handling interrupts
             _refreshResetEvent.WaitOne(500);
         }
 

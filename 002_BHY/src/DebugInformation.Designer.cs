@@ -47,8 +47,8 @@ namespace BHY
             this.listViewDebugInformation.GridLines = true;
             this.listViewDebugInformation.Items.AddRange(new System.Windows.Forms.ListViewItem[] {
             new System.Windows.Forms.ListViewItem(new string[] {
-            BHY.Properties.Resources.EmptyMessage,
-            BHY.Properties.Resources.EmptyMessage}, -1)});
+            global::BHY.Properties.Resources.EmptyMessage,
+            global::BHY.Properties.Resources.EmptyMessage}, -1)});
             this.listViewDebugInformation.Location = new System.Drawing.Point(1, 1);
             this.listViewDebugInformation.Name = "listViewDebugInformation";
             this.listViewDebugInformation.Size = new System.Drawing.Size(527, 484);

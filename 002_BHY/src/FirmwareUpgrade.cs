@@ -245,12 +245,12 @@ namespace BHY
                 // is skipped when CBoard.SID is 0x1F.
                 if (CBoard.SID != 0x1F)
                 {
-                    GarmeZo.Protocol.Set.IODirection(EINOUT.OUTPUT, MultiIO.MCLR);
-                    GarmeZo.Protocol.Set.IOState(EHIGHLOW.HIGH, MultiIO.MCLR, CommandHeaderType.IOState);
-                    GarmeZo.Protocol.Set.AnalogSwitch(EONOFF.OFF, AswMultiIO.mclr_asw, CommandHeaderType.IOState);
-                    GarmeZo.Protocol.Set.IODirection(EINOUT.OUTPUT, MultiIO.BOOT);
-                    GarmeZo.Protocol.Set.AnalogSwitch(EONOFF.OFF, AswMultiIO.boot_asw, CommandHeaderType.IOState);
-                    GarmeZo.Protocol.Set.IOState(EHIGHLOW.HIGH, MultiIO.BOOT, CommandHeaderType.IOState);
+                    GarmeZo.Protocol.Set.IODirection(EINOUT.OUT, MultiIO.MultiIO_0);
+                    GarmeZo.Protocol.Set.IOState(EHIGHLOW.HIGH, MultiIO.MultiIO_0, CommandHeaderType.NORMAL_COMMAND_HEADER);
+                    GarmeZo.Protocol.Set.AnalogSwitch(EONOFF.OFF, AswMultiIO.MULTIIO_0_SW, CommandHeaderType.NORMAL_COMMAND_HEADER);
+                    GarmeZo.Protocol.Set.IODirection(EINOUT.OUT, MultiIO.MultiIO_1);
+                    GarmeZo.Protocol.Set.AnalogSwitch(EONOFF.OFF, AswMultiIO.MULTIIO_1_SW, CommandHeaderType.NORMAL_COMMAND_HEADER);
+                    GarmeZo.Protocol.Set.IOState(EHIGHLOW.HIGH, MultiIO.MultiIO_1, CommandHeaderType.NORMAL_COMMAND_HEADER);
                 }
             }
             catch (Exception exc)
@@ -555,7 +555,7 @@ namespace BHY
             // The event is reset before the read is issued, so a Set left over from an earlier
             // reply cannot satisfy the wait below.
             _crcDataReadEvent.Reset();
-            _objSensor.AsicInstance.ReadBytes(0x97, 0x04, 0x01, EWriteMode.NONINTERLEAVE);
+            _objSensor.AsicInstance.ReadBytes(0x97, 0x04, 0x01, EWriteMode.NormalMode);
             _crcDataReadEvent.WaitOne(500);
             if (CRC_FromSensor == _crcValueInFile)
             {
@@ -594,11 +594,11 @@ namespace BHY
                 // identical.
                 if (_objBhy.CurrentSensorType == BHY.SensorType.Bhy_2)
                 {
-                    _objSensor.AsicInstance.WriteBytes(0x00, data, EWriteRespone.Ignored, EWriteMode.NONINTERLEAVE, 20, 0x01, 0x00);
+                    _objSensor.AsicInstance.WriteBytes(0x00, data, EWriteRespone.WriteOnly, EWriteMode.NormalMode, 20, 0x01, 0x00);
                 }
                 else
                 {
-                    _objSensor.AsicInstance.WriteBytes(0x96, data, EWriteRespone.Ignored, EWriteMode.NONINTERLEAVE, 20, 0x01, 0x00);
+                    _objSensor.AsicInstance.WriteBytes(0x96, data, EWriteRespone.WriteOnly, EWriteMode.NormalMode, 20, 0x01, 0x00);
                 }
             }
         }

@@ -30,7 +30,7 @@ namespace BHY
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BHY.SelfTest));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::BHY.SelfTest));
             this.panSelfTestControls = new Syncfusion.Windows.Forms.Tools.GradientPanel();
             this.grpSelfTestGyro = new System.Windows.Forms.GroupBox();
             this.ledGyroZ = new RenviBex.LedControl();

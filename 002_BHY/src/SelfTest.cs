@@ -342,7 +342,7 @@ namespace BHY
             BufferRegRequest.Reset();
             // BufferRegRequest is reset before this read so that a set left over from an earlier
             // request cannot release the wait below.
-            _objBHYSensor.AsicInstance.ReadBytes(0x00, _TOTAL_BUFFER_REGISTERS, 0x01, GarmeZo.EWriteMode.Burst);
+            _objBHYSensor.AsicInstance.ReadBytes(0x00, _TOTAL_BUFFER_REGISTERS, 0x01, GarmeZo.EWriteMode.BurstMode);
             // WaitOne returns when BufferRegRequest is set or after 2000 ms. The result is not
             // checked, so bit 6 is cleared either way. Counting both TriggerSelfTest calls, a
             // click blocks the UI thread for up to about 6 s.
@@ -363,7 +363,7 @@ namespace BHY
             _objBHYSensor.AsicInstance.WriteOnly(0x34, 0x00);
             // A thread that joins itself never finishes, so the Join after this read always waits
             // the full 1000 ms. Each call of this method therefore blocks about 2 s.
-            _objBHYSensor.AsicInstance.ReadBytes(0x37, 0x01, 0x01, GarmeZo.EWriteMode.Burst);
+            _objBHYSensor.AsicInstance.ReadBytes(0x37, 0x01, 0x01, GarmeZo.EWriteMode.BurstMode);
             //after a write we need to spit the code
             System.Threading.Thread.CurrentThread.Join(1000);
 
@@ -379,7 +379,7 @@ namespace BHY
             _objBHYSensor.AsicInstance.WriteOnly(0x55, _bhyMasterView.HostInterfaceControl[0]);
 
             _objBHYSensor.AsicInstance.WriteOnly(0x34, 0x01);
-            _objBHYSensor.AsicInstance.ReadBytes(0x37, 0x01, 0x01, GarmeZo.EWriteMode.Burst);
+            _objBHYSensor.AsicInstance.ReadBytes(0x37, 0x01, 0x01, GarmeZo.EWriteMode.BurstMode);
             //after a write we need to spit the code
             System.Threading.Thread.CurrentThread.Join(1000);
         }
