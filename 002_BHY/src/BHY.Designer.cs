@@ -122,10 +122,6 @@ namespace BHY
             firmwareUpgradeToolStripMenuItem = Menu("Firmware Upgrade", FirmwareUpgradeToolStripMenuItem_Click);
             sensorEventsAndMetaEventsToolStripMenuItem = Menu("Interrupts And Meta Events", SensorEventsAndMetaEventsToolStripMenuItem_Click);
 
-            Controls.Add(panPlotter3);
-            Controls.Add(panPlotter2);
-            Controls.Add(panPlotter1);
-            Controls.Add(panGeneralSettings);
             Controls.Add(menuStrip1);
             MainMenuStrip = menuStrip1;
             dockingManager1.SetDockLabel(panGeneralSettings, "General Settings");

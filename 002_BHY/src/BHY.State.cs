@@ -101,7 +101,7 @@ namespace BHY
             CreateHandle();
             PopulateVirtualSensorsInComboBox();
             GetDefaultSensorDetails();
-            InitViewManager(dockingManager1, false);
+            InitViewManager(dockingManager1, true); // the plot panels have no menu item: their check boxes and DockingManager1_DockVisibilityChanged follow them
             SetDefaultViewAlignment();
         }
 
