@@ -172,11 +172,12 @@ namespace BHY
         WakeGestureWakeup = 55, GlanceGestureWakeup = 56, PickupGestureWakeup = 57,
     }
 
-    /// <summary>Packet types of the board's register-access replies, as BHY's memory-map handler routes them.</summary>
+    /// <summary>Packet types of the board's register-access replies (the first payload byte), as BHY's memory-map
+    /// handler routes them: the board's sensor write-and-read replies (GarmeZo's response handlers 22 and 34).</summary>
     public enum ELogPacketTypes : byte
     {
-        REG_ACCESS_INTERFACE = 0x01,
-        REG_ACCESS_INTERFACE_DEBUG = 0x02,
+        REG_ACCESS_INTERFACE = GarmeZo.ECommandFeature.SENSORWRITEANDREAD,
+        REG_ACCESS_INTERFACE_DEBUG = 0x22,
     }
 
     /// <summary>Reply ids of the board's streaming channel; memory-map access acknowledgements carry no data.</summary>

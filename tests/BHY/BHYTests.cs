@@ -1,0 +1,57 @@
+using System.Linq;
+using System.Windows.Forms;
+using Tests.BMM150;
+using Xunit;
+
+namespace Tests.BHY
+{
+    /// <summary>The BHY plug-in opened by a host on the simulated board with the BHI160 shuttle (0x59).</summary>
+    [Collection("Plug-ins")]
+    public class BHYTests
+    {
+        /// <summary>As the host does after a connect: Host, MDI parent, ShowUI (BHY reads no configuration file).</summary>
+        private static void WithPlugin(System.Action<global::BHY.BHY> job)
+        {
+            var host = new PluginHost("0x59");
+            var plugin = new global::BHY.BHY();
+            try
+            {
+                LorveZo.CBoard.SensorName = "BHI160";
+                ((BSTMVDLLInterface.IMVDLLPlugin)plugin).Host = host;
+                plugin.MdiParent = host;
+                ((BSTMVDLLInterface.IMVDLLPlugin)plugin).ShowUI(null);
+                job(plugin);
+            }
+            finally
+            {
+                ((BSTMVDLLInterface.IMVDLLPlugin)plugin).DisposeAll();
+                host.Close();
+            }
+        }
+
+        [Fact]
+        public void ShowUI_OpensTheHubViewWithItsVirtualSensors()
+        {
+            WithPlugin(plugin =>
+            {
+                var sensors = BMM150Fixture.Field<ComboBox>(plugin, "CmbVirtualSensor");
+                Assert.True(plugin.Visible);
+                Assert.Contains("Accelerometer(Non-Wakeup)", sensors.Items.Cast<object>().Select(item => item.ToString()));
+            });
+        }
+
+        [Fact]
+        public void Refresh_ShowsTheHostStatusAndErrorReadFromTheBoard()
+        {
+            WithPlugin(plugin =>
+            {
+                BMM150Fixture.Field<Button>(plugin, "btnRefresh").PerformClick();
+                var status = BMM150Fixture.Field<TextBox>(plugin, "txtBHIWorkingStatus");
+                var error = BMM150Fixture.Field<TextBox>(plugin, "txtErrorStatus");
+                PluginHost.WaitFor(() => status.Text != "" && error.Text != "", "general settings read");
+                Assert.Equal(" Normal", status.Text);
+                Assert.Equal("No error", error.Text);
+            });
+        }
+    }
+}
