@@ -53,5 +53,19 @@ namespace Tests.BHY
                 Assert.Equal("No error", error.Text);
             });
         }
+
+        [Fact]
+        public void I2CAddressMap_ListsTheHubRegistersWithItsProductId()
+        {
+            WithPlugin(plugin =>
+            {
+                BMM150Fixture.Field<ToolStripMenuItem>(plugin, "binaryViewI2cAddressMapToolStripMenuItem").PerformClick();
+                var page = BMM150Fixture.Field<global::BHY.BinaryViewI2CAddressPage>(plugin, "_objBinaryViewI2CRegisterMap");
+                var table = BMM150Fixture.Field<System.Data.DataTable>(page, "_dataTable");
+                PluginHost.WaitFor(() => table.Rows.Count > 0x90, "I2C registers read");
+                Assert.Equal("0x90", table.Rows[0x90][0]);
+                Assert.Equal("0x83", table.Rows[0x90][2]);
+            });
+        }
     }
 }
