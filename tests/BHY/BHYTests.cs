@@ -67,5 +67,19 @@ namespace Tests.BHY
                 Assert.Equal("0x83", table.Rows[0x90][2]);
             });
         }
+
+        [Fact]
+        public void RegisterAccess_ReadsTheChosenHostRegister()
+        {
+            WithPlugin(plugin =>
+            {
+                BMM150Fixture.Field<ToolStripMenuItem>(plugin, "registerAccessRegisterToolStripMenuItem").PerformClick();
+                var window = BMM150Fixture.Field<global::BHY.RegisterAccess>(plugin, "_objRegisterAccess");
+                var value = BMM150Fixture.Field<TextBox>(window, "_value");
+                BMM150Fixture.Field<TextBox>(window, "_address").Text = "90";
+                window.Controls[0].Controls.OfType<Button>().First(button => button.Text == "Read").PerformClick();
+                PluginHost.WaitFor(() => value.Text == "83", "product id read");
+            });
+        }
     }
 }
