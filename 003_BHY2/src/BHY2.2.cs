@@ -12,8 +12,6 @@ using DralaDor;
 using VelviRex;
 using RenviBex;
 using PRILAVO;
-using Iocomp.Instrumentation.WF40.Common;
-using Iocomp.Instrumentation.WF40.Plot;
 using Syncfusion.Windows.Forms.Tools;
 using XMLConfigLib;
 using Syncfusion.Windows.Forms;
@@ -632,7 +630,7 @@ namespace BHY2
         private void UpdateControlsInGeneralSettings()
         {
             // Reads Host interface control register information.
-            this.ObjBHY2Sensor.AsicInstance.ReadBytes(0x6, 1, 1, EWriteMode.RepStart);
+            this.ObjBHY2Sensor.AsicInstance.ReadBytes(0x6, 1, 1, EWriteMode.NormalMode);
 
             // Wait for I2C complete.
             _refreshResetEvent.Reset();
@@ -642,7 +640,7 @@ namespace BHY2
             _refreshResetEvent.WaitOne(500);
 
             // Reads interrupt control register information.
-            this.ObjBHY2Sensor.AsicInstance.ReadBytes(0x2E, 1, 1, EWriteMode.RepStart);
+            this.ObjBHY2Sensor.AsicInstance.ReadBytes(0x2E, 1, 1, EWriteMode.NormalMode);
 
             // Wait for I2C complete.
             _refreshResetEvent.Reset();

@@ -11,7 +11,7 @@ using BaseMasterView;
 using BSTMVDLLInterface;
 using RenviBex;
 using System.Drawing.Imaging;
-using DRALADOR;
+using DralaDor;
 using XMLConfigLib;
 using LorveZo;
 using BHY2.Properties;
@@ -430,12 +430,12 @@ namespace BHY2
                     _objDataExportBHI3.PrepareDatalog();
                 }
                 // _start becomes true only after the start command has been sent.
-                Protocol.Set.StartStopStreaming(EStreamingFeature.Byte, ESamples.Streaming, CommandHeaderType.GeneralCommands);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
                 _start = true;
             }
             else
             {
-                Protocol.Set.StartStopStreaming(EStreamingFeature.Byte, ESamples.Normal, CommandHeaderType.GeneralCommands);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
                 _start = false;
 
                 // Clear the streaming buffer to free up memory

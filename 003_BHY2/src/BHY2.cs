@@ -1,10 +1,9 @@
 using BaseMasterView;
 using PRILAVO;
-using DRALADOR;
+using DralaDor;
 using RenviBex;
 using VelviRex;
 using BSTMVDLLInterface;
-using Iocomp.Instrumentation.WF;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,7 +11,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using Common.Dialog;
 using System.Linq;
 using BHY2.Properties;
 using Syncfusion.Windows.Forms.Tools;
@@ -80,7 +78,7 @@ namespace BHY2
             _refreshResetEvent.Reset();
             // CurrentReadType is set to GeneralSettings first so the reply to this read is routed
             // as general settings.
-            ObjBHY2Sensor.AsicInstance.ReadBytes(6, 1, 1, EWriteMode.Auto);
+            ObjBHY2Sensor.AsicInstance.ReadBytes(6, 1, 1, EWriteMode.NormalMode);
             _refreshResetEvent.WaitOne(500);
         }
 

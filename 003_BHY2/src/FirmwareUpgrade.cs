@@ -153,7 +153,7 @@ namespace BHY2
 
         #region Public Delegates
 
-        public delegate void UpdateToolstripDelgate(View dialog, bool state);
+        public delegate void UpdateToolstripDelgate(BHY2.View dialog, bool state);
 
         #endregion
 
@@ -296,7 +296,7 @@ namespace BHY2
             }
             if (UpdateToolStripMenuEvent != null)
             {
-                UpdateToolStripMenuEvent(View.FirmwareUpgrade, false);
+                UpdateToolStripMenuEvent(BHY2.View.FirmwareUpgrade, false);
             }
             _excecuteBgw.Set();
             // CancelAsync only stops further chunk writes in TransmitToProtocol. Other steps of
@@ -447,7 +447,7 @@ namespace BHY2
                 {
                     // After a successful write, the response register is read and page 1 is
                     // selected again before the boot command.
-                    _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CMD_RESP, 1, (byte)1, EWriteMode.DataMode);
+                    _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CMD_RESP, 1, (byte)1, EWriteMode.BurstMode);
                     Thread.CurrentThread.Join(100);
                     _objSensor.AsicInstance.WriteOnly((byte)ePageReg.PAGE_SELECT, (byte)0x01);
                     Thread.CurrentThread.Join(100);
@@ -459,7 +459,7 @@ namespace BHY2
 
                     // CurrentReadType is assigned before the version request is sent. Keep that
                     // order.
-                    _objBhy.CurrentReadType = ReadRequestType.fwUpgradeCRCHost;
+                    _objBhy.CurrentReadType = BHY2.ReadRequestType.fwUpgradeCRCHost;
                     _objSensor.GetHardwareAndFirmwareVersion();
                     Thread.CurrentThread.Join(200);
 
@@ -511,7 +511,7 @@ namespace BHY2
             eraseFlashCommand.Add((byte)(size >> 8));
             eraseFlashCommand.AddRange(flashEraseHash);
             toolStripStatusLabelMessage.Text = "Erasing flash memory..";
-            _objSensor.AsicInstance.WriteBytes((byte)BHIRegisters.CMD_DATA_0, eraseFlashCommand.ToArray(), EWriteRespone.ResponseOFF, EWriteMode.DataMode, 200, 1, 0x00);
+            _objSensor.AsicInstance.WriteBytes((byte)BHIRegisters.CMD_DATA_0, eraseFlashCommand.ToArray(), EWriteRespone.WriteOnly, EWriteMode.BurstMode, 200, 1, 0x00);
             // Waits for the erase interrupt bit for up to ten rounds of 100 ms. This loop never
             // fails the erase on its own. Only the status loop below decides the result.
             for (int count = 0; count < 10; count++)
@@ -519,7 +519,7 @@ namespace BHY2
                 if (((_objSensor.IrqStatus & (byte)IRQ_MASK.FLASH_ERASE) >> 5) != 1)
                 {
                     _objSensor.AsicInstance.IrqStatus.Reset();
-                    _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.HOST_IRQ_STATUS, 1, (byte)0x01, EWriteMode.DataMode);
+                    _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.HOST_IRQ_STATUS, 1, (byte)0x01, EWriteMode.BurstMode);
                     _objSensor.AsicInstance.IrqStatus.WaitOne(100);
                 }
                 else
@@ -532,7 +532,7 @@ namespace BHY2
             for (int count = 0; count < 20; count++)
             {
                 _objSensor.AsicInstance.StatusFifo.Reset();
-                _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CHAN_STATUS, 4, (byte)1, EWriteMode.DataMode);
+                _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CHAN_STATUS, 4, (byte)1, EWriteMode.BurstMode);
                 _objSensor.AsicInstance.StatusFifo.WaitOne(2000);
                 Thread.CurrentThread.Join(1000);
                 if (_objSensor.StatusCode == (byte)SID_STATUS_CODE.DOWNLOAD_VERIFY_DONE)
@@ -564,7 +564,7 @@ namespace BHY2
             toolStripStatusLabelMessage.Text = "Boot flash is in progress..";
             // The boot command is the SID_BOOT_FLASH byte followed by three zero bytes.
             List<byte> flashBootCommand = new List<byte> { (byte)SID.SID_BOOT_FLASH, 0x00, 0x00, 0x00 };
-            _objSensor.AsicInstance.WriteBytes((byte)BHIRegisters.CMD_DATA_0, flashBootCommand.ToArray(), EWriteRespone.ResponseOFF, EWriteMode.DataMode, 200, 1, 0x00);
+            _objSensor.AsicInstance.WriteBytes((byte)BHIRegisters.CMD_DATA_0, flashBootCommand.ToArray(), EWriteRespone.WriteOnly, EWriteMode.BurstMode, 200, 1, 0x00);
             // A fixed 8 s wait. No status is polled while the flash boots.
             Thread.Sleep(8000);//Wait to boot flash
         }
@@ -610,7 +610,7 @@ namespace BHY2
             // The write result is read only once, after every sector has been sent. Success
             // requires WRITE_VERIFY_DONE.
             _objSensor.AsicInstance.StatusFifo.Reset();
-            _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CHAN_STATUS, 4, (byte)1, EWriteMode.DataMode);
+            _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CHAN_STATUS, 4, (byte)1, EWriteMode.BurstMode);
             _objSensor.AsicInstance.StatusFifo.WaitOne(2000);
             if (_objSensor.StatusCode == (byte)SID_STATUS_CODE.WRITE_VERIFY_DONE)
             {
@@ -657,7 +657,7 @@ namespace BHY2
             string chipDetails = string.Empty;
             _objSensor.AsicInstance.WriteOnly((byte)ePageReg.PAGE_SELECT, (byte)0x01);
             Thread.CurrentThread.Join(100);
-            _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.HOST_STATUS, 1, (byte)1, EWriteMode.DataMode);
+            _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.HOST_STATUS, 1, (byte)1, EWriteMode.BurstMode);
 
 
             bool firmwareHifReadyCheck = this.ReadAndCheckHostInterfaceReadyBit();
@@ -670,13 +670,13 @@ namespace BHY2
             }
             this.UploadProgramRamCommand();
             Thread.CurrentThread.Join(200);
-            _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.HOST_INTM_STATUS, 1, (byte)1, EWriteMode.DataMode);
+            _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.HOST_INTM_STATUS, 1, (byte)1, EWriteMode.BurstMode);
             Thread.CurrentThread.Join(50);
             // Bit 0x20 clear means the image was not accepted. It is checked after a fixed 50 ms,
             // without the BootStatus event used elsewhere.
             if ((_objBhy.BootStatus & 0x20) == 0)
             {
-                _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CMD_RESP, 1, (byte)1, EWriteMode.DataMode);
+                _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CMD_RESP, 1, (byte)1, EWriteMode.BurstMode);
                 Thread.CurrentThread.Join(100);
                 toolStripStatusLabelMessage.Text = "Firmware verify error. " + _objBhy.ErrorCode[_objBhy.ErrorValue] + ". Resetting system , Try downloading again.";
                 return false;
@@ -711,7 +711,7 @@ namespace BHY2
                 return false;
             }
             byte[] bootledger = { 0x03, 0x00, 0x00, 0x00 };
-            _objSensor.AsicInstance.WriteBytes((byte)BHIRegisters.CMD_DATA_0, bootledger, EWriteRespone.ResponseOFF, EWriteMode.DataMode, 200, 1, 0x00);
+            _objSensor.AsicInstance.WriteBytes((byte)BHIRegisters.CMD_DATA_0, bootledger, EWriteRespone.WriteOnly, EWriteMode.BurstMode, 200, 1, 0x00);
             Thread.CurrentThread.Join(1000);
             if (!this.ReadAndCheckHostInterfaceReadyBit())
             {
@@ -726,7 +726,7 @@ namespace BHY2
             _objSensor.AsicInstance.Write((byte)BHIRegisters.HOST_INTERRUPT_CONTROL, 0x44);
             _objSensor.AsicInstance.Write((byte)BHIRegisters.HOST_CONTROL, 0x40);
 
-            _objBhy.CurrentReadType = ReadRequestType.fwUpgradeCRCHost;
+            _objBhy.CurrentReadType = BHY2.ReadRequestType.fwUpgradeCRCHost;
             _objSensor.GetHardwareAndFirmwareVersion();
             Thread.CurrentThread.Join(200);
             _objBhy.GetDefaultSensorDetails();
@@ -734,7 +734,7 @@ namespace BHY2
             this.Invoke(new Action(() => { _objBhy.ObjSensorEventsMetaEvent.ReadMetaEventsAndInterruptDataRateValues(); }));
             if (romVersionHost)
             {
-                _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CMD_RESP, 1, (byte)1, EWriteMode.DataMode);
+                _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CMD_RESP, 1, (byte)1, EWriteMode.BurstMode);
                 Thread.CurrentThread.Join(100);
                 if (_objBhy.IsBHI260AP)
                 {
@@ -796,13 +796,13 @@ namespace BHY2
         {
             _objSensor.AsicInstance.BootStatus.Reset();
             Thread.CurrentThread.Join(500);
-            _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.HOST_INTM_STATUS, 1, (byte)0x01, EWriteMode.DataMode);
+            _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.HOST_INTM_STATUS, 1, (byte)0x01, EWriteMode.BurstMode);
             _objSensor.AsicInstance.BootStatus.WaitOne(1000);
             // Bit 0x10 alone decides readiness. Other callers test 0x01 for flash detected and
             // 0x13 for all three of 0x01, 0x02 and 0x10.
             if ((_objBhy.BootStatus & 0x10) == 0)//check if HIF ready bit is set
             {
-                _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CMD_RESP, 1, (byte)0x01, EWriteMode.DataMode);
+                _objSensor.AsicInstance.ReadBytes((byte)BHIRegisters.CMD_RESP, 1, (byte)0x01, EWriteMode.BurstMode);
                 Thread.CurrentThread.Join(100);
                 return false;
             }
@@ -833,7 +833,7 @@ namespace BHY2
             {
                 return;
             }
-            _objSensor.AsicInstance.BurstContinuousWrite((byte)BHIRegisters.CMD_DATA_0, data, EWriteRespone.ResponseOFF, EWriteMode.DataMode, 200, 1, 0x00);
+            _objSensor.AsicInstance.BurstContinuousWrite((byte)BHIRegisters.CMD_DATA_0, data, EWriteRespone.WriteOnly, EWriteMode.BurstMode, 200, 1, 0x00);
         }
 
         /// <summary>
@@ -950,7 +950,7 @@ namespace BHY2
         /// </summary>
         private void FirmwareUpgrade_Activated(object sender, EventArgs e)
         {
-            _objBhy.CurrentReadType = ReadRequestType.fwUpgradeCRCHost;
+            _objBhy.CurrentReadType = BHY2.ReadRequestType.fwUpgradeCRCHost;
             _objSensor.GetHardwareAndFirmwareVersion();
             Thread.CurrentThread.Join(1000);
             // Set just before the test, so only the sensor name decides whether the boot check

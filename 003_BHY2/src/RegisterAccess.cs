@@ -95,7 +95,7 @@ namespace BHY2
             if (UpdateToolStripMenuEvent != null)
             {
                 // The menu is told the window is gone even when it is only hidden.
-                UpdateToolStripMenuEvent.Invoke(View.RegisterAccess, false);
+                UpdateToolStripMenuEvent.Invoke(BHY2.View.RegisterAccess, false);
             }
 
             // Unless CloseForm is set, closing only hides the window so the same instance can be
@@ -114,7 +114,7 @@ namespace BHY2
             writeData[0] = (byte)userControlRegisterAccess.numDataRegAccess1.Value;
             this.IsRegisterRead = true;
             this.RegisterAddressRead = (byte)userControlRegisterAccess.numAdressRegAccess.Value;
-            _objSensor.AsicInstance.WriteBytes((byte)userControlRegisterAccess.numAdressRegAccess.Value, writeData, EWriteRespone.DefaultStatus, EWriteMode.Immediate, 200, 1, 0);
+            _objSensor.AsicInstance.WriteBytes((byte)userControlRegisterAccess.numAdressRegAccess.Value, writeData, EWriteRespone.WriteOnly, EWriteMode.NormalMode, 200, 1, 0);
 
             // Writing 1 to register 20 also resets the whole system. The write is sent first, so
             // the reset always follows it.
@@ -129,8 +129,8 @@ namespace BHY2
             this.IsRegisterRead = true;
             this.RegisterAddressRead = (byte)userControlRegisterAccess.numAdressRegAccess.Value;
             // This is set before the read request goes out.
-            _objBhy.CurrentReadType = ReadRequestType.AddressRead;
-            _objSensor.AsicInstance.ReadBytes((byte)userControlRegisterAccess.numAdressRegAccess.Value, 1, 1, EWriteMode.Immediate);
+            _objBhy.CurrentReadType = BHY2.ReadRequestType.AddressRead;
+            _objSensor.AsicInstance.ReadBytes((byte)userControlRegisterAccess.numAdressRegAccess.Value, 1, 1, EWriteMode.NormalMode);
         }
 
         protected override void Dispose(bool disposing)
@@ -175,6 +175,6 @@ namespace BHY2
             this.ResumeLayout(false);
         }
 
-        public delegate void UpdateToolstripDelgate(View dialog, bool state);
+        public delegate void UpdateToolstripDelgate(BHY2.View dialog, bool state);
     }
 }

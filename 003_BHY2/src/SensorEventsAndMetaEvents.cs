@@ -22,7 +22,7 @@ namespace BHY2
     public partial class SensorEventsAndMetaEvents : Form
     {
         #region Delegate
-        public delegate void UpdateToolstripDelgate(View dialog, bool state);
+        public delegate void UpdateToolstripDelgate(BHY2.View dialog, bool state);
         #endregion
 
         #region Events
@@ -50,7 +50,7 @@ namespace BHY2
         private CSensorBHY_2 _objBHYSensor;
         private BHY2 _objBHY;
         private int _numberOfListItems = 0;
-        private ReadRequestType _currentReadType;
+        private BHY2.ReadRequestType _currentReadType;
         /// <summary>
         /// This event type is never listed. It matches the "Spacer" entry.
         /// </summary>
@@ -396,7 +396,7 @@ namespace BHY2
         /// <param name="response">Response that we have received</param>
         public void UpdateWakeupMetaEventsAndInterruptDataRate(byte[] response)
         {
-            _currentReadType = ReadRequestType.WakeUpMetaEvents;
+            _currentReadType = BHY2.ReadRequestType.WakeUpMetaEvents;
             // _currentReadType is set even when the length check fails. A response of any length
             // other than 8 is ignored.
             if (response.Length == 8)
@@ -411,7 +411,7 @@ namespace BHY2
         /// <param name="response">Response that we have received</param>
         public void UpdateNonWakeupMetaEventsAndInterruptDataRate(byte[] response)
         {
-            _currentReadType = ReadRequestType.NonWakeUpMetaEvents;
+            _currentReadType = BHY2.ReadRequestType.NonWakeUpMetaEvents;
             if (response.Length == 8)
             {
                 UpdateMetaEvents(response);
@@ -571,7 +571,7 @@ namespace BHY2
 
         // _currentReadType, set by the caller just before this call, decides which page's check
         // boxes receive the masks.
-        if (_currentReadType == ReadRequestType.WakeUpMetaEvents)
+        if (_currentReadType == BHY2.ReadRequestType.WakeUpMetaEvents)
         {
             objWakeupIntAndMetaEvent.UpdateMetaEventsOneCheckBoxes(metaEvents[0]);
             objWakeupIntAndMetaEvent.UpdateMetaEventTwoCheckBoxes(metaEvents[1]);
@@ -603,7 +603,7 @@ namespace BHY2
                     // The read type is set and the event is reset before the request. This routes
                     // the response to the right page, and a Set left over from an earlier read
                     // cannot end the wait early.
-                    _objBHY.CurrentReadType = ReadRequestType.WakeUpMetaEvents;
+                    _objBHY.CurrentReadType = BHY2.ReadRequestType.WakeUpMetaEvents;
                     WakeupIntAndMetaEventReset.Reset();
                     _objBHYSensor.ReadParameter((ushort)eParameters.WakeUpMetaEvents);
                     // Blocks the calling thread for up to 1000 ms. The return value is ignored, so
@@ -612,7 +612,7 @@ namespace BHY2
                 }
                 else
                 {
-                    _objBHY.CurrentReadType = ReadRequestType.NonWakeUpMetaEvents;
+                    _objBHY.CurrentReadType = BHY2.ReadRequestType.NonWakeUpMetaEvents;
                     NonWakeupIntAndMetaEventReset.Reset();
                     _objBHYSensor.ReadParameter((ushort)eParameters.NonWakeUpMetaEvents);
                     NonWakeupIntAndMetaEventReset.WaitOne(1000);
@@ -637,7 +637,7 @@ namespace BHY2
         {
             // The menu is notified of the close even when the close is cancelled below.
             if (UpdateToolStripMenuEvent != null)
-                UpdateToolStripMenuEvent(View.SensorEventsAndMetaEvents, false);
+                UpdateToolStripMenuEvent(BHY2.View.SensorEventsAndMetaEvents, false);
             // Unless CloseForm is set, closing only hides the form. The instance, its event list
             // and its wait handles remain for later reuse.
             if (!CloseForm)
@@ -765,7 +765,7 @@ namespace BHY2
                 // set.
                 if (!_objBHY.IsStreaming || (_objBHY.IsStreaming && !WakeUpMetaEventsUpdated))
                 {
-                    _objBHY.CurrentReadType = ReadRequestType.WakeUpMetaEvents;
+                    _objBHY.CurrentReadType = BHY2.ReadRequestType.WakeUpMetaEvents;
                     WakeupIntAndMetaEventReset.Reset();
                     _objBHYSensor.ReadParameter((ushort)eParameters.WakeUpMetaEvents);
                     WakeupIntAndMetaEventReset.WaitOne(1000);
@@ -776,7 +776,7 @@ namespace BHY2
                 // Same rule as the wakeup page, using NonWakeUpMetaEventsUpdated.
                 if (!_objBHY.IsStreaming || (_objBHY.IsStreaming && !NonWakeUpMetaEventsUpdated))
                 {
-                    _objBHY.CurrentReadType = ReadRequestType.NonWakeUpMetaEvents;
+                    _objBHY.CurrentReadType = BHY2.ReadRequestType.NonWakeUpMetaEvents;
                     NonWakeupIntAndMetaEventReset.Reset();
                     _objBHYSensor.ReadParameter((ushort)eParameters.NonWakeUpMetaEvents);
                     NonWakeupIntAndMetaEventReset.WaitOne(1000);

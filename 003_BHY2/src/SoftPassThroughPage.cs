@@ -212,7 +212,7 @@ namespace BHY2
             this.Cursor = Cursors.WaitCursor;
 
             _objSensor.AsicInstance.HostInterfaceControl.Reset();
-            _objSensor.AsicInstance.ReadBytes(0x06, 1, 1, EWriteMode.EWrite16);
+            _objSensor.AsicInstance.ReadBytes(0x06, 1, 1, EWriteMode.NormalMode);
             _objSensor.AsicInstance.HostInterfaceControl.WaitOne(500);
 
             // Bit 7 of register 0x06 is cleared for the transfer, and the saved value is written
@@ -226,7 +226,7 @@ namespace BHY2
             ////Start the soft pass-through transfer
             List<byte> transferData = new List<byte>() { 0x0A, 0x00, 0x08, 0x00 };
             transferData.AddRange(GetConfigParameters());
-            _objSensor.AsicInstance.WriteBytes(0x00, transferData.ToArray(), EWriteRespone.EResponse, EWriteMode.EWrite16, 200, 1, 0);
+            _objSensor.AsicInstance.WriteBytes(0x00, transferData.ToArray(), EWriteRespone.WriteRead, EWriteMode.NormalMode, 200, 1, 0);
 
             //Wait until parameter acknowledgement is received.
             for (int i = 0; i < 10; i++)
@@ -235,7 +235,7 @@ namespace BHY2
                 if (!(((_objSensor.IrqStatus & 0x20) >> 5) == 1))
                 {
                     _objSensor.AsicInstance.IrqStatus.Reset();
-                    _objSensor.AsicInstance.ReadBytes(0x2D, 1, 1, EWriteMode.EWrite16);
+                    _objSensor.AsicInstance.ReadBytes(0x2D, 1, 1, EWriteMode.NormalMode);
                     _objSensor.AsicInstance.IrqStatus.WaitOne(100);
                 }
             }
@@ -244,14 +244,14 @@ namespace BHY2
             _objSensor.AsicInstance.StatusFifo.Reset();
             // The first four-byte read yields StatusFifoLength. The full FIFO is read only when
             // that length is nonzero.
-            _objSensor.AsicInstance.ReadBytes(0x03, 4, 1, EWriteMode.EWrite16);
+            _objSensor.AsicInstance.ReadBytes(0x03, 4, 1, EWriteMode.NormalMode);
             _objSensor.AsicInstance.StatusFifo.WaitOne(500);
 
             if (_objSensor.StatusFifoLength != 0)
             {
                 ////Read Data
                 _objSensor.AsicInstance.StatusFifo.Reset();
-                _objSensor.AsicInstance.ReadBytes(0x03, (byte)_objSensor.StatusFifoLength, 1, EWriteMode.EWrite16); //STATUS_FIFO_QUEUE
+                _objSensor.AsicInstance.ReadBytes(0x03, (byte)_objSensor.StatusFifoLength, 1, EWriteMode.NormalMode); //STATUS_FIFO_QUEUE
                 _objSensor.AsicInstance.StatusFifo.WaitOne(500);
             }
 
@@ -265,7 +265,7 @@ namespace BHY2
             {
                 this.Cursor = Cursors.WaitCursor;
                 _objSensor.AsicInstance.HostInterfaceControl.Reset();
-                _objSensor.AsicInstance.ReadBytes(0x06, 1, 1, EWriteMode.EWrite16);
+                _objSensor.AsicInstance.ReadBytes(0x06, 1, 1, EWriteMode.NormalMode);
                 _objSensor.AsicInstance.HostInterfaceControl.WaitOne(500);
 
                 byte temp = _objSensor.HostInterfaceControl;
@@ -296,7 +296,7 @@ namespace BHY2
                     transferData.Add((byte)endTransferData.ToArray().Length);
                     transferData.Add((byte)(endTransferData.ToArray().Length >> 8));
                     transferData.AddRange(endTransferData);
-                    _objSensor.AsicInstance.WriteBytes(0x00, transferData.ToArray(), EWriteRespone.EResponse, EWriteMode.EWrite16, 200, 1, 0);
+                    _objSensor.AsicInstance.WriteBytes(0x00, transferData.ToArray(), EWriteRespone.WriteRead, EWriteMode.NormalMode, 200, 1, 0);
                 }
 
                 _objSensor.AsicInstance.WriteOnly(0x06, temp);

@@ -1,0 +1,32 @@
+// Stand-in for the Syncfusion types and members that 003_BHY2 calls (see Syncfusion.cs).
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Syncfusion.Windows.Forms.Tools
+{
+    public partial class IntegerTextBox : TextBox
+    {
+        public long IntegerValue
+        {
+            get { long value; return long.TryParse(Text, out value) ? value : 0; }
+            set { Text = value.ToString(); }
+        }
+
+        public long MinValue { get; set; }
+
+        public long MaxValue { get; set; }
+
+        public string NullString { get; set; }
+
+        public string NumberGroupSeparator { get; set; }
+
+        public Color NegativeColor { get; set; }
+
+        public Color BackGroundColor { get { return BackColor; } set { BackColor = value; } }
+    }
+
+    public partial class TabPageAdv
+    {
+        public Color TabBackColor { get; set; }
+    }
+}
