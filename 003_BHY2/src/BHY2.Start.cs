@@ -1,6 +1,7 @@
 namespace BHY2
 {
     using System;
+    using System.Collections.Generic;
     using System.IO;
     using System.Windows.Forms;
     using DralaDor;
@@ -22,6 +23,7 @@ namespace BHY2
         private void InitUserInterface()
         {
             ObjBHY2Sensor = new CSensorBHY_2();
+            InitTables();
             BHy2SensorConfig = new ReadBmiSensorConfig(_xmlFileName);
             InitializeComponent();
             ObjSensorEventsMetaEvent = new SensorEventsAndMetaEvents(this, ObjBHY2Sensor);
@@ -29,6 +31,27 @@ namespace BHY2
             Protocol.MemoryMapUpdate += new Protocol.ProtocolDecoder.UpdateMemoryMap(Protocol_MemoryMapUpdate);
             // Mono raises Load again when MdiParent changes inside Load; it is set before Show.
             MdiParent = _nextGenHost as Form;
+        }
+
+        /// <summary>The hub's ranges, power modes and error codes, and the status-FIFO reply sizes (4-byte header and parameter).</summary>
+        private void InitTables()
+        {
+            _virtualSensorsRange["Accelerometer"] = new List<short> { 2, 4, 8, 16 };
+            _virtualSensorsRange["Gravity"] = _virtualSensorsRange["Accelerometer"];
+            _virtualSensorsRange["Linear"] = _virtualSensorsRange["Accelerometer"];
+            _virtualSensorsRange["Magnetometer"] = new List<short> { 1300, 2500 };
+            _virtualSensorsRange["Gyroscope"] = new List<short> { 125, 250, 500, 1000, 2000 };
+            _powerModeValues = new[] { "Not present", "Power down", "Suspend", "Self-test", "Interrupt motion", "One shot", "Low power active", "Active" };
+            _errorCode[0x00] = "No Error";
+            numberOfBytesToBeRead["StatusFifoSize"] = 4;
+            numberOfBytesToBeRead["Version Update"] = 4;
+            numberOfBytesToBeRead["MetaEvents"] = 12;
+            numberOfBytesToBeRead["Fifo Watermark"] = 20;
+            numberOfBytesToBeRead["Write Information"] = 16;
+            numberOfBytesToBeRead["PhysicalSensor WorkingStatus"] = 24;
+            numberOfBytesToBeRead["Read Information"] = 32;
+            HostInterruptControl = new byte[1];
+            ConfiguredVirtualSensor = new List<int>();
         }
 
         private void BHy2_Load(object sender, EventArgs e)

@@ -1,11 +1,16 @@
 // Stand-in for the Syncfusion types and members that 003_BHY2 calls (see Syncfusion.cs).
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace Syncfusion.Windows.Forms.Tools
 {
-    public partial class IntegerTextBox : TextBox
+    public partial class IntegerTextBox : TextBox, ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         public long IntegerValue
         {
             get { long value; return long.TryParse(Text, out value) ? value : 0; }
