@@ -22,7 +22,7 @@ namespace BMA510
             {
                 switch (response)
                 {
-                    case CAALZ409MMP.ResponseType.acc_acc_odr:
+                    case CAALZ409MMP.ResponseType.acc_odr:
                         {
                             foreach (KeyValuePair<string, byte> item in cmbAccODR.Items)
                             {
@@ -86,22 +86,22 @@ namespace BMA510
                             }
                         }
                         break;
-                    case CAALZ409MMP.ResponseType.acc_accel_enable:
+                    case CAALZ409MMP.ResponseType.acc_en:
                         {
                             chkAccelEnable.Checked = Convert.ToBoolean(index);
                         }
                         break;
-                    case CAALZ409MMP.ResponseType.acc_x_enable:
+                    case CAALZ409MMP.ResponseType.acc_x_en:
                         {
                             chkXDataEnable.Checked = Convert.ToBoolean(index);
                         }
                         break;
-                    case CAALZ409MMP.ResponseType.acc_y_enable:
+                    case CAALZ409MMP.ResponseType.acc_y_en:
                         {
                             chkYDataEnable.Checked = Convert.ToBoolean(index);
                         }
                         break;
-                    case CAALZ409MMP.ResponseType.acc_z_enable:
+                    case CAALZ409MMP.ResponseType.acc_z_en:
                         {
                             chkZDataEnable.Checked = Convert.ToBoolean(index);
                         }
@@ -406,7 +406,7 @@ namespace BMA510
             Thread.CurrentThread.Join(500);
             // Written last, after a 500 ms wait, so that it follows both the preset writes and the
             // shadow map writes.
-            _objSensor.ObjBmiAsic.Write((byte)0x54, (byte)0x01, EWriteRespone.Respond);
+            _objSensor.ObjBmiAsic.Write((byte)0x54, (byte)0x01, EWriteRespone.WriteRead);
         }
 
         private void EnableControlsDuringInterruptStreaming(bool state)
@@ -453,13 +453,13 @@ namespace BMA510
             // ResetTheIntParametersState reads interruptState[0], so calls must pair one to one or
             // an older value is restored.
             interruptState.Add(SensorObject.ObjBmiAsic._bma510ShadowMMP[(byte)0x34]);
-            SensorObject.ObjBmiAsic.Write((byte)0x36, (byte)0, EWriteRespone.Respond);
+            SensorObject.ObjBmiAsic.Write((byte)0x36, (byte)0, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
-            SensorObject.ObjBmiAsic.Write((byte)0x37, (byte)0, EWriteRespone.Respond);
+            SensorObject.ObjBmiAsic.Write((byte)0x37, (byte)0, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
-            SensorObject.ObjBmiAsic.Write((byte)0x38, (byte)0, EWriteRespone.Respond);
+            SensorObject.ObjBmiAsic.Write((byte)0x38, (byte)0, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
-            SensorObject.ObjBmiAsic.Write((byte)0x39, (byte)0, EWriteRespone.Respond);
+            SensorObject.ObjBmiAsic.Write((byte)0x39, (byte)0, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
         }
 
@@ -469,7 +469,7 @@ namespace BMA510
 
             // Throws if nothing was collected beforehand; the list is cleared only after the
             // write.
-            _objSensor.ObjBmiAsic.Write((byte)0x34, interruptState[0], EWriteRespone.Respond);
+            _objSensor.ObjBmiAsic.Write((byte)0x34, interruptState[0], EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
             interruptState.Clear();
         }
@@ -673,7 +673,7 @@ namespace BMA510
             // before resetting.
             if (_objSensor.ObjBmiAsic._bma510MMP.Suspend)
             {
-                _objSensor.ObjBmiAsic.Write((byte)0x04, (byte)0, GarmeZo.EWriteRespone.Respond);
+                _objSensor.ObjBmiAsic.Write((byte)0x04, (byte)0, GarmeZo.EWriteRespone.WriteRead);
                 do
                 {
                     Thread.CurrentThread.Join(100);
@@ -699,14 +699,14 @@ namespace BMA510
 
             // 0xB6 written to 0x7E starts the soft reset, followed by a 3 s wait before any
             // further access.
-            _objSensor.ObjBmiAsic.Write(0x7E, (byte)0xB6, EWriteRespone.Respond);
+            _objSensor.ObjBmiAsic.Write(0x7E, (byte)0xB6, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(3000);
 
             // After reset, the BMA580 is brought out of suspend again and polled for health before
             // 0x30 is written.
             if (SensorName == "BMA580")
             {
-                _objSensor.ObjBmiAsic.Write((byte)0x04, (byte)0, GarmeZo.EWriteRespone.Respond);
+                _objSensor.ObjBmiAsic.Write((byte)0x04, (byte)0, GarmeZo.EWriteRespone.WriteRead);
                 do
                 {
                     Thread.CurrentThread.Join(100);
@@ -715,7 +715,7 @@ namespace BMA510
                 }
                 while (_objSensor.ObjBmiAsic._bma510MMP.Health_status != 15);
                 Thread.CurrentThread.Join(100);
-                _objSensor.ObjBmiAsic.Write((byte)0x30, (byte)0x0F, EWriteRespone.Respond);
+                _objSensor.ObjBmiAsic.Write((byte)0x30, (byte)0x0F, EWriteRespone.WriteRead);
                 Thread.CurrentThread.Join(100);
             }
 
@@ -725,9 +725,9 @@ namespace BMA510
             Thread.CurrentThread.Join(1000);
             UpdateRadioButton();
 
-            _objSensor.ObjBmiAsic.Write((byte)0x34, (byte)0x9, EWriteRespone.Respond);
+            _objSensor.ObjBmiAsic.Write((byte)0x34, (byte)0x9, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
-            _objSensor.ObjBmiAsic.Write((byte)0x35, (byte)0x9, EWriteRespone.Respond);
+            _objSensor.ObjBmiAsic.Write((byte)0x35, (byte)0x9, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);     
 
             Cursor = Cursors.Default; // Restore cursor

@@ -648,11 +648,11 @@ namespace BMA510
                 {
                     // When streaming starts, the command is addressed to the current target slot.
                     // When it stops, the header is 0xAA.
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.BildOneAndInterrupt, ESamples.CmdTxParamSize2, (CommandHeaderType)CBoard.TargetSlot);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Infinite, (CommandHeaderType)CBoard.TargetSlot);
                 }
                 else
                 {
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.Bildone, ESamples.CmdTxParamSize2, (CommandHeaderType)CBoard.TargetSlot);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Infinite, (CommandHeaderType)CBoard.TargetSlot);
                 }
                 System.Threading.Thread.CurrentThread.Join(100);
                 // Leftover samples are cleared from the buffer before plotting starts, so data
@@ -675,7 +675,7 @@ namespace BMA510
             {
                 if (InterruptStreamingEnabled)
                 {
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.BildOneAndInterrupt, ESamples.CmdTxParamSize2, (CommandHeaderType)0xAA);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop, (CommandHeaderType)0xAA);
                     ResetInterruptStreamingConditions();
                     if (_interruptView != null)
                     {
@@ -684,7 +684,7 @@ namespace BMA510
                 }
                 else
                 {
-                    Protocol.Set.StartStopStreaming(EStreamingFeature.Bildone, ESamples.CmdTxParamSize2, (CommandHeaderType)0xAA);
+                    Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop, (CommandHeaderType)0xAA);
                     _dataParser.StreamingDataList.Clear();
                 }
                 _start = false;
@@ -734,11 +734,11 @@ namespace BMA510
         {
             if (CInterface == 0x02)
             {
-                SelectedCommunication = ECommunication.Spi;
+                SelectedCommunication = ECommunication.SERIAL;
             }
             else
             {
-                SelectedCommunication = ECommunication.I2C;
+                SelectedCommunication = ECommunication.USB;
             }
         }
 
@@ -769,7 +769,7 @@ namespace BMA510
 
                 // Interrupt streaming is turned off and locked over 4-wire SPI, and is allowed
                 // again over any other interface.
-                if (_objSensor.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.SPI_4Wire)
+                if (_objSensor.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.SPI)
                 {
                     chkInterruptStreaming.Enabled = false;
                     chkInterruptStreaming.Checked = false;

@@ -8,7 +8,6 @@ using System.Threading;
 using LorveZo;
 using System.Linq;
 using DralaDor;
-using BMA510.DataParser;
 using static BaseMasterView.BaseSensorView;
 using XMLConfigData;
 using VelviRex;
@@ -19,11 +18,9 @@ using Syncfusion.Windows.Forms.Tools;
 using MessageBox = System.Windows.Forms.MessageBox;
 using Timer = System.Windows.Forms.Timer;
 using XMLConfigLib;
-using BMA510.BMA580;
 using System.Drawing;
 using BMA510;
 using static BMA510.BMA510_Enums;
-using System.ExceptionServices;
 using System.Diagnostics;
 using System.Security.Policy;
 
@@ -161,7 +158,7 @@ namespace BMA510
                 string SPISpeed = settings.SPISettings.SelectedSPICSpeed;
                 string SPIMode = settings.SPISettings.SelectedSPIMode;
                 string SPIpinLength = settings.SPISettings.SelectedSPILength;
-                _objSensorCommSetup = new SPICommunicationSetup(_listObjAsicConfigData, SPISpeed, SPIpinLength: SPIpinLength, SPIMode: SPIMode);
+                _objSensorCommSetup = new SPICommunicationSetup(_listObjAsicConfigData, SPISpeed, selectedSPILength: SPIpinLength, selectedSPIMode: SPIMode);
                 objInterface = ESensorInterface.SPI;
                 InterfaceType = "SPI";
                 chkInterruptStreaming.Enabled = false;
@@ -340,13 +337,13 @@ namespace BMA510
                     if (value == 0 || value == 1 || value == 2 || value == 3)
                         Write = true;
                 }
-                _objSensor.ObjBmiAsic.Write(addr, (byte)value, EWriteRespone.OFF);
+                _objSensor.ObjBmiAsic.Write(addr, (byte)value, EWriteRespone.WriteOnly);
 
             }
             if (address == (ushort)Registers.CMD)
             {
                 this.Cursor = Cursors.WaitCursor;
-                _objSensor.ObjBmiAsic.Write(addr, (byte)value, EWriteRespone.OFF);
+                _objSensor.ObjBmiAsic.Write(addr, (byte)value, EWriteRespone.WriteOnly);
 
                 // After command value 0xB6 the configuration window is closed, the register map is
                 // read again, and the radio buttons are refreshed so the UI matches the device.
@@ -360,9 +357,9 @@ namespace BMA510
                     UpdateRadioButton();
 
                     // restoring values for step counter 
-                    _objSensor.ObjBmiAsic.Write((byte)PrilaVo.BMA510.ASTEP_CMD_MEM_ADDR.ASTEP_CMD_LSB, 0x09, EWriteRespone.OFF);
+                    _objSensor.ObjBmiAsic.Write((byte)PrilaVo.BMA510.ASTEP_CMD_MEM_ADDR.ASTEP_CMD_LSB, 0x09, EWriteRespone.WriteOnly);
                     System.Threading.Thread.CurrentThread.Join(100);
-                    _objSensor.ObjBmiAsic.Write((byte)PrilaVo.BMA510.ASTEP_CMD_MEM_ADDR.ASTEP_CMD_MSB, 0x09, EWriteRespone.OFF);
+                    _objSensor.ObjBmiAsic.Write((byte)PrilaVo.BMA510.ASTEP_CMD_MEM_ADDR.ASTEP_CMD_MSB, 0x09, EWriteRespone.WriteOnly);
                     System.Threading.Thread.CurrentThread.Join(100);
 
                 }
@@ -385,7 +382,7 @@ namespace BMA510
                 _burstWrite = true;
                 Protocol.ReadWriteFullResponseEvent -= new Protocol.ProtocolDecoder.UpdateMemoryMap(Protocol_MemoryMapUpdate);
                 var data = ObjRegisterAccess.GetValuesFromTextBox();
-                _objSensor.ObjBmiAsic.BurstContinuousWrite((byte)(byte)address, data.ToArray(), EWriteRespone.ON, EWriteMode.MASKED, (ushort)200, (byte)0x01);
+                _objSensor.ObjBmiAsic.BurstContinuousWrite((byte)(byte)address, data.ToArray(), EWriteRespone.WriteRead, EWriteMode.NormalMode, (ushort)200, (byte)0x01);
                 Thread.CurrentThread.Join(500);
                 Protocol.ReadWriteFullResponseEvent += new Protocol.ProtocolDecoder.UpdateMemoryMap(Protocol_MemoryMapUpdate);
 
@@ -528,7 +525,7 @@ namespace BMA510
                     currentInterruptPlotter.plot1.YAxes[(int)InterruptIndex.YAxisIndexForG].Title.Text = "Tilt";
                     currentAccelPlotter.InterruptGµC.Text = "Tilt";
                     currentAccelPlotter.AccelµCIntGColor.Text = "Tilt";
-                    DictionaryForInterruptsBMA530();
+                    DictionaryForInterruptsBMA530(false);
                 }
                 else
                 {
@@ -555,7 +552,7 @@ namespace BMA510
                         currentAccelPlotter.InterruptHµC.Text = "Self Wake-up";
                         currentAccelPlotter.AccelµCIntHColor.Text = "Self Wake-up";
                     }
-                    DictionaryForInterruptsBMA510andBMA580();
+                    DictionaryForInterruptsBMA510andBMA580(false);
                 }
             }
 
@@ -622,10 +619,10 @@ namespace BMA510
             _objSensor.ObjBmiAsic._bma510ShadowMMP.Int1_level = true;
             _objSensor.ObjBmiAsic._bma510ShadowMMP.Int1_int_mode = (byte)ENUM_INT_MODE_SEL.DRDY;
             byte value = _objSensor.ObjBmiAsic._bma510ShadowMMP[(byte)Registers.INT_MAP_DATA];
-            _objSensor.ObjBmiAsic.Write((byte)Registers.INT_MAP_DATA, value, EWriteRespone.OFF);
+            _objSensor.ObjBmiAsic.Write((byte)Registers.INT_MAP_DATA, value, EWriteRespone.WriteOnly);
             _objSensor.ObjBmiAsic._bma510ShadowMMP.acc_drdy_int_map = (byte)ENUM_ACC_INT_MAP.DATA_INT_OFF;
             value = _objSensor.ObjBmiAsic._bma510ShadowMMP[(byte)Registers.PAD_DRIVE3];
-            _objSensor.ObjBmiAsic.Write((byte)Registers.PAD_DRIVE3, value, EWriteRespone.OFF);
+            _objSensor.ObjBmiAsic.Write((byte)Registers.PAD_DRIVE3, value, EWriteRespone.WriteOnly);
         }
        
         /// <summary>
@@ -640,12 +637,12 @@ namespace BMA510
             {
                 if (_interruptView != null)
                 {
-                    _interruptView.InterruptsDisable();
+                    _interruptView.InterruptsDisable(false);
                 }                
 
                 SetInterruptStreamingConditions();
                 AccelInterruptStreamingCommandforData();
-                Protocol.Set.StartStopStreaming(EStreamingFeature.ACCELFIFO, ESamples.ON);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Infinite);
                 ObtainSamplingTime();
             }
             else
@@ -653,7 +650,7 @@ namespace BMA510
                 AccelPollingStreamingCommand(false);
                 SendGeneralStreamingCommands();
                 AccelPollingStreamingCommand(true);
-                Protocol.Set.StartStopStreaming(EStreamingFeature.ANY_MOTION, ESamples.ON);
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Infinite);
                 SetPlotXRangeAndResetSamples();
             }
         }
@@ -682,7 +679,7 @@ namespace BMA510
 
             if (_objSensor.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.SPI)
             {
-                chunkSettings.SensorInterface = ESensorInterfaceCS.SPI;
+                chunkSettings.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 chunkRegister1.NoofDataRegisters = (byte)(((byte)((Accelregister)SENSORPARAMETERS.BNY_X_AXIS_LSB - (Accelregister)SENSORPARAMETERS.AUX_DATA_X_LSB)) + 7);
                 chunkRegister2.NoofDataRegisters = 5;
             }
@@ -696,7 +693,7 @@ namespace BMA510
             chunkSettings.SensorID = 1;
             chunkSettings.AnalogSwitchState = EONOFF.ON;
             chunkSettings.IsPrePostOperationRequired = false;
-            chunkSettings.TypeOfRead = ReadingChunkMode.COMMON;
+            chunkSettings.TypeOfRead = ReadingChunkMode.READNCHUNKS;
             chunkSettings.ListOfBlockOfRegisters.Add(chunkRegister1);
             chunkSettings.ListOfBlockOfRegisters.Add(chunkRegister2);
             chunkSettings.ClearOnWriteRegisters.Add(chunkRegister3);
@@ -723,11 +720,11 @@ namespace BMA510
                 // true for I2C.
                 if (_objSensor.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.SPI)
                 {
-                    Protocol.Set.PollingChunkStreamingSettings(chunkSettings, _commandData, (CommandHeaderType)(byte)CBoard.TargetSlot, 0x02, RegisterType.INT_STATUS, ClearOnWrite.CLEAR_ON_WRITE_ENABLE, false);
+                    Protocol.Set.PollingChunkStreamingSettings(chunkSettings, _commandData, (CommandHeaderType)(byte)CBoard.TargetSlot, 0x02, RegisterType.Eightbit, ClearOnWrite.yes, false);
                 }
                 else
                 {
-                    Protocol.Set.PollingChunkStreamingSettings(chunkSettings, _commandData, (CommandHeaderType)(byte)CBoard.TargetSlot, 0x02, RegisterType.INT_STATUS, ClearOnWrite.CLEAR_ON_WRITE_ENABLE, true);
+                    Protocol.Set.PollingChunkStreamingSettings(chunkSettings, _commandData, (CommandHeaderType)(byte)CBoard.TargetSlot, 0x02, RegisterType.Eightbit, ClearOnWrite.yes, true);
                 }
             }
 
@@ -762,10 +759,10 @@ namespace BMA510
             _objSensor.ObjBmiAsic._bma510ShadowMMP.Int1_int_mode = (byte)ENUM_INT_MODE_SEL.LATCH;
             _objSensor.ObjBmiAsic._bma510ShadowMMP.Int1_level = true;
             byte value = _objSensor.ObjBmiAsic._bma510ShadowMMP[(byte)Registers.INT_MAP_DATA];
-            _objSensor.ObjBmiAsic.Write((byte)Registers.INT_MAP_DATA, value, EWriteRespone.OFF);
+            _objSensor.ObjBmiAsic.Write((byte)Registers.INT_MAP_DATA, value, EWriteRespone.WriteOnly);
             _objSensor.ObjBmiAsic._bma510ShadowMMP.acc_drdy_int_map = (byte)ENUM_ACC_INT_MAP.DATA_INT_INT1;
             value = _objSensor.ObjBmiAsic._bma510ShadowMMP[(byte)Registers.PAD_DRIVE3];
-            _objSensor.ObjBmiAsic.Write((byte)Registers.PAD_DRIVE3, value, EWriteRespone.OFF);
+            _objSensor.ObjBmiAsic.Write((byte)Registers.PAD_DRIVE3, value, EWriteRespone.WriteOnly);
         }
 
         /// <summary>

@@ -11,11 +11,9 @@ using VelviRex;
 using LorveZo;
 using GarmeZo;
 using PrilaVo;
-using Iocomp.Instrumentation.WF40.Common;
 using BaseMasterView;
 using BSTMVDLLInterface;
 using XMLConfigLib;
-using Syncfusion.Windows.Forms.Interfaces;
 using DataValidationUtility;
 
 namespace BMA510
@@ -57,10 +55,10 @@ namespace BMA510
         private void AccelInterruptStreamingCommandforData()
         {
             SSynchronousChunkDataStreamingSetting sConfigsynchronousChunckdatastreamingsettings = new SSynchronousChunkDataStreamingSetting();
-            sConfigsynchronousChunckdatastreamingsettings.ChunkMode = ReadingChunkMode.ChunktobeRead;
+            sConfigsynchronousChunckdatastreamingsettings.ChunkMode = ReadingChunkMode.READNCHUNKS;
             sConfigsynchronousChunckdatastreamingsettings.SensorID = 0x01;
-            sConfigsynchronousChunckdatastreamingsettings.SensorInterface = ESensorInterfaceCS.Normalsensorinterface;
-            sConfigsynchronousChunckdatastreamingsettings.TimeStamp = TimeStampRequirement.NoTimeStamp;
+            sConfigsynchronousChunckdatastreamingsettings.SensorInterface = ESensorInterfaceCS.I2C;
+            sConfigsynchronousChunckdatastreamingsettings.TimeStamp = TimeStampRequirement.GETNOSTAMP;
             sConfigsynchronousChunckdatastreamingsettings.StreamDetails = new List<ChunkDataSettingdetails>();
             sConfigsynchronousChunckdatastreamingsettings.ClearOnWriteRegisters = new List<ChunkDataSettingdetails>();
             ChunkDataSettingdetails sChunkDataSetting = new ChunkDataSettingdetails();
@@ -69,37 +67,37 @@ namespace BMA510
             sChunkDataofClearOnWrite.DataRegisterStartAddress = 0x12;
             // The SPI setup reads 0x11 registers from 0x12, one more than the other interface's
             // 0x10. This matches the one-byte payload offset used when parsing SPI data.
-            if (_objSensor.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.SPIInterface)
+            if (_objSensor.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.SPI)
             {
-                sConfigsynchronousChunckdatastreamingsettings.SensorInterface = ESensorInterfaceCS.Normalsensorinterface;
+                sConfigsynchronousChunckdatastreamingsettings.SensorInterface = ESensorInterfaceCS.I2C;
                 sChunkDataSetting.NoofDataRegisters = 0x11;
                 sChunkDataofClearOnWrite.NoofDataRegisters = 0x04;
             }
             else
             {
-                sConfigsynchronousChunckdatastreamingsettings.SensorInterface = ESensorInterfaceCS.NormalSPIinterface;
+                sConfigsynchronousChunckdatastreamingsettings.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 sConfigsynchronousChunckdatastreamingsettings.DeviceAddress = CAALZ409.DeviceAddress;
                 sChunkDataSetting.NoofDataRegisters = 0x10;
                 sChunkDataofClearOnWrite.NoofDataRegisters = 0x04;
             }
             sConfigsynchronousChunckdatastreamingsettings.StreamDetails.Add(sChunkDataSetting);
             sConfigsynchronousChunckdatastreamingsettings.ClearOnWriteRegisters.Add(sChunkDataofClearOnWrite);
-            sConfigsynchronousChunckdatastreamingsettings.DataReadyLine = MultiIO.Multio6;
+            sConfigsynchronousChunckdatastreamingsettings.DataReadyLine = MultiIO.MultiIO_6;
             sConfigsynchronousChunckdatastreamingsettings.NumberofChunkstoRead = 01;
             sConfigsynchronousChunckdatastreamingsettings.TimeOut = 0xF0F0;
             sConfigsynchronousChunckdatastreamingsettings.NoofInterrupts = 0x00;
             sConfigsynchronousChunckdatastreamingsettings.DelayToObtainSensorData = 0x00;
             // The fifth argument follows the interface: false on SPI, true otherwise, as the
             // comments below describe.
-            if (_objSensor.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.SPIInterface)
+            if (_objSensor.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.SPI)
             {
                 //You can clear on write the status bytes by passing the last parameter as "true", to clear ibi status bytes, pass the "false"
-                Protocol.Set.SynchronousChunkDataStreamingSettings(sConfigsynchronousChunckdatastreamingsettings, (CommandHeaderType)LorveZo.CBoard.TargetSlot, RegisterType.NonBuffered, ClearOnWrite.Enable, false, false);
+                Protocol.Set.SynchronousChunkDataStreamingSettings(sConfigsynchronousChunckdatastreamingsettings, (CommandHeaderType)LorveZo.CBoard.TargetSlot, RegisterType.Eightbit, ClearOnWrite.yes, false, false);
             }
             else
             {
                 //You can clear on write the status bytes by passing the last parameter as "true", to clear ibi status bytes, pass the "false"
-                Protocol.Set.SynchronousChunkDataStreamingSettings(sConfigsynchronousChunckdatastreamingsettings, (CommandHeaderType)LorveZo.CBoard.TargetSlot, RegisterType.NonBuffered, ClearOnWrite.Enable, true, false);
+                Protocol.Set.SynchronousChunkDataStreamingSettings(sConfigsynchronousChunckdatastreamingsettings, (CommandHeaderType)LorveZo.CBoard.TargetSlot, RegisterType.Eightbit, ClearOnWrite.yes, true, false);
             }
         }
         #region Communication with File
@@ -138,11 +136,11 @@ namespace BMA510
                                     int sizeofPacket = _remainingbytes[1];
                                     int SensorID = _remainingbytes[5];
                                     //This is for the Normal streaming, where the SensorIdentifier byte will come from the board 
-                                    if (_remainingbytes[4] == (int)GarmeZo.DataIdentifier.NormalStreaming)
+                                    if (_remainingbytes[4] == (int)EResponseType.SENSOR_POLLING_CHUNK_STREAMING_DATA)
                                     {
                                         ExtractNonContinuousPacketdata(_remainingbytes, sizeofPacket);
                                     }
-                                    else if (_remainingbytes[4] == (int)GarmeZo.DataIdentifier.IntFeatureStreaming) //This is for the Interrupt streaming, where the SensorIdentifier byte will be pre-defined by the application.
+                                    else if (_remainingbytes[4] == (int)EResponseType.SENSOR_SYNC_CHUNK_STREAMING_DATA) //This is for the Interrupt streaming, where the SensorIdentifier byte will be pre-defined by the application.
                                     {
                                         ExtractContinuousPacketdata(_remainingbytes, SensorID);
                                     }
@@ -193,7 +191,7 @@ namespace BMA510
         {
             // the loc value gives the position after which the payload interpretation can be directly done, the first 6 bytes are common for all the sensors
             byte loc;
-            if (SensorObject.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.SPIInterface)
+            if (SensorObject.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.SPI)
             {
                 loc = 11;
             }
@@ -316,7 +314,7 @@ namespace BMA510
                 {
                     if (item.SensorID == (byte)DataIdentifier.AccelerometerOnly)
                     {
-                        if (_objSensor.ObjSensorInterface == ESensorInterface.SPIInterface)
+                        if (_objSensor.ObjSensorInterface == ESensorInterface.SPI)
                         {
                             //Pass the long data to the ASIC library and assign the bits within the factory.cs
                             _objSensor.ObjStreamManager.AssignStreamingData(streamingData, Convert.ToByte(item.StartingPosition + 1));

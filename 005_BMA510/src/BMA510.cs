@@ -493,9 +493,9 @@ namespace BMA510
                 // Register 0x34 and then 0x35 are written with 0x09 after the image read, with 100
                 // ms between them. Writing them earlier would let the image capture their old
                 // values.
-                _objSensor.ObjBmiAsic.Write(0x34, 0x09, GarmeZo.EWriteRespone.Immediate);
+                _objSensor.ObjBmiAsic.Write(0x34, 0x09, GarmeZo.EWriteRespone.WriteRead);
                 Thread.CurrentThread.Join(100);
-                _objSensor.ObjBmiAsic.Write(0x35, 0x09, GarmeZo.EWriteRespone.Immediate);
+                _objSensor.ObjBmiAsic.Write(0x35, 0x09, GarmeZo.EWriteRespone.WriteRead);
                 Thread.CurrentThread.Join(100);
             }
             catch (Exception ex)
@@ -712,9 +712,9 @@ namespace BMA510
             _objSensor.ObjBmiAsic._bma510MMP.AllowIndexToUpdateAgain = false;
             _objSensor.ObjBmiAsic._bma510ShadowMMP.AllowIndexToUpdateAgain = false;
 
-            _objSensor.ObjBmiAsic.Write(0x34, 0x09, GarmeZo.EWriteRespone.Immediate);
+            _objSensor.ObjBmiAsic.Write(0x34, 0x09, GarmeZo.EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
-            _objSensor.ObjBmiAsic.Write(0x35, 0x09, GarmeZo.EWriteRespone.Immediate);
+            _objSensor.ObjBmiAsic.Write(0x35, 0x09, GarmeZo.EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
             Cursor = Cursors.Default;
         }

@@ -152,7 +152,7 @@ namespace BMA510
         /// <param name="e"></param>
         private void ButtonConfigRead_Click(object sender, EventArgs e)
         {
-            _bma510.ReadType = ReadRequestType.ImageConfiguration;
+            _bma510.ReadType = BMA510.ReadRequestType.ImageConfiguration;
             // Marks the requests that follow as reads; the write handler sets it to true.
             IsWriteRequestSend = false;
             Cursor = Cursors.WaitCursor;
@@ -175,7 +175,7 @@ namespace BMA510
         {
             Cursor = Cursors.WaitCursor;
 
-            _bma510.ReadType = ReadRequestType.ImageConfiguration;
+            _bma510.ReadType = BMA510.ReadRequestType.ImageConfiguration;
             IsWriteRequestSend = true;
             try
             {
@@ -199,9 +199,9 @@ namespace BMA510
                         // The register address goes to 94 and then its two data bytes go to 95.
                         // Each step is followed by a 100 ms pause on the UI thread, so every
                         // register costs at least 200 ms.
-                        _bma510.SensorObject.ObjBmiAsic.Write((byte)94, (byte)i, GarmeZo.EWriteRespone.NoWriteResp);
+                        _bma510.SensorObject.ObjBmiAsic.Write((byte)94, (byte)i, GarmeZo.EWriteRespone.WriteOnly);
                         System.Threading.Thread.CurrentThread.Join(100);
-                        _bma510.SensorObject.ObjBmiAsic.WriteBytes((byte)95, data, 1, (byte)GarmeZo.EWriteRespone.NoWriteResp);
+                        _bma510.SensorObject.ObjBmiAsic.WriteBytes((byte)95, data, 1, (byte)GarmeZo.EWriteRespone.WriteOnly);
                         System.Threading.Thread.CurrentThread.Join(100);
                         if (block.Name == "general_settings")
                         {
@@ -287,7 +287,7 @@ namespace BMA510
         #region Private methods
         private Byte[] ReadDMRPage(AddressBlock block, Byte address)
         {
-            _bma510.ReadType = ReadRequestType.ImageConfiguration;
+            _bma510.ReadType = BMA510.ReadRequestType.ImageConfiguration;
 
             _ConfigRegCount = (byte)block.Range;
             Array.Resize(ref _dmrResponse, (block.Range * 2));
@@ -300,11 +300,11 @@ namespace BMA510
             Temp = (byte)(SizeOfRegister * 2);
             Temp = (byte)(Temp + 2);//start+address of DMR
 
-            _bma510.SensorObject.ObjBmiAsic.Write((Byte)94, address, GarmeZo.EWriteRespone.NoWriteResp);
+            _bma510.SensorObject.ObjBmiAsic.Write((Byte)94, address, GarmeZo.EWriteRespone.WriteOnly);
             // Reset before the request, so that a signal left from an earlier read cannot end this
             // wait early.
             WaitDMAResponse.Reset();
-            _bma510.SensorObject.ObjBmiAsic.ReadBytes((byte)95, Temp, (Byte)0, (byte)GarmeZo.EReadOption.OverBytes1_4);
+            _bma510.SensorObject.ObjBmiAsic.ReadBytes((byte)95, Temp, (Byte)0, (byte)1);
             // The wait gives up after 2000 ms whether or not it was signalled. The copy below then
             // uses whatever DmrContent holds at that point.
             WaitDMAResponse.WaitOne(2000);

@@ -130,47 +130,47 @@ namespace BMA510
             // decides the 0x55 value further down.
             if (_objbma510.SensorObject.ObjBmiAsic.SensorName != "BMA580")
             {
-                _objbma510.SensorObject.ObjBmiAsic.Write(0x5E, 0x35, EWriteRespone.Need);
+                _objbma510.SensorObject.ObjBmiAsic.Write(0x5E, 0x35, EWriteRespone.WriteRead);
             }
             else
             {
-                _objbma510.SensorObject.ObjBmiAsic.Write(0x5E, 0x28, EWriteRespone.Need);
+                _objbma510.SensorObject.ObjBmiAsic.Write(0x5E, 0x28, EWriteRespone.WriteRead);
             }
             #endregion change
             System.Threading.Thread.CurrentThread.Join(100);
             _objbma510.SensorObject.ObjBmiAsic.WriteBytes(0x5F, FOCArrayTemp, 0x01, 0);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objbma510.SensorObject.ObjBmiAsic.Write(0x30, 0x0F, EWriteRespone.Need);
+            _objbma510.SensorObject.ObjBmiAsic.Write(0x30, 0x0F, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objbma510.SensorObject.ObjBmiAsic.Write(0x31, 0x07, EWriteRespone.Need);
+            _objbma510.SensorObject.ObjBmiAsic.Write(0x31, 0x07, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objbma510.SensorObject.ObjBmiAsic.Write(0x32, 0x03, EWriteRespone.Need);
+            _objbma510.SensorObject.ObjBmiAsic.Write(0x32, 0x03, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
             // If the cached map shows the enable already set, it is first cleared and applied,
             // then given 1 s. The enable written next then starts from a cleared state.
             if (_objbma510.SensorObject.ObjBmiAsic._bma510MMP.acc_foc_en)
             {
-                _objbma510.SensorObject.ObjBmiAsic.Write(0x55, 0x00, EWriteRespone.Need);
+                _objbma510.SensorObject.ObjBmiAsic.Write(0x55, 0x00, EWriteRespone.WriteRead);
                 System.Threading.Thread.CurrentThread.Join(100);
-                _objbma510.SensorObject.ObjBmiAsic.Write(0x54, 0x01, EWriteRespone.Need);
+                _objbma510.SensorObject.ObjBmiAsic.Write(0x54, 0x01, EWriteRespone.WriteRead);
                 System.Threading.Thread.CurrentThread.Join(1000);
             }
 
             #region change
             if (_objbma510.SensorObject.ObjBmiAsic.SensorName != "BMA580")
             {
-                _objbma510.SensorObject.ObjBmiAsic.Write(0x55, 0x80, EWriteRespone.Need);
+                _objbma510.SensorObject.ObjBmiAsic.Write(0x55, 0x80, EWriteRespone.WriteRead);
             }
             else
             {
-                _objbma510.SensorObject.ObjBmiAsic.Write(0x55, 0x08, EWriteRespone.Need);
+                _objbma510.SensorObject.ObjBmiAsic.Write(0x55, 0x08, EWriteRespone.WriteRead);
             }
             #endregion change
 
             System.Threading.Thread.CurrentThread.Join(100);
             // Every write to 0x55 in this class is followed by writing 0x01 to 0x54. Keep the pair
             // together.
-            _objbma510.SensorObject.ObjBmiAsic.Write(0x54, 0x01, EWriteRespone.Need);
+            _objbma510.SensorObject.ObjBmiAsic.Write(0x54, 0x01, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
 
             lblMessage.Text = statusMessage[2];
@@ -226,15 +226,15 @@ namespace BMA510
         {
             // Same order as the setup: state, data rate, then 0x55 followed by 0x54 = 0x01, with
             // range last.
-            _objbma510.SensorObject.ObjBmiAsic.Write(0x30, _accelState, EWriteRespone.Need);
+            _objbma510.SensorObject.ObjBmiAsic.Write(0x30, _accelState, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objbma510.SensorObject.ObjBmiAsic.Write(0x31, _accelOdr, EWriteRespone.Need);
+            _objbma510.SensorObject.ObjBmiAsic.Write(0x31, _accelOdr, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objbma510.SensorObject.ObjBmiAsic.Write(0x55, _accelFOCEn, EWriteRespone.Need);
+            _objbma510.SensorObject.ObjBmiAsic.Write(0x55, _accelFOCEn, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objbma510.SensorObject.ObjBmiAsic.Write(0x54, 0x01, EWriteRespone.Need);
+            _objbma510.SensorObject.ObjBmiAsic.Write(0x54, 0x01, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
-            _objbma510.SensorObject.ObjBmiAsic.Write(0x32, _accelRange, EWriteRespone.Need);
+            _objbma510.SensorObject.ObjBmiAsic.Write(0x32, _accelRange, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(100);
         }
 

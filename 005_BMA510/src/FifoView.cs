@@ -163,7 +163,7 @@ namespace BMA510
 
         /// <summary>
         /// Sampling time sent with the streaming settings, keyed by acc_odr and used with
-        /// ESamplingTimeUnit.S.
+        /// ESamplingTimeUnit.Second.
         /// </summary>
         private Dictionary<int, ushort> _fifosamplingTimeCombination = new Dictionary<int, ushort>
         {
@@ -666,7 +666,7 @@ namespace BMA510
                 // Under four-wire SPI the first byte of the buffer is skipped before frames are
                 // parsed. SendToGrid does the same.
                 int index = 0;
-                if (_bma510.SensorObject.ObjSensorInterface == ESensorInterface.SPI4)
+                if (_bma510.SensorObject.ObjSensorInterface == ESensorInterface.SPI)
                 {
                     index = 1;
                 }
@@ -698,7 +698,7 @@ namespace BMA510
                     {
                         // The whole frame, header included, is reversed before being handed over
                         // as a sensor time.
-                        byte[] sortdata = Array.ConvertAll(data.GetRange(index, bytes).ToArray(), x => (byte)x).Reverse().ToArray();
+                        byte[] sortdata = Array.ConvertAll(data.GetRange(index, bytes).ToArray(), x => (byte)x).AsEnumerable().Reverse().ToArray();
                         _bma510.AccelData.AssignFifoSensorTime(sortdata, 0x00);
                         index += bytes;
                         FIFODataLog();
@@ -734,7 +734,7 @@ namespace BMA510
             {
                 // With a time appended to every frame, the frame is reversed so its last bytes,
                 // the time, come first.
-                byte[] sortdata = data.Reverse().ToArray();
+                byte[] sortdata = data.AsEnumerable().Reverse().ToArray();
                 _bma510.AccelData.AssignFifoSensorTime(sortdata, 0x00);
             }
 
@@ -778,7 +778,7 @@ namespace BMA510
             {
                 _fifoAccelData.Clear();
                 int index = 0;
-                if (_bma510.SensorObject.ObjSensorInterface == ESensorInterface.SPI4)
+                if (_bma510.SensorObject.ObjSensorInterface == ESensorInterface.SPI)
                 {
                     index = 1;
                 }
@@ -1293,7 +1293,7 @@ namespace BMA510
             // 0x36 is written on its own, then 0x40–0x44 as one five-byte block. Each value comes
             // from the shadow that the bound controls edit.
             data[0] = _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP[(byte)0x36];
-            _bma510.SensorObject.ObjBmiAsic.Write((byte)0x36, data[0], EWriteRespone.Without);
+            _bma510.SensorObject.ObjBmiAsic.Write((byte)0x36, data[0], EWriteRespone.WriteOnly);
             Thread.CurrentThread.Join(500);
             data = new byte[5];
             data[0] = _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP[(byte)0x40];
@@ -1323,7 +1323,7 @@ namespace BMA510
                 }
                 else
                 {
-                    GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.ACCFIFOData, ESamples.DisableStreaming, CommandHeaderType.Command2Bytes);
+                    GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.FIFOStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
                     Thread.CurrentThread.Join(100);
                     GarmeZo.Protocol.ProtocolDecoder.StreamingData.M_ClearBuffer();
                     // Undoes the watermark mapping and the INT1 mode and level set by
@@ -1374,7 +1374,7 @@ namespace BMA510
             
             // The command is sent without awaiting a response, and the UI thread is then blocked
             // for 500 ms.
-            _bma510.SensorObject.ObjBmiAsic.Write((byte)0x7E, 0xB0, EWriteRespone.Without);
+            _bma510.SensorObject.ObjBmiAsic.Write((byte)0x7E, 0xB0, EWriteRespone.WriteOnly);
             Thread.CurrentThread.Join(500);
         }
 
@@ -1480,7 +1480,7 @@ namespace BMA510
             {
                 // After the stop command, 100 ms passes, then the buffer is emptied and both flags
                 // are cleared so nothing left over is parsed.
-                GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.ACCFIFODataLength, ESamples.DisableStreaming, CommandHeaderType.Command2Bytes);
+                GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.FIFOStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
                 Thread.CurrentThread.Join(100);
                 GarmeZo.Protocol.ProtocolDecoder.StreamingData.M_ClearBuffer();
                 IsFIFOReadEnable = false;
@@ -1591,27 +1591,27 @@ namespace BMA510
         {
             FIFOSettingStructure setting = new FIFOSettingStructure();
             setting.AnalogSwitchState = _bma510.SensorObject.ObjBmiAsic.AnalogSwitchState;
-            setting.DeviceAddress = BMA510.DeviceAddress;
+            setting.DeviceAddress = CAALZ409.DeviceAddress;
             setting.FIFORegisterAddress = (byte)BMA510.Register.Data0;
             setting.NoofFIFOBytesToRead = bytestoread;
             setting.NoofResponsepackets = 0;
             setting.SamplingTime = 100;
-            setting.SamplingTimeUnits = ESamplingTimeUnit.Ms;
+            setting.SamplingTimeUnits = ESamplingTimeUnit.MilliSecond;
             if (_bma510.SensorObject.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.I2C)
             {
-                setting.SensorInterface = ESensorAndChipSelect.None;
+                setting.SensorInterface = ESensorAndChipSelect.I2C;
             }
             else
             {
-                setting.SensorInterface = _bma510.SensorObject.ObjBmiAsic.ChipSelect;
+                setting.SensorInterface = (ESensorAndChipSelect)_bma510.SensorObject.ObjBmiAsic.ChipSelect;
             }
             setting.NoofInterruptLines = 0;
             setting.InterruptStatusLine1 = 0;
             setting.InterruptStatusLine2 = 0;
             setting.BytesPerFrame = framesize;
-            GarmeZo.Protocol.Set.FIFOSettings(setting, RegisterType.General);
+            GarmeZo.Protocol.Set.FIFOSettings(setting, RegisterType.Eightbit);
 
-            GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.ACCFIFODataLength, ESamples.Sample255, CommandHeaderType.Command2Bytes);
+            GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.FIFOStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
 
         }
 
@@ -1619,29 +1619,29 @@ namespace BMA510
         {
             FIFOSettingStructure setting = new FIFOSettingStructure();
             setting.AnalogSwitchState = _bma510.SensorObject.ObjBmiAsic.AnalogSwitchState;
-            setting.DeviceAddress = BMA510.DeviceAddress;
+            setting.DeviceAddress = CAALZ409.DeviceAddress;
             setting.FIFORegisterAddress = (byte)BMA510.Register.Data0;
             // Streaming reads 700 bytes per request, in 8-byte frames.
             setting.NoofFIFOBytesToRead = 700;
             setting.NoofResponsepackets = 0;
             // An acc_odr value outside 0 to 12 makes the indexer throw KeyNotFoundException.
             setting.SamplingTime = _fifosamplingTimeCombination[_bma510.SensorObject.ObjBmiAsic._bma510MMP.acc_odr];
-            setting.SamplingTimeUnits = ESamplingTimeUnit.S;
+            setting.SamplingTimeUnits = ESamplingTimeUnit.Second;
             if (_bma510.SensorObject.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.I2C)
             {
-                setting.SensorInterface = ESensorAndChipSelect.None;
+                setting.SensorInterface = ESensorAndChipSelect.I2C;
             }
             else
             {
-                setting.SensorInterface = _bma510.SensorObject.ObjBmiAsic.ChipSelect;
+                setting.SensorInterface = (ESensorAndChipSelect)_bma510.SensorObject.ObjBmiAsic.ChipSelect;
             }
             setting.NoofInterruptLines = 0;
             setting.InterruptStatusLine1 = 0;
             setting.InterruptStatusLine2 = 0;
             setting.BytesPerFrame = 0x08;
-            GarmeZo.Protocol.Set.FIFOSettings(setting, RegisterType.General);
+            GarmeZo.Protocol.Set.FIFOSettings(setting, RegisterType.Eightbit);
 
-            GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.ACCFIFODataLength, ESamples.Streaming, CommandHeaderType.Command2Bytes);
+            GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.FIFOStreaming, ESamples.Infinite, CommandHeaderType.NORMAL_COMMAND_HEADER);
         }
 
         private void FIFOStreamingInitialization()
@@ -1665,7 +1665,7 @@ namespace BMA510
             _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP.Int1_int_mode = 0x03;
             _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP.Int1_level = true;
             data = _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP[(byte)0x34];
-            _bma510.SensorObject.ObjBmiAsic.Write((byte)0x34, data, EWriteRespone.Without);
+            _bma510.SensorObject.ObjBmiAsic.Write((byte)0x34, data, EWriteRespone.WriteOnly);
             _bma510.SensorObject.ObjBmiAsic.ReadBytes((byte)0x22, 2, 00, 1);
             Thread.CurrentThread.Join(100);
             // With interrupt streaming on, the data-ready mapping is cleared through register
@@ -1674,7 +1674,7 @@ namespace BMA510
             {
                 _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP.acc_drdy_int_map = 0x00;
                 data = _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP[(byte)0x36];
-                _bma510.SensorObject.ObjBmiAsic.Write((byte)0x36, data, EWriteRespone.Without);
+                _bma510.SensorObject.ObjBmiAsic.Write((byte)0x36, data, EWriteRespone.WriteOnly);
             }
         }
 
@@ -1684,7 +1684,7 @@ namespace BMA510
             _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP.Int1_int_mode = 0x00;
             _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP.Int1_level = false;
             byte data = _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP[(byte)0x34];
-            _bma510.SensorObject.ObjBmiAsic.Write((byte)0x34, data, EWriteRespone.Without);
+            _bma510.SensorObject.ObjBmiAsic.Write((byte)0x34, data, EWriteRespone.WriteOnly);
         }
         /// <summary>
         /// Locks or unlocks every settings panel and the register buttons together, including the

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DataValidationUtility;
 using RenviBex;
 using Syncfusion.Windows.Forms.Tools;
-using Common;
-using Utilities;
 namespace BMA510
 
 

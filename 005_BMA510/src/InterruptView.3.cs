@@ -4,11 +4,9 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 
-using BMA510.Classes;
 using GarmeZo;
 using RenviBex;
 
-using BMA510.Message;
 namespace BMA510
 {
     public partial class InterruptView : Form
@@ -344,7 +342,7 @@ namespace BMA510
         {
             // The read type is set before the requests go out, so the responses are tagged for
             // this view.
-            _objBMA510.ReadType = ReadRequestType.InterruptView;
+            _objBMA510.ReadType = BMA510.ReadRequestType.InterruptView;
 
             // read bytes 
             _objBMA510.SensorObject.ObjBmiAsic.ReadBytes(0x34, 6, 0, 1);
@@ -360,7 +358,7 @@ namespace BMA510
 
         private void btnWrite_Click(object sender, EventArgs e)
         {
-            _objBMA510.ReadType = ReadRequestType.InterruptView;
+            _objBMA510.ReadType = BMA510.ReadRequestType.InterruptView;
             Byte[] bufferData = new Byte[6];
 
             // write mapping -- Page0
@@ -376,7 +374,7 @@ namespace BMA510
             // wait, and its response is ignored.
             Thread.CurrentThread.Join(500);
 
-            _objBMA510.SensorObject.ObjBmiAsic.Write(0x54, 1, EWriteRespone.IGNORE_WRITE_RESPONSE);
+            _objBMA510.SensorObject.ObjBmiAsic.Write(0x54, 1, EWriteRespone.WriteOnly);
 
             // The plotter is updated last, after every register write has been sent.
             _objBMA510.updatePlotterOnInterrupts();

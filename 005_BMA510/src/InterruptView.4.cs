@@ -2,10 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using RenviBex;
 using BSTMVDLLInterface;
-using BMADLLInterface;
 using Syncfusion.Windows.Forms.Tools;
-using Iocomp.Instrumentation.Controls;
-using BMA_DllInterface;
 
 /// <summary>
 /// BMA510 code

@@ -125,14 +125,14 @@ namespace BMA510
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x34),
-            (byte)(Convert.ToInt16(0x01)), EWriteRespone.DOES_NOT_SEND_RESPONSE);
+            (byte)(Convert.ToInt16(0x01)), EWriteRespone.WriteOnly);
             // Each register write is followed by a 100 ms pause on the UI thread, so the whole
             // test blocks the window for several seconds.
             Thread.CurrentThread.Join(100);
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x36),
-            (byte)(Convert.ToInt16(0x01)), EWriteRespone.DOES_NOT_SEND_RESPONSE);
+            (byte)(Convert.ToInt16(0x01)), EWriteRespone.WriteOnly);
             Thread.CurrentThread.Join(100);
 
             // Negative excitation runs first and positive second; both reuse the same sum fields,
@@ -144,7 +144,7 @@ namespace BMA510
             // Switches the excitation off before the results are computed and the sensor is reset.
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x76),
-            (byte)(Convert.ToInt16(0x00)), EWriteRespone.DOES_NOT_SEND_RESPONSE);
+            (byte)(Convert.ToInt16(0x00)), EWriteRespone.WriteOnly);
             Thread.CurrentThread.Join(100);
 
             // Calculation of difference of mean of sampled readings in each axis
@@ -242,7 +242,7 @@ namespace BMA510
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x7E),
-            (byte)(Convert.ToInt16(0xB6)), EWriteRespone.DOES_NOT_SEND_RESPONSE);
+            (byte)(Convert.ToInt16(0xB6)), EWriteRespone.WriteOnly);
             // Waits a full second after the soft reset before any other register access.
             Thread.CurrentThread.Join(1000);
 
@@ -250,7 +250,7 @@ namespace BMA510
             {
                 _objBMA510.SensorObject.ObjBmiAsic.Write(
                 (byte)(0x04),
-                (byte)(Convert.ToInt16(0x00)), EWriteRespone.DOES_NOT_SEND_RESPONSE);
+                (byte)(Convert.ToInt16(0x00)), EWriteRespone.WriteOnly);
 
                 // Polls every 100 ms until Health_status reads 15. There is no retry limit, so the
                 // UI stays blocked until that value appears.
@@ -267,7 +267,7 @@ namespace BMA510
 
                 _objBMA510.SensorObject.ObjBmiAsic.Write(
                 (byte)(0x30),
-                (byte)(Convert.ToInt16(0x0f)), EWriteRespone.DOES_NOT_SEND_RESPONSE);
+                (byte)(Convert.ToInt16(0x0f)), EWriteRespone.WriteOnly);
                 Thread.CurrentThread.Join(100);
             }
 
@@ -276,12 +276,12 @@ namespace BMA510
             _objBMA510.ReadRegisterMap();
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x34),
-            (byte)(Convert.ToInt16(0x09)), EWriteRespone.DOES_NOT_SEND_RESPONSE);
+            (byte)(Convert.ToInt16(0x09)), EWriteRespone.WriteOnly);
             Thread.CurrentThread.Join(100);
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x35),
-            (byte)(Convert.ToInt16(0x09)), EWriteRespone.DOES_NOT_SEND_RESPONSE);
+            (byte)(Convert.ToInt16(0x09)), EWriteRespone.WriteOnly);
             Thread.CurrentThread.Join(100);
         }
 
@@ -292,32 +292,32 @@ namespace BMA510
         {
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x55),
-            (byte)(Convert.ToInt16(0x00)), EWriteRespone.DOES_NOT_SEND_RESPONSE);
+            (byte)(Convert.ToInt16(0x00)), EWriteRespone.WriteOnly);
             System.Threading.Thread.CurrentThread.Join(100);
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x54),
-            (byte)(Convert.ToInt16(0x01)), EWriteRespone.DOES_NOT_SEND_RESPONSE);
+            (byte)(Convert.ToInt16(0x01)), EWriteRespone.WriteOnly);
             System.Threading.Thread.CurrentThread.Join(100);
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x36),
-            (byte)(Convert.ToInt16(0x00)), EWriteRespone.DOES_NOT_SEND_RESPONSE); // Disable anymotion interrupt
+            (byte)(Convert.ToInt16(0x00)), EWriteRespone.WriteOnly); // Disable anymotion interrupt
             System.Threading.Thread.CurrentThread.Join(100);
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x37),
-            (byte)(Convert.ToInt16(0x00)), EWriteRespone.DOES_NOT_SEND_RESPONSE); // Disable motion interrupt
+            (byte)(Convert.ToInt16(0x00)), EWriteRespone.WriteOnly); // Disable motion interrupt
             System.Threading.Thread.CurrentThread.Join(100);
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x38),
-            (byte)(Convert.ToInt16(0x00)), EWriteRespone.DOES_NOT_SEND_RESPONSE); // Disable motion interrupt
+            (byte)(Convert.ToInt16(0x00)), EWriteRespone.WriteOnly); // Disable motion interrupt
             System.Threading.Thread.CurrentThread.Join(100);
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x39),
-            (byte)(Convert.ToInt16(0x00)), EWriteRespone.DOES_NOT_SEND_RESPONSE); // Disable no-motion interrupt
+            (byte)(Convert.ToInt16(0x00)), EWriteRespone.WriteOnly); // Disable no-motion interrupt
             System.Threading.Thread.CurrentThread.Join(100);
 
             _objBMA510.ReadRegisterMap();
@@ -332,22 +332,22 @@ namespace BMA510
             // depend on that order.
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x30),
-            (byte)(Convert.ToInt16(0x00)), EWriteRespone.DOES_NOT_SEND_RESPONSE); // Disable engine_en bit for configuring ODR and BW
+            (byte)(Convert.ToInt16(0x00)), EWriteRespone.WriteOnly); // Disable engine_en bit for configuring ODR and BW
             Thread.CurrentThread.Join(100);
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x31),
-            (byte)(Convert.ToInt16(0xAA)), EWriteRespone.DOES_NOT_SEND_RESPONSE); // Configure positive and negative force bit to self-test
+            (byte)(Convert.ToInt16(0xAA)), EWriteRespone.WriteOnly); // Configure positive and negative force bit to self-test
             Thread.CurrentThread.Join(100);
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x32),
-            (byte)(Convert.ToInt16(0x06)), EWriteRespone.DOES_NOT_SEND_RESPONSE);// Configure range
+            (byte)(Convert.ToInt16(0x06)), EWriteRespone.WriteOnly);// Configure range
             Thread.CurrentThread.Join(100);
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x30),
-            (byte)(Convert.ToInt16(0x0f)), EWriteRespone.DOES_NOT_SEND_RESPONSE); // Enable engine_en bit for configuring register to self-test
+            (byte)(Convert.ToInt16(0x0f)), EWriteRespone.WriteOnly); // Enable engine_en bit for configuring register to self-test
             Thread.CurrentThread.Join(100);
         }
 
@@ -363,7 +363,7 @@ namespace BMA510
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x76),
-            (byte)(Convert.ToInt16(0x01)), EWriteRespone.DOES_NOT_SEND_RESPONSE); // To switch on the electrostatic force setting a negative force for the selftest
+            (byte)(Convert.ToInt16(0x01)), EWriteRespone.WriteOnly); // To switch on the electrostatic force setting a negative force for the selftest
             Thread.CurrentThread.Join(100);
 
             ReadAccelDataPositiveandNegativeSign(); // To read accel after enabling self-test for specified number of samples for average value
@@ -388,7 +388,7 @@ namespace BMA510
 
             _objBMA510.SensorObject.ObjBmiAsic.Write(
             (byte)(0x76),
-            (byte)(Convert.ToInt16(0x03)), EWriteRespone.DOES_NOT_SEND_RESPONSE); // To switch on the electrostatic force setting a positive force for the selftest
+            (byte)(Convert.ToInt16(0x03)), EWriteRespone.WriteOnly); // To switch on the electrostatic force setting a positive force for the selftest
             Thread.CurrentThread.Join(100);
 
             ReadAccelDataPositiveandNegativeSign(); // To read accel after enabling self-test for specified number of samples for average value

@@ -79,7 +79,7 @@ namespace BMA510
                 SensorTimeData sensorTimeData = new SensorTimeData
                 {
                     SensorTime = sensorTime * SensorTimeOffset,
-                    SensorType = SensorType.Accel,
+                    SensorType = SensorType.Accelerometer,
                     IsFifo = isFifo,
                     FifoSensorLoggedTime = DateTime.Now,
                     IsPrimary = true

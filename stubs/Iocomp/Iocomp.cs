@@ -15,7 +15,7 @@ namespace Iocomp.Types
 {
     public enum ScaleGeneratorStyle { Auto, Fixed }
     public enum PlotAutoRotation { Auto, Bottom90, X000, X090, X180, X270, Left, Right, Rotate90, Rotation90L, R270 }
-    public enum PlotDataViewAxesControlStyle { None, Full, FullAndZoom, MinMaxOnly, Disabled, Enabled, Scroll, ScrollScroll, Zoom, ZoomX, ZoomReset, ZoomSmartReset, ZoomXScrollY, ScrollXZoomY, HorizontalPan, PanAndZoom, Spin, XAxesMove, XYZoomAxesX, XYZoomBox, Enabled_and_SuppressServices }
+    public enum PlotDataViewAxesControlStyle { None, ZoomOnly, VerticalZoomOnly, ScrollOnly, Full, FullAndZoom, MinMaxOnly, Disabled, Enabled, Scroll, ScrollScroll, Zoom, ZoomX, ZoomReset, ZoomSmartReset, ZoomXScrollY, ScrollXZoomY, HorizontalPan, PanAndZoom, Spin, XAxesMove, XYZoomAxesX, XYZoomBox, Enabled_and_SuppressServices }
     public enum BorderStyleControl { None, Line, Flat, Raised, Sunken }
     public enum PlotBrushStyle { None, Solid }
     public enum PlotMarkerStyle { None, Square, Circle }

@@ -1,5 +1,3 @@
-using Originaltxt;
-using LorveZoDLLInterface;
 
 // @cond
 // Doxygen_Suppress
