@@ -519,6 +519,8 @@ namespace BMA510
             Visible = false;
             _xmlFileName = xmlFileName;
             InitUserInterface();
+            // Mono raises Load again when MdiParent changes inside Load; set here, Load's assignment changes nothing.
+            MdiParent = (Syncfusion.Windows.Forms.Office2007Form)_nextGenHost;
             Show();
         }
 

@@ -62,6 +62,7 @@ namespace NextGen
             new PluginEntry(0x146, "BMM150", "BMM150.BMM150", "BMM150.xml", "0x0F", "BMM150"),
             new PluginEntry(0x147, "BMI08x", "BMI08x.BMI08x", "BMI08x.xml", null, "BMI088"),
             new PluginEntry(0x148, "BMM350", "BMM350.BMM350", "BMM350.xml", "0x0F", "BMM350"),
+            new PluginEntry(0x14A, "BMA510", "BMA510.BMA510", "BMA510.xml", "0xCA", "BMA510"),
         };
 
         #endregion
