@@ -19,12 +19,16 @@ namespace BMA510
             CMD = 0x7E,
         }
 
-        /// <summary>Offsets within the polling data block: AUX_DATA_X_LSB is its first byte.</summary>
+        /// <summary>
+        /// Offsets within the polling data block: AUX_DATA_X_LSB is its first byte; the block
+        /// (BNY_X_AXIS_LSB - AUX_DATA_X_LSB + 6 bytes over I2C) holds what CAALZ409STR parses from it:
+        /// 6 accelerometer bytes, the temperature and 3 sensor time bytes.
+        /// </summary>
         public enum SENSORPARAMETERS : byte
         {
             INT_MAP_ANDROID_EN_MASK = 0x01,
             AUX_DATA_X_LSB = 0x00,
-            BNY_X_AXIS_LSB = 0x06,
+            BNY_X_AXIS_LSB = 0x04,
         }
 
         public enum Accelregister : byte

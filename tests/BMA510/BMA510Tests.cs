@@ -1,0 +1,53 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Tests.BMM150;
+using Xunit;
+
+namespace Tests.BMA510
+{
+    /// <summary>
+    /// The BMA510 plug-in as the host opens it on the simulated board with a BMA510 shuttle (0x14A,
+    /// chip id 0xCA at I2C address 0x18); each job goes through the plug-in's own handlers.
+    /// </summary>
+    [Collection("Board")]
+    public class BMA510Tests : IDisposable
+    {
+        private readonly PluginHost host = new PluginHost("0x14A");
+        private readonly global::BMA510.BMA510 plugin = new global::BMA510.BMA510();
+
+        public BMA510Tests()
+        {
+            host.Open(plugin, "BMA510");
+            PluginHost.WaitFor(() => plugin.SensorName == "BMA510", "the chip id names the sensor");
+        }
+
+        public void Dispose()
+        {
+            plugin.DisposeAll();
+            host.Close();
+        }
+
+        private T Field<T>(string name)
+        {
+            return (T)typeof(global::BMA510.BMA510).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(plugin);
+        }
+
+        [Fact]
+        public void OpeningReadsTheChipIdAndTheRegisterImage()
+        {
+            Assert.Equal(0xCA, plugin.SensorObject.ObjBmiAsic._bma510MMP[0x00]);
+            Assert.Equal(13, Field<ComboBox>("cmbAccODR").Items.Count);
+        }
+
+        [Fact]
+        public void PollingStreamingFeedsTheAccelerometerDataUntilStopped()
+        {
+            plugin.HandleStreamingData(true, true);
+            PluginHost.WaitFor(() => plugin.AccelData.AccelValidData, "accelerometer data");
+            short first = plugin.AccelData.XValue;
+            PluginHost.WaitFor(() => plugin.AccelData.XValue != first, "new accelerometer data");
+            plugin.HandleStreamingData(false);
+        }
+    }
+}
