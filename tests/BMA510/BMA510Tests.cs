@@ -43,10 +43,11 @@ namespace Tests.BMA510
         [Fact]
         public void PollingStreamingFeedsTheAccelerometerDataUntilStopped()
         {
+            var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
             plugin.HandleStreamingData(true, true);
-            PluginHost.WaitFor(() => plugin.AccelData.AccelValidData, "accelerometer data");
-            short first = plugin.AccelData.XValue;
-            PluginHost.WaitFor(() => plugin.AccelData.XValue != first, "new accelerometer data");
+            PluginHost.WaitFor(() => accel.AccelValidData, "accelerometer data");
+            short first = accel.XValue;
+            PluginHost.WaitFor(() => accel.XValue != first, "new accelerometer data");
             plugin.HandleStreamingData(false);
         }
     }
