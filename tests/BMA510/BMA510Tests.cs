@@ -40,6 +40,32 @@ namespace Tests.BMA510
             Assert.Equal(13, Field<ComboBox>("cmbAccODR").Items.Count);
         }
 
+        private void Invoke(string method, params object[] arguments)
+        {
+            typeof(global::BMA510.BMA510).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(plugin, arguments);
+        }
+
+        [Fact]
+        public void OdrAndRangeChangeTheirRegistersOnTheBoard()
+        {
+            Field<ComboBox>("cmbAccODR").SelectedIndex = 8;     // 400 Hz, ODR code 8
+            Field<ComboBox>("cmbAccRange").SelectedIndex = 3;   // 16 g, range code 3
+            Application.DoEvents();
+            Assert.Equal(0x08, PluginHost.BoardRegister(0x18, 0x31) & 0x0F);
+            Assert.Equal(plugin.SensorObject.ObjBmiAsic._bma510MMP.acc_range, 3);
+        }
+
+        [Fact]
+        public void RegisterAccessWritesAndReadsOneRegister()
+        {
+            Invoke("registerAccessToolStripMenuItem_Click", null, EventArgs.Empty);
+            Invoke("ObjRegisterAccess_WriteButtonEvent", (ushort)0x2A, (ushort)0x5C);
+            Assert.Equal(0x5C, PluginHost.BoardRegister(0x18, 0x2A));
+            Invoke("ObjRegisterAccess_ReadButtonEvent", (ushort)0x2A);
+            PluginHost.WaitFor(() => plugin.SensorObject.ObjBmiAsic._bma510MMP[0x2A] == 0x5C, "the register read back into the map");
+            Assert.Equal(0x5C, plugin.SensorObject.ObjBmiAsic._bma510ShadowMMP[0x2A]);
+        }
+
         [Fact]
         public void PollingStreamingFeedsTheAccelerometerDataUntilStopped()
         {
