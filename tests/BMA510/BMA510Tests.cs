@@ -67,6 +67,17 @@ namespace Tests.BMA510
         }
 
         [Fact]
+        public void BinaryViewShowsAndWritesTheMap()
+        {
+            Invoke("binaryViewToolStripMenuItem_Click", null, EventArgs.Empty);
+            var view = Field<global::BMA510.BinaryView>("_binaryView");
+            PluginHost.WaitFor(() => view.UserControlArray[0x00].MemValue == 0xCA, "the chip id in the binary view");
+            view.UserControlArray[0x2A].MemValue = 0x33;
+            typeof(global::BMA510.BinaryView).GetMethod("BtnWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, EventArgs.Empty });
+            Assert.Equal(0x33, PluginHost.BoardRegister(0x18, 0x2A));
+        }
+
+        [Fact]
         public void PollingStreamingFeedsTheAccelerometerDataUntilStopped()
         {
             var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
