@@ -78,6 +78,17 @@ namespace Tests.BMA510
         }
 
         [Fact]
+        public void SelfTestExcitesTheChipAndShowsItsResult()
+        {
+            Invoke("selftestToolStripMenuItem_Click", null, EventArgs.Empty);
+            var selfTest = Field<global::BMA510.Selftest>("_objSelfTest");
+            typeof(global::BMA510.Selftest).GetMethod("btnSelfTestTrigger_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(selfTest, new object[] { null, EventArgs.Empty });
+            Assert.Matches("^Selftest (success|failure)$", selfTest.lblSelfTestResult.Text);
+            Assert.False(selfTest.txtAccelXData.Text == "0" && selfTest.txtAccelZData.Text == "0", "no samples reached the self test");
+            Assert.Equal(0x00, PluginHost.BoardRegister(0x18, 0x76));   // excitation off again
+        }
+
+        [Fact]
         public void PollingStreamingFeedsTheAccelerometerDataUntilStopped()
         {
             var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
