@@ -89,6 +89,17 @@ namespace Tests.BMA510
         }
 
         [Fact]
+        public void FastOffsetCompensationRunsOnTheChipUntilItIsDone()
+        {
+            Invoke("FocToolStripMenuItem_Click", null, EventArgs.Empty);
+            var foc = Field<global::BMA510.FOC>("_objFOC");
+            typeof(global::BMA510.FOC).GetMethod("btnFOCTrigger_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(foc, new object[] { null, EventArgs.Empty });
+            Assert.Equal(0x35, PluginHost.BoardRegister(0x18, 0x5E));   // the FOC configuration page
+            Assert.Equal(0x01, PluginHost.BoardRegister(0x18, 0x54));   // the FOC command
+            Assert.Equal("Success", foc.ledControl1.LedText);
+        }
+
+        [Fact]
         public void PollingStreamingFeedsTheAccelerometerDataUntilStopped()
         {
             var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
