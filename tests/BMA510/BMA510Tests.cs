@@ -100,6 +100,20 @@ namespace Tests.BMA510
         }
 
         [Fact]
+        public void InterruptViewWritesAndReadsTheInterruptMapping()
+        {
+            Invoke("interruptViewToolStripMenuItem_Click", null, EventArgs.Empty);
+            var view = Field<global::BMA510.InterruptView>("_interruptView");
+            var shadow = plugin.SensorObject.ObjBmiAsic._bma510ShadowMMP;
+            shadow.acc_drdy_int_map = 1;                                  // data ready on INT1
+            typeof(global::BMA510.InterruptView).GetMethod("btnWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, EventArgs.Empty });
+            Assert.Equal(1, PluginHost.BoardRegister(0x18, 0x36) & 0x03);
+            plugin.SensorObject.ObjBmiAsic.Write(0x36, 0x02);             // data ready on INT2
+            typeof(global::BMA510.InterruptView).GetMethod("btnRead_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, EventArgs.Empty });
+            PluginHost.WaitFor(() => shadow.acc_drdy_int_map == 2, "the mapping read back");
+        }
+
+        [Fact]
         public void PollingStreamingFeedsTheAccelerometerDataUntilStopped()
         {
             var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
