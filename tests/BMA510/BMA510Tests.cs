@@ -114,6 +114,19 @@ namespace Tests.BMA510
         }
 
         [Fact]
+        public void InterruptStreamingFeedsTheAccelerometerDataUntilStopped()
+        {
+            var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
+            Field<CheckBox>("chkInterruptStreaming").Checked = true;
+            plugin.HandleStreamingData(true, true);
+            PluginHost.WaitFor(() => accel.AccelValidData, "accelerometer data");
+            short first = accel.XValue;
+            PluginHost.WaitFor(() => accel.XValue != first, "new accelerometer data");
+            plugin.HandleStreamingData(false);
+            Assert.Equal(0, PluginHost.BoardRegister(0x18, 0x36) & 0x03);  // data ready unmapped again
+        }
+
+        [Fact]
         public void PollingStreamingFeedsTheAccelerometerDataUntilStopped()
         {
             var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
