@@ -13,11 +13,15 @@ namespace Tests.BMA510
     [Collection("Board")]
     public class BMA510Tests : IDisposable
     {
+        private readonly string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
         private readonly PluginHost host = new PluginHost("0x14A");
         private readonly global::BMA510.BMA510 plugin = new global::BMA510.BMA510();
 
-        public BMA510Tests()
+        private readonly Tests.Comm.BoardConnection board;
+
+        public BMA510Tests(Tests.Comm.BoardConnection board)
         {
+            this.board = board;
             host.Open(plugin, "BMA510");
             PluginHost.WaitFor(() => plugin.SensorName == "BMA510", "the chip id names the sensor");
         }
@@ -26,6 +30,10 @@ namespace Tests.BMA510
         {
             plugin.DisposeAll();
             host.Close();
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
+            // The board link of the other board tests is taken back.
+            new GarmeZo.Protocol(board.Communication);
+            board.Communication.Initialisation(BraviTra.ECommunicationChannel.USB);
         }
 
         private T Field<T>(string name)
