@@ -51,16 +51,19 @@ namespace BMA510
         private void ApplySelection()
         {
             var asics = _objBMA510.SensorConfig.GetAsicConfiguredDataList();
+            // A combo with nothing selected keeps the configuration file's value.
+            XMLConfigData.CommunicationSetting settings = _objBMA510.SensorConfig.GetCommSettings();
             SensorCommunicationSetup setup;
             if (RadioButtonSPI.Checked)
             {
-                setup = new SPICommunicationSetup(asics, Value(ComboSPISpeed.SelectedItem), Value(ComboSPILength.SelectedItem), Value(ComboSPIMode.SelectedItem));
+                setup = new SPICommunicationSetup(asics, Value(ComboSPISpeed.SelectedItem) ?? settings.SPISettings.SelectedSPICSpeed,
+                    Value(ComboSPILength.SelectedItem) ?? settings.SPISettings.SelectedSPILength, Value(ComboSPIMode.SelectedItem) ?? settings.SPISettings.SelectedSPIMode);
                 _objSensor.ObjSensorInterface = ESensorInterface.SPI;
                 _objBMA510.InterfaceType = "SPI";
             }
             else
             {
-                setup = new I2CCommunicationSetup(asics, Value(ComboI2CSpeed.SelectedItem));
+                setup = new I2CCommunicationSetup(asics, Value(ComboI2CSpeed.SelectedItem) ?? settings.I2CSettings.SelectedI2CSpeed);
                 _objSensor.ObjSensorInterface = ESensorInterface.I2C;
                 _objBMA510.InterfaceType = "I2C";
             }

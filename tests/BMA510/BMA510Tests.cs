@@ -135,6 +135,20 @@ namespace Tests.BMA510
         }
 
         [Fact]
+        public void InterfaceSelectionAppliesTheChosenInterface()
+        {
+            var dialog = new global::BMA510.InterfaceSelection(plugin, plugin.SensorObject);
+            dialog.Show();
+            Application.DoEvents();
+            Assert.True(dialog.RadioButtonI2C.Checked);
+            typeof(global::BMA510.InterfaceSelection).GetMethod("ApplySelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null);
+            Assert.True(dialog.Apply);
+            Assert.Equal(GarmeZo.ESensorInterface.I2C, plugin.GetSensorInterface());
+            Assert.Equal(0x0CA, PluginHost.BoardRegister(0x18, 0x00));
+            dialog.Close();
+        }
+
+        [Fact]
         public void PollingStreamingFeedsTheAccelerometerDataUntilStopped()
         {
             var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
