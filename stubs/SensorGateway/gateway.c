@@ -72,7 +72,7 @@ static void refresh(int s, double t)
     } else if (s >= BME680 && s <= BME690) { /* status, index, pressure, temperature (20 bit MSB first), humidity, gas */
         long press = 400000 + (long)(2000 * sin(t / 3)), temp = 500000 + (long)(8000 * sin(t / 5));
         long hum = 25000 + (long)(3000 * sin(t / 4)), gas = 512 + (long)(300 * sin(t / 6));
-        d[0] = 0x80; d[1]++;
+        d[0] = 0x80 | (strstr(bme_heater[s], "\"enable\": 1") ? 0x30 : 0); d[1]++; /* new data; gas valid and heater stable while gas is on */
         d[2] = press >> 12; d[3] = press >> 4; d[4] = (press & 15) << 4;
         d[5] = temp >> 12; d[6] = temp >> 4; d[7] = (temp & 15) << 4;
         d[8] = hum >> 8; d[9] = hum;
@@ -253,7 +253,7 @@ static const char *bme_data(int s)
     long hum = (d[8] << 8) | d[9], gas = (d[13] << 2) | (d[14] >> 6);
     snprintf(reply, sizeof reply,
              "{\"nFields\":1,\"%s\":[{\"status\":%d,\"measIndex\":%d,\"temperature\":%.2f,\"pressure\":%.1f,\"humidity\":%.2f,\"gasResistance\":%.1f}]}",
-             s == BME690 ? "bme69xSensData" : "bme68xSensData", d[0] | 0x30, d[1], temp / 20000.0, 80000 + press / 20.0, hum / 1000.0, 5000.0 + gas * 100);
+             s == BME690 ? "bme69xSensData" : "bme68xSensData", d[0], d[1], temp / 20000.0, 80000 + press / 20.0, hum / 1000.0, 5000.0 + gas * 100);
     return reply;
 }
 
@@ -405,7 +405,7 @@ static const char *sensor(int s, int function, char **args, int count)
     if (bmi3 && function == 20) return status((int)(long)(now() * 25600));
     if (bmi3) { const char *answer = bmi3_function(s, function, args, count); if (answer) return answer; }
     if (bme) switch (function) {
-        case 6: bme_mode = count > 0 ? atoi(args[0]) : 0; return status(0);
+        case 6: bme_mode = count > 0 ? (int)(strtoul(args[0], NULL, 10) & 3) : 0; return status(0); /* two mode bits */
         case 7: snprintf(reply, sizeof reply, "{\"value\":%d}", bme_mode); return reply;
         case 8: return bme_duration(count > 1 ? args[1] : "");
         case 9: case 15: return bme_data(s);

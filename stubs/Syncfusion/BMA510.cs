@@ -1,14 +1,5 @@
 // Stand-in for Syncfusion Windows Forms: members the BMA510 plug-in (005) uses beyond the others.
-using System.Drawing;
 using System.Windows.Forms;
-
-namespace Syncfusion.Windows.Forms.Tools
-{
-    public partial class GradientLabel
-    {
-        public Size BeforeTouchSize { get; set; }
-    }
-}
 
 namespace Syncfusion.Windows.Forms.Tools.XPMenus
 {
