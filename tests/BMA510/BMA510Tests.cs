@@ -1,0 +1,162 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Tests.BMM150;
+using Xunit;
+
+namespace Tests.BMA510
+{
+    /// <summary>
+    /// The BMA510 plug-in as the host opens it on the simulated board with a BMA510 shuttle (0x14A,
+    /// chip id 0xCA at I2C address 0x18); each job goes through the plug-in's own handlers.
+    /// </summary>
+    [Collection("Board")]
+    public class BMA510Tests : IDisposable
+    {
+        private readonly string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
+        private readonly PluginHost host = new PluginHost("0x14A");
+        private readonly global::BMA510.BMA510 plugin = new global::BMA510.BMA510();
+
+        private readonly Tests.Comm.BoardConnection board;
+
+        public BMA510Tests(Tests.Comm.BoardConnection board)
+        {
+            this.board = board;
+            host.Open(plugin, "BMA510");
+            PluginHost.WaitFor(() => plugin.SensorName == "BMA510", "the chip id names the sensor");
+        }
+
+        public void Dispose()
+        {
+            plugin.DisposeAll();
+            host.Close();
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
+            // The board link of the other board tests is taken back.
+            new GarmeZo.Protocol(board.Communication);
+            board.Communication.Initialisation(BraviTra.ECommunicationChannel.USB);
+        }
+
+        private T Field<T>(string name)
+        {
+            return (T)typeof(global::BMA510.BMA510).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(plugin);
+        }
+
+        [Fact]
+        public void OpeningReadsTheChipIdAndTheRegisterImage()
+        {
+            Assert.Equal(0xCA, plugin.SensorObject.ObjBmiAsic._bma510MMP[0x00]);
+            Assert.Equal(13, Field<ComboBox>("cmbAccODR").Items.Count);
+        }
+
+        private void Invoke(string method, params object[] arguments)
+        {
+            typeof(global::BMA510.BMA510).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(plugin, arguments);
+        }
+
+        [Fact]
+        public void OdrAndRangeChangeTheirRegistersOnTheBoard()
+        {
+            Field<ComboBox>("cmbAccODR").SelectedIndex = 8;     // 400 Hz, ODR code 8
+            Field<ComboBox>("cmbAccRange").SelectedIndex = 3;   // 16 g, range code 3
+            Application.DoEvents();
+            Assert.Equal(0x08, PluginHost.BoardRegister(0x18, 0x31) & 0x0F);
+            Assert.Equal(plugin.SensorObject.ObjBmiAsic._bma510MMP.acc_range, 3);
+        }
+
+        [Fact]
+        public void RegisterAccessWritesAndReadsOneRegister()
+        {
+            Invoke("registerAccessToolStripMenuItem_Click", null, EventArgs.Empty);
+            Invoke("ObjRegisterAccess_WriteButtonEvent", (ushort)0x2A, (ushort)0x5C);
+            Assert.Equal(0x5C, PluginHost.BoardRegister(0x18, 0x2A));
+            Invoke("ObjRegisterAccess_ReadButtonEvent", (ushort)0x2A);
+            PluginHost.WaitFor(() => plugin.SensorObject.ObjBmiAsic._bma510MMP[0x2A] == 0x5C, "the register read back into the map");
+            Assert.Equal(0x5C, plugin.SensorObject.ObjBmiAsic._bma510ShadowMMP[0x2A]);
+        }
+
+        [Fact]
+        public void BinaryViewShowsAndWritesTheMap()
+        {
+            Invoke("binaryViewToolStripMenuItem_Click", null, EventArgs.Empty);
+            var view = Field<global::BMA510.BinaryView>("_binaryView");
+            PluginHost.WaitFor(() => view.UserControlArray[0x00].MemValue == 0xCA, "the chip id in the binary view");
+            view.UserControlArray[0x2A].MemValue = 0x33;
+            typeof(global::BMA510.BinaryView).GetMethod("BtnWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, EventArgs.Empty });
+            Assert.Equal(0x33, PluginHost.BoardRegister(0x18, 0x2A));
+        }
+
+        [Fact]
+        public void SelfTestExcitesTheChipAndShowsItsResult()
+        {
+            Invoke("selftestToolStripMenuItem_Click", null, EventArgs.Empty);
+            var selfTest = Field<global::BMA510.Selftest>("_objSelfTest");
+            typeof(global::BMA510.Selftest).GetMethod("btnSelfTestTrigger_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(selfTest, new object[] { null, EventArgs.Empty });
+            Assert.Matches("^Selftest (success|failure)$", selfTest.lblSelfTestResult.Text);
+            Assert.False(selfTest.txtAccelXData.Text == "0" && selfTest.txtAccelZData.Text == "0", "no samples reached the self test");
+            Assert.Equal(0x00, PluginHost.BoardRegister(0x18, 0x76));   // excitation off again
+        }
+
+        [Fact]
+        public void FastOffsetCompensationRunsOnTheChipUntilItIsDone()
+        {
+            Invoke("FocToolStripMenuItem_Click", null, EventArgs.Empty);
+            var foc = Field<global::BMA510.FOC>("_objFOC");
+            typeof(global::BMA510.FOC).GetMethod("btnFOCTrigger_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(foc, new object[] { null, EventArgs.Empty });
+            Assert.Equal(0x35, PluginHost.BoardRegister(0x18, 0x5E));   // the FOC configuration page
+            Assert.Equal(0x01, PluginHost.BoardRegister(0x18, 0x54));   // the FOC command
+            Assert.Equal("Success", foc.ledControl1.LedText);
+        }
+
+        [Fact]
+        public void InterruptViewWritesAndReadsTheInterruptMapping()
+        {
+            Invoke("interruptViewToolStripMenuItem_Click", null, EventArgs.Empty);
+            var view = Field<global::BMA510.InterruptView>("_interruptView");
+            var shadow = plugin.SensorObject.ObjBmiAsic._bma510ShadowMMP;
+            shadow.acc_drdy_int_map = 1;                                  // data ready on INT1
+            typeof(global::BMA510.InterruptView).GetMethod("btnWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, EventArgs.Empty });
+            Assert.Equal(1, PluginHost.BoardRegister(0x18, 0x36) & 0x03);
+            plugin.SensorObject.ObjBmiAsic.Write(0x36, 0x02);             // data ready on INT2
+            typeof(global::BMA510.InterruptView).GetMethod("btnRead_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, EventArgs.Empty });
+            PluginHost.WaitFor(() => shadow.acc_drdy_int_map == 2, "the mapping read back");
+        }
+
+        [Fact]
+        public void InterruptStreamingFeedsTheAccelerometerDataUntilStopped()
+        {
+            var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
+            Field<CheckBox>("chkInterruptStreaming").Checked = true;
+            plugin.HandleStreamingData(true, true);
+            PluginHost.WaitFor(() => accel.AccelValidData, "accelerometer data");
+            short first = accel.XValue;
+            PluginHost.WaitFor(() => accel.XValue != first, "new accelerometer data");
+            plugin.HandleStreamingData(false);
+            Assert.Equal(0, PluginHost.BoardRegister(0x18, 0x36) & 0x03);  // data ready unmapped again
+        }
+
+        [Fact]
+        public void InterfaceSelectionAppliesTheChosenInterface()
+        {
+            var dialog = new global::BMA510.InterfaceSelection(plugin, plugin.SensorObject);
+            dialog.Show();
+            Application.DoEvents();
+            Assert.True(dialog.RadioButtonI2C.Checked);
+            typeof(global::BMA510.InterfaceSelection).GetMethod("ApplySelection", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null);
+            Assert.True(dialog.Apply);
+            Assert.Equal(GarmeZo.ESensorInterface.I2C, plugin.GetSensorInterface());
+            Assert.Equal(0x0CA, PluginHost.BoardRegister(0x18, 0x00));
+            dialog.Close();
+        }
+
+        [Fact]
+        public void PollingStreamingFeedsTheAccelerometerDataUntilStopped()
+        {
+            var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
+            plugin.HandleStreamingData(true, true);
+            PluginHost.WaitFor(() => accel.AccelValidData, "accelerometer data");
+            short first = accel.XValue;
+            PluginHost.WaitFor(() => accel.XValue != first, "new accelerometer data");
+            plugin.HandleStreamingData(false);
+        }
+    }
+}
