@@ -63,7 +63,7 @@ namespace Tests.Serializers
             Assert.Equal(new uint[] { 0x33, 0, 0, 0, 0x14 }, read.Data);
 
             var first = JsonParser.Default.Parse<Bmm350Configuration>(Marshal.PtrToStringAnsi(SensorSerializer.SensorSerializer.ReadSensorData())).ReadDataResponse;
-            Thread.Sleep(50);
+            Thread.Sleep(300); // long enough that the slow wave moves even at its peak
             var second = JsonParser.Default.Parse<Bmm350Configuration>(Marshal.PtrToStringAnsi(SensorSerializer.SensorSerializer.ReadSensorData())).ReadDataResponse;
             Assert.Equal(1u, first.ValidDataCount);
             Assert.NotEqual(first.SensorData[0].MagX, second.SensorData[0].MagX);
