@@ -1,0 +1,197 @@
+// Tests of the 008 BME6xy plug-in: loaded into the host double as the host loads it, its jobs run through 032 into the
+// gateway stand-in (stubs/SensorGateway) on the BME68x shuttle (0x93), the BSEC path through 029 into the gas algorithm
+// library stand-in (stubs/BSECLibrary).
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BSEC_Wrapper;
+using Tests.BMM150;
+using Xunit;
+
+namespace Tests.BME6xyTests
+{
+    /// <summary>One plug-in for the class: its start takes seconds (the code waits between the sensor set-up steps).</summary>
+    public sealed class Bme6xyPlugin : IDisposable
+    {
+        public readonly PluginHost Host = new PluginHost("0x93");
+        public readonly global::BME6xy.BME6xy Plugin = new global::BME6xy.BME6xy();
+
+        public Bme6xyPlugin()
+        {
+            Host.Open(Plugin, "BME6xy");
+            PluginHost.WaitFor(() => Host.Text == "Development Desktop - BME680", "the variant id names the sensor");
+        }
+
+        public T Get<T>(string name)
+        {
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+            FieldInfo field = Plugin.GetType().GetField(name, all);
+            return (T)(field != null ? field.GetValue(Plugin) : Plugin.GetType().GetProperty(name, all).GetValue(Plugin));
+        }
+
+        public object Call(string method, params object[] arguments) =>
+            Plugin.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Plugin, arguments);
+
+        public void Click(string handler) => Call(handler, null, EventArgs.Empty);
+
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        public static bool Pump(Func<bool> done, int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return done();
+        }
+
+        /// <summary>Oversampling x1 for the three values, the gas heater on, and the given measurement mode.</summary>
+        public void Measure(string mode)
+        {
+            foreach (string combo in new[] { "cmbOversamplingHumidity", "cmbOversamplingPressure", "cmbOverSamplingTemperature" })
+                Get<ComboBox>(combo).SelectedIndex = 1;
+            Get<CheckBox>("chkRunGasRl").Checked = true;
+            ComboBox measurement = Get<ComboBox>("cmbMeasurementMode");
+            measurement.SelectedIndex = measurement.FindStringExact(mode);
+        }
+
+        public void Dispose()
+        {
+            Plugin.HandleStreamingData(false);
+            ((BSTMVDLLInterface.IMVDLLPlugin)Plugin).DisposeAll();
+            Host.Dispose();
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", null);
+        }
+    }
+
+    public class BME6xyTests : IClassFixture<Bme6xyPlugin>
+    {
+        private readonly Bme6xyPlugin fixture;
+        private global::BME6xy.BME6xy Plugin => fixture.Plugin;
+
+        public BME6xyTests(Bme6xyPlugin fixture) { this.fixture = fixture; }
+
+        [Fact]
+        public void OpeningReadsTheVariantAndTheConfigurationFile()
+        {
+            Assert.Same(Plugin, fixture.Host.Plugin);
+            Assert.Equal("BME680", LorveZo.CBoard.SensorName);
+            Assert.Equal(1800, LorveZo.CBoard.VDDValue);
+            // The air quality levels come from the configuration file: 7 pairs from 0 to 500.
+            var levels = fixture.Get<System.Collections.Generic.List<int>>("IAQSettings");
+            Assert.Equal(14, levels.Count);
+            Assert.Equal(500, levels[13]);
+        }
+
+        [Fact]
+        public void SettingsAreWrittenToTheSensor()
+        {
+            fixture.Measure("Sequential");
+            fixture.Get<ComboBox>("cmbOversamplingPressure").SelectedIndex = 2;
+            Assert.Equal(3, Plugin.GetOperationMode());
+            Assert.Equal(2u, Plugin.Bme68xGetSensorConfig().OsPres);
+            // The default sampling rate follows the measurement duration the sensor reports for these settings.
+            Assert.True(double.Parse(fixture.Get<TextBox>("txtDefaultSamplingRate").Text) > 0);
+        }
+
+        [Fact]
+        public void TheHeaterProfileIsWrittenFromTheTable()
+        {
+            fixture.Measure("Forced");
+            fixture.Get<RenviBex.NumericTextBox>("numTextBoxTemperatureProfile1").DoubleValue = 300;
+            fixture.Get<RenviBex.NumericTextBox>("numTextBoxWaitTimeProfile1").DoubleValue = 100;
+            fixture.Click("ButtonAdvWriteProfileSettings_Click");
+            Bme68xHeatrConfPB heater = Plugin.bme68xGetHeaterConfig(1);
+            Assert.Contains(300u, heater.HeatrTempProf);
+            Assert.Contains(100u, heater.HeatrDurProf);
+            Assert.Equal(1u, heater.Enable);
+        }
+
+        [Fact]
+        public void StreamingShowsTheValuesAndLogsThemToTheFile()
+        {
+            string log = Path.Combine(Path.GetTempPath(), "bme6xy-log.txt");
+            File.Delete(log);
+            fixture.Measure("Sequential");
+            RenviBex.BAPDataExport export = Plugin.ObjDataExport;
+            // What the destination dialog sets.
+            export.LogFilePath = export.txtFilePath.Text = log;
+            export.radbtnOverwrite.Checked = true;
+            fixture.Call("BtnDataLogging_Click", null, EventArgs.Empty);
+            TextBox temperature = fixture.Get<TextBox>("txtAbsoluteTemperature");
+            temperature.Text = string.Empty;
+
+            Plugin.HandleStreamingData(true);
+            Assert.True(Bme6xyPlugin.Pump(() => temperature.Text != string.Empty, 5000));
+            Bme6xyPlugin.Pump(() => false, 500);
+            Plugin.HandleStreamingData(false);
+            fixture.Call("BtnDataLogging_Click", null, EventArgs.Empty);
+
+            Assert.InRange(double.Parse(temperature.Text), 0, 50);
+            Assert.False(global::BME6xy.Bme6XyStreamingHandler.Instance.Streaming);
+            Assert.True(File.ReadAllLines(log).Length > 2);
+        }
+
+        [Fact]
+        public void RegisterAccessWritesTheSensor()
+        {
+            fixture.Click("RegisterAccessToolStripMenuItem_Click");
+            RenviBex.RegisterAccessForm access = fixture.Get<RenviBex.RegisterAccessForm>("_objRegisterAccess");
+            access.numAdressRegAccess.Value = 0x72;
+            access.numDataRegAccess.Value = 0x05;
+            fixture.Call("ObjRegisterAccess_WriteButtonEvent");
+            fixture.Click("RegisterAccessToolStripMenuItem_Click");
+            Assert.Equal(5u, Plugin.readRegs(0x72, 1).RegisterData[0]);
+        }
+
+        /// <summary>The BSEC job's library calls (029) on the algorithm library the program ships in Firmware/.</summary>
+        [Fact]
+        public void TheAlgorithmLibraryAsksForMeasurementsAndComputesTheAirQuality()
+        {
+            string path = Path.Combine(Path.GetDirectoryName(typeof(UnmanagedLibrary).Assembly.Location), "Firmware", "BME680", "BSECLibrary.dll");
+            using (var library = new UnmanagedLibrary(path))
+            {
+                Assert.Equal(BSEC_Datatypes.LibraryReturnValue.BSEC_OK, library.BSECInit());
+                BME688.BSECBMESettings settings = library.GetSensorControlBME688(1000);
+                Assert.Equal((byte)BSEC_Datatypes.BSEC_InputSettings.BME68X_FORCED_MODE, settings.op_mode);
+                Assert.True(settings.heating_duration > 0 && settings.next_call > 1000);
+                var inputs = new[]
+                {
+                    new BSEC_Datatypes.Input { sensorId = (byte)BSEC_Datatypes.BSEC_SampleRates.Temperature, signal = 25, timestamp = 1000 },
+                    new BSEC_Datatypes.Input { sensorId = (byte)BSEC_Datatypes.BSEC_SampleRates.Humidity, signal = 40, timestamp = 1000 },
+                    new BSEC_Datatypes.Input { sensorId = (byte)BSEC_Datatypes.BSEC_SampleRates.Gas, signal = 50000, timestamp = 1000 },
+                };
+                (BSEC_Datatypes.Output[] outputs, short status) = library.DoStep(inputs, (byte)inputs.Length);
+                Assert.Equal(0, status);
+                Assert.Contains(outputs, o => o.sensorId == (byte)BSEC_Datatypes.SensorDatatTypes.BSEC_SAMPLE_RATE_IAQ && o.signal >= 25 && o.signal <= 500);
+                Assert.Contains(outputs, o => o.sensorId == (byte)BSEC_Datatypes.SensorDatatTypes.BSEC_SAMPLE_RATE_TEMPERATURE && o.signal == 25);
+            }
+        }
+
+        [Fact]
+        public void TheAlgorithmLibraryMustBeThere()
+        {
+            Assert.Throws<DllNotFoundException>(() => new UnmanagedLibrary(Path.Combine(Path.GetTempPath(), "no-such-library.dll")));
+        }
+
+        [Fact]
+        public void NoDataIsReadWhileTheStreamIsStopped()
+        {
+            var handler = global::BME6xy.Bme6XyStreamingHandler.Instance;
+            handler.StopStreaming();
+            Assert.Equal(0u, handler.PerformReadSensorDataBme68x(new global::BME6xy.Models.SignificantByteData()).NFields);
+        }
+
+        [Fact]
+        public void TheInterfaceDialogOpensTheSensorOnTheChosenBus()
+        {
+            Plugin.SelectSensorInterface(false);
+            Assert.Equal(GarmeZo.ESensorInterface.I2C, Plugin.GetSensorInterface());
+            Assert.Equal(0x61u, Plugin.readRegs(0xD0, 1).RegisterData[0]);
+            Plugin.SelectSensorInterface(true);
+            Assert.Equal(GarmeZo.ESensorInterface.SPI, Plugin.GetSensorInterface());
+        }
+    }
+}
