@@ -247,14 +247,27 @@ namespace Tests.Bma400
         }
 
         [Fact]
-        public void FifoViewWritesItsConfiguration()
+        public void FifoViewConfiguresAndStreamsTheFifo()
         {
+            Field<ComboBox>(plugin, "cmbPowerMode").SelectedIndex = 1;   // Normal
+            Call(plugin, "cmbPowerMode_SelectionChangeCommitted");
+            Field<ComboBox>(plugin, "cmbODR").SelectedIndex = 3;         // 100 Hz
+            Call(plugin, "cmbODR_SelectionChangeCommitted");
             Call(plugin, "FifoViewToolStripMenuItem_Click");
             var fifo = Field<BMA400.FifoView>(plugin, "_objFifoView");
             Pump(200);
-            Field<CheckBox>(fifo, "chkFIFOXEnable").Checked = true;
+            foreach (string box in new[] { "chkFIFOXEnable", "chkFIFOYEnable", "chkFIFOZEnable", "chkWatermarkEnable", "chkWatermarkInt1" })
+                Field<CheckBox>(fifo, box).Checked = true;
+            Field<NumericUpDown>(fifo, "numFIFOWatermark").Value = 70;   // ten frames of X, Y, Z at 12 bit
             Call(fifo, "BtnWrite_Click");
-            Assert.Equal(0x20, BoardRegister(0x26) & 0x20);   // FIFO X enable, bit 5
+            Assert.Equal(0xE0, BoardRegister(0x26) & 0xE0);              // FIFO X, Y, Z enable, bits 5..7
+            var plot = Field<RenviBex.UserControlAccelPlotter>(plugin, "userControlAccelPlotter").plot1;
+            Call(fifo, "BtnStartStreaming_Click");
+            Assert.True(fifo.FifoInStreaming);
+            Pump(1500);
+            Assert.True(plot.Channels[0].Count >= 20, plot.Channels[0].Count + " points");
+            Call(fifo, "BtnStartStreaming_Click");
+            Assert.False(fifo.FifoInStreaming);
         }
 
         /// <summary>
