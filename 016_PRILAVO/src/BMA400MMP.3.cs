@@ -527,11 +527,39 @@ namespace PrilaVo
         public bool ext_mode_paging_en { get { return _ext_mode_paging_en; } set { _ext_mode_paging_en = value; SetRegisterField(0x7F, BitMaskPosition.PositionLen71, Convert.ToByte(value), "ext_mode_paging_en"); } }
 
         public ushort _fifo_watermark;
-        public ushort fifo_watermark { get { return _fifo_watermark; } set { _fifo_watermark = value; OnPropertyChanged("fifo_watermark"); } }
+        public ushort fifo_watermark
+        {
+            get { return _fifo_watermark; }
+            set
+            {
+                _fifo_watermark = value;
+                // A value from the view (not the one the two registers already hold) is split into them.
+                if (value != (fifo_config2_fifo_watermark_10_8 << 8 | fifo_config1_fifo_watermark_7_0)) { fifo_config1_fifo_watermark_7_0 = (byte)value; fifo_config2_fifo_watermark_10_8 = (byte)(value >> 8); }
+                OnPropertyChanged("fifo_watermark");
+            }
+        }
         public ushort _autolowpow_timeout_thres;
-        public ushort autolowpow_timeout_thres { get { return _autolowpow_timeout_thres; } set { _autolowpow_timeout_thres = value; OnPropertyChanged("autolowpow_timeout_thres"); } }
+        public ushort autolowpow_timeout_thres
+        {
+            get { return _autolowpow_timeout_thres; }
+            set
+            {
+                _autolowpow_timeout_thres = value;
+                if (value != (autolowpow_0_auto_lp_timeout_thres_11_4 << 4 | autolowpow_1_auto_lp_timeout_thres_3_0)) { autolowpow_0_auto_lp_timeout_thres_11_4 = (byte)(value >> 4); autolowpow_1_auto_lp_timeout_thres_3_0 = (byte)(value & 0x0F); }
+                OnPropertyChanged("autolowpow_timeout_thres");
+            }
+        }
         public ushort _autowakeup_timeout_thres;
-        public ushort autowakeup_timeout_thres { get { return _autowakeup_timeout_thres; } set { _autowakeup_timeout_thres = value; OnPropertyChanged("autowakeup_timeout_thres"); } }
+        public ushort autowakeup_timeout_thres
+        {
+            get { return _autowakeup_timeout_thres; }
+            set
+            {
+                _autowakeup_timeout_thres = value;
+                if (value != (autowakeup_0_wakeup_timeout_thres_11_4 << 4 | autowakeup_1_wakeup_timeout_thres_3_0)) { autowakeup_0_wakeup_timeout_thres_11_4 = (byte)(value >> 4); autowakeup_1_wakeup_timeout_thres_3_0 = (byte)(value & 0x0F); }
+                OnPropertyChanged("autowakeup_timeout_thres");
+            }
+        }
         public byte _wkup_num_of_samples_duration;
         public byte wkup_num_of_samples_duration { get { return _wkup_num_of_samples_duration; } set { _wkup_num_of_samples_duration = value; OnPropertyChanged("wkup_num_of_samples_duration"); } }
         public sbyte _wkup_refx;

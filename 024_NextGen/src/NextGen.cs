@@ -600,7 +600,7 @@ namespace NextGen
                 return;
             }
             bool start = toolStripButtonStreaming.Text == "Start Streaming";
-            _plugin.HandleStreamingData(start);
+            _plugin.HandleStreamingData(start, true);
             SetStreamingButton(start);
         }
 
