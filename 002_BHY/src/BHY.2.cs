@@ -405,7 +405,7 @@ namespace BHY
                     }
 
                 }
-                Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Infinite,
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Infinite,
                         CommandHeaderType.NORMAL_COMMAND_HEADER);
                 _start = true;
             }
@@ -424,7 +424,7 @@ namespace BHY
                         _objDebugInformation.CloseDatalogFile();
                     }
                 }
-                Protocol.Set.StartStopStreaming(EStreamingFeature.SensorStreaming, ESamples.Stop,
+                Protocol.Set.StartStopStreaming(EStreamingFeature.SyncchronousStreaming, ESamples.Stop,
                     CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
 

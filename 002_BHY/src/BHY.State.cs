@@ -103,6 +103,8 @@ namespace BHY
             GetDefaultSensorDetails();
             InitViewManager(dockingManager1, true); // the plot panels have no menu item: their check boxes and DockingManager1_DockVisibilityChanged follow them
             SetDefaultViewAlignment();
+            _RunBGWorker = true;
+            _bgw.RunWorkerAsync();
         }
 
         /// <summary>
@@ -118,21 +120,37 @@ namespace BHY
         }
 
         /// <summary>
-        /// While streaming: hands the decoded samples of the plotted sensors to their plotters and shows
-        /// the orientation.
+        /// Runs while the view is open. While streaming it takes the FIFO bytes out of the board's chunk-stream frames
+        /// (the byte count at [10], little endian, then the bytes), has the streaming manager decode them (at most about
+        /// 200 bytes a call: it walks them with a byte index) and hands the samples of the plotted sensors to their
+        /// plotters, the orientation to its fields and the compass.
         /// </summary>
         private void Bgw_DoWork(object sender, DoWorkEventArgs e)
         {
-            while (!_bgw.CancellationPending && _start)
+            while (_RunBGWorker && !_bgw.CancellationPending)
             {
+                var fifo = new List<byte>();
+                byte[] frame;
+                while (fifo.Count < 160 && (frame = Protocol.ProtocolDecoder.StreamingData.M_ReadOneSampleForDisplay()) != null)
+                    if (frame[4] == (byte)EResponseType.SENSOR_SYNC_CHUNK_STREAMING_DATA)
+                        fifo.AddRange(frame.Skip(12).Take(frame[10] | frame[11] << 8));
+                if (!_start || fifo.Count == 0)
+                {
+                    Thread.Sleep(50);
+                    continue;
+                }
+                _objBhySensor.StreamingManager.AssignStreamingData(fifo.ToArray());
                 Invoke(new Action(() =>
                 {
                     if (chkPlot1.Checked) SendDataToPlotter(_objPlotter1, cmbOpMode1.Text);
                     if (chkPlot2.Checked) SendDataToPlotter(_objPlotter2, cmbOpMode2.Text);
                     if (chkPlot3.Checked) SendDataToPlotter(_objPlotter3, cmbOpMode3.Text);
                     UpdateOrientationData();
+                    List<List<double>> orientation = _objBhySensor.StreamingManager.GetDataForVirtualSensor(
+                        _objBhySensor.VirtualSensors.IsActive(Properties.Resources.ORIENTATION_WAKEUP) ? Properties.Resources.ORIENTATION_WAKEUP : Properties.Resources.ORIENTATION_NON_WAKEUP);
+                    if (_objCompass != null && orientation.Count > 0)
+                        _objCompass.SetOrientationData(orientation.Last()[0], orientation.Last()[1], orientation.Last()[2]);
                 }));
-                Thread.Sleep(50);
             }
         }
 

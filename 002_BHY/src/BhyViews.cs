@@ -55,6 +55,14 @@ namespace BHY
             Panel.Controls.Add(button);
         }
 
+        protected ComboBox AddList(string label, System.Collections.Generic.List<string> items)
+        {
+            Panel.Controls.Add(new Label { Text = label, AutoSize = true });
+            var list = new ComboBox { DataSource = items, DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
+            Panel.Controls.Add(list);
+            return list;
+        }
+
         protected static byte Hex(TextBox box)
         {
             return Convert.ToByte(box.Text.Trim(), 16);
@@ -192,17 +200,20 @@ namespace BHY
         }
     }
 
-    /// <summary>Compass window: shows the heading of the orientation sensor the plug-in streams.</summary>
+    /// <summary>Compass window: the heading of the orientation sensor the plug-in streams on a compass rose, with pitch and roll.</summary>
     public class Compass : Form
     {
         public delegate void UpdateToolstripDelgate(object sender, bool state);
         public event UpdateToolstripDelgate UpdateToolStripMenuEvent;
         public bool CloseForm { get; set; }
         public bool MagCalibrationVisible { get; set; }
+        private double _heading, _pitch, _roll;
 
         public Compass(BSTMVDLLInterface.IMVDLLPluginHost host)
         {
             Text = "Compass";
+            DoubleBuffered = true;
+            BackColor = System.Drawing.Color.White;
             FormClosing += (sender, e) =>
             {
                 UpdateToolStripMenuEvent?.Invoke(this, false);
@@ -212,34 +223,101 @@ namespace BHY
 
         public void Initialize()
         {
-            Size = new System.Drawing.Size(300, 300);
+            Size = new System.Drawing.Size(300, 340);
+            SetOrientationData(0, 0, 0);
+        }
+
+        /// <summary>The orientation in degrees, as the orientation virtual sensor gives it.</summary>
+        public void SetOrientationData(double heading, double pitch, double roll)
+        {
+            _heading = heading;
+            _pitch = pitch;
+            _roll = roll;
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var g = e.Graphics;
+            int size = Math.Max(40, Math.Min(ClientSize.Width, ClientSize.Height - 30) - 20);
+            var center = new System.Drawing.PointF(10 + size / 2f, 10 + size / 2f);
+            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            g.DrawEllipse(System.Drawing.Pens.DarkBlue, 10, 10, size, size);
+            for (int i = 0; i < 4; i++)
+                g.DrawString("NESW"[i].ToString(), Font, System.Drawing.Brushes.DarkBlue,
+                    center.X + (float)((size / 2 - 12) * Math.Sin(i * Math.PI / 2)) - 5, center.Y - (float)((size / 2 - 12) * Math.Cos(i * Math.PI / 2)) - 7);
+            double angle = _heading * Math.PI / 180;
+            using (var needle = new System.Drawing.Pen(System.Drawing.Color.Red, 3))
+                g.DrawLine(needle, center, new System.Drawing.PointF(center.X + (float)(size * 0.4 * Math.Sin(angle)), center.Y - (float)(size * 0.4 * Math.Cos(angle))));
+            g.DrawString(string.Format("Heading {0:0.#}°   Pitch {1:0.#}°   Roll {2:0.#}°", _heading, _pitch, _roll), Font, System.Drawing.Brushes.Black, 10, size + 15);
         }
     }
 
-    /// <summary>Batching window: FIFO batching of the virtual sensors.</summary>
+    /// <summary>Batching window: one virtual sensor runs at the chosen rate and maximum latency (its events batch in the
+    /// hub's FIFO), every other one is switched off.</summary>
     public class BatchingPanel : BhyView
     {
+        private readonly CSensorBHY _sensor;
+        private readonly ComboBox _virtualSensor, _rate;
+        private readonly TextBox _latency;
+
         public BatchingPanel(CSensorBHY sensor, bool isStreaming) : base(BHY.SelectedView.BatchingPanel, "Batching")
         {
+            _sensor = sensor;
+            _virtualSensor = AddList("Virtual sensor", sensor.VirtualSensors.GetSensorNamesExceptIntBasedInBhy1());
+            _rate = AddList("Sampling rate", new System.Collections.Generic.List<string>(sensor.SamplingRateCombinations.Keys));
+            _latency = AddField("Max latency", "0");
+            AddButton("Write", Write);
             UpdateButtonStatus(isStreaming);
+        }
+
+        private void Write()
+        {
+            string name = _virtualSensor.Text;
+            byte rate = _sensor.SamplingRateCombinations[_rate.Text];
+            ushort latency = Convert.ToUInt16(_latency.Text);
+            Cursor = Cursors.WaitCursor;
+            _sensor.SensorConfig.ConfigNumber = _sensor.VirtualSensors.GetWriteConfigByName(name);
+            _sensor.SensorConfig.WriteSamplingRateAndLatency(rate, latency);
+            _sensor.VirtualSensors.SetSamplingRateAndLatency(name, rate, latency);
+            if (rate != 0)
+                _sensor.DisableAllExceptBatchingSensor(name);
+            Cursor = Cursors.Default;
         }
     }
 
-    /// <summary>Custom sensor window.</summary>
+    /// <summary>Custom sensor window: makes a virtual sensor of a custom sensor id with its data length, so that its
+    /// events decode while streaming and it can be configured and plotted like the others.</summary>
     public class CustomSensorPanel : BhyView
     {
         public CustomSensorPanel(CSensorBHY sensor, BHY owner, bool isStreaming) : base(BHY.SelectedView.CustomSensorPanel, "Custom Sensor")
         {
+            TextBox id = AddField("Sensor id (hex)", "1A"), name = AddField("Name", "Custom sensor 1A"), length = AddField("Data bytes", "6");
+            AddButton("Add", () =>
+            {
+                int sid = Convert.ToInt32(id.Text, 16);
+                byte bytes = Convert.ToByte(length.Text);
+                sensor.CustomSensors.Add(sid & 0x1F);
+                sensor.VirtualSensors.customSensorName[sid] = name.Text;
+                sensor.VirtualSensors.customSensorLength[sid] = bytes;
+                sensor.VirtualSensors.Add(name.Text, 3, sid, sid + 0x40, bytes);
+                owner.AddCustomSensor();
+            });
             UpdateButtonStatus(isStreaming);
         }
     }
 
-    /// <summary>Data export: writes the active sensors' samples to a CSV file while streaming.</summary>
+    /// <summary>Data export: between PrepareDatalog and EndDatalog, writes the samples the streaming manager queues for
+    /// logging to a CSV file: the time, then the values of each active virtual sensor and of the enabled BSX raw data.</summary>
     public class Datalog : BhyView
     {
         private readonly CSensorBHY _sensor;
-        private byte[] _activeSensors;
+        private readonly object _gate = new object();
+        private byte[] _activeSensors = new byte[3];
+        private System.Collections.Generic.List<string> _columns;
         private System.IO.StreamWriter _writer;
+        private System.Threading.Timer _timer;
         private readonly TextBox _file;
 
         public Datalog(CSensorBHY sensor, BHY owner) : base(BHY.SelectedView.DataExport, "Data Export")
@@ -249,21 +327,67 @@ namespace BHY
             _file.Width = 300;
         }
 
+        /// <summary>The BSX raw data flags (A, B, C) as the plug-in last wrote them.</summary>
         public void AssignActiveSensors(byte[] activeSensors)
         {
-            _activeSensors = activeSensors;
+            if (activeSensors != null)
+                _activeSensors = activeSensors;
         }
 
         public void PrepareDatalog()
         {
+            _columns = _sensor.VirtualSensors.GetActiveVirtualSensorNames();
+            for (int i = 0; i < 3; i++)
+                if (_activeSensors[i] != 0)
+                    _columns.Add("BSX_" + (char)('A' + i));
             _writer = new System.IO.StreamWriter(_file.Text);
-            _writer.WriteLine("Time," + string.Join(",", _sensor.VirtualSensors.GetActiveVirtualSensorNames()));
+            _writer.WriteLine("Time," + string.Join(",", _columns.ConvertAll(name => string.Join(",", System.Linq.Enumerable.Repeat(name, Channels(name))))));
+            _sensor.StreamingManager.DataExportEnabled = true;
+            _timer = new System.Threading.Timer(state => WriteSamples(), null, 100, 100);
         }
 
         public void EndDatalog()
         {
-            _writer?.Dispose();
-            _writer = null;
+            _sensor.StreamingManager.DataExportEnabled = false;
+            _timer?.Dispose();
+            WriteSamples();
+            lock (_gate)
+            {
+                _writer?.Dispose();
+                _writer = null;
+            }
+        }
+
+        private int Channels(string name)
+        {
+            return name.StartsWith("BSX_") ? 3 : _sensor.VirtualSensors.GetNoOfChannelsByName(name);
+        }
+
+        private void WriteSamples()
+        {
+            lock (_gate)
+            {
+                BhyStreamingManager.DataLog sample;
+                while (_writer != null && (sample = _sensor.StreamingManager._dataForLogging.M_ReadOneSampleForLogging()) != null)
+                    _writer.WriteLine(Row(sample.Data));
+            }
+        }
+
+        /// <summary>A sample is its time stamp id and time, then each sensor's id and values (meta events and BSX: 3).</summary>
+        private string Row(System.Collections.Generic.List<double> data)
+        {
+            var values = new System.Collections.Generic.Dictionary<string, string>();
+            for (int i = 2; i < data.Count;)
+            {
+                int id = (int)data[i];
+                PRILAVO.VirtualSensor sensor = _sensor.VirtualSensors.VirtualSensors.Find(s => s.ReadConfigNumber == id);
+                int count = sensor != null ? sensor.NoOfDataChannels : 3;
+                string name = sensor != null ? sensor.Name : id >= 0xF9 && id <= 0xFB ? "BSX_" + (char)('A' + 0xFB - id) : "";
+                values[name] = string.Join(",", data.GetRange(i + 1, Math.Min(count, data.Count - i - 1)).ConvertAll(v => v.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                i += count + 1;
+            }
+            return data[1].ToString(System.Globalization.CultureInfo.InvariantCulture)
+                + string.Concat(_columns.ConvertAll(name => "," + (values.ContainsKey(name) ? values[name] : new string(',', Channels(name) - 1))));
         }
     }
 }

@@ -81,5 +81,66 @@ namespace Tests.BHY
                 PluginHost.WaitFor(() => value.Text == "83", "product id read");
             });
         }
+
+        /// <summary>As the user enables a virtual sensor: on the write tab chooses it and a rate, then Write.</summary>
+        private static void Enable(global::BHY.BHY plugin, string sensor)
+        {
+            BMM150Fixture.Field<TabControl>(plugin, "tabControlReadWrite").SelectedIndex = 1;
+            BMM150Fixture.Field<ComboBox>(plugin, "CmbVirtualSensor").SelectedItem = sensor;
+            BMM150Fixture.Field<ComboBox>(plugin, "cmbSampleRate").SelectedItem = "100 Hz (Fastest Mode)";
+            BMM150Fixture.Field<Button>(plugin, "BtnWriteInfo").PerformClick();
+        }
+
+        [Fact]
+        public void Streaming_AnEnabledOrientationSensorShowsAMovingHeading()
+        {
+            WithPlugin(plugin =>
+            {
+                Enable(plugin, "Orientation(Non-Wakeup)");
+                var heading = BMM150Fixture.Field<TextBox>(plugin, "txtHeading");
+                plugin.HandleStreamingData(true);
+                PluginHost.WaitFor(() => heading.Text != "", "orientation streamed");
+                string first = heading.Text;
+                PluginHost.WaitFor(() => heading.Text != first, "heading moved");
+                plugin.HandleStreamingData(false);
+            });
+        }
+
+        [Fact]
+        public void ParameterPage_ReadsBackTheParameterWritten()
+        {
+            WithPlugin(plugin =>
+            {
+                BMM150Fixture.Field<ToolStripMenuItem>(plugin, "binaryViewAlgoParamToolStripMenuItem").PerformClick();
+                var page = BMM150Fixture.Field<global::BHY.BinaryViewParameterPage>(plugin, "_objBinaryViewAlgoPage");
+                var values = BMM150Fixture.Field<TextBox>(page, "_values");
+                BMM150Fixture.Field<TextBox>(page, "_parameter").Text = "9";
+                values.Text = "01 02 03 04 05 06 07 08";
+                page.Controls[0].Controls.OfType<Button>().First(button => button.Text == "Write").PerformClick();
+                values.Text = "";
+                page.ReadParameter();
+                PluginHost.WaitFor(() => values.Text == "01 02 03 04 05 06 07 08", "parameter read");
+            });
+        }
+
+        [Fact]
+        public void DataExport_WritesTheStreamedSamplesOfTheActiveSensor()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            WithPlugin(plugin =>
+            {
+                Enable(plugin, "Accelerometer(Non-Wakeup)");
+                BMM150Fixture.Field<ToolStripMenuItem>(plugin, "dataExportToolStripMenuItem").PerformClick();
+                BMM150Fixture.Field<TextBox>(BMM150Fixture.Field<global::BHY.Datalog>(plugin, "ObjDataExport"), "_file").Text = file;
+                plugin.HandleStreamingData(true, true);
+                var end = System.DateTime.Now.AddSeconds(1.5);
+                PluginHost.WaitFor(() => System.DateTime.Now > end, "streaming");
+                plugin.HandleStreamingData(false, true);
+            });
+            string[] lines = System.IO.File.ReadAllLines(file);
+            Assert.StartsWith("Time,Accelerometer(Non-Wakeup),Accelerometer(Non-Wakeup),Accelerometer(Non-Wakeup)", lines[0]);
+            var x = lines.Skip(1).Select(line => line.Split(',')).Where(cells => cells[1] != "").Select(cells => cells[1]).ToList();
+            Assert.True(x.Count > 50 && x.Distinct().Count() > 10, string.Join("\n", lines.Take(5)));
+        }
     }
 }
