@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Tests.BMM150;
 using Xunit;
@@ -141,6 +142,38 @@ namespace Tests.BHY
             Assert.StartsWith("Time,Accelerometer(Non-Wakeup),Accelerometer(Non-Wakeup),Accelerometer(Non-Wakeup)", lines[0]);
             var x = lines.Skip(1).Select(line => line.Split(',')).Where(cells => cells[1] != "").Select(cells => cells[1]).ToList();
             Assert.True(x.Count > 50 && x.Distinct().Count() > 10, string.Join("\n", lines.Take(5)));
+        }
+
+        [Fact]
+        public void FirmwareUpgrade_UploadsARamPatchWhoseCrcTheHubConfirms()
+        {
+            // A RAM patch file: signature, the CRC-32 of the image as sent (each 4-byte word reversed), the image length.
+            byte[] image = Enumerable.Range(0, 100).Select(i => (byte)(i * 7)).ToArray();
+            uint crc = 0xFFFFFFFF;
+            foreach (byte value in Enumerable.Range(0, 25).SelectMany(word => image.Skip(4 * word).Take(4).Reverse()))
+            {
+                crc ^= value;
+                for (int bit = 0; bit < 8; bit++)
+                    crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1));
+            }
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(file, new byte[] { 0x2A, 0x65, 0, 0 }.Concat(System.BitConverter.GetBytes(~crc)).Concat(new byte[] { 0, 0, 0, 0, 100, 0, 0, 0 }).Concat(image).ToArray());
+            WithPlugin(plugin =>
+            {
+                var upgrade = new global::BHY.FirmwareUpgrade(BMM150Fixture.Field<DralaDor.CSensorBHY>(plugin, "_objBhySensor"), plugin);
+                typeof(global::BHY.BHY).GetField("_objFirmwareUpgrade", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(plugin, upgrade);
+                upgrade.Show();
+                Call(upgrade, "GetFirmwareImage", file);
+                Call(upgrade, "BtnFlashFirmware_Click", null, null);
+                var status = BMM150Fixture.Field<ToolStripStatusLabel>(upgrade, "toolStripStatusLabelMessage");
+                PluginHost.WaitFor(() => !upgrade.IsFWUpgradeInProgress, "upload");
+                Assert.EndsWith("Firmware update done", status.Text);
+            });
+        }
+
+        private static void Call(object owner, string method, params object[] arguments)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, arguments);
         }
     }
 }
