@@ -139,6 +139,7 @@ namespace Tests.BHY
                 plugin.HandleStreamingData(false, true);
             });
             string[] lines = System.IO.File.ReadAllLines(file);
+            System.IO.File.Delete(file);
             Assert.StartsWith("Time,Accelerometer(Non-Wakeup),Accelerometer(Non-Wakeup),Accelerometer(Non-Wakeup)", lines[0]);
             var x = lines.Skip(1).Select(line => line.Split(',')).Where(cells => cells[1] != "").Select(cells => cells[1]).ToList();
             Assert.True(x.Count > 50 && x.Distinct().Count() > 10, string.Join("\n", lines.Take(5)));
@@ -169,6 +170,7 @@ namespace Tests.BHY
                 PluginHost.WaitFor(() => !upgrade.IsFWUpgradeInProgress, "upload");
                 Assert.EndsWith("Firmware update done", status.Text);
             });
+            System.IO.File.Delete(file);
         }
 
         private static void Call(object owner, string method, params object[] arguments)
