@@ -1204,7 +1204,7 @@ namespace BHY
         private System.Windows.Forms.Label lblStepCounterStatus;
         private RenviBex.LedControl ledSignificantmotionStatus;
         private System.Windows.Forms.Label lblSignificantmotionStatus;
-        private System.Windows.Forms.Panel winpanMetaEvents;
+        protected System.Windows.Forms.Panel winpanMetaEvents;
         private System.Windows.Forms.Label lblInterruptEnableDisable;
         private System.Windows.Forms.Label lblMetaEventName;
         private System.Windows.Forms.CheckBox chkInitializedInterrupt;
@@ -1256,7 +1256,7 @@ namespace BHY
         private System.Windows.Forms.CheckBox chkCalibrationStable;
         private System.Windows.Forms.CheckBox chkStillnessChanged;
         private System.Windows.Forms.CheckBox chkAlgorithmSlowdown;
-        private System.Windows.Forms.Panel panInterruptsAndActivityList;
+        protected System.Windows.Forms.Panel panInterruptsAndActivityList;
         private System.Windows.Forms.Label lblSensor;
         private System.Windows.Forms.Label lblStatus;
         private RenviBex.LedControl ledTiltDetector;
@@ -1267,7 +1267,7 @@ namespace BHY
         private System.Windows.Forms.Label lblGlanceGesture;
         private System.Windows.Forms.Label lblPickupGesture;
         private System.Windows.Forms.Label lblTiltDetector;
-        private Syncfusion.Windows.Forms.Tools.GradientPanel panActivityList;
+        public Syncfusion.Windows.Forms.Tools.GradientPanel panActivityList;
         private System.Windows.Forms.ListView listViewActivity;
         private System.Windows.Forms.ColumnHeader TimeStamp;
         private System.Windows.Forms.ColumnHeader Activity;

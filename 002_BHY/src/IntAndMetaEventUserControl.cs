@@ -465,7 +465,7 @@ namespace BHY
         /// Timer Loop for LED controls
         /// </summary>
         /// <param name="objLed"></param>
-        private void TimerStart(LedControl objLed)
+        protected void TimerStart(LedControl objLed)
         {
             // One shared timer serves all six LEDs. Each call restarts the 500 ms blink, and its
             // expiry turns every LED off, not just objLed.

@@ -7,10 +7,10 @@ namespace BHY2
     using RenviBex;
 
     /// <summary>
-    /// What the BHI260/BHI3 pages add to the interrupt and meta event control copied from 002_BHY:
+    /// The interrupt and meta event control of 002_BHY with what the BHI260/BHI3 pages add:
     /// meta event byte 5, the BHI3 step counters, the activity-off text, tap and wrist-wear LEDs.
     /// </summary>
-    public partial class IntAndMetaEventUserControl
+    public class IntAndMetaEventUserControl : global::BHY.IntAndMetaEventUserControl
     {
         internal TextBox txtBHI3WakeUpStepCounter = new TextBox { ReadOnly = true, Location = new Point(260, 215), Width = 80 };
         internal TextBox txtBHI3NonWakeUpStepCounter = new TextBox { ReadOnly = true, Location = new Point(260, 240), Width = 80 };
@@ -19,8 +19,7 @@ namespace BHY2
         private readonly LedControl ledWristWear = new LedControl { LedText = "Wrist Wear", Location = new Point(350, 240) };
         private readonly CheckBox[] chkMetaEventFive = new CheckBox[8];
 
-        /// <summary>Adds the BHY2 controls; called after InitializeComponent.</summary>
-        private void AddBhy2Controls()
+        public IntAndMetaEventUserControl()
         {
             for (int bit = 0; bit < chkMetaEventFive.Length; bit++)
             {
