@@ -2,6 +2,9 @@ namespace BHY2
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Linq;
+    using System.Threading;
     using System.IO;
     using System.Windows.Forms;
     using DralaDor;
@@ -27,13 +30,22 @@ namespace BHY2
             BHy2SensorConfig = new ReadBmiSensorConfig(_xmlFileName);
             InitializeComponent();
             ObjSensorEventsMetaEvent = new SensorEventsAndMetaEvents(this, ObjBHY2Sensor);
-            InitViewManager(dockingManager1, false);
+            InitViewManager(dockingManager1, true); // the plot panels have no menu item: their check boxes follow them
+            SetDefaultViewAlignment();
             Protocol.MemoryMapUpdate += new Protocol.ProtocolDecoder.UpdateMemoryMap(Protocol_MemoryMapUpdate);
+            _RunBGWorker = true;
+            var worker = new BackgroundWorker();
+            worker.DoWork += Bgw_DoWork;
+            worker.RunWorkerAsync();
             // Mono raises Load again when MdiParent changes inside Load; it is set before Show.
             MdiParent = _nextGenHost as Form;
         }
 
-        /// <summary>The hub's ranges, power modes and error codes, and the status-FIFO reply sizes (4-byte header and parameter).</summary>
+        /// <summary>
+        /// The hub's ranges, power modes and error codes, and the reply sizes by which replies are told apart: the
+        /// status FIFO header, the version registers, and the parameters (meta events, FIFO control, sensor
+        /// configuration and information, physical sensor status) as their readers take them.
+        /// </summary>
         private void InitTables()
         {
             _virtualSensorsRange["Accelerometer"] = new List<short> { 2, 4, 8, 16 };
@@ -44,14 +56,61 @@ namespace BHY2
             _powerModeValues = new[] { "Not present", "Power down", "Suspend", "Self-test", "Interrupt motion", "One shot", "Low power active", "Active" };
             _errorCode[0x00] = "No Error";
             numberOfBytesToBeRead["StatusFifoSize"] = 4;
-            numberOfBytesToBeRead["Version Update"] = 4;
-            numberOfBytesToBeRead["MetaEvents"] = 12;
-            numberOfBytesToBeRead["Fifo Watermark"] = 20;
-            numberOfBytesToBeRead["Write Information"] = 16;
+            numberOfBytesToBeRead["Version Update"] = 6;
+            numberOfBytesToBeRead["MetaEvents"] = 8;
+            numberOfBytesToBeRead["Fifo Watermark"] = 16;
+            numberOfBytesToBeRead["Write Information"] = 12;
             numberOfBytesToBeRead["PhysicalSensor WorkingStatus"] = 24;
-            numberOfBytesToBeRead["Read Information"] = 32;
+            numberOfBytesToBeRead["Read Information"] = 28;
             HostInterruptControl = new byte[1];
             ConfiguredVirtualSensor = new List<int>();
+        }
+
+        /// <summary>
+        /// The stream of the hub's FIFOs (the chunks of EnableStreaming): from [10] of each frame the interrupt status,
+        /// then for the wake-up (1) and the non-wake-up (2) FIFO a 2-byte length and that many bytes of events.
+        /// </summary>
+        private void Bgw_DoWork(object sender, DoWorkEventArgs e)
+        {
+            while (_RunBGWorker && !_isDisposing)
+            {
+                byte[] frame = Protocol.ProtocolDecoder.StreamingData.M_ReadOneSampleForDisplay();
+                if (frame == null || frame[4] != 0x8A || !_start)
+                {
+                    Thread.Sleep(frame == null ? 20 : 0);
+                    continue;
+                }
+                for (int index = 11, fifo = 1; fifo <= 2 && index + 2 <= frame.Length; fifo++)
+                {
+                    int length = frame[index] | frame[index + 1] << 8;
+                    byte[] events = frame.Skip(index + 2).Take(length).ToArray();
+                    index += 2 + length;
+                    if (length > 0 && events.Length == length)
+                    {
+                        byte sensorId = (byte)fifo;
+                        Invoke((Action)(() => ShowStreamedData(events, sensorId)));
+                    }
+                }
+            }
+        }
+
+        /// <summary>Decodes the events of one FIFO and shows them: plotters, orientation, compass heading.</summary>
+        private void ShowStreamedData(byte[] events, byte sensorId)
+        {
+            ObjBHY2Sensor.StreamingManager.AssignStreamingData(events, sensorId);
+            SendDataToPlotter(_objPlotter1, Plot1VirtualSensor);
+            SendDataToPlotter(_objPlotter2, Plot2VirtualSensor);
+            SendDataToPlotter(_objPlotter3, Plot3VirtualSensor);
+            UpdateOrientationData();
+            if (_objCompass != null && _objCompass.Visible)
+            {
+                string orientation = ObjBHY2Sensor.VirtualSensors.IsActive(Properties.Resources.ORIENTATION_WAKEUP)
+                    ? Properties.Resources.ORIENTATION_WAKEUP : Properties.Resources.ORIENTATION_NON_WAKEUP;
+                foreach (List<double> sample in ObjBHY2Sensor.StreamingManager.GetDataForVirtualSensor(orientation))
+                {
+                    _objCompass.SetHeading(sample[0]);
+                }
+            }
         }
 
         private void BHy2_Load(object sender, EventArgs e)

@@ -1,12 +1,19 @@
 namespace BHY2
 {
+    using System;
+    using System.Drawing;
+    using System.Globalization;
+    using System.IO;
+    using System.Linq;
+    using System.Threading;
     using System.Windows.Forms;
     using BSTMVDLLInterface;
     using DralaDor;
 
     /// <summary>
-    /// The plug-in's tool windows that the main view opens from its menus and whose own files are not in the tree:
-    /// each holds the members the view calls; their pages are not written yet (see the README).
+    /// The plug-in's tool windows that the main view opens from its menus and whose own files are not in the tree,
+    /// each with the members the view calls. They read and write through CSensorBHY_2; the replies come back through
+    /// the view's memory-map handler, which routes them by CurrentReadType. A window hides on close unless CloseForm is set.
     /// </summary>
     public class ToolWindow : Form
     {
@@ -15,114 +22,228 @@ namespace BHY2
         public event UpdateToolstripDelgate UpdateToolStripMenuEvent;
 
         protected readonly BHY2.View _view;
+        protected readonly FlowLayoutPanel _panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
 
         public ToolWindow(BHY2.View view)
         {
             _view = view;
             Text = view.ToString();
-            FormClosing += (s, e) => { if (UpdateToolStripMenuEvent != null) UpdateToolStripMenuEvent(_view, false); };
+            Size = new Size(480, 320);
+            Controls.Add(_panel);
+            FormClosing += (s, e) =>
+            {
+                if (UpdateToolStripMenuEvent != null) UpdateToolStripMenuEvent(_view, false);
+                if (!CloseForm) { e.Cancel = true; Hide(); }
+            };
         }
 
         public bool CloseForm { get; set; }
 
         public void UpdateButtonStatus(bool isStreaming)
         {
-            foreach (Control control in Controls)
+            foreach (Control control in _panel.Controls.OfType<Button>())
             {
                 control.Enabled = !isStreaming;
             }
         }
+
+        protected TextBox AddField(string label, string text, int width = 60)
+        {
+            _panel.Controls.Add(new Label { Text = label, AutoSize = true });
+            var box = new TextBox { Text = text, Width = width };
+            _panel.Controls.Add(box);
+            return box;
+        }
+
+        protected void AddButton(string text, Action click)
+        {
+            var button = new Button { Text = text, AutoSize = true };
+            button.Click += (s, e) => click();
+            _panel.Controls.Add(button);
+        }
+
+        protected static string Hex(byte[] values)
+        {
+            return BitConverter.ToString(values).Replace("-", " ");
+        }
     }
 
+    /// <summary>Reads and writes one parameter of a parameter page (the page is the parameter number's high byte).</summary>
     public class BinaryViewParameterPage : ToolWindow
     {
-        public enum ProductType { System, Algo, Sensor }
+        public enum ProductType { System = 1, Algo = 2, Sensor = 3 }
 
+        private readonly BHY2 _owner;
         private readonly CSensorBHY_2 _sensor;
         private readonly int _page;
+        private readonly TextBox _parameter, _values;
 
         public BinaryViewParameterPage(BHY2 owner, CSensorBHY_2 sensor, bool isStreaming, int page)
             : base(page == (int)ProductType.System ? BHY2.View.BinaryViewSystemParameterPage
                  : page == (int)ProductType.Algo ? BHY2.View.BinaryViewAlgoParameterPage : BHY2.View.BinaryViewSensorParameterPage)
         {
+            _owner = owner;
             _sensor = sensor;
             _page = page;
             AlgoParam = page == (int)ProductType.Algo;
+            Text = (ProductType)page + " Parameter Page";
+            _parameter = AddField("Parameter 0x" + page.ToString("X") + " (hex)", "01");
+            _values = AddField("Values (hex)", "", 300);
+            AddButton("Read", ReadParameter);
+            AddButton("Write", () => _sensor.WriteParameter(Number(), _values.Text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(part => Convert.ToByte(part, 16)).ToArray()));
+            UpdateButtonStatus(isStreaming);
+            ReadParameter();
         }
 
         public bool AlgoParam { get; set; }
 
-        public byte[] Values { get; private set; }
-
+        /// <summary>Reads the parameter in the background; the reply comes back through UpdateParameterValues.</summary>
         public void ReadParameter()
         {
-        }
-
-        public void ReadParameter(int parameter)
-        {
-            _sensor.ReadParameter((ushort)parameter);
+            ushort number = Number();
+            _owner.CurrentReadType = _view == BHY2.View.BinaryViewSystemParameterPage ? BHY2.ReadRequestType.BinaryviewSystemPageRead
+                : _view == BHY2.View.BinaryViewAlgoParameterPage ? BHY2.ReadRequestType.BinaryviewAlgoPageRead : BHY2.ReadRequestType.BinaryviewSensorRead;
+            ThreadPool.QueueUserWorkItem(state => _sensor.ReadParameter(number));
         }
 
         public void UpdateParameterValues(byte[] values)
         {
-            Values = values;
+            _values.Text = Hex(values);
+        }
+
+        private ushort Number()
+        {
+            return (ushort)(_page << 8 | Convert.ToByte(_parameter.Text.Trim(), 16));
         }
     }
 
+    /// <summary>The hub's host registers from 0x04 (the FIFO and status channels before them are not read), one row each.</summary>
     public class BinaryViewI2CAddressPage : ToolWindow
     {
+        private const int FirstRegister = 0x04, Count = 0x2C;
+        private readonly ListBox _registers = new ListBox { Width = 440, Height = 240, Font = new Font(FontFamily.GenericMonospace, 9) };
+
         public BinaryViewI2CAddressPage(BHY2 owner, CSensorBHY_2 sensor) : base(BHY2.View.BinaryViewI2CRegister)
         {
+            _panel.Controls.Add(_registers);
+            AddButton("Read", () =>
+            {
+                owner.CurrentReadType = BHY2.ReadRequestType.BinaryviewRegisterMap;
+                sensor.ReadI2CRegisters(Count);
+            });
+            UpdateButtonStatus(owner.IsStreaming);
+            ((Button)_panel.Controls[1]).PerformClick();
         }
-
-        public byte[] Values { get; private set; }
 
         public void UpdateI2CRegisterValues(byte[] values)
         {
-            Values = values;
+            _registers.Items.Clear();
+            for (int i = 0; i < values.Length; i++)
+            {
+                _registers.Items.Add(string.Format("0x{0:X2}  0x{1:X2}  {1,3}  {2}", FirstRegister + i, values[i], Convert.ToString(values[i], 2).PadLeft(8, '0')));
+            }
         }
     }
 
+    /// <summary>Compass: a rose with a needle at the heading of the orientation samples the view gives it.</summary>
     public class Compass : ToolWindow
     {
         public new delegate void UpdateToolstripDelgate(object sender, bool state);
 
         public new event UpdateToolstripDelgate UpdateToolStripMenuEvent;
 
+        private double _heading;
+
         public Compass(IMVDLLPluginHost host) : base(BHY2.View.Compass)
         {
             FormClosing += (s, e) => { if (UpdateToolStripMenuEvent != null) UpdateToolStripMenuEvent(this, false); };
+            _panel.Visible = false;
+            DoubleBuffered = true;
         }
 
         public bool MagCalibrationVisible { get; set; }
 
         public void Initialize()
         {
+            ClientSize = new Size(260, 280);
+            _heading = 0;
+            Invalidate();
         }
 
-        public void Initialize(CSensorBHY_2 sensor, bool start)
+        /// <summary>Heading in degrees.</summary>
+        public void SetHeading(double heading)
         {
+            _heading = heading;
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var rose = new Rectangle(20, 20, 220, 220);
+            PointF center = new PointF(130, 130);
+            e.Graphics.DrawEllipse(Pens.DarkBlue, rose);
+            string[] marks = { "N", "E", "S", "W" };
+            for (int i = 0; i < 4; i++)
+            {
+                e.Graphics.DrawString(marks[i], Font, Brushes.DarkBlue, center.X + (float)(100 * Math.Sin(i * Math.PI / 2)) - 5, center.Y - (float)(100 * Math.Cos(i * Math.PI / 2)) - 7);
+            }
+            double angle = _heading * Math.PI / 180;
+            e.Graphics.DrawLine(new Pen(Color.Red, 3), center, new PointF(center.X + (float)(90 * Math.Sin(angle)), center.Y - (float)(90 * Math.Cos(angle))));
+            e.Graphics.DrawString(string.Format("Heading {0:0.0}\u00B0", _heading), Font, Brushes.Black, 90, 250);
         }
     }
 
+    /// <summary>Data export: writes the samples the streaming manager logs (time, sensor id, values) to a CSV file.</summary>
     public class Datalog : ToolWindow
     {
+        private readonly CSensorBHY_2 _sensor;
+        private readonly TextBox _file;
+        private readonly ListBox _activeSensors = new ListBox { Width = 440, Height = 150 };
+        private readonly System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer { Interval = 200 };
+        private StreamWriter _writer;
+
         public Datalog(CSensorBHY_2 sensor, BHY2 owner) : base(BHY2.View.DataExport)
         {
+            _sensor = sensor;
+            _file = AddField("File", Path.Combine(Application.StartupPath, "BHY2_log.csv"), 360);
+            _panel.Controls.Add(_activeSensors);
+            _timer.Tick += (s, e) => WriteLoggedSamples();
+            AssignActiveSensors();
         }
 
         public bool CustomSensorAvailable { get; set; }
 
         public void AssignActiveSensors()
         {
+            _activeSensors.DataSource = _sensor.VirtualSensors.GetActiveVirtualSensorNames();
         }
 
         public void PrepareDatalog()
         {
+            _writer = new StreamWriter(_file.Text);
+            _writer.WriteLine("Time (s),Sensor id,Values");
+            _sensor.StreamingManager.DataExportEnabled = true;
+            _timer.Start();
         }
 
         public void EndDatalog()
         {
+            _timer.Stop();
+            WriteLoggedSamples();
+            _sensor.StreamingManager.DataExportEnabled = false;
+            if (_writer != null) _writer.Dispose();
+            _writer = null;
+        }
+
+        private void WriteLoggedSamples()
+        {
+            while (_writer != null && _sensor.StreamingManager.DataForLogging.M_GetBufferCountForLogging() > 0)
+            {
+                var sample = _sensor.StreamingManager.DataForLogging.M_ReadOneSampleForLogging();
+                _writer.WriteLine(string.Join(",", sample.Data.Skip(1).Select(value => value.ToString(CultureInfo.InvariantCulture))));
+            }
         }
     }
 
@@ -133,17 +254,29 @@ namespace BHY2
         }
     }
 
+    /// <summary>Custom sensor: reads the information of a custom virtual sensor (ids 160 to 191) and shows its event size.</summary>
     public class CustomSensorConfiguration : ToolWindow
     {
+        private readonly TextBox _sid, _eventSize;
+
         public CustomSensorConfiguration(BHY2 owner) : base(BHY2.View.CustomSensorConfiguration)
         {
+            _sid = AddField("Sensor id", "160");
+            _eventSize = AddField("Event size", "");
+            _eventSize.ReadOnly = true;
+            AddButton("Read", () =>
+            {
+                owner.CurrentReadType = BHY2.ReadRequestType.CustomVirtualSensorRead;
+                int sid = Convert.ToInt32(_sid.Text);
+                ThreadPool.QueueUserWorkItem(state => owner.ObjBHY2Sensor.SensorInfo.ReadSensorInformation(sid));
+            });
         }
 
         public byte EventSize { get; set; }
 
         public void LoadDataLength(byte length)
         {
-            EventSize = length;
+            _eventSize.Text = length.ToString();
         }
     }
 }

@@ -404,18 +404,15 @@ namespace PRILAVO
 
             ChunkDataSettingdetails data3 = new ChunkDataSettingdetails();
             data3.DataRegisterStartAddress = chunk3StartAddress;
-            // The register count here is chunk1Registers, not the chunk3 argument.
-            data3.NoofDataRegisters = chunk1Registers;
+            data3.NoofDataRegisters = chunk3Registers;
 
             ChunkDataSettingdetails data4 = new ChunkDataSettingdetails();
             data4.DataRegisterStartAddress = chunk4StartAddress;
-            // The register count here is chunk2Registers, not the chunk4 argument.
-            data4.NoofDataRegisters = chunk2Registers;
+            data4.NoofDataRegisters = chunk4Registers;
 
             ChunkDataSettingdetails data5 = new ChunkDataSettingdetails();
             data5.DataRegisterStartAddress = chunk5StartAddress;
-            // The register count here is chunk2Registers, not the chunk5 argument.
-            data5.NoofDataRegisters = chunk2Registers;
+            data5.NoofDataRegisters = chunk5Registers;
             List<ChunkDataSettingdetails> streamingdetailsList =
               new List<ChunkDataSettingdetails> { data1, data2, data3, data4, data5 };
             streamingSetting.NumberofChunkstoRead = (byte)streamingdetailsList.Count;

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Tests.BMM150;
@@ -56,6 +59,69 @@ namespace Tests.BHY2
             control.numDataRegAccess1.Value = 0;
             control.btnReadRegAcces.PerformClick();
             PluginHost.WaitFor(() => control.numDataRegAccess1.Value == 0x89, "product id read");
+        }
+        /// <summary>Streaming: the accelerometer configured on opening streams through the hub's FIFO to plotter 1 with moving values.</summary>
+        [Fact]
+        public void StreamingPlotsMovingAccelerometerValues()
+        {
+            var channel = BMM150Fixture.Field<RenviBex.BAPEPlotter>(fixture.Plugin, "_objPlotter1").plot1.Channels[0];
+            var points = (List<(double X, double Y)>)channel.GetType().GetField("Points", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(channel);
+            ((BSTMVDLLInterface.IMVDLLPlugin)fixture.Plugin).HandleStreamingData(true);
+            try
+            {
+                PluginHost.WaitFor(() => { lock (points) return points.Select(point => point.Y).Distinct().Count() > 5; }, "moving accelerometer samples");
+            }
+            finally
+            {
+                ((BSTMVDLLInterface.IMVDLLPlugin)fixture.Plugin).HandleStreamingData(false);
+            }
+        }
+
+        /// <summary>The system parameter page writes a parameter through the hub and reads it back.</summary>
+        [Fact]
+        public void SystemParameterPageWritesAndReadsBackAParameter()
+        {
+            fixture.Call("BinaryViewSystemParamToolStripMenuItem_Click", null, EventArgs.Empty);
+            var page = BMM150Fixture.Field<global::BHY2.BinaryViewParameterPage>(fixture.Plugin, "_objBinaryViewSystemPage");
+            var parameter = BMM150Fixture.Field<TextBox>(page, "_parameter");
+            var values = BMM150Fixture.Field<TextBox>(page, "_values");
+            PluginHost.WaitFor(() => values.Text != "", "first read");
+            parameter.Text = "0E";
+            values.Text = "01 02 03 04 05 06 07 08";
+            ClickButton(page, "Write");
+            values.Text = "";
+            ClickButton(page, "Read");
+            PluginHost.WaitFor(() => values.Text == "01 02 03 04 05 06 07 08", "parameter 0x10E read back");
+        }
+
+        /// <summary>The data log writes the samples of the streamed accelerometer between the start and the end of a session.</summary>
+        [Fact]
+        public void DataLogWritesTheStreamedSamples()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bhy2_log.csv");
+            File.Delete(file);
+            fixture.Call("DataExportToolStripMenuItem_Click", null, EventArgs.Empty);
+            var log = BMM150Fixture.Field<global::BHY2.Datalog>(fixture.Plugin, "_objDataExport");
+            BMM150Fixture.Field<TextBox>(log, "_file").Text = file;
+            var plugin = (BSTMVDLLInterface.IMVDLLPlugin)fixture.Plugin;
+            var channel = BMM150Fixture.Field<RenviBex.BAPEPlotter>(fixture.Plugin, "_objPlotter1").plot1.Channels[0];
+            plugin.HandleStreamingData(true, true);
+            try
+            {
+                PluginHost.WaitFor(() => channel.Count > 30, "samples streamed");
+            }
+            finally
+            {
+                plugin.HandleStreamingData(false, true);
+            }
+            string[] lines = File.ReadAllLines(file);
+            Assert.True(lines.Length > 10);
+            Assert.Equal("1", lines[5].Split(',')[1]);
+        }
+
+        private static void ClickButton(Form window, string text)
+        {
+            window.Controls[0].Controls.OfType<Button>().First(button => button.Text == text).PerformClick();
         }
     }
 }
