@@ -127,13 +127,14 @@ namespace BHY2
         public BinaryViewI2CAddressPage(BHY2 owner, CSensorBHY_2 sensor) : base(BHY2.View.BinaryViewI2CRegister)
         {
             _panel.Controls.Add(_registers);
-            AddButton("Read", () =>
+            Action read = () =>
             {
                 owner.CurrentReadType = BHY2.ReadRequestType.BinaryviewRegisterMap;
                 sensor.ReadI2CRegisters(Count);
-            });
+            };
+            AddButton("Read", read);
             UpdateButtonStatus(owner.IsStreaming);
-            ((Button)_panel.Controls[1]).PerformClick();
+            read();
         }
 
         public void UpdateI2CRegisterValues(byte[] values)

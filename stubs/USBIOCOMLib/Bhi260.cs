@@ -26,11 +26,14 @@ namespace USBIOCOMLib
             private readonly Stopwatch clock = Stopwatch.StartNew();
             private double lastTransfer;
             private int uploadLeft;
+            /// <summary>The host registers (the board's memory of a sensor would take a channel write as a burst).</summary>
+            private readonly byte[] registers = new byte[0x100];
 
             public Bhi260()
             {
                 Address = 0x28; ChipRegister = 0x1C; ChipId = 0x89; DataRegister = 0x01; DataLength = 6;
-                Reset(0x1C, 0x89, 0x1D, 0x01, 0x1E, 0x2E, 0x1F, 0x14, 0x25, 0x11);
+                new byte[] { 0x89, 0x01, 0x2E, 0x14 }.CopyTo(registers, 0x1C);
+                registers[0x25] = 0x11;
             }
 
             public void Write(int register, byte[] data)
@@ -40,7 +43,10 @@ namespace USBIOCOMLib
                     parameters.Clear(); status.Clear(); command.Clear(); uploadLeft = 0;
                 }
                 if (register != 0x00)
+                {
+                    Array.Copy(data, 0, registers, register, Math.Min(data.Length, registers.Length - register));
                     return;
+                }
                 foreach (byte b in data)
                 {
                     if (uploadLeft > 0) { uploadLeft--; continue; }
@@ -51,7 +57,7 @@ namespace USBIOCOMLib
                     {
                         // Upload to program RAM: the length counts 4-byte words.
                         uploadLeft = 4 * length;
-                        Memory[0x25] |= 0x20;
+                        registers[0x25] |= 0x20;
                         command.Clear();
                     }
                     else if (command.Count == 4 + length)
@@ -67,7 +73,7 @@ namespace USBIOCOMLib
                 if (code == 0x0003)
                 {
                     // Boot program RAM.
-                    Memory[0x20] = 0x90; Memory[0x21] = 0x14;
+                    registers[0x20] = 0x90; registers[0x21] = 0x14;
                 }
                 else if (code == 0x000D)
                 {
@@ -130,7 +136,7 @@ namespace USBIOCOMLib
                 {
                     // A channel read streams that channel; a burst from another register reads registers.
                     int r = (register + i) & 0xFF;
-                    bytes[i] = register == 3 ? Take(status) : register == 1 || register == 2 ? Take(Transfer(register)) : r == 0x2D ? (byte)(status.Count > 0 ? 0x20 : 0) : Memory[r];
+                    bytes[i] = register == 3 ? Take(status) : register == 1 || register == 2 ? Take(Transfer(register)) : r == 0x2D ? (byte)(status.Count > 0 ? 0x20 : 0) : registers[r];
                 }
                 return bytes;
             }
