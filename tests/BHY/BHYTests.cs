@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Tests.BMM150;
 using Xunit;
@@ -80,6 +81,101 @@ namespace Tests.BHY
                 window.Controls[0].Controls.OfType<Button>().First(button => button.Text == "Read").PerformClick();
                 PluginHost.WaitFor(() => value.Text == "83", "product id read");
             });
+        }
+
+        /// <summary>As the user enables a virtual sensor: on the write tab chooses it and a rate, then Write.</summary>
+        private static void Enable(global::BHY.BHY plugin, string sensor)
+        {
+            BMM150Fixture.Field<TabControl>(plugin, "tabControlReadWrite").SelectedIndex = 1;
+            BMM150Fixture.Field<ComboBox>(plugin, "CmbVirtualSensor").SelectedItem = sensor;
+            BMM150Fixture.Field<ComboBox>(plugin, "cmbSampleRate").SelectedItem = "100 Hz (Fastest Mode)";
+            BMM150Fixture.Field<Button>(plugin, "BtnWriteInfo").PerformClick();
+        }
+
+        [Fact]
+        public void Streaming_AnEnabledOrientationSensorShowsAMovingHeading()
+        {
+            WithPlugin(plugin =>
+            {
+                Enable(plugin, "Orientation(Non-Wakeup)");
+                var heading = BMM150Fixture.Field<TextBox>(plugin, "txtHeading");
+                plugin.HandleStreamingData(true);
+                PluginHost.WaitFor(() => heading.Text != "", "orientation streamed");
+                string first = heading.Text;
+                PluginHost.WaitFor(() => heading.Text != first, "heading moved");
+                plugin.HandleStreamingData(false);
+            });
+        }
+
+        [Fact]
+        public void ParameterPage_ReadsBackTheParameterWritten()
+        {
+            WithPlugin(plugin =>
+            {
+                BMM150Fixture.Field<ToolStripMenuItem>(plugin, "binaryViewAlgoParamToolStripMenuItem").PerformClick();
+                var page = BMM150Fixture.Field<global::BHY.BinaryViewParameterPage>(plugin, "_objBinaryViewAlgoPage");
+                var values = BMM150Fixture.Field<TextBox>(page, "_values");
+                BMM150Fixture.Field<TextBox>(page, "_parameter").Text = "9";
+                values.Text = "01 02 03 04 05 06 07 08";
+                page.Controls[0].Controls.OfType<Button>().First(button => button.Text == "Write").PerformClick();
+                values.Text = "";
+                page.ReadParameter();
+                PluginHost.WaitFor(() => values.Text == "01 02 03 04 05 06 07 08", "parameter read");
+            });
+        }
+
+        [Fact]
+        public void DataExport_WritesTheStreamedSamplesOfTheActiveSensor()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            WithPlugin(plugin =>
+            {
+                Enable(plugin, "Accelerometer(Non-Wakeup)");
+                BMM150Fixture.Field<ToolStripMenuItem>(plugin, "dataExportToolStripMenuItem").PerformClick();
+                BMM150Fixture.Field<TextBox>(BMM150Fixture.Field<global::BHY.Datalog>(plugin, "ObjDataExport"), "_file").Text = file;
+                plugin.HandleStreamingData(true, true);
+                var end = System.DateTime.Now.AddSeconds(1.5);
+                PluginHost.WaitFor(() => System.DateTime.Now > end, "streaming");
+                plugin.HandleStreamingData(false, true);
+            });
+            string[] lines = System.IO.File.ReadAllLines(file);
+            System.IO.File.Delete(file);
+            Assert.StartsWith("Time,Accelerometer(Non-Wakeup),Accelerometer(Non-Wakeup),Accelerometer(Non-Wakeup)", lines[0]);
+            var x = lines.Skip(1).Select(line => line.Split(',')).Where(cells => cells[1] != "").Select(cells => cells[1]).ToList();
+            Assert.True(x.Count > 50 && x.Distinct().Count() > 10, string.Join("\n", lines.Take(5)));
+        }
+
+        [Fact]
+        public void FirmwareUpgrade_UploadsARamPatchWhoseCrcTheHubConfirms()
+        {
+            // A RAM patch file: signature, the CRC-32 of the image as sent (each 4-byte word reversed), the image length.
+            byte[] image = Enumerable.Range(0, 100).Select(i => (byte)(i * 7)).ToArray();
+            uint crc = 0xFFFFFFFF;
+            foreach (byte value in Enumerable.Range(0, 25).SelectMany(word => image.Skip(4 * word).Take(4).Reverse()))
+            {
+                crc ^= value;
+                for (int bit = 0; bit < 8; bit++)
+                    crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1));
+            }
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(file, new byte[] { 0x2A, 0x65, 0, 0 }.Concat(System.BitConverter.GetBytes(~crc)).Concat(new byte[] { 0, 0, 0, 0, 100, 0, 0, 0 }).Concat(image).ToArray());
+            WithPlugin(plugin =>
+            {
+                var upgrade = new global::BHY.FirmwareUpgrade(BMM150Fixture.Field<DralaDor.CSensorBHY>(plugin, "_objBhySensor"), plugin);
+                typeof(global::BHY.BHY).GetField("_objFirmwareUpgrade", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(plugin, upgrade);
+                upgrade.Show();
+                Call(upgrade, "GetFirmwareImage", file);
+                Call(upgrade, "BtnFlashFirmware_Click", null, null);
+                var status = BMM150Fixture.Field<ToolStripStatusLabel>(upgrade, "toolStripStatusLabelMessage");
+                PluginHost.WaitFor(() => !upgrade.IsFWUpgradeInProgress, "upload");
+                Assert.EndsWith("Firmware update done", status.Text);
+            });
+            System.IO.File.Delete(file);
+        }
+
+        private static void Call(object owner, string method, params object[] arguments)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, arguments);
         }
     }
 }
