@@ -94,7 +94,7 @@ namespace BHY2
             }
         }
 
-        /// <summary>Decodes the events of one FIFO and shows them: plotters, orientation, compass heading.</summary>
+        /// <summary>Decodes the events of one FIFO and shows them: plotters, orientation, compass.</summary>
         private void ShowStreamedData(byte[] events, byte sensorId)
         {
             ObjBHY2Sensor.StreamingManager.AssignStreamingData(events, sensorId);
@@ -108,7 +108,7 @@ namespace BHY2
                     ? Properties.Resources.ORIENTATION_WAKEUP : Properties.Resources.ORIENTATION_NON_WAKEUP;
                 foreach (List<double> sample in ObjBHY2Sensor.StreamingManager.GetDataForVirtualSensor(orientation))
                 {
-                    _objCompass.SetHeading(sample[0]);
+                    _objCompass.SetOrientationData(sample[0], sample[1], sample[2]);
                 }
             }
         }

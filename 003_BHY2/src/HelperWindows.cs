@@ -147,52 +147,11 @@ namespace BHY2
         }
     }
 
-    /// <summary>Compass: a rose with a needle at the heading of the orientation samples the view gives it.</summary>
-    public class Compass : ToolWindow
+    /// <summary>Compass: 002's, which shows the heading, pitch and roll the view gives it.</summary>
+    public class Compass : global::BHY.Compass
     {
-        public new delegate void UpdateToolstripDelgate(object sender, bool state);
-
-        public new event UpdateToolstripDelgate UpdateToolStripMenuEvent;
-
-        private double _heading;
-
-        public Compass(IMVDLLPluginHost host) : base(BHY2.View.Compass)
+        public Compass(IMVDLLPluginHost host) : base(host)
         {
-            FormClosing += (s, e) => { if (UpdateToolStripMenuEvent != null) UpdateToolStripMenuEvent(this, false); };
-            _panel.Visible = false;
-            DoubleBuffered = true;
-        }
-
-        public bool MagCalibrationVisible { get; set; }
-
-        public void Initialize()
-        {
-            ClientSize = new Size(260, 280);
-            _heading = 0;
-            Invalidate();
-        }
-
-        /// <summary>Heading in degrees.</summary>
-        public void SetHeading(double heading)
-        {
-            _heading = heading;
-            Invalidate();
-        }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            var rose = new Rectangle(20, 20, 220, 220);
-            PointF center = new PointF(130, 130);
-            e.Graphics.DrawEllipse(Pens.DarkBlue, rose);
-            string[] marks = { "N", "E", "S", "W" };
-            for (int i = 0; i < 4; i++)
-            {
-                e.Graphics.DrawString(marks[i], Font, Brushes.DarkBlue, center.X + (float)(100 * Math.Sin(i * Math.PI / 2)) - 5, center.Y - (float)(100 * Math.Cos(i * Math.PI / 2)) - 7);
-            }
-            double angle = _heading * Math.PI / 180;
-            e.Graphics.DrawLine(new Pen(Color.Red, 3), center, new PointF(center.X + (float)(90 * Math.Sin(angle)), center.Y - (float)(90 * Math.Cos(angle))));
-            e.Graphics.DrawString(string.Format("Heading {0:0.0}\u00B0", _heading), Font, Brushes.Black, 90, 250);
         }
     }
 
