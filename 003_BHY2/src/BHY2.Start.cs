@@ -94,10 +94,17 @@ namespace BHY2
             }
         }
 
-        /// <summary>Decodes the events of one FIFO and shows them: plotters, orientation, compass.</summary>
+        /// <summary>Decodes the events of one FIFO and shows them: meta events, plotters, orientation, compass.</summary>
         private void ShowStreamedData(byte[] events, byte sensorId)
         {
-            ObjBHY2Sensor.StreamingManager.AssignStreamingData(events, sensorId);
+            Bhy2StreamingManager manager = ObjBHY2Sensor.StreamingManager;
+            manager.AssignStreamingData(events, sensorId);
+            if (manager.IsMetaEventOccured)
+            {
+                ObjSensorEventsMetaEvent.WriteResponseIntoListControl(manager.MetaEventInformation.ToArray(), manager.Time.ToString());
+                manager.MetaEventInformation.Clear();
+                manager.IsMetaEventOccured = false;
+            }
             SendDataToPlotter(_objPlotter1, Plot1VirtualSensor);
             SendDataToPlotter(_objPlotter2, Plot2VirtualSensor);
             SendDataToPlotter(_objPlotter3, Plot3VirtualSensor);

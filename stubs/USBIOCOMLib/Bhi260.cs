@@ -14,13 +14,15 @@ namespace USBIOCOMLib
         /// sensor events in the non-wake-up FIFO channel 2 (wake-up FIFO 1 stays empty), each FIFO read as a 2-byte
         /// length and then its bytes. Boot status (0x25): host interface ready, flash detected, and image verified once
         /// an image was uploaded (any image is taken); booting it sets the RAM version (0x20). Interrupt status (0x2D):
-        /// status ready while a reply waits. Product id 0x89 at 0x1C.
+        /// status ready while a reply waits. Product id 0x89 at 0x1C. Configuring a sensor queues its meta events (id 254, then
+        /// type, sensor id and a value): sample rate changed (2), power mode changed (3), sensor status (6) with accuracy 3.
         /// </summary>
         private class Bhi260 : Sensor
         {
             private readonly List<byte> command = new List<byte>();
             private readonly Queue<byte> status = new Queue<byte>();
             private readonly Queue<byte>[] fifos = { null, new Queue<byte>(), new Queue<byte>() };
+            private readonly List<byte> metaEvents = new List<byte>();
             private readonly Dictionary<int, byte[]> parameters = new Dictionary<int, byte[]>();
             private readonly Dictionary<int, double> nextSample = new Dictionary<int, double>();
             private readonly Stopwatch clock = Stopwatch.StartNew();
@@ -40,7 +42,7 @@ namespace USBIOCOMLib
             {
                 if (register == 0x14 && data.Length > 0 && data[0] == 1)
                 {
-                    parameters.Clear(); status.Clear(); command.Clear(); uploadLeft = 0;
+                    parameters.Clear(); status.Clear(); command.Clear(); metaEvents.Clear(); uploadLeft = 0;
                 }
                 if (register != 0x00)
                 {
@@ -79,6 +81,7 @@ namespace USBIOCOMLib
                 {
                     // Configure sensor: [sid, rate (float), latency (3 bytes)] kept as its configuration parameter.
                     parameters[0x500 | payload[0]] = payload.Skip(1).Concat(new byte[5]).Take(12).ToArray();
+                    metaEvents.AddRange(new byte[] { 254, 2, payload[0], 0, 254, 3, payload[0], 0, 254, 6, payload[0], 3 });
                 }
                 else if ((code & 0xF000) == 0x1000)
                 {
@@ -123,10 +126,10 @@ namespace USBIOCOMLib
                 return parameters.TryGetValue(0x500 | sid, out value) ? BitConverter.ToSingle(value, 0) : 0;
             }
 
-            /// <summary>Bytes after the sensor id: 3 axes of 16 bits, or a quaternion and its accuracy; other sensors send no events here.</summary>
+            /// <summary>Bytes after the sensor id: 3 axes of 16 bits, a quaternion and its accuracy, or head orientation angles and their accuracy; other sensors send no events here.</summary>
             private static int EventSize(int sid)
             {
-                return sid < 33 || sid == 43 || sid == 44 ? 6 : (sid >= 34 && sid <= 41) || (sid >= 120 && sid <= 122) ? 10 : 0;
+                return sid < 33 || sid == 43 || sid == 44 ? 6 : (sid >= 34 && sid <= 41) || (sid >= 120 && sid <= 122) ? 10 : sid == 123 || sid == 124 ? 7 : 0;
             }
 
             public byte[] Read(int register, int count)
@@ -153,7 +156,8 @@ namespace USBIOCOMLib
                 if (fifo.Count > 0)
                     return fifo;
                 double now = clock.Elapsed.TotalSeconds;
-                var events = new List<byte>();
+                var events = metaEvents.Take(channel == 2 ? 24 : 0).ToList();
+                metaEvents.RemoveRange(0, events.Count);
                 foreach (int sid in channel == 2 ? Enabled().Where(s => EventSize(s) > 0) : new int[0])
                 {
                     double next;
@@ -166,6 +170,7 @@ namespace USBIOCOMLib
                         events.Add((byte)value);
                         events.Add((byte)(value >> 8));
                     }
+                    if (EventSize(sid) % 2 == 1) events.Add(3);
                 }
                 if (events.Count > 0)
                 {

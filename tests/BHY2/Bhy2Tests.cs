@@ -119,6 +119,46 @@ namespace Tests.BHY2
             Assert.Equal("1", lines[5].Split(',')[1]);
         }
 
+        /// <summary>Choosing a virtual sensor configures it on the hub; streaming lists the meta events the hub sends for it.</summary>
+        [Fact]
+        public void StreamingListsTheMetaEventsOfAConfiguredSensor()
+        {
+            var list = BMM150Fixture.Field<ListView>(fixture.Plugin.ObjSensorEventsMetaEvent, "listViewInterruptsAndMetaEvents");
+            Stream("Gravity(Non-Wakeup)", () => list.Items.Cast<ListViewItem>().Any(row => row.SubItems[2].Text.Trim() == "Sample Rate Changed" && row.SubItems[3].Text.Trim() == "28"), "sample rate changed event of gravity");
+        }
+
+        /// <summary>The head orientation angles of a chosen head orientation sensor stream to plotter 2 with moving values.</summary>
+        [Fact]
+        public void StreamingPlotsMovingHeadOrientationAngles()
+        {
+            Stream("IMU Head Orientation Euler", () =>
+            {
+                // The channels are made anew for the chosen sensor.
+                var channel = BMM150Fixture.Field<RenviBex.BAPEPlotter>(fixture.Plugin, "_objPlotter2").plot1.Channels[0];
+                var points = (List<(double X, double Y)>)channel.GetType().GetField("Points", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(channel);
+                lock (points) return points.Select(point => point.Y).Distinct().Count() > 5;
+            }, "moving heading samples");
+        }
+
+        /// <summary>Chooses the sensor in the virtual sensor list and for plotter 2, then streams until the condition holds.</summary>
+        private void Stream(string sensor, Func<bool> condition, string what)
+        {
+            var plugin = (BSTMVDLLInterface.IMVDLLPlugin)fixture.Plugin;
+            BMM150Fixture.Field<ComboBox>(fixture.Plugin, "CmbVirtualSensor").SelectedItem = sensor;
+            fixture.Call("CmbVirtualSensor_SelectedChangeCommitted", null, EventArgs.Empty);
+            BMM150Fixture.Field<ComboBox>(fixture.Plugin, "cmbOpMode2").SelectedItem = sensor;
+            fixture.Call("CmbOpMode2_SelectedChangeCommitted", null, EventArgs.Empty);
+            plugin.HandleStreamingData(true);
+            try
+            {
+                PluginHost.WaitFor(condition, what);
+            }
+            finally
+            {
+                plugin.HandleStreamingData(false);
+            }
+        }
+
         private static void ClickButton(Form window, string text)
         {
             window.Controls[0].Controls.OfType<Button>().First(button => button.Text == text).PerformClick();
