@@ -7,8 +7,6 @@ namespace PrilaVo
     /// </summary>
     public class CAALH2WXMMP : RegisterMap
     {
-        public delegate void BinaryViewUpdate(byte byindex);
-
         public static event BinaryViewUpdate BinaryViewUpdateEvent;
 
         private readonly CAALH2WX _asic;

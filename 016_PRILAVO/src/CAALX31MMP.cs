@@ -12,7 +12,6 @@ namespace PRILAVO
         public enum ResponseType { AccelEn, AccelODR, AccelPowerMode, RangeAccel }
 
         public delegate void AsicProperty(ResponseType response, byte value);
-        public delegate void BinaryViewUpdate(byte byindex);
 
         public static event AsicProperty ASICPropertyUpdateEvent;
         public static event BinaryViewUpdate BinaryViewUpdateEvent;

@@ -11,7 +11,6 @@ namespace PrilaVo
         public enum ResponseType { ACCEL_EN, ACC_MODE, ACC_RANGE, ENABLE_XAXIS, ENABLE_ZAXIS, FILT2, INIT, ODR, POWER_MODE, TEMP_EN, X_EN, Z_EN }
 
         public delegate void AsicProperty(ResponseType response, byte value);
-        public delegate void BinaryViewUpdate(byte byindex);
 
         public static event AsicProperty ASICPropertyUpdateEvent;
         public static event BinaryViewUpdate BinaryViewUpdateEvent;

@@ -8,7 +8,7 @@ namespace PrilaVo
     public class CAAMN944MMP1 : RegisterMap
     {
         public delegate void AsicProperty(int memoryMapPage, string prop, byte value);
-        public delegate void BinaryViewUpdate(byte memoryMapPage, byte byindex);
+        public new delegate void BinaryViewUpdate(byte memoryMapPage, byte byindex);
 
         public static event AsicProperty ASICPropertyUpdateEvent;
         public static event BinaryViewUpdate BinaryViewUpdateEvent;
@@ -90,7 +90,7 @@ namespace PrilaVo
     /// </summary>
     public class CAAMN944MMP2 : RegisterMap
     {
-        public delegate void BinaryViewUpdate(byte memoryMapPage, byte byindex);
+        public new delegate void BinaryViewUpdate(byte memoryMapPage, byte byindex);
 
         public static event BinaryViewUpdate EvtBinaryViewUpdate;
 

@@ -32,9 +32,6 @@ namespace PrilaVo
             TransmitToBoard = true;
         }
 
-        public bool bTransmittoBoard { get { return TransmitToBoard; } set { TransmitToBoard = value; } }
-        public bool bUpdateControl { get { return UpdateControl; } set { UpdateControl = value; } }
-
         public bool PowerControl { get { return Flag(0x4B, 0x01); } set { SetFlag(0x4B, 0x01, value); } }
         public bool SoftReset { get { return Flag(0x4B, 0x82); } set { SetField(0x4B, 0x82, value ? 0x41 : 0); } }
         public bool SelfTest { get { return Flag(0x4C, 0x01); } set { SetFlag(0x4C, 0x01, value); } }

@@ -7,8 +7,6 @@ namespace PrilaVo
     /// </summary>
     public class CAAZO291MMP : RegisterMap
     {
-        public delegate void BinaryViewUpdate(byte byindex);
-
         public static event BinaryViewUpdate EvtBinaryViewUpdate;
 
         private readonly CAAZO291 _asic;
@@ -18,9 +16,6 @@ namespace PrilaVo
             _asic = asic;
             TransmitToBoard = true;
         }
-
-        public bool bTransmittoBoard { get { return TransmitToBoard; } set { TransmitToBoard = value; } }
-        public bool bUpdateControl { get { return UpdateControl; } set { UpdateControl = value; } }
 
         /// <summary>Wafer id (0xA6, 0xA7) and die position (Y 0xA8, X 0xA9), in the order of CAAZO291BMP.</summary>
         public ushort WaferId { get { return (ushort)(_regValue[0xA6] | _regValue[0xA7] << 8); } }

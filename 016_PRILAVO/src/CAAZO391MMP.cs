@@ -22,7 +22,6 @@ namespace PrilaVo
         }
 
         public delegate void AsicProperty(string prop, byte value);
-        public delegate void BinaryViewUpdate(byte byindex);
 
         public static event AsicProperty EvtPressureASICProperty;
         public static event BinaryViewUpdate EvtBinaryViewUpdate;

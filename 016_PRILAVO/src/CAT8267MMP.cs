@@ -10,8 +10,6 @@ namespace PrilaVo
 
         public enum Range { Range_2g = 0x03, Range_4g = 0x05, Range_8g = 0x08, Range_16g = 0x0C }
 
-        public delegate void BinaryViewUpdate(byte byindex);
-
         public static event BinaryViewUpdate EvtBinaryViewUpdate;
 
         private readonly CAT8267 _asic;
@@ -21,9 +19,6 @@ namespace PrilaVo
             _asic = asic;
             TransmitToBoard = true;
         }
-
-        public bool bTransmittoBoard { get { return TransmitToBoard; } set { TransmitToBoard = value; } }
-        public bool bUpdateControl { get { return UpdateControl; } set { UpdateControl = value; } }
 
         public Range RANGESEL { get { return (Range)Field(0x0F, 0x0F); } set { SetField(0x0F, 0x0F, (int)value); } }
         public BW BANDWIDTH { get { return (BW)Field(0x10, 0x1F); } set { SetField(0x10, 0x1F, (int)value); } }

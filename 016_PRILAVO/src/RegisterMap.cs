@@ -19,10 +19,15 @@ namespace PrilaVo
             _shadowMemoryMap = shadowMemoryMap;
         }
 
+        public delegate void BinaryViewUpdate(byte byindex);
+
         public event PropertyChangedEventHandler PropertyChanged;
 
         public bool TransmitToBoard { get; set; }
         public bool UpdateControl { get; set; }
+        /// <summary>The names some plug-ins use for TransmitToBoard and UpdateControl.</summary>
+        public bool bTransmittoBoard { get { return TransmitToBoard; } set { TransmitToBoard = value; } }
+        public bool bUpdateControl { get { return UpdateControl; } set { UpdateControl = value; } }
         public bool FirstTimeUpdate { get; set; }
         public bool AllowIndexToUpdateAgain { get; set; }
 

@@ -14,7 +14,6 @@ namespace DralaDor
     {
         public delegate void RegisterData(byte Address, byte MemoryMapValue, byte delay = 0);
         public delegate void AsicProperty(string property, byte value);
-        public delegate void BinaryViewUpdate(byte byindex);
 
         public static event AsicProperty ASICPropertyUpdateEvent;
         public static event BinaryViewUpdate BinaryViewUpdateEvent;

@@ -4,37 +4,13 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BraviTra;
-using BSTMVDLLInterface;
 using GarmeZo;
 using LorveZo;
-using Syncfusion.Windows.Forms;
 using Tests.Comm;
 using Xunit;
 
 namespace Tests.Bma400
 {
-    /// <summary>The host's side of the plug-in: an MDI window that records what the plug-in asks of it.</summary>
-    public class TestHost : Office2007Form, IMVDLLPluginHost
-    {
-        public TestHost() { IsMdiContainer = true; }
-        public void Register(IMVDLLPlugin plugin) { }
-        public void EnableStartStreamingButton(bool enable) { }
-        public void DataFromDll(string command, bool flag) { }
-        public void DisableLoadAndSaveSettingsMenuItems(bool enabled) { }
-        public void LoadSaveRequired(bool required) { }
-        public void DisablePanelMenuItems(bool enabled) { }
-        public void DisableSensorInterfaceMenuItem(bool enabled) { }
-        public void EnableHostMenus(bool enable) { }
-        public void EnableMenus(bool enable) { }
-        public void SetWindowText(string text) { }
-        public void SetWindowState(FormWindowState state) { }
-        public void USBUnsubscribeEvent(bool unsubscribe, bool reconnect) { }
-        public void UnloadUI() { }
-        public void CloseApplication() { }
-        public void CloseSplashScreen() { }
-        public void ConfigErrorMessage(string message) { }
-    }
-
     /// <summary>
     /// The BMA400 plug-in as the host starts it (ShowUI with its configuration file) on the simulated
     /// board with a BMA400 shuttle (0x141, I2C address 0x14; the board link is opened again on it for
@@ -46,7 +22,7 @@ namespace Tests.Bma400
     {
         private readonly BoardConnection board;
         private readonly string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
-        private readonly TestHost host = new TestHost();
+        private readonly HostDouble host = new HostDouble();
         private readonly BMA400.BMA400 plugin;
 
         public Bma400PluginTests(BoardConnection board)

@@ -54,7 +54,7 @@ namespace Tests.BMA55x
             var plugin = Open(host);
             try
             {
-                Assert.Same(plugin, host.Plugin);
+                Assert.Same(plugin, host.Registered);
                 Assert.Equal(0xBD, Field<byte>(plugin, "m_strChipId"));
                 Assert.Same(host, plugin.MdiParent);
                 Assert.Equal(4, Field<ComboBoxAdv>(plugin, "cmbAccODR").Items.Count);

@@ -20,7 +20,7 @@ namespace Tests.BME6xyTests
         public Bme6xyPlugin()
         {
             Host.Open(Plugin, "BME6xy");
-            PluginHost.WaitFor(() => Host.Text == "Development Desktop - BME680", "the variant id names the sensor");
+            PluginHost.WaitFor(() => Host.Title == "Development Desktop - BME680", "the variant id names the sensor");
         }
 
         public T Get<T>(string name)
@@ -76,7 +76,7 @@ namespace Tests.BME6xyTests
         [Fact]
         public void OpeningReadsTheVariantAndTheConfigurationFile()
         {
-            Assert.Same(Plugin, fixture.Host.Plugin);
+            Assert.Same(Plugin, fixture.Host.Registered);
             Assert.Equal("BME680", LorveZo.CBoard.SensorName);
             Assert.Equal(1800, LorveZo.CBoard.VDDValue);
             // The air quality levels come from the configuration file: 7 pairs from 0 to 500.

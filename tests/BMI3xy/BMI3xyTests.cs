@@ -13,30 +13,6 @@ using Xunit;
 
 namespace Tests.BMI3xyTests
 {
-    /// <summary>The host's side of the plug-in contract: an MDI container that records what the plug-in tells it.</summary>
-    public sealed class HostDouble : Form, IMVDLLPluginHost
-    {
-        public IMVDLLPlugin Plugin;
-        public string WindowText;
-        public HostDouble() { IsMdiContainer = true; }
-        public void Register(IMVDLLPlugin plugin) { Plugin = plugin; }
-        public void SetWindowText(string text) { WindowText = text; }
-        public void EnableStartStreamingButton(bool enable) { }
-        public void DataFromDll(string command, bool flag) { }
-        public void DisableLoadAndSaveSettingsMenuItems(bool enabled) { }
-        public void LoadSaveRequired(bool required) { }
-        public void DisablePanelMenuItems(bool enabled) { }
-        public void DisableSensorInterfaceMenuItem(bool enabled) { }
-        public void EnableHostMenus(bool enable) { }
-        public void EnableMenus(bool enable) { }
-        public void SetWindowState(FormWindowState state) { }
-        public void USBUnsubscribeEvent(bool unsubscribe, bool reconnect) { }
-        public void UnloadUI() { }
-        public void CloseApplication() { }
-        public void CloseSplashScreen() { }
-        public void ConfigErrorMessage(string message) { }
-    }
-
     /// <summary>One plug-in for the class, on its own UI thread (the plug-in marshals its reader's updates to the thread
     /// that made it); its start takes seconds, as the code waits between the sensor set-up steps.</summary>
     public sealed class Bmi3xyPlugin : IDisposable
@@ -66,7 +42,7 @@ namespace Tests.BMI3xyTests
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             ready.WaitOne();
-            Wait(() => Host.WindowText != null, 5000);
+            Wait(() => Host.Title != null, 5000);
         }
 
         /// <summary>The shipped configuration file keyed again for this process: VelviRex keys it with the entry
@@ -140,9 +116,9 @@ namespace Tests.BMI3xyTests
         [Fact]
         public void LoadNamesTheChipAndShowsTheSensorsConfiguration() => OnUi(() =>
         {
-            Assert.Same(Plugin, fixture.Host.Plugin);
+            Assert.Same(Plugin, fixture.Host.Registered);
             Assert.Equal("BMI323", Plugin.SensorName);
-            Assert.Equal("Development Desktop - BMI323", fixture.Host.WindowText);
+            Assert.Equal("Development Desktop - BMI323", fixture.Host.Title);
             // The configuration read back from the sensor (reset ACC_CONF 0x0028), with the mode set to normal.
             Assert.Equal("100 Hz", Combo(Plugin, "cmbAccODR").Text);
             Assert.Equal("8g", Combo(Plugin, "cmbAccRange").Text);

@@ -14,12 +14,10 @@ namespace Tests.BMM150
     /// What the host does for a plug-in (the MDI main form, its board connection over the
     /// simulated board with the given shuttle, its plug-in calls), for the plug-in tests.
     /// </summary>
-    public class PluginHost : Syncfusion.Windows.Forms.Office2007Form, IMVDLLPluginHost
+    public class PluginHost : HostDouble
     {
-        public IMVDLLPlugin Plugin;
         /// <summary>Exceptions of the plug-in's event handlers (the program shows them and goes on).</summary>
         public static readonly System.Collections.Concurrent.ConcurrentQueue<Exception> Errors = new System.Collections.Concurrent.ConcurrentQueue<Exception>();
-        public bool StartStreamingEnabled;
 
         static PluginHost()
         {
@@ -37,7 +35,6 @@ namespace Tests.BMM150
             CBoard.CommunicationType = (byte)ECommunicationChannel.USB;
             if (communication.Initialisation(ECommunicationChannel.USB) != 0)
                 throw new InvalidOperationException("no board");
-            IsMdiContainer = true;
             Show();
         }
 
@@ -100,21 +97,6 @@ namespace Tests.BMM150
             }
         }
 
-        public void Register(IMVDLLPlugin plugin) { Plugin = plugin; }
-        public void EnableStartStreamingButton(bool enable) { StartStreamingEnabled = enable; }
-        public void DataFromDll(string command, bool flag) { }
-        public void DisableLoadAndSaveSettingsMenuItems(bool enabled) { }
-        public void LoadSaveRequired(bool required) { }
-        public void DisablePanelMenuItems(bool enabled) { }
-        public void DisableSensorInterfaceMenuItem(bool enabled) { }
-        public void EnableHostMenus(bool enable) { }
-        public void EnableMenus(bool enable) { }
-        public void SetWindowText(string text) { Text = text; }
-        public void SetWindowState(FormWindowState state) { }
-        public void USBUnsubscribeEvent(bool unsubscribe, bool reconnect) { }
-        public void UnloadUI() { }
-        public void CloseApplication() { }
-        public void CloseSplashScreen() { }
-        public void ConfigErrorMessage(string message) { throw new InvalidOperationException(message); }
+        public override void ConfigErrorMessage(string message) { throw new InvalidOperationException(message); }
     }
 }

@@ -13,43 +13,16 @@ using Plugin = BMM350.BMM350;
 
 namespace Tests.BMM350
 {
-    /// <summary>The host side of the plug-in interface: an MDI form that keeps what the plug-in asks of it.</summary>
-    public class HostDouble : Office2007Form, IMVDLLPluginHost
-    {
-        public IMVDLLPlugin Registered;
-        public bool? StreamingButton, LoadSaveMenus;
-
-        public HostDouble()
-        {
-            BSTTraceLog.TracerInit(); // as the host does at its start
-            IsMdiContainer = true;
-        }
-        public void Register(IMVDLLPlugin plugin) { Registered = plugin; }
-        public void EnableStartStreamingButton(bool enable) { StreamingButton = enable; }
-        public void DisableLoadAndSaveSettingsMenuItems(bool enabled) { LoadSaveMenus = enabled; }
-        public void DataFromDll(string command, bool flag) { }
-        public void LoadSaveRequired(bool required) { }
-        public void DisablePanelMenuItems(bool enabled) { }
-        public void DisableSensorInterfaceMenuItem(bool enabled) { }
-        public void EnableHostMenus(bool enable) { }
-        public void EnableMenus(bool enable) { }
-        public void SetWindowText(string text) { }
-        public void SetWindowState(FormWindowState state) { }
-        public void USBUnsubscribeEvent(bool unsubscribe, bool reconnect) { }
-        public void UnloadUI() { }
-        public void CloseApplication() { }
-        public void CloseSplashScreen() { }
-        public void ConfigErrorMessage(string message) { }
-    }
-
     /// <summary>The plug-in loaded as the host loads it: Host, then ShowUI with the shipped configuration file.</summary>
     public class LoadedBmm350 : IDisposable
     {
         public readonly HostDouble Host = new HostDouble();
-        public readonly Plugin Bmm350 = new Plugin();
+        public readonly Plugin Bmm350;
 
         public LoadedBmm350()
         {
+            BSTTraceLog.TracerInit(); // as the host does at its start
+            Bmm350 = new Plugin();
             Host.Show();
             ((IMVDLLPlugin)Bmm350).Host = Host;
             ((IMVDLLPlugin)Bmm350).ShowUI(ConfigForThisRun());
@@ -114,7 +87,7 @@ namespace Tests.BMM350
             Assert.Equal("Normal Mode", Bmm350.cmbPowerMode.Text);
             Assert.Equal("100 Hz", Bmm350.cmbDataOutputRate.Text);
             Assert.Equal("Average 2 samples", Bmm350.cmbAveragingSamples.Text);
-            Assert.True(_loaded.Host.StreamingButton);
+            Assert.True(_loaded.Host.StartStreamingEnabled);
             Assert.False(_loaded.Host.LoadSaveMenus);
         }
 
@@ -160,7 +133,7 @@ namespace Tests.BMM350
                 access.registerAccess.numDataRegAccess1.Value = 0x03;
                 access.registerAccess.btnWriteRegAcces.PerformClick();
                 Assert.Equal(0x00, _loaded.Register(Bmm350.PowerModeRegister));
-                Assert.False(_loaded.Host.StreamingButton);
+                Assert.False(_loaded.Host.StartStreamingEnabled);
                 access.CloseForm = true;
             }
         }
@@ -186,7 +159,7 @@ namespace Tests.BMM350
         {
             Bmm350.cmbPowerMode.SelectedIndex = 0; // Suspend: all four modes are offered
             Bmm350.cmbPowerMode.SelectedIndex = 2; // Forced Mode
-            Assert.False(_loaded.Host.StreamingButton);
+            Assert.False(_loaded.Host.StartStreamingEnabled);
             var x = _loaded.Field<Label>("lblForceMeasureXValue");
             Assert.Equal(" ", x.Text);
 

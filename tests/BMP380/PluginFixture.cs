@@ -19,7 +19,7 @@ namespace Tests.BMP380
     public abstract class PluginFixture : IDisposable
     {
         public readonly Communication Communication = new Communication();
-        public readonly HostDouble Host = new HostDouble();
+        public readonly HostDouble Host = new HostDouble { Size = new System.Drawing.Size(1400, 900) };
         public readonly IMVDLLPlugin Plugin;
         public readonly string ConfigFile;
         private readonly string _shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
@@ -103,30 +103,5 @@ namespace Tests.BMP380
             File.Delete(ConfigFile);
             Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", _shuttle);
         }
-    }
-
-    /// <summary>The host's side of the plug-in interface: an MDI container that records what the plug-in tells it.</summary>
-    public class HostDouble : Syncfusion.Windows.Forms.Office2007Form, IMVDLLPluginHost
-    {
-        public IMVDLLPlugin Registered;
-        public string Title;
-
-        public HostDouble() { IsMdiContainer = true; Size = new System.Drawing.Size(1400, 900); }
-        public void Register(IMVDLLPlugin plugin) { Registered = plugin; }
-        public void EnableStartStreamingButton(bool enable) { }
-        public void DataFromDll(string command, bool flag) { }
-        public void DisableLoadAndSaveSettingsMenuItems(bool enabled) { }
-        public void LoadSaveRequired(bool required) { }
-        public void DisablePanelMenuItems(bool enabled) { }
-        public void DisableSensorInterfaceMenuItem(bool enabled) { }
-        public void EnableHostMenus(bool enable) { }
-        public void EnableMenus(bool enable) { }
-        public void SetWindowText(string text) { Title = text; }
-        public void SetWindowState(FormWindowState state) { }
-        public void USBUnsubscribeEvent(bool unsubscribe, bool reconnect) { }
-        public void UnloadUI() { }
-        public void CloseApplication() { }
-        public void CloseSplashScreen() { }
-        public void ConfigErrorMessage(string message) { }
     }
 }

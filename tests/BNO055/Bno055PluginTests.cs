@@ -9,34 +9,11 @@ using BSTMVDLLInterface;
 using DralaDor;
 using GarmeZo;
 using LorveZo;
-using Syncfusion.Windows.Forms;
 using Tests.Comm;
 using Xunit;
 
 namespace Tests.Bno055
 {
-    /// <summary>The host's side of the plug-in: an MDI window that answers what the plug-in asks of it.</summary>
-    public class TestHost : Office2007Form, IMVDLLPluginHost
-    {
-        public TestHost() { IsMdiContainer = true; }
-        public void Register(IMVDLLPlugin plugin) { }
-        public void EnableStartStreamingButton(bool enable) { }
-        public void DataFromDll(string command, bool flag) { }
-        public void DisableLoadAndSaveSettingsMenuItems(bool enabled) { }
-        public void LoadSaveRequired(bool required) { }
-        public void DisablePanelMenuItems(bool enabled) { }
-        public void DisableSensorInterfaceMenuItem(bool enabled) { }
-        public void EnableHostMenus(bool enable) { }
-        public void EnableMenus(bool enable) { }
-        public void SetWindowText(string text) { }
-        public void SetWindowState(FormWindowState state) { }
-        public void USBUnsubscribeEvent(bool unsubscribe, bool reconnect) { }
-        public void UnloadUI() { }
-        public void CloseApplication() { }
-        public void CloseSplashScreen() { }
-        public void ConfigErrorMessage(string message) { }
-    }
-
     /// <summary>
     /// The BNO055 plug-in as the host starts it (ShowUI with its configuration file) on the simulated
     /// board with a BNO055 shuttle (0x1F, I2C address 0x28, two register pages); each job goes through
@@ -47,7 +24,7 @@ namespace Tests.Bno055
     {
         private readonly BoardConnection board;
         private readonly string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
-        private readonly TestHost host = new TestHost();
+        private readonly HostDouble host = new HostDouble();
         private readonly BNO055.BNO055 plugin = new BNO055.BNO055();
         private readonly IMVDLLPlugin view;
         private readonly CSAMN166 sensor;
