@@ -21,6 +21,7 @@ namespace Tests.BHY
                 ((BSTMVDLLInterface.IMVDLLPlugin)plugin).Host = host;
                 plugin.MdiParent = host;
                 ((BSTMVDLLInterface.IMVDLLPlugin)plugin).ShowUI(null);
+                Tests.BMP380.PluginFixture.Pump(500);
                 job(plugin);
             }
             finally
@@ -83,13 +84,15 @@ namespace Tests.BHY
             });
         }
 
-        /// <summary>As the user enables a virtual sensor: on the write tab chooses it and a rate, then Write.</summary>
+        /// <summary>As the user enables a virtual sensor: on the write tab chooses it and a rate, then Write, the message loop running between the steps.</summary>
         private static void Enable(global::BHY.BHY plugin, string sensor)
         {
             BMM150Fixture.Field<TabControl>(plugin, "tabControlReadWrite").SelectedIndex = 1;
             BMM150Fixture.Field<ComboBox>(plugin, "CmbVirtualSensor").SelectedItem = sensor;
+            Tests.BMP380.PluginFixture.Pump(500);
             BMM150Fixture.Field<ComboBox>(plugin, "cmbSampleRate").SelectedItem = "100 Hz (Fastest Mode)";
             BMM150Fixture.Field<Button>(plugin, "BtnWriteInfo").PerformClick();
+            Tests.BMP380.PluginFixture.Pump(500);
         }
 
         [Fact]
