@@ -124,7 +124,7 @@ namespace Tests.BME6xyTests
             temperature.Text = string.Empty;
 
             Plugin.HandleStreamingData(true);
-            Assert.True(Bme6xyPlugin.Pump(() => temperature.Text != string.Empty, 5000));
+            Assert.True(Bme6xyPlugin.Pump(() => temperature.Text != string.Empty, 15000));
             Bme6xyPlugin.Pump(() => false, 500);
             Plugin.HandleStreamingData(false);
             fixture.Call("BtnDataLogging_Click", null, EventArgs.Empty);

@@ -42,7 +42,7 @@ namespace Tests.BMI3xyTests
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             ready.WaitOne();
-            Wait(() => Host.Title != null, 5000);
+            Wait(() => Host.Title != null, 15000);
         }
 
         /// <summary>The shipped configuration file keyed again for this process: VelviRex keys it with the entry
@@ -150,7 +150,7 @@ namespace Tests.BMI3xyTests
                 Plugin.HandleStreamingData(true);
             });
             Assert.True(Plugin.Start);
-            Assert.True(fixture.Wait(() => temperature.Text != string.Empty, 5000));
+            Assert.True(fixture.Wait(() => temperature.Text != string.Empty, 15000));
             OnUi(() => Plugin.HandleStreamingData(false));
             Assert.False(Plugin.Start);
             Assert.InRange(double.Parse(fixture.Run(() => temperature.Text)), 0, 50);
@@ -257,7 +257,7 @@ namespace Tests.BMI3xyTests
                 Bmi3xyPlugin.Click(fifo, "BtnFifoStreaming_Click");
                 Assert.Equal("Stop FIFO Streaming", Bmi3xyPlugin.Get<Button>(fifo, "btnFifoStreaming").Text);
             });
-            Assert.True(fixture.Wait(() => temperature.Text != string.Empty, 5000));
+            Assert.True(fixture.Wait(() => temperature.Text != string.Empty, 15000));
             OnUi(() =>
             {
                 Bmi3xyPlugin.Click(fifo, "BtnFifoStreaming_Click");

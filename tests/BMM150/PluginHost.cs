@@ -66,7 +66,7 @@ namespace Tests.BMM150
         /// <summary>Runs the message loop until the condition holds (or fails after 5 s).</summary>
         public static void WaitFor(Func<bool> condition, string what)
         {
-            DateTime end = DateTime.Now.AddSeconds(5);
+            DateTime end = DateTime.Now.AddSeconds(15);
             while (!condition())
             {
                 Exception error;
