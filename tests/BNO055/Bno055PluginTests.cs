@@ -105,7 +105,8 @@ namespace Tests.Bno055
         }
 
         /// <summary>Shows the message boxes the job opens and closes them, keeping their texts.</summary>
-        private static System.Collections.Generic.List<string> CloseMessageBoxes()
+        /// <summary>Runs the action, closing the message boxes it shows as a user would, and returns their texts.</summary>
+        private static System.Collections.Generic.List<string> MessageBoxesOf(Action action)
         {
             var texts = new System.Collections.Generic.List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -118,6 +119,8 @@ namespace Tests.Bno055
                 }
             };
             timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
             return texts;
         }
 
@@ -248,12 +251,14 @@ namespace Tests.Bno055
             view.SaveSensorSettings(file);
             sensor.ObjBnoAsic.Write(1, 0x0B, (byte)(gyroConfig ^ 0x05));
             string[] lines = File.ReadAllLines(file);
-            var texts = CloseMessageBoxes();
-            File.WriteAllLines(file, new[] { "BMA400 Development Desktop-Memory Map Register values" }.Concat(lines.Skip(1)));
-            view.LoadSensorSettings(file);
-            lines[5] = "0x01      0xZZ";
-            File.WriteAllLines(file, lines);
-            view.LoadSensorSettings(file);
+            var texts = MessageBoxesOf(() =>
+            {
+                File.WriteAllLines(file, new[] { "BMA400 Development Desktop-Memory Map Register values" }.Concat(lines.Skip(1)));
+                view.LoadSensorSettings(file);
+                lines[5] = "0x01      0xZZ";
+                File.WriteAllLines(file, lines);
+                view.LoadSensorSettings(file);
+            });
             Assert.Equal(new[] { "Please select a valid file.", "Register values stored are incorrect. Please load a valid file!" }, texts);
             Assert.Equal(gyroConfig ^ 0x05, BoardRegister(1, 0x0B));
             sensor.ObjBnoAsic.Write(1, 0x0B, gyroConfig);

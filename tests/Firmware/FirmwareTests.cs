@@ -254,5 +254,35 @@ namespace Tests.Firmware
                 Thread.Sleep(500);
             }
         }
+
+        [Fact]
+        public void AutoUploadShowsProgressOnTheHostAndReconnects()
+        {
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_TYPE", "5");
+            Assert.True(connection.InitialBoardCommunication(ECommunicationChannel.USB, null));
+            host._isCommFormLoaded = true;
+            host.Show();
+            var progress = (ToolStripProgressBar)host.panAutoUpload.Items[1];
+            var seen = new List<int>();
+            // A version table that lists this program's version: it has no entry for an APP3.0 board.
+            string folder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "fwtable")).FullName;
+            File.WriteAllText("FirmwareVersionTable.xml", "<table><guiversion no=\"" + VelviRex.Utility.GetBuildVersion() + "\"><app2.0 fwversion=\"0x0250\" /></guiversion></table>");
+            using (var dialog = Open(host))
+            {
+                dialog.AutoUpload = true;
+                host.ProgressBarVisibility(true);
+                dialog.FirmwareUpdate_Load(host, EventArgs.Empty);
+                dialog.AutoFirmwareUpload();
+                Assert.True(WaitFor(() => host.panAutoUpload.Visible, 10));
+                // AutoLoadUI connects the board once the tool reports "No error"; the host then checks the version:
+                // an APP3.0 board has no entry in the table.
+                Assert.True(WaitFor(() => { seen.Add(progress.Value); return messages.Any(m => m.Contains("does not match")); }, 60), string.Join(" | ", messages));
+                Assert.Equal(100, seen.Max());
+                Assert.False(host.panAutoUpload.Visible);
+                Assert.True(connection.m_bCommunicationConnectionStatus);
+            }
+            Environment.CurrentDirectory = folder;
+        }
     }
 }
