@@ -161,6 +161,7 @@ namespace Tests.Bma400
         {
             Call(plugin, "BinaryViewToolStripMenuItem_Click");
             var view = Field<BMA400.BinaryView>(plugin, "_binaryView");
+            Pump(1000);   // the register image the view reads on opening comes in before the user edits it
             view.GetType().GetMethod("BinaryViewNumericValueChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { (byte)0x2A, (byte)0x33 });
             Run(view, "WriteBinaryVeiwData");
             Assert.Equal(0x33, BoardRegister(0x2A));

@@ -80,6 +80,8 @@ namespace Tests.BMA510
             Invoke("binaryViewToolStripMenuItem_Click", null, EventArgs.Empty);
             var view = Field<global::BMA510.BinaryView>("_binaryView");
             PluginHost.WaitFor(() => view.UserControlArray[0x00].MemValue == 0xCA, "the chip id in the binary view");
+            // The rest of the register image comes in behind the chip id; the user edits the view once it stands.
+            Tests.BMP380.PluginFixture.Pump(1000);
             view.UserControlArray[0x2A].MemValue = 0x33;
             typeof(global::BMA510.BinaryView).GetMethod("BtnWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, EventArgs.Empty });
             Assert.Equal(0x33, PluginHost.BoardRegister(0x18, 0x2A));
