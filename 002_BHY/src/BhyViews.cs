@@ -8,16 +8,19 @@ namespace BHY
     // with only the members the plug-in calls. They read and write through CSensorBHY; the replies come back
     // through BHY's memory-map handler, which routes them by CurrentReadType to UpdateParameterValues/UpdateData.
 
-    /// <summary>A tool window that hides on close unless CloseForm is set and reports its menu state.</summary>
-    public class BhyView : Form
+    /// <summary>
+    /// A tool window that hides on close unless CloseForm is set and reports its menu state; TView is the plug-in's
+    /// list of its windows (BHY.SelectedView here, BHY2.View for BHY2's windows).
+    /// </summary>
+    public class BhyView<TView> : Form
     {
-        public delegate void UpdateToolstripDelgate(BHY.SelectedView dialog, bool state);
+        public delegate void UpdateToolstripDelgate(TView dialog, bool state);
         public event UpdateToolstripDelgate UpdateToolStripMenuEvent;
         public bool CloseForm { get; set; }
-        protected readonly BHY.SelectedView View;
+        protected readonly TView View;
         protected readonly FlowLayoutPanel Panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
 
-        public BhyView(BHY.SelectedView view, string title)
+        public BhyView(TView view, string title)
         {
             View = view;
             Text = title;
@@ -40,10 +43,10 @@ namespace BHY
                 if (control is Button) control.Enabled = !isStreaming;
         }
 
-        protected TextBox AddField(string label, string text)
+        protected TextBox AddField(string label, string text, int width = 60)
         {
             Panel.Controls.Add(new Label { Text = label, AutoSize = true });
-            var box = new TextBox { Text = text, Width = 60 };
+            var box = new TextBox { Text = text, Width = width };
             Panel.Controls.Add(box);
             return box;
         }
@@ -70,7 +73,7 @@ namespace BHY
     }
 
     /// <summary>Reads and writes one host register.</summary>
-    public class RegisterAccess : BhyView
+    public class RegisterAccess : BhyView<BHY.SelectedView>
     {
         private readonly BHY _owner;
         private CSensorBHY _sensor;
@@ -102,7 +105,7 @@ namespace BHY
     }
 
     /// <summary>Reads and writes one parameter of a parameter page; the reply shows as hex bytes.</summary>
-    public class BinaryViewParameterPage : BhyView
+    public class BinaryViewParameterPage : BhyView<BHY.SelectedView>
     {
         private readonly BHY _owner;
         private CSensorBHY _sensor;
@@ -256,7 +259,7 @@ namespace BHY
 
     /// <summary>Batching window: one virtual sensor runs at the chosen rate and maximum latency (its events batch in the
     /// hub's FIFO), every other one is switched off.</summary>
-    public class BatchingPanel : BhyView
+    public class BatchingPanel : BhyView<BHY.SelectedView>
     {
         private readonly CSensorBHY _sensor;
         private readonly ComboBox _virtualSensor, _rate;
@@ -289,7 +292,7 @@ namespace BHY
 
     /// <summary>Custom sensor window: makes a virtual sensor of a custom sensor id with its data length, so that its
     /// events decode while streaming and it can be configured and plotted like the others.</summary>
-    public class CustomSensorPanel : BhyView
+    public class CustomSensorPanel : BhyView<BHY.SelectedView>
     {
         public CustomSensorPanel(CSensorBHY sensor, BHY owner, bool isStreaming) : base(BHY.SelectedView.CustomSensorPanel, "Custom Sensor")
         {
@@ -310,7 +313,7 @@ namespace BHY
 
     /// <summary>Data export: between PrepareDatalog and EndDatalog, writes the samples the streaming manager queues for
     /// logging to a CSV file: the time, then the values of each active virtual sensor and of the enabled BSX raw data.</summary>
-    public class Datalog : BhyView
+    public class Datalog : BhyView<BHY.SelectedView>
     {
         private readonly CSensorBHY _sensor;
         private readonly object _gate = new object();

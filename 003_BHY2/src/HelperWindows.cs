@@ -15,51 +15,11 @@ namespace BHY2
     /// each with the members the view calls. They read and write through CSensorBHY_2; the replies come back through
     /// the view's memory-map handler, which routes them by CurrentReadType. A window hides on close unless CloseForm is set.
     /// </summary>
-    public class ToolWindow : Form
+    public class ToolWindow : global::BHY.BhyView<BHY2.View>
     {
-        public delegate void UpdateToolstripDelgate(BHY2.View dialog, bool state);
-
-        public event UpdateToolstripDelgate UpdateToolStripMenuEvent;
-
-        protected readonly BHY2.View _view;
-        protected readonly FlowLayoutPanel _panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
-
-        public ToolWindow(BHY2.View view)
+        public ToolWindow(BHY2.View view) : base(view, view.ToString())
         {
-            _view = view;
-            Text = view.ToString();
             Size = new Size(480, 320);
-            Controls.Add(_panel);
-            FormClosing += (s, e) =>
-            {
-                if (UpdateToolStripMenuEvent != null) UpdateToolStripMenuEvent(_view, false);
-                if (!CloseForm) { e.Cancel = true; Hide(); }
-            };
-        }
-
-        public bool CloseForm { get; set; }
-
-        public void UpdateButtonStatus(bool isStreaming)
-        {
-            foreach (Control control in _panel.Controls.OfType<Button>())
-            {
-                control.Enabled = !isStreaming;
-            }
-        }
-
-        protected TextBox AddField(string label, string text, int width = 60)
-        {
-            _panel.Controls.Add(new Label { Text = label, AutoSize = true });
-            var box = new TextBox { Text = text, Width = width };
-            _panel.Controls.Add(box);
-            return box;
-        }
-
-        protected void AddButton(string text, Action click)
-        {
-            var button = new Button { Text = text, AutoSize = true };
-            button.Click += (s, e) => click();
-            _panel.Controls.Add(button);
         }
 
         protected static string Hex(byte[] values)
@@ -102,8 +62,8 @@ namespace BHY2
         public void ReadParameter()
         {
             ushort number = Number();
-            _owner.CurrentReadType = _view == BHY2.View.BinaryViewSystemParameterPage ? BHY2.ReadRequestType.BinaryviewSystemPageRead
-                : _view == BHY2.View.BinaryViewAlgoParameterPage ? BHY2.ReadRequestType.BinaryviewAlgoPageRead : BHY2.ReadRequestType.BinaryviewSensorRead;
+            _owner.CurrentReadType = View == BHY2.View.BinaryViewSystemParameterPage ? BHY2.ReadRequestType.BinaryviewSystemPageRead
+                : View == BHY2.View.BinaryViewAlgoParameterPage ? BHY2.ReadRequestType.BinaryviewAlgoPageRead : BHY2.ReadRequestType.BinaryviewSensorRead;
             ThreadPool.QueueUserWorkItem(state => _sensor.ReadParameter(number));
         }
 
@@ -126,7 +86,7 @@ namespace BHY2
 
         public BinaryViewI2CAddressPage(BHY2 owner, CSensorBHY_2 sensor) : base(BHY2.View.BinaryViewI2CRegister)
         {
-            _panel.Controls.Add(_registers);
+            Panel.Controls.Add(_registers);
             Action read = () =>
             {
                 owner.CurrentReadType = BHY2.ReadRequestType.BinaryviewRegisterMap;
@@ -168,7 +128,7 @@ namespace BHY2
         {
             _sensor = sensor;
             _file = AddField("File", Path.Combine(Application.StartupPath, "BHY2_log.csv"), 360);
-            _panel.Controls.Add(_activeSensors);
+            Panel.Controls.Add(_activeSensors);
             _timer.Tick += (s, e) => WriteLoggedSamples();
             AssignActiveSensors();
         }
