@@ -683,7 +683,9 @@ namespace OutOfRangeDetection
                 }
                 else
                 {
-                    comPortName = string.Empty;
+                    // No WMI list: the port that the setting names, while the board shows it.
+                    string port = Utility.GetConfigAppsettingValue("DataStreamerPort");
+                    comPortName = File.Exists(port) ? port : string.Empty;
                 }
                 return comPortName;
             }

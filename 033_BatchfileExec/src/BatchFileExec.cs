@@ -311,7 +311,11 @@ namespace BatchfileExec
                 {
                     if (processTool.Length == 0)
                     {
-                        process1.Close();
+                        // Not while an upload runs on it: this event can come after the upload has started.
+                        lock (process1)
+                        {
+                            process1.Close();
+                        }
                     }
                 }
             }
@@ -565,13 +569,16 @@ namespace BatchfileExec
                 // Locate the Program to be Flashed
                 processStartInfo.WorkingDirectory = Path;
 
-                process1.StartInfo = processStartInfo;
-                process1.StartInfo.UseShellExecute = false;
-                process1.StartInfo.RedirectStandardOutput = true;
-                process1.Start();
-                // The upload runs synchronously, and the form stays blocked until dfu-util exits.
-                process1.WaitForExit();
-                process1.StandardOutput.ReadToEnd();
+                lock (process1)
+                {
+                    process1.StartInfo = processStartInfo;
+                    process1.StartInfo.UseShellExecute = false;
+                    process1.StartInfo.RedirectStandardOutput = true;
+                    process1.Start();
+                    // The upload runs synchronously, and the form stays blocked until dfu-util exits.
+                    process1.WaitForExit();
+                    process1.StandardOutput.ReadToEnd();
+                }
                 // A further 1 s pause on the calling thread before returning; in FlashFirmware,
                 // the COM port lookup runs right after this.
                 Thread.CurrentThread.Join(1000);
@@ -1062,7 +1069,9 @@ namespace BatchfileExec
                     }
                     else
                     {
-                        convertedString = string.Empty;
+                        // No WMI list: the port that the setting names, while the board shows it.
+                        string port = Utility.GetConfigAppsettingValue("DataStreamerPort");
+                        convertedString = File.Exists(port) ? port : string.Empty;
                     }
                 }
             }

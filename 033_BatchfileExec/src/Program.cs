@@ -11,6 +11,7 @@ namespace BatchfileExec
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            VelviRex.BSTTraceLog.TracerInit();
             Application.Run(new BatchFileExec());
         }
     }

@@ -1,7 +1,12 @@
-// Tests of 030 OutOfRangeDetection: the samples the board's serial stream hands to the window reach the plot, the
-// out-of-range lamp and the CSV log. The window is loaded as Show loads it, without Shown, which flashes the board.
+// Tests of 030 OutOfRangeDetection: the window loads the data-streamer firmware onto the board, finds the board's serial
+// port and streams the magnetic field it sends to the plot, the out-of-range lamp and the CSV log. The board is the
+// data-streamer stand-in (stubs/DataStreamer), whose port the program's setting DataStreamerPort names.
 using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using OutOfRangeDetection;
@@ -12,68 +17,70 @@ namespace Tests.OutOfRangeDetection
     [Collection("Forms")]
     public class OutOfRangeTests
     {
-        private static OutOfRange Loaded()
+        private static readonly string Root = Path.GetFullPath(Path.Combine(typeof(OutOfRange).Assembly.Location, "..", "..", ".."));
+
+        internal static readonly string Program = Path.Combine(Root, "bin");
+
+        /// <summary>
+        /// The window as the BMM350 plug-in starts it: its tools and images beside the program (bin/), and the setting
+        /// of its .exe.config that names the board's serial port (the test runner has its own configuration file).
+        /// </summary>
+        internal static T Opened<T>(T form, bool show = true) where T : Form
         {
-            var form = new OutOfRange();
-            Call(form, "OutOfRange_Load");
+            object system = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var settings = ((Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system)).AppSettings.Settings;
+            settings.Remove("DataStreamerPort");
+            settings.Add("DataStreamerPort", "/tmp/nextgen-board-serial");
+            foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(string) && f.GetValue(form) is string path && path.StartsWith(Application.StartupPath)))
+            {
+                field.SetValue(form, ((string)field.GetValue(form)).Replace(Application.StartupPath, Program));
+            }
+            if (show)
+            {
+                form.Show();
+                Pump(() => typeof(T).GetField("_objserial", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form) != null, 20);
+            }
             return form;
         }
 
-        private static void Call(OutOfRange form, string handler)
+        internal static void Pump(Func<bool> done, double seconds)
         {
-            typeof(OutOfRange).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T Of<T>(OutOfRange form, string name)
-        {
-            return (T)typeof(OutOfRange).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        private static void Sample(OutOfRange form, double x, byte outOfRange)
-        {
-            form.XValue = x;
-            form.YValue = -x;
-            form.ZValue = 2 * x;
-            form.FieldStrength = 3 * x;
-            form.OutOfRangeDetected = outOfRange;
-            form.PlotMagData();
-        }
-
-        [Fact]
-        public void SamplesArePlottedAndOutOfRangeLightsTheLamp()
-        {
-            using (var form = Loaded())
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
             {
-                var plotter = Of<Plotter>(form, "plotter");
-                Sample(form, 12.5, 1);
-                Assert.True(form.ledOutofRangeDetection.LedStateOOR);
-                Sample(form, 13, 0);
-                Assert.False(form.ledOutofRangeDetection.LedStateOOR);
-                Assert.Equal(2, plotter.xvalue);
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
             }
         }
 
         [Fact]
-        public void LoggingWritesARowForEachStreamedSampleOnly()
+        public void TheStreamedFieldIsPlottedLightsTheLampWhileOutOfRangeAndIsLogged()
         {
             string file = Path.Combine(Path.GetTempPath(), "oor-log-test.csv");
-            using (var form = Loaded())
-            {
-                form.LogFilePath = file;
-                Of<TextBox>(form, "txtFilePath").Text = file;
-                Call(form, "btnDataLogging_Click");
-                Assert.Equal("Disable Logging", form.btnDataLogging.Text);
+            var form = Opened(new OutOfRange());
+            var plotter = (Plotter)typeof(OutOfRange).GetField("plotter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            form.LogFilePath = file;
+            ((TextBox)typeof(OutOfRange).GetField("txtFilePath", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = file;
+            form.btnDataLogging.PerformClick();
+            Assert.Equal("Disable Logging", form.btnDataLogging.Text);
 
-                Sample(form, 1, 0);   // not streaming: not logged
-                form.Start = true;
-                Sample(form, 12.5, 1);
-                Sample(form, -3, 0);
-                Call(form, "btnDataLogging_Click");
-            }
+            form.BtnStart.PerformClick();
+            var lamp = new HashSet<bool>();
+            // The board's model passes a magnet by the sensor 5 s into the stream.
+            Pump(() => { lamp.Add(form.ledOutofRangeDetection.LedStateOOR); return lamp.Count == 2 && !form.ledOutofRangeDetection.LedStateOOR; }, 12);
+            form.BtnStart.PerformClick();
+            form.btnDataLogging.PerformClick();
+            form.Close();
+            Assert.False(File.Exists("/tmp/nextgen-board-serial"));   // back in the boot loader: the board's port is gone
+
+            Assert.Equal(new[] { true, false }, lamp.OrderByDescending(state => state));
             string[] lines = File.ReadAllLines(file);
             Assert.Contains("magnetometer_raw_x", lines[5]);
-            Assert.Equal(new[] { " 12.5000,-12.5000, 25.0000, 37.5000,  1.0000,", " -3.0000,  3.0000, -6.0000, -9.0000,  0.0000," }, new[] { lines[6], lines[7] });
-            Assert.Equal(8, lines.Length);
+            double[][] rows = lines.Skip(6).Select(line => line.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(value => double.Parse(value, CultureInfo.InvariantCulture)).ToArray()).ToArray();
+            Assert.True(rows.Length > 1000 && plotter.xvalue >= rows.Length);
+            Assert.All(rows, row => Assert.True(Math.Abs(Math.Sqrt(row[0] * row[0] + row[1] * row[1] + row[2] * row[2]) - row[3]) < 0.05));
+            Assert.Contains(rows, row => row[4] == 1 && Math.Abs(row[0]) > 2000);
+            Assert.Contains(rows, row => row[4] == 0 && row[3] < 100);
         }
     }
 }

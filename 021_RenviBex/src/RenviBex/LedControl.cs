@@ -28,7 +28,12 @@ namespace RenviBex
         protected virtual Image OnImage => Properties.Resources.ledgreen_small;
         protected virtual Image OffImage => Properties.Resources.GrayLed;
 
-        private void ShowState() { _led.Image = _stateOOR ? Properties.Resources.redled : _state ? OnImage : OffImage; }
+        private void ShowState()
+        {
+            // The lamps are set from the callers' streaming threads: the image changes on the control's own thread.
+            if (InvokeRequired && IsHandleCreated) { BeginInvoke((MethodInvoker)ShowState); return; }
+            _led.Image = _stateOOR ? Properties.Resources.redled : _state ? OnImage : OffImage;
+        }
     }
 
     /// <summary>The square lamp of an interrupt line.</summary>
