@@ -146,6 +146,7 @@ namespace BMI3xy
             Visible = false;
             _xmlFileName = xmlFileName;
             BMISensorConfig = new ReadBmiSensorConfig(xmlFileName);
+            UserCtrlGyroPlotter.Resolution = (byte)BMISensorConfig.GetConfiguredBmiData().GyroscopeResolution;
             InitViewManager(dockingManager1, false);
             MdiParent = (Form)_nextGenHost;
             Show();

@@ -432,8 +432,8 @@ namespace BMI3xy
             FIFODataGrid.Columns[17].Visible = true;
 
             // Fits the panel to the visible columns. With 17 columns at 50 each, that is 850 + 20
-            // = 870.
-            winpanFIFOValues.Width = FIFODataGrid.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) + 20;
+            // = 870. (Summed here: Mono's GetColumnsWidth gives 0.)
+            winpanFIFOValues.Width = FIFODataGrid.Columns.Cast<DataGridViewColumn>().Where(column => column.Visible).Sum(column => column.Width) + 20;
 
             FIFODataGrid.Rows[0].SetValues(headerGrid);
             FIFODataGrid.Rows[1].SetValues(columnAvailable);

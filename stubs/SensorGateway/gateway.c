@@ -21,7 +21,7 @@ static const struct { int chip_reg, chip_id, data_reg, data_len; } maps[SENSORS]
 #define MEMORY 512
 static unsigned char memory[SENSORS][MEMORY];
 static int active = BMM350, bme_mode, streaming, bmm350_streaming, bmm350_selftest;
-static double bmm350_rate = 100, bmm350_last;
+static double bmm350_last;
 static char bme_conf[SENSORS][512], bme_heater[SENSORS][512];
 static struct { int sensor, start, length, spi; double period, last; } channels[8];
 static __thread char reply[1 << 16];
@@ -31,7 +31,15 @@ static __thread char reply[1 << 16];
 enum { ACC_CONF = 0x20, GYR_CONF = 0x21, FIFO_CTRL = 0x37, FEATURE_IO_STATUS = 0x11, CMD = 0x7E };
 static void put(unsigned char *p, long v, int bytes);
 static void fifo_flush(void);
-static int bmi3_int_status(int s, int pin);
+static int bmi3_int_status(int s, int pin, double t);
+static double bmi3_axis(int i, double t);
+/* The BMI3 feature engine: enabled features and their pins (by INT_STATUS bit: no-motion, any-motion, flat, orientation,
+ * step detector, step counter, significant motion, tilt, tap), the axes any/no-motion watch, when the step counter was
+ * enabled, and the accelerometer offsets (LSB) that FOC stores; all cleared by a soft reset. */
+static struct { long features, pins[9], motion_axes; double steps_from, offset[3]; } bmi3;
+static long bmi3_context = 1;                /* the context selected (0 smartphone, 1 wearable, 2 hearable) */
+/* BMM350 registers: ODR (bits 0-3) and averaging (4-5), axis enables (bits 0-2: X, Y, Z), power mode command. */
+enum { BMM350_AGGR_SET = 0x04, BMM350_AXES_EN = 0x05, BMM350_PMU_CMD = 0x06 };
 
 /* BMI3 registers are 16 bits wide: register r is bytes 2r (LSB) and 2r+1 of the memory. */
 static int word_registers(int s) { return s == BMI323 || s == BMI325 || s == BMI330; }
@@ -48,6 +56,8 @@ static void reset(int s)
     memset(memory[s], 0, MEMORY);
     memory[s][maps[s].chip_reg * (word_registers(s) ? 2 : 1)] = (unsigned char)maps[s].chip_id;
     if (word_registers(s)) { put(memory[s] + 2 * ACC_CONF, 0x0028, 2); put(memory[s] + 2 * GYR_CONF, 0x0048, 2); }
+    if (s == BMM350) memory[s][BMM350_AXES_EN] = 0x07; /* X, Y and Z enabled */
+    if (word_registers(s)) memset(&bmi3, 0, sizeof bmi3);
     bme_conf[s][0] = bme_heater[s][0] = 0;
 }
 
@@ -61,13 +71,14 @@ static void refresh(int s, double t)
 {
     unsigned char *d = memory[s] + maps[s].data_reg * (word_registers(s) ? 2 : 1);
     if (word_registers(s)) {                 /* accel x y z, gyro x y z, temperature, sensor time (2 words) */
-        for (int i = 0; i < 6; i++) put(d + 2 * i, (long)((i == 2 ? 4096 : 0) + 800 * sin(t * (1 + i) + i)), 2);
+        for (int i = 0; i < 6; i++) put(d + 2 * i, (long)bmi3_axis(i, t), 2);
         put(d + 12, (long)(512 * sin(t / 7)), 2);
         put(d + 14, (long)(t * 25600), 4);
-        put(d + 20, bmi3_int_status(s, 1), 2);   /* INT_STATUS_INT1 and INT_STATUS_INT2 */
-        put(d + 22, bmi3_int_status(s, 2), 2);
+        put(d + 20, bmi3_int_status(s, 1, t), 2);   /* INT_STATUS_INT1 and INT_STATUS_INT2 */
+        put(d + 22, bmi3_int_status(s, 2, t), 2);
     } else if (s == BMM350) {                /* mag x y z and temperature, 24 bits each, then sensor time */
-        for (int i = 0; i < 4; i++) put(d + 3 * i, (long)((i == 3 ? 250000 : 0) + 20000 * sin(t * (1 + i) + i)), 3);
+        for (int i = 0; i < 4; i++) /* an axis that AXES_EN leaves off reads 0 */
+            put(d + 3 * i, i < 3 && !(memory[s][BMM350_AXES_EN] >> i & 1) ? 0 : (long)((i == 3 ? 250000 : 0) + 20000 * sin(t * (1 + i) + i)), 3);
         put(d + 12, (long)(t * 25600), 3);
     } else if (s >= BME680 && s <= BME690) { /* status, index, pressure, temperature (20 bit MSB first), humidity, gas */
         long press = 400000 + (long)(2000 * sin(t / 3)), temp = 500000 + (long)(8000 * sin(t / 5));
@@ -282,12 +293,46 @@ static int fifo_frames(int s)
 
 static void fifo_flush(void) { fifo_start = now(); }
 
-/* The interrupt status word of a pin: data ready (bits 11-13, always) and FIFO watermark (14) and full (15) as the
- * FIFO stands, for the interrupts mapped to it. */
-static int bmi3_int_status(int s, int pin)
+/* Accel x y z (with the FOC offsets, 4096 LSB a g, the board lying flat) and gyro x y z at time t: slow waves. */
+static double bmi3_axis(int i, double t)
 {
-    int words = fifo_frames(s) * fifo_frame_words(), word = 0;
+    double v = (i == 2 ? 4096 : 0) + 800 * sin(t * (1 + i) + i) + (i < 3 ? bmi3.offset[i] : 0);
+    return v > 32767 ? 32767 : v < -32768 ? -32768 : v;
+}
+
+/* Whether the accelerometer moved past the any-motion (or no-motion) slope threshold, in 1/512 g (the context's
+ * default unless one is set), within the last 100 ms on one of the axes watched. */
+static int bmi3_moving(int s, int type, double t)
+{
+    static const long thresholds[] = {10, 20, 25};
+    long threshold = number_of(bmi3_config[s][type], "slopeThres", thresholds[bmi3_context % 3]);
+    for (int i = 0; i < 3; i++)
+        if ((bmi3.motion_axes >> i & 1) && fabs(bmi3_axis(i, t) - bmi3_axis(i, t - 0.1)) > threshold * 8) return 1;
+    return 0;
+}
+
+/* Steps walked up to time t: one each time the vertical acceleration rises through 1 g. */
+static long bmi3_steps(double t) { return (long)floor((3 * t + 2) / (2 * M_PI)); }
+
+/* The feature bits (INT_STATUS bits 0-8) that the simulated data meets at time t: any-motion and no-motion by the
+ * slope threshold, significant motion after 3 s of motion, the step detector at each step and the step counter at
+ * each (20 x watermark level)th step since it was enabled; the board lies still and flat, so no flat, orientation,
+ * tilt or tap event comes. */
+static int bmi3_feature_status(int s, double t)
+{
+    long step = bmi3_steps(t) != bmi3_steps(t - 1 / bmi3_rate(s)), every = 20 * number_of(bmi3_config[s][5], "watermarkLevel", 0);
+    long counted = bmi3_steps(t) - bmi3_steps(bmi3.steps_from);
+    return (!bmi3_moving(s, 4, t)) | bmi3_moving(s, 3, t) << 1 | step << 4 | (step && counted % (every ? every : 1) == 0) << 5 |
+           (bmi3_moving(s, 3, t) && bmi3_moving(s, 3, t - 1.5) && bmi3_moving(s, 3, t - 3)) << 6;
+}
+
+/* The interrupt status word of a pin: data ready (bits 11-13, always), FIFO watermark (14) and full (15) as the
+ * FIFO stands, and the enabled features the data meets, for the interrupts mapped to it. */
+static int bmi3_int_status(int s, int pin, double t)
+{
+    int words = fifo_frames(s) * fifo_frame_words(), word = 0, features = bmi3.features ? bmi3_feature_status(s, t) & bmi3.features : 0;
     for (int i = 0; i < 3; i++) word |= drdy_pin[i] == pin ? 0x800 << i : 0;
+    for (int i = 0; i < 9; i++) word |= (features >> i & 1) && bmi3.pins[i] == pin ? 1 << i : 0;
     if (watermark_pin == pin && fifo_watermark > 0 && words >= fifo_watermark) word |= 0x4000;
     if (full_pin == pin && words && words + fifo_frame_words() > 1024) word |= 0x8000;
     return word;
@@ -354,13 +399,28 @@ static const char *bmi3_function(int s, int function, char **args, int count)
         snprintf(reply + n, sizeof reply - n, "]}");
         return reply;
     }
-    case 18: /* map interrupts to pins */
+    case 5: bmi3_context = atol(arg); return status(0); /* context selection: the default feature parameters */
+    case 14: { /* feature enables */
+        static const char *const names[] = {"", "", "flatEn", "orientationEn", "stepDetectorEn", "stepCounterEn", "sigMotionEn", "tiltEn", "tapDetectoSTapEn"};
+        long was_counting = bmi3.features & 0x20;
+        bmi3.motion_axes = (number_of(arg, "anyMotionXEn", 0) | number_of(arg, "noMotionXEn", 0)) | (number_of(arg, "anyMotionYEn", 0) | number_of(arg, "noMotionYEn", 0)) << 1 |
+                           (number_of(arg, "anyMotionZEn", 0) | number_of(arg, "noMotionZEn", 0)) << 2;
+        bmi3.features = (number_of(arg, "noMotionXEn", 0) | number_of(arg, "noMotionYEn", 0) | number_of(arg, "noMotionZEn", 0)) != 0;
+        bmi3.features |= (number_of(arg, "anyMotionXEn", 0) | number_of(arg, "anyMotionYEn", 0) | number_of(arg, "anyMotionZEn", 0)) != 0 ? 2 : 0;
+        for (int i = 2; i < 9; i++) bmi3.features |= number_of(arg, names[i], 0) != 0 ? 1 << i : 0;
+        if ((bmi3.features & 0x20) && !was_counting) bmi3.steps_from = now();
+        return status(0);
+    }
+    case 18: { /* map interrupts to pins */
+        static const char *const outs[] = {"noMotionOut", "anyMotionOut", "flatOut", "orientationOut", "stepDetectorOut", "stepCounterOut", "sigMotionOut", "tiltOut", "tapOut"};
+        for (int i = 0; i < 9; i++) bmi3.pins[i] = number_of(arg, outs[i], 0);
         drdy_pin[0] = number_of(arg, "tempDrdyInt", 0);
         drdy_pin[1] = number_of(arg, "gyrDrdyInt", 0);
         drdy_pin[2] = number_of(arg, "accDrdyInt", 0);
         watermark_pin = number_of(arg, "fifoWatermarkInt", 0);
         full_pin = number_of(arg, "fifoFullInt", 0);
         return status(0);
+    }
     case 25: fifo_watermark = atol(arg); return status(0);
     case 26: return status((int)fifo_watermark);
     case 27: /* FIFO configuration bits set (1) or cleared (0) */
@@ -369,14 +429,47 @@ static const char *bmi3_function(int s, int function, char **args, int count)
         return status(0);
     case 28: return status((int)fifo_config);
     case 29: return status(fifo_frames(s) * fifo_frame_words());
-    case 30: { /* self-test of accel (1), gyro (2) or both (3): the modelled sensor passes */
-        int accel = atoi(arg) & 1, gyro = (atoi(arg) >> 1) & 1;
-        snprintf(reply, sizeof reply, "{\"selfTestRslt\":1,\"accSensXOk\":%d,\"accSensYOk\":%d,\"accSensZOk\":%d,\"gyrSensXOk\":%d,"
-                 "\"gyrSensYOk\":%d,\"gyrSensZOk\":%d,\"gyrDriveOk\":%d}", accel, accel, accel, gyro, gyro, gyro, gyro);
+    case 30: { /* self-test of accel (1), gyro (2) or both (3): each axis is driven 2048 LSB up and down and passes when
+                * its reading follows by three quarters of that (an axis near the end of its range can't) */
+        int tested = atoi(arg), ok[6], all = 1;
+        double t = now();
+        for (int i = 0; i < 6; i++) {
+            double v = bmi3_axis(i, t), up = v + 2048 > 32767 ? 32767 : v + 2048, down = v - 2048 < -32768 ? -32768 : v - 2048;
+            ok[i] = (tested >> (i / 3) & 1) && up - down >= 3072;
+            if (tested >> (i / 3) & 1) all &= ok[i];
+        }
+        snprintf(reply, sizeof reply, "{\"selfTestRslt\":%d,\"accSensXOk\":%d,\"accSensYOk\":%d,\"accSensZOk\":%d,\"gyrSensXOk\":%d,"
+                 "\"gyrSensYOk\":%d,\"gyrSensZOk\":%d,\"gyrDriveOk\":%d}", all && (tested & 3), ok[0], ok[1], ok[2], ok[3], ok[4], ok[5],
+                 ok[3] && ok[4] && ok[5]);
         return reply;
     }
-    case 34: /* gyro self-calibration */
-        return strcpy(reply, "{\"gyroScRslt\":1}");
+    case 34: { /* gyro self-calibration of sensitivity (1), offset (2) or both (3): it watches the board with the
+                * accelerometer, so it stops with error 1 while the accelerometer is suspended; the result holds
+                * the calibrations done (the simulated gyro has no gain or offset error to correct) */
+        int selection = atoi(arg) & 3, accel_on = bmi3_field(memory[s][2 * ACC_CONF] | memory[s][2 * ACC_CONF + 1] << 8, 12, 3) != 0;
+        snprintf(reply, sizeof reply, "{\"gyroScRslt\":%d,\"scErrorRslt\":%d}", accel_on ? selection : 0, !accel_on);
+        return reply;
+    }
+    case 51: { /* accel FOC: with one axis chosen (x, y or z: 1) along gravity, sign 1 pointing down, the offsets
+                * take the mean of the last 32 samples to 1 g on that axis and 0 on the others; else -8 */
+        long axis[3] = {number_of(arg, "x", 0), number_of(arg, "y", 0), number_of(arg, "z", 0)}, sign = number_of(arg, "sign", 0);
+        double t = now(), mean[3] = {0};
+        if (axis[0] + axis[1] + axis[2] != 1) return status(-8);
+        for (int k = 0; k < 32; k++)
+            for (int i = 0; i < 3; i++) mean[i] += bmi3_axis(i, t - k / bmi3_rate(s)) / 32;
+        for (int i = 0; i < 3; i++) bmi3.offset[i] += (axis[i] ? (sign ? -4096 : 4096) : 0) - mean[i];
+        return status(0);
+    }
+    case 56: { /* RAM patch: code, table and version, each a list of bytes; the chip takes the code and the table in
+                * 16-bit words, so either one empty or with an odd count of bytes is refused */
+        for (int i = 0; i < 2; i++) {
+            int bytes = i < count && *args[i] ? 1 : 0;
+            for (const char *p = i < count ? args[i] : ""; *p; p++) bytes += *p == ',';
+            if (i < count && strlen(args[i]) && args[i][strlen(args[i]) - 1] == ',') bytes--;
+            if (bytes == 0 || bytes % 2) return status(-1);
+        }
+        return status(0);
+    }
     }
     return NULL;
 }
@@ -438,6 +531,7 @@ const char *sensorGatewayFunc(const char *configuration)
     char *args[16];
     start();
     int s = sensor_of(configuration), function = (int)number_of(configuration, "sensorFuncId", 0);
+    if (word_registers(s)) s = shuttle() == 0xA6 ? BMI323 : shuttle() == 0x1F8 ? BMI330 : s; /* the one BMI3 chip on the shuttle, whichever driver asks */
     int count = arguments_of(configuration, store, sizeof store, args, 16);
     return s == COINES ? coines(function, args, count) : sensor(s, function, args, count);
 }
@@ -456,49 +550,88 @@ signed char initializeInterface(const char *configuration)
     return 0;
 }
 
+/* Whether an enum field of a Bmm350Configuration holds the value name (a field at its default value is left out). */
+static int bmm350_is(const char *configuration, const char *key, const char *name)
+{
+    const char *p = value_of(configuration, key);
+    return p && *p == '"' && strncmp(p + 1, name, strlen(name)) == 0 && p[1 + strlen(name)] == '"';
+}
+
+/* Applies the settings group that generalSettingsIndex names (all of them when it is left out) to the registers. */
 signed char updateSensorConfiguration(const char *configuration)
 {
-    const char *odr = value_of(configuration, "odr");
+    const char *odr = value_of(configuration, "odr"), *index = value_of(configuration, "generalSettingsIndex");
     start();
     const char *soft_reset = value_of(configuration, "performSoftReset");
     const char *self_test = value_of(configuration, "selfTestEnabled");
-    if (soft_reset && strncmp(soft_reset, "true", 4) == 0) reset(BMM350);
+    unsigned char *r = memory[BMM350];
+    int all = !index;
     bmm350_selftest = self_test && strncmp(self_test, "true", 4) == 0;
-    if (odr) { /* "BMM350_DATA_RTE_12_5HZ" -> 12.5 */
+    if (soft_reset && strncmp(soft_reset, "true", 4) == 0) { reset(BMM350); return 0; }
+    if ((all || bmm350_is(configuration, "generalSettingsIndex", "ODR_AVG")) && odr) { /* "BMM350_DATA_RTE_12_5HZ" -> 12.5 */
         char digits[16] = {0};
         int n = 0;
+        static const char *const averaging[] = {"BMM350_AVERAGNG_2", "BMM350_AVERAGNG_4", "BMM350_AVERAGNG_8"};
         for (const char *p = odr + 17; *p && *p != 'H' && n < 15; p++) digits[n++] = *p == '_' ? '.' : *p;
-        if (atof(digits) > 0) bmm350_rate = atof(digits);
+        if (atof(digits) > 0) r[BMM350_AGGR_SET] = (unsigned char)lround(2 + log2(400 / atof(digits)));
+        for (int a = 0; a < 3; a++) if (bmm350_is(configuration, "avgSample", averaging[a])) r[BMM350_AGGR_SET] |= (a + 1) << 4;
+    }
+    if (all || bmm350_is(configuration, "generalSettingsIndex", "AXES"))
+        r[BMM350_AXES_EN] = bmm350_is(configuration, "enableXAxis", "BMM350_EN") | bmm350_is(configuration, "enableYAxis", "BMM350_EN") << 1 |
+                            bmm350_is(configuration, "enableZAxis", "BMM350_EN") << 2;
+    if (all || bmm350_is(configuration, "generalSettingsIndex", "POWER_MODE")) {
+        static const char *const modes[] = {"BMM350_NORMAL_MDE", "", "BMM350_FORCED_MDE", "BMM350_FORCED_MDE_FAST"};
+        r[BMM350_PMU_CMD] = 0;
+        for (int m = 0; m < 4; m++) if (*modes[m] && bmm350_is(configuration, "powerMode", modes[m])) r[BMM350_PMU_CMD] = m + 1;
     }
     return 0;
 }
 
+/* Samples per second of the ODR code in the register: code 2 is 400 Hz, each code up halves it (100 Hz outside 2-10). */
+static double bmm350_odr(void)
+{
+    int code = memory[BMM350][BMM350_AGGR_SET] & 15;
+    return code >= 2 && code <= 10 ? 400 / pow(2, code - 2) : 100;
+}
+
+/* The field in uT of a BMM350 axis at time t, from its data registers. */
+static double bmm350_field(int axis, double t)
+{
+    unsigned char d[3];
+    read_registers(BMM350, maps[BMM350].data_reg + 3 * axis, 3, d, t);
+    return ((((long)(d[0] | d[1] << 8 | d[2] << 16)) ^ 0x800000) - 0x800000) * 0.0025;
+}
+
 const char *fetchSensorData(void)
 {
-    double t = now(), last_x = 0, last_y = 0;
-    int samples = bmm350_streaming ? (int)((t - bmm350_last) * bmm350_rate) : 1, n;
+    double t = now(), rate = bmm350_odr();
+    int samples = bmm350_streaming ? (int)((t - bmm350_last) * rate) : 1, n;
     start();
-    if (samples > 50) { samples = 50; bmm350_last = t - 50 / bmm350_rate; }
-    if (!bmm350_streaming) bmm350_last = t - 1 / bmm350_rate;
+    if (samples > 50) { samples = 50; bmm350_last = t - 50 / rate; }
+    if (!bmm350_streaming) bmm350_last = t - 1 / rate;
     n = snprintf(reply, sizeof reply, "{\"readDataResponse\":{\"validDataCount\":%d,\"sensorData\":[", samples);
     for (int i = 0; i < samples; i++) {
         unsigned char d[15];
         long raw[5];
-        bmm350_last += 1 / bmm350_rate;
+        bmm350_last += 1 / rate;
         read_registers(BMM350, maps[BMM350].data_reg, 15, d, bmm350_last);
         for (int k = 0; k < 5; k++) raw[k] = ((long)(d[3 * k] | d[3 * k + 1] << 8 | d[3 * k + 2] << 16) ^ 0x800000) - 0x800000;
-        last_x = raw[0] * 0.0025;
-        last_y = raw[1] * 0.0025;
         n += snprintf(reply + n, sizeof reply - n,
                       "%s{\"magX\":%.3f,\"magY\":%.3f,\"magZ\":%.3f,\"temperature\":%.2f,\"sensorTime\":%ld,\"sensorTimeMilliSec\":%ld,"
                       "\"rawMagX\":%ld,\"rawMagY\":%ld,\"rawMagZ\":%ld,\"rawTemperature\":%ld}",
                       i ? "," : "", raw[0] * 0.0025, raw[1] * 0.0025, raw[2] * 0.0025, raw[3] / 10000.0, raw[4] & 0xFFFFFF,
                       (long)(bmm350_last * 1000), raw[0], raw[1], raw[2], raw[3]);
     }
-    /* After a configuration that asks for the self test: the X and Y fields of the last sample, which this sensor passes. */
+    /* After a configuration that asks for the self test: the X and Y coils add 150 uT to the field of an enabled axis;
+     * each output is the excited reading less the plain one a sample later, and both must reach 130 uT. */
     n += snprintf(reply + n, sizeof reply - n, "]");
-    if (bmm350_selftest && samples > 0)
-        n += snprintf(reply + n, sizeof reply - n, ",\"selfTestData\":{\"outX\":%.3f,\"outY\":%.3f,\"isSuccess\":true}", last_x, last_y);
+    if (bmm350_selftest && samples > 0) {
+        double out[2];
+        for (int k = 0; k < 2; k++)
+            out[k] = (memory[BMM350][BMM350_AXES_EN] >> k & 1 ? 150 : 0) + bmm350_field(k, bmm350_last) - bmm350_field(k, bmm350_last + 1 / rate);
+        n += snprintf(reply + n, sizeof reply - n, ",\"selfTestData\":{\"outX\":%.3f,\"outY\":%.3f,\"isSuccess\":%s}", out[0], out[1],
+                      out[0] >= 130 && out[1] >= 130 ? "true" : "false");
+    }
     snprintf(reply + n, sizeof reply - n, "}}");
     return reply;
 }
