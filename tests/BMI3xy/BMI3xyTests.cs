@@ -124,6 +124,8 @@ namespace Tests.BMI3xyTests
             Assert.Equal("8g", Combo(Plugin, "cmbAccRange").Text);
             Assert.Equal("Normal", Combo(Plugin, "cmbAccMode").Text);
             Assert.True(Plugin.rdbWearable.Checked);
+            // The gyro plot starts in LSB over the configuration's 16-bit resolution.
+            Assert.Equal(65536, Bmi3xyPlugin.Get<RenviBex.UserControlGyroPlotter>(Plugin, "UserCtrlGyroPlotter").GyroPlot.YAxes[2].Span);
         });
 
         [Fact]
@@ -242,6 +244,8 @@ namespace Tests.BMI3xyTests
             Assert.Equal(100, Convert.ToInt32(grid.Rows[101].Cells[0].Value));
             Assert.NotNull(grid.Rows[2].Cells[2].Value);
             Assert.Null(grid.Rows[2].Cells[8].Value);
+            // The grid's panel takes the width of its 17 visible columns.
+            Assert.Equal(870, Bmi3xyPlugin.Get<Panel>(fifo, "winpanFIFOValues").Width);
             Close(fifo);
         });
 
@@ -276,6 +280,11 @@ namespace Tests.BMI3xyTests
                 Assert.Equal(2u, global::BMI3xy.Bmi3Utility.Bmi3InterruptMapping.AnyMotionOut);
                 Assert.Equal(1u, global::BMI3xy.Bmi3Utility.FeatureInterrupts.AnyMotionXEn);
                 Assert.Equal("Success", view.lblResult.Text);
+                // Any-motion now shows on INT2 when the simulated board moves.
+                bool fired = false;
+                for (var clock = System.Diagnostics.Stopwatch.StartNew(); !fired && clock.ElapsedMilliseconds < 5000; Thread.Sleep(20))
+                    fired = ((int)Bmi3xyPlugin.Call(Plugin, "FetchInterrupt2PinStatus") & 2) != 0;
+                Assert.True(fired);
             }
         });
 
@@ -300,6 +309,10 @@ namespace Tests.BMI3xyTests
         {
             using (var foc = new global::BMI3xy.FOC(Plugin))
             {
+                // No axis chosen: the sensor refuses, and the view asks for one axis.
+                Bmi3xyPlugin.Click(foc, "BtnFOCTrigger_Click");
+                Assert.Equal(Bmi3xyPlugin.Get<string[]>(foc, "statusMessage")[2], foc.lblMessage.Text);
+                Bmi3xyPlugin.Get<NumericUpDown>(foc, "numZAxis").Value = 1;
                 Bmi3xyPlugin.Click(foc, "BtnFOCTrigger_Click");
                 Assert.Equal(Bmi3xyPlugin.Get<string[]>(foc, "statusMessage")[6], foc.lblMessage.Text);
                 Assert.Equal(8, Plugin.ReadRegisterWords(0x20, 1)[0] & 0x0F);

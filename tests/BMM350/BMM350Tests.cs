@@ -139,6 +139,24 @@ namespace Tests.BMM350
         }
 
         [Fact]
+        public void AxisEnablesStayThroughOdrAndPowerModeChanges()
+        {
+            _loaded.Field<CheckBox>("chkEnableZ").Checked = false;
+            Bmm350.cmbDataOutputRate.SelectedIndex = Bmm350.cmbDataOutputRate.FindStringExact("25 Hz");
+            Bmm350.cmbPowerMode.SelectedIndex = Bmm350.cmbPowerMode.FindStringExact("Suspend");
+            Bmm350.cmbPowerMode.SelectedIndex = Bmm350.cmbPowerMode.FindStringExact("Normal Mode");
+
+            Assert.True(_loaded.Field<CheckBox>("chkEnableX").Checked && _loaded.Field<CheckBox>("chkEnableY").Checked);
+            Assert.False(_loaded.Field<CheckBox>("chkEnableZ").Checked);
+            Assert.Equal(0x03, _loaded.Register(0x05));
+            ((IMVDLLPlugin)Bmm350).HandleStreamingData(true, true);
+            LoadedBmm350.Pump(500);
+            ((IMVDLLPlugin)Bmm350).HandleStreamingData(false, true);
+            Assert.Equal(0, Bmm350.SensorData.RawMagZ);
+            Assert.NotEqual(0, Bmm350.SensorData.RawMagY);
+        }
+
+        [Fact]
         public void StreamingPlotsTheSensorData()
         {
             var plotter = _loaded.Field<UserControlMagPlotter>("bmm350Plotter");
