@@ -34,6 +34,7 @@ namespace NextGen
             this.powerOffToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.readPowerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.firmwareUpgradeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dataValidationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -97,7 +98,7 @@ namespace NextGen
             // settingsToolStripMenuItem
             this.settingsToolStripMenuItem.Name = "settingsToolStripMenuItem";
             this.settingsToolStripMenuItem.Text = "&Settings";
-            this.settingsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.boardPowerToolStripMenuItem, this.firmwareUpgradeToolStripMenuItem });
+            this.settingsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.boardPowerToolStripMenuItem, this.firmwareUpgradeToolStripMenuItem, this.dataValidationToolStripMenuItem });
             // boardPowerToolStripMenuItem
             this.boardPowerToolStripMenuItem.Name = "boardPowerToolStripMenuItem";
             this.boardPowerToolStripMenuItem.Text = "Board &Power (VDD/VDDIO)";
@@ -118,6 +119,11 @@ namespace NextGen
             this.firmwareUpgradeToolStripMenuItem.Name = "firmwareUpgradeToolStripMenuItem";
             this.firmwareUpgradeToolStripMenuItem.Text = "&Firmware Upgrade...";
             this.firmwareUpgradeToolStripMenuItem.Click += new System.EventHandler(this.firmwareUpgradeToolStripMenuItem_Click);
+            // dataValidationToolStripMenuItem
+            this.dataValidationToolStripMenuItem.Name = "dataValidationToolStripMenuItem";
+            this.dataValidationToolStripMenuItem.Text = "&Data Validation";
+            this.dataValidationToolStripMenuItem.CheckOnClick = true;
+            this.dataValidationToolStripMenuItem.Click += new System.EventHandler(this.dataValidationToolStripMenuItem_Click);
             // helpToolStripMenuItem
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
             this.helpToolStripMenuItem.Text = "&Help";
@@ -211,6 +217,7 @@ namespace NextGen
         private System.Windows.Forms.ToolStripMenuItem powerOffToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem readPowerToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem firmwareUpgradeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dataValidationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;

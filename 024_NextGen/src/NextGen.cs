@@ -450,11 +450,14 @@ namespace NextGen
             {
                 switch (command)
                 {
+                    // The caption the button is to show next; with the flag set the host carries the
+                    // command out as its button does (a closed compass stops the stream it started).
                     case "Start Streaming":
-                        SetStreamingButton(true);
-                        break;
                     case "Stop Streaming":
-                        SetStreamingButton(false);
+                        if (!flag)
+                            toolStripButtonStreaming.Text = command;
+                        else if (toolStripButtonStreaming.Text == command)
+                            toolStripButtonStreaming_Click(this, EventArgs.Empty);
                         break;
                     case "DisableLoadSaveSettings":
                         DisableLoadAndSaveSettingsMenuItems(false);
@@ -638,6 +641,12 @@ namespace NextGen
         {
             CBoard.GetVDD();
             CBoard.GetVDDIO();
+        }
+
+        /// <summary>Data-loss logging on or off: a plug-in that checks its data loss shows its panel while it is on.</summary>
+        private void dataValidationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DataValidationUtility.DataValidator.Instance.HandleDataValidationLogging(dataValidationToolStripMenuItem.Checked);
         }
 
         private void firmwareUpgradeToolStripMenuItem_Click(object sender, EventArgs e)
