@@ -226,8 +226,21 @@ namespace Syncfusion.Windows.Forms.Tools
         public IEnumerable<Control> ControlsArray { get { return _entries.Keys.ToArray(); } }
         public IEnumerator Controls { get { return _entries.Keys.ToArray().GetEnumerator(); } }
 
-        public void BeginInit() { }
-        public void EndInit() { }
+        private bool _initializing;
+
+        public void BeginInit() { _initializing = true; }
+
+        /// <summary>The panels registered since BeginInit take the sizes that the designer gave them after registering them.</summary>
+        public void EndInit()
+        {
+            _initializing = false;
+            foreach (var pair in _entries.Where(p => p.Key.Dock != DockStyle.Fill))
+            {
+                pair.Value.Host.Size = pair.Key.Size;
+                if (pair.Value.Floating != null) pair.Value.Floating.ClientSize = pair.Key.Size;
+                pair.Key.Dock = DockStyle.Fill;
+            }
+        }
 
         private Entry EntryOf(Control control)
         {
@@ -236,7 +249,7 @@ namespace Syncfusion.Windows.Forms.Tools
             {
                 entry = new Entry { Host = new DockHost { Dock = DockStyle.Fill }, Label = control.Text };
                 entry.Host.Size = control.Size;
-                control.Dock = DockStyle.Fill;
+                if (!_initializing) control.Dock = DockStyle.Fill;
                 entry.Host.Controls.Add(control);
                 _entries[control] = entry;
             }
