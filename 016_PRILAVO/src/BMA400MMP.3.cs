@@ -75,11 +75,15 @@ namespace PrilaVo
                 {
                     BinaryViewUpdateEvent?.Invoke(index);
                 }
-                ASICPropertyUpdateEvent?.Invoke(name, value);
             }
             else if (TransmitToBoard)
             {
                 DatatoWrite?.Invoke(index, registerValue);
+            }
+            else
+            {
+                // A value read from the chip tells the settings view.
+                ASICPropertyUpdateEvent?.Invoke(name, value);
             }
         }
 
