@@ -1626,7 +1626,7 @@ namespace BMA510
             setting.NoofResponsepackets = 0;
             // An acc_odr value outside 0 to 12 makes the indexer throw KeyNotFoundException.
             setting.SamplingTime = _fifosamplingTimeCombination[_bma510.SensorObject.ObjBmiAsic._bma510MMP.acc_odr];
-            setting.SamplingTimeUnits = ESamplingTimeUnit.Second;
+            setting.SamplingTimeUnits = ESamplingTimeUnit.MilliSecond;
             if (_bma510.SensorObject.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.I2C)
             {
                 setting.SensorInterface = ESensorAndChipSelect.I2C;

@@ -62,15 +62,15 @@ namespace PrilaVo
             // The value is packed as a word, so the written payload is the full byte array of that
             // word, not one byte.
             Byte[] b = Utility.ConvertWordArrayToByteArray(new UInt16[] { value });
-            if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+            if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                // On I2C the analog switch is forced off and the device address is sent as zero;
-                // the SPI branch passes the configured switch state and address instead.
+                // On SPI the analog switch is forced off and the device address is sent as zero;
+                // the I2C branch passes the configured switch state and address instead.
                 Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, EONOFF.OFF, 0000, address, Convert.ToByte(b.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, b);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, address, Convert.ToByte(b.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, b);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, address, Convert.ToByte(b.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, b);
             }
             // Short pause after each write before the next command is issued.
             System.Threading.Thread.Sleep(2);
@@ -85,13 +85,13 @@ namespace PrilaVo
         /// <param name="delayBetweenWrite"></param>
         public void WriteBytes(byte address, byte[] array, byte numberOfTimesToWrite = 1, Byte delayBetweenWrite = 0)
         {
-            if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+            if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
                 Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, EONOFF.OFF, 0000, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, array);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, array);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, address, Convert.ToByte(array.Length), numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, array);
             }
             System.Threading.Thread.Sleep(2);
         }
@@ -104,13 +104,13 @@ namespace PrilaVo
         /// <param name="writeResponse"></param>
         public void Write(byte addr, byte value, EWriteRespone writeResponse = EWriteRespone.WriteOnly)
         {
-            if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+            if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
                 Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, EONOFF.OFF, 0000, addr, 1, 1, 0, writeResponse, new byte[] { value });
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, writeResponse, new byte[] { value });
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, 1, 0, writeResponse, new byte[] { value });
             }
             Thread.Sleep(1);
 
@@ -139,13 +139,13 @@ namespace PrilaVo
                 Array.Resize(ref subData, dataBytesPerPacket);
                 Array.Copy(array, startAddress, subData, 00, dataBytesPerPacket);
 
-                if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+                if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
                 {
                     Protocol.Set.SensorWrite(writeMode, ChipSelect, 0000, AnalogSwitchState, 0000, address, dataBytesPerPacket, numberOfTimesToWrite, delayBetweenWrite, writeresponse, subData);
                 }
                 else
                 {
-                    Protocol.Set.SensorWrite(writeMode, ESensorInterfaceCS.SPIChipSelectSensor, 0000, AnalogSwitchState, _deviceAddress, address, dataBytesPerPacket, numberOfTimesToWrite, delayBetweenWrite, writeresponse, subData);
+                    Protocol.Set.SensorWrite(writeMode, ESensorInterfaceCS.I2C, 0000, AnalogSwitchState, _deviceAddress, address, dataBytesPerPacket, numberOfTimesToWrite, delayBetweenWrite, writeresponse, subData);
                 }
                 startAddress += dataBytesPerPacket;
                 rem -= dataBytesPerPacket;
@@ -158,7 +158,7 @@ namespace PrilaVo
             Array.Resize(ref subData, rem);
             Array.Copy(array, startAddress, subData, 0000, rem);
 
-            if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+            if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
                 // Convert.ToByte throws if the remaining length is over 255; this cannot happen
                 // here because the loop leaves at most 46 bytes.
@@ -166,7 +166,7 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWrite(writeMode, ESensorInterfaceCS.SPIChipSelectSensor, 0000, AnalogSwitchState, _deviceAddress, address, Convert.ToByte(rem), numberOfTimesToWrite, delayBetweenWrite, writeresponse, subData);
+                Protocol.Set.SensorWrite(writeMode, ESensorInterfaceCS.I2C, 0000, AnalogSwitchState, _deviceAddress, address, Convert.ToByte(rem), numberOfTimesToWrite, delayBetweenWrite, writeresponse, subData);
             }
             // Blocks the calling thread for 50 ms after the last packet.
             Thread.CurrentThread.Join(50);
@@ -182,20 +182,20 @@ namespace PrilaVo
         public void WriteDelayRead(Byte addr, Byte value, UInt16 delay)
         {
             Byte[] data = new Byte[] { value };
-            if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+            if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                // On I2C the write, the wait and the read-back are three separate commands. The
-                // SPI branch sends them as one combined write-delay-read command.
+                // On SPI the write, the wait and the read-back are three separate commands. The
+                // I2C branch sends them as one combined write-delay-read command.
                 Protocol.Set.SensorWrite(EWriteMode.BurstMode, ChipSelect, SensorID, AnalogSwitchState, 0000, addr, 1, EWriteRespone.WriteOnly, data);
                 System.Threading.Thread.CurrentThread.Join(delay);
-                // The I2C read asks for 2 bytes where the SPI path asks for 1, the same one-byte
+                // The SPI read asks for 2 bytes where the I2C path asks for 1, the same one-byte
                 // difference seen in ReadBytes and ReadImage.
                 Protocol.Get.SensorRead(EWriteMode.BurstMode, ChipSelect, SensorID, AnalogSwitchState, 0000, addr, 2, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
 
             else
             {
-                Protocol.Set.SensorWriteDelayRead(EWriteMode.BurstMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, delay, EWriteRespone.WriteRead, data);
+                Protocol.Set.SensorWriteDelayRead(EWriteMode.BurstMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, addr, 1, delay, EWriteRespone.WriteRead, data);
             }
         }
 
@@ -205,7 +205,7 @@ namespace PrilaVo
         /// <param name="image"></param>
         public void WriteImage(Byte[] image)
         {
-            if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+            if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
                 // The image is always written from address 0. The length is cast to ushort, so
                 // images over 65535 bytes wrap to a smaller count.
@@ -213,7 +213,7 @@ namespace PrilaVo
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.BurstMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 00, (ushort)image.Length, 1, 0, EWriteRespone.WriteOnly, image);
+                Protocol.Set.SensorWrite(EWriteMode.BurstMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, 00, (ushort)image.Length, 1, 0, EWriteRespone.WriteOnly, image);
             }
             // Waits 200 ms after the image write before anything else runs.
             System.Threading.Thread.Sleep(200);
@@ -223,13 +223,13 @@ namespace PrilaVo
 
         public void Read(byte byaddr)
         {
-            if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+            if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
                 Protocol.Get.SensorRead(EWriteMode.BurstMode, ChipSelect, SensorID, AnalogSwitchState, 0000, byaddr, 2, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.BurstMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
+                Protocol.Get.SensorRead(EWriteMode.BurstMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, byaddr, 1, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -242,16 +242,16 @@ namespace PrilaVo
         /// <param name="noOfTimesToRead"></param>
         public void ReadBytes(Byte byaddr, Byte noOfBytes = 1, Byte delayBetweenReads = 0, byte noOfTimesToRead = 1)
         {
-            if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+            if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                // On I2C the requested byte count is raised by one before the read. A count of 255
+                // On SPI the requested byte count is raised by one (the dummy byte) before the read. A count of 255
                 // wraps to 0 here.
                 ++noOfBytes;
                 Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0000, byaddr, noOfBytes, noOfTimesToRead, delayBetweenReads, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, byaddr, noOfBytes, noOfTimesToRead, delayBetweenReads, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, byaddr, noOfBytes, noOfTimesToRead, delayBetweenReads, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -262,9 +262,9 @@ namespace PrilaVo
 
         public void ReadImage(Byte delayBetweenConsecutiveRead = 0)
         {
-            if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+            if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                // The I2C read asks for one byte more than the map size: 128 for the default size
+                // The SPI read asks for one byte more than the map size: 128 for the default size
                 // of 127. The byte cast wraps 255 to 0.
                 Byte size = (byte)(_memoryMapSize + 1);
                 Protocol.Get.SensorRead(EWriteMode.BurstMode, ChipSelect, SensorID, AnalogSwitchState, 0000, 0000, size, 1, delayBetweenConsecutiveRead, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
@@ -272,7 +272,7 @@ namespace PrilaVo
             else
             {
                 Byte size = Convert.ToByte(_memoryMapSize);
-                Protocol.Get.SensorRead(EWriteMode.BurstMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0000, size, 1, delayBetweenConsecutiveRead, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
+                Protocol.Get.SensorRead(EWriteMode.BurstMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, 0000, size, 1, delayBetweenConsecutiveRead, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -284,16 +284,16 @@ namespace PrilaVo
         public void ReadDMARegisters(Int32 registerAddress, UInt16 dataLength)
         {
             // Both parameters are ignored; the read always goes to register 0x5E.
-            if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+            if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
-                // Adds one byte on I2C, the same as ReadBytes; dataLength is a ushort, so 65535
+                // Adds one byte on SPI, the same as ReadBytes; dataLength is a ushort, so 65535
                 // wraps to 0.
                 dataLength++;
                 Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0000, 0x5E, dataLength, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
             else
             {
-                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x5E, dataLength, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, 0x5E, dataLength, 1, 0, EWriteRespone.WriteRead, CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
         }
 
@@ -305,13 +305,13 @@ namespace PrilaVo
         public void WriteDMARegisters(Int32 registerAddress, Byte[] singleBlock)
         {
             // registerAddress is ignored; the block is always written to register 0x5E.
-            if (SelectedSensorInterface.Equals(ESensorInterface.I2C))
+            if (SelectedSensorInterface.Equals(ESensorInterface.SPI))
             {
                 Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0000, 0x5E, (ushort)singleBlock.Length, 1, 0, EWriteRespone.WriteOnly, singleBlock);
             }
             else
             {
-                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, 0x5E, (ushort)singleBlock.Length, 1, 0, EWriteRespone.WriteOnly, singleBlock);
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, DeviceAddress, 0x5E, (ushort)singleBlock.Length, 1, 0, EWriteRespone.WriteOnly, singleBlock);
             }
         }
 

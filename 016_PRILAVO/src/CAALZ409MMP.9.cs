@@ -34,6 +34,13 @@ namespace PRILAVO
             {
                 _bma510Asic.Write(index, registerValue, EWriteRespone.WriteOnly);
             }
+            else
+            {
+                // A value read from the chip tells the plug-in, as the properties of CAALZ409MMP.cs do.
+                ResponseType response;
+                if (ASICPropertyUpdateEvent != null && Enum.TryParse(name, out response))
+                    ASICPropertyUpdateEvent(response, value);
+            }
         }
 
 
