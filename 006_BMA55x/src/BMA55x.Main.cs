@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using BSTMVDLLInterface;
@@ -41,6 +42,8 @@ namespace BMA55x
         private bool bma552Enabled;
         private bool _enableRegisterAccessControls = true;
         private int _count;
+        /// <summary>Registers a burst read of the register access view still waits for.</summary>
+        private int _registerReadCount;
         private byte _accelSamples;
         private byte bAccelAswstate;
         private byte m_strChipId;
@@ -174,7 +177,8 @@ namespace BMA55x
         /// back (command 22 = read answer, 34 = write answer; part counter in byte 2, register in byte 7, byte count in
         /// byte 8, bytes from 11). The chip answers each read with a dummy byte first (ReadBytes asks for one byte
         /// more): the first part holds it at byte 11, so its registers start at byte 12; a later part goes on with
-        /// the register before the one its byte 7 names.
+        /// the register before the one its byte 7 names. The bytes of a burst read go to the register access view, the
+        /// RAM update's status (0x78) to the update window that waits for it.
         /// </summary>
         public void Protocol_MemoryMapUpdate(byte[] byMemoryMap)
         {
@@ -195,10 +199,29 @@ namespace BMA55x
                 {
                     if (address >= _objSensor.ObjBmiAsic._bma55xMMP.MemoryMap.Length)
                         break;
+                    // The views bound to the shadow map show what was read.
+                    _objSensor.ObjBmiAsic._bma55xShadowMMP.UpdateControl = true;
                     _objSensor.ObjBmiAsic._bma55xShadowMMP[(byte)address] = byMemoryMap[position];
+                    _objSensor.ObjBmiAsic._bma55xShadowMMP.UpdateControl = false;
                     _objSensor.ObjBmiAsic._bma55xMMP[(byte)address] = byMemoryMap[position];
+                    if (_binaryView != null)
+                        _binaryView.UpdateMemValue((byte)address, byMemoryMap[position]);
                     if (ObjRegisterAccess != null && ReadType == ReadRequestType.RegisterAccess && address == byMemoryMap[7])
                         ObjRegisterAccess.numDataRegAccess.Value = byMemoryMap[position];
+                    if (ObjRegisterAccess != null && ReadType == ReadRequestType.RegisterAccess && command == 22 && _registerReadCount > 0)
+                    {
+                        ObjRegisterAccess.ListOfRegisterValues.Add(byMemoryMap[position]);
+                        if (ObjRegisterAccess.ListOfRegisterValues.Count == _registerReadCount)
+                        {
+                            ObjRegisterAccess.ShowWordsInListBox(ObjRegisterAccess.ListOfRegisterValues.Select(value => (ushort)value).ToArray());
+                            _registerReadCount = 0;
+                        }
+                    }
+                    if (address == 0x78 && _firmwareUpdateForm != null && _firmwareUpdateForm.DisplayRAMUpdateStatus)
+                    {
+                        _firmwareUpdateForm.FirmwareUpdateResponse = byMemoryMap[position];
+                        _firmwareUpdateForm.DisplayRAMUpdateStatus = false;
+                    }
                 }
             }
             finally
@@ -206,6 +229,25 @@ namespace BMA55x
                 _transmit = true;
                 _objSensor.ObjBmiAsic._bma55xMMP.TransmitToBoard = true;
             }
+        }
+
+        /// <summary>Burst Read: the registers from the address, one a line, in the register access view.</summary>
+        private void ObjRegisterAccess_BurstReadButtonEvent(ushort address, byte count)
+        {
+            ReadType = ReadRequestType.RegisterAccess;
+            _burstWrite = false;
+            _registerReadCount = count;
+            _objSensor.ObjBmiAsic.ReadBytes((byte)address, count, 0, 1);
+        }
+
+        /// <summary>Burst Write: the lines of the register access view to the registers from the address, read back.</summary>
+        private void ObjRegisterAccess_BurstWriteButtonEvent(ushort address)
+        {
+            ReadType = ReadRequestType.RegisterAccess;
+            _burstWrite = true;
+            _registerReadCount = 0;
+            byte[] values = ObjRegisterAccess.GetWordsFromTextBox().Select(value => (byte)value).ToArray();
+            _objSensor.ObjBmiAsic.BurstContinuousWrite((byte)address, values, EWriteRespone.WriteRead);
         }
 
         private void CAALZ44WMMP_BinaryViewUpdateEvent(byte index)
@@ -305,7 +347,14 @@ namespace BMA55x
         private void memoryMapToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ReadType = ReadRequestType.BinaryView;
-            _binaryView = ToggleView(memoryMapToolStripMenuItem, _binaryView, () => new BinaryView(this));
+            // A new view starts from the register image read so far; later reads and changes update it.
+            _binaryView = ToggleView(memoryMapToolStripMenuItem, _binaryView, () =>
+            {
+                var view = new BinaryView(this);
+                for (int address = 0; address < _objSensor.ObjBmiAsic._bma55xShadowMMP.MemoryMap.Length; address++)
+                    view.UpdateMemValue((byte)address, _objSensor.ObjBmiAsic._bma55xShadowMMP[(byte)address]);
+                return view;
+            });
         }
 
         private void fifoViewToolStripMenuItem_Click(object sender, EventArgs e)
@@ -350,6 +399,8 @@ namespace BMA55x
             ObjRegisterAccess = new RegisterAccessWord();
             ObjRegisterAccess.ReadButtonEvent += ObjRegisterAccess_ReadButtonEvent;
             ObjRegisterAccess.WriteButtonEvent += ObjRegisterAccess_WriteButtonEvent;
+            ObjRegisterAccess.BurstReadButtonEvent += ObjRegisterAccess_BurstReadButtonEvent;
+            ObjRegisterAccess.BurstWriteButtonEvent += ObjRegisterAccess_BurstWriteButtonEvent;
             ObjRegisterAccess.RegisterAccessnumchangedEvent += _objRegisterAccess_RegisterAccessnumchangedEvent;
             ObjRegisterAccess.RegisterAccessKeyPressEvent += ObjRegisterAccess_RegisterAccessKeyPressEvent;
             ObjRegisterAccess.FormClosing += ObjRegisterAccess_FormClosing;

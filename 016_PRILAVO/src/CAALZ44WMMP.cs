@@ -3,7 +3,8 @@ namespace PrilaVo
     /// <summary>
     /// Register map of the BMA55x: the register bytes, their notifications and the named fields the plug-in (006)
     /// reads and sets. The field positions follow the registers 006 reads and writes around each field: status 0x0C,
-    /// accelerometer configuration 0x1A/0x1B (past the data registers 0x0E-0x13 and the FIFO 0x14-0x16), FIFO configuration 0x1D, interrupt configuration 0x22 and map 0x23,
+    /// accelerometer configuration 0x1A/0x1B (past the data registers 0x0E-0x13 and the FIFO: fill level 0x14/0x15, data 0x16),
+    /// FIFO configuration 0x1D and watermark 0x1F/0x20 (11 bits, as the view's limit of 2047), interrupt configuration 0x22 and map 0x23,
     /// feature (VAD/retrim) configuration 0x28/0x29, firmware mode 0x77, command 0x7E.
     /// </summary>
     public class CAALZ44WMMP : RegisterMap
@@ -22,7 +23,8 @@ namespace PrilaVo
             _asic = asic;
         }
 
-        private const byte STATUS = 0x0C, ACC_CONF_0 = 0x1A, ACC_CONF_1 = 0x1B, FIFO_CONF = 0x1D, INT_CONF = 0x22, INT_MAP = 0x23,
+        private const byte STATUS = 0x0C, FIFO_LENGTH_0 = 0x14, FIFO_LENGTH_1 = 0x15, ACC_CONF_0 = 0x1A, ACC_CONF_1 = 0x1B, FIFO_CONF = 0x1D,
+            FIFO_WM_0 = 0x1F, FIFO_WM_1 = 0x20, INT_CONF = 0x22, INT_MAP = 0x23,
             FEATURE_CONF = 0x28, RETRIM_CONF = 0x29, MODE = 0x77, CMD = 0x7E;
 
         public bool feature_intb_status { get { return Flag(STATUS, 0x08); } set { SetFlag(STATUS, 0x08, value); } }
@@ -37,10 +39,23 @@ namespace PrilaVo
         public bool temp_meas_en { get { return Flag(ACC_CONF_1, 0x10); } set { SetFlag(ACC_CONF_1, 0x10, value); } }
         public bool fifo_en { get { return Flag(FIFO_CONF, 0x01); } set { SetFlag(FIFO_CONF, 0x01, value); } }
         public bool fifo_header_en { get { return Flag(FIFO_CONF, 0x02); } set { SetFlag(FIFO_CONF, 0x02, value); } }
+        public bool fifo_stop_on_full_en { get { return Flag(FIFO_CONF, 0x04); } set { SetFlag(FIFO_CONF, 0x04, value); } }
+        public ushort FIFOWM
+        {
+            get { return (ushort)(_regValue[FIFO_WM_0] | Field(FIFO_WM_1, 0x07) << 8); }
+            set { SetField(FIFO_WM_0, 0xFF, value & 0xFF); SetField(FIFO_WM_1, 0x07, value >> 8); }
+        }
+        public ushort FIFOLength
+        {
+            get { return (ushort)(_regValue[FIFO_LENGTH_0] | Field(FIFO_LENGTH_1, 0x07) << 8); }
+            set { SetField(FIFO_LENGTH_0, 0xFF, value & 0xFF); SetField(FIFO_LENGTH_1, 0x07, value >> 8); }
+        }
         public bool int_latch_en { get { return Flag(INT_CONF, 0x01); } set { SetFlag(INT_CONF, 0x01, value); } }
         public bool fifowmint { get { return Flag(INT_MAP, 0x01); } set { SetFlag(INT_MAP, 0x01, value); } }
         public bool fifofullint { get { return Flag(INT_MAP, 0x02); } set { SetFlag(INT_MAP, 0x02, value); } }
         public bool acc_drdy_int { get { return Flag(INT_MAP, 0x04); } set { SetFlag(INT_MAP, 0x04, value); } }
+        public bool featureinta { get { return Flag(INT_MAP, 0x08); } set { SetFlag(INT_MAP, 0x08, value); } }
+        public bool featureintb { get { return Flag(INT_MAP, 0x10); } set { SetFlag(INT_MAP, 0x10, value); } }
         public bool pad_mode_en { get { return Flag(FEATURE_CONF, 0x01); } set { SetFlag(FEATURE_CONF, 0x01, value); } }
         public bool enable_x_axis { get { return Flag(FEATURE_CONF, 0x02); } set { SetFlag(FEATURE_CONF, 0x02, value); } }
         public bool enable_z_axis { get { return Flag(FEATURE_CONF, 0x04); } set { SetFlag(FEATURE_CONF, 0x04, value); } }

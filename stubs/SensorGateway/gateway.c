@@ -28,7 +28,9 @@ static __thread char reply[1 << 16];
 
 /* BMI3 configuration registers of this stand-in: odr bits 0-3, range 4-6, bandwidth 7, averaging 8-10, mode 12-14;
  * FIFO control (bit 0 flushes). */
-enum { ACC_CONF = 0x20, GYR_CONF = 0x21, FIFO_CTRL = 0x37, FEATURE_IO_STATUS = 0x11, CMD = 0x7E };
+enum { ACC_CONF = 0x20, GYR_CONF = 0x21, FIFO_CTRL = 0x37, FEATURE_IO_STATUS = 0x11, FEATURE_DATA_ADDR = 0x41, FEATURE_DATA_TX = 0x42, CMD = 0x7E };
+/* BMI3 feature engine configuration: words reached through FEATURE_DATA_TX, from the word address in FEATURE_DATA_ADDR on. */
+static unsigned char features[SENSORS][2 * 2048];
 static void put(unsigned char *p, long v, int bytes);
 static void fifo_flush(void);
 static int bmi3_int_status(int s, int pin);
@@ -86,12 +88,22 @@ static void read_registers(int s, int address, int length, unsigned char *out, d
 {
     int offset = address * (word_registers(s) ? 2 : 1);
     refresh(s, t);
+    if (word_registers(s) && address == FEATURE_DATA_TX) {
+        int feature = 2 * (memory[s][2 * FEATURE_DATA_ADDR] | (memory[s][2 * FEATURE_DATA_ADDR + 1] & 0x07) << 8);
+        for (int i = 0; i < length; i++) out[i] = feature + i < (int)sizeof features[s] ? features[s][feature + i] : 0;
+        return;
+    }
     for (int i = 0; i < length; i++) out[i] = offset + i < MEMORY ? memory[s][offset + i] : 0;
 }
 
 static void write_registers(int s, int address, const long *data, int length)
 {
     int offset = address * (word_registers(s) ? 2 : 1);
+    if (word_registers(s) && address == FEATURE_DATA_TX) {
+        int feature = 2 * (memory[s][2 * FEATURE_DATA_ADDR] | (memory[s][2 * FEATURE_DATA_ADDR + 1] & 0x07) << 8);
+        for (int i = 0; i < length && feature + i < (int)sizeof features[s]; i++) features[s][feature + i] = (unsigned char)data[i];
+        return;
+    }
     for (int i = 0; i < length && offset + i < MEMORY; i++) memory[s][offset + i] = (unsigned char)data[i];
     if (word_registers(s) && address == FIFO_CTRL && length > 0 && (data[0] & 1)) fifo_flush();
     if (word_registers(s) && address == CMD && length > 1 && (data[0] | data[1] << 8) == 0x0301) /* gyro gain update: done */

@@ -121,6 +121,97 @@ namespace Tests.BMA55x
         }
 
         [Fact]
+        public void BurstReadShowsTheRegistersAndBurstWriteWritesThem()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                Field<ToolStripMenuItem>(plugin, "registerAccessToolStripMenuItem").PerformClick();
+                var access = plugin.ObjRegisterAccess;
+                access.numBurstReadCount.Value = 8;
+                access.btnBurstRead.PerformClick();
+                PluginHost.WaitFor(() => access.textBox1.Lines.Length >= 8, "eight registers");
+                Assert.Equal("00BD", access.textBox1.Lines[0]);
+                access.numBurstReadAddress.Value = 0x1F;
+                access.textBox1.Text = "0034\r\n0002";
+                access.btnBurstWrite.PerformClick();
+                Assert.Equal(0x34, ReadBack(plugin, 0x1F));
+                Assert.Equal(0x02, ReadBack(plugin, 0x20));
+            }
+            finally { plugin.DisposeAll(); host.Close(); }
+        }
+
+        [Fact]
+        public void FifoViewWritesItsConfigurationToTheChip()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                Field<ToolStripMenuItem>(plugin, "fifoViewToolStripMenuItem").PerformClick();
+                var fifo = Field<global::BMA55x.FIFOView>(plugin, "_fifoView");
+                Field<CheckBox>(fifo, "chkFIFOEnable").Checked = true;
+                Field<CheckBox>(fifo, "chkFIFOStopFull").Checked = true;
+                Field<NumericUpDown>(fifo, "numFIFOWatermark").Value = 700;
+                Field<Button>(fifo, "btnWrite").PerformClick();
+                Assert.Equal(0x05, ReadBack(plugin, 0x1D) & 0x07);
+                Assert.Equal(700, ReadBack(plugin, 0x1F) | (ReadBack(plugin, 0x20) & 0x07) << 8);
+            }
+            finally { plugin.DisposeAll(); host.Close(); }
+        }
+
+        [Fact]
+        public void InterruptViewMapsAFeatureInterrupt()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                Field<ToolStripMenuItem>(plugin, "interruptViewToolStripMenuItem").PerformClick();
+                var view = Field<global::BMA55x.InterruptView>(plugin, "_interruptView");
+                Field<CheckBox>(view, "chkµCBit1Int1").Checked = true;
+                Field<Button>(view, "btnWriteInterruptView").PerformClick();
+                Assert.Equal(0x10, ReadBack(plugin, 0x23) & 0x18);
+            }
+            finally { plugin.DisposeAll(); host.Close(); }
+        }
+
+        [Fact]
+        public void BinaryViewOpensWithTheRegisterImage()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                Field<ToolStripMenuItem>(plugin, "memoryMapToolStripMenuItem").PerformClick();
+                Assert.Equal(0xBD, Field<global::BMA55x.BinaryView>(plugin, "_binaryView").UserControlArray[0].MemValue);
+            }
+            finally { plugin.DisposeAll(); host.Close(); }
+        }
+
+        [Fact]
+        public void RamUpdateShowsTheChipsStatus()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            string image = System.IO.Path.GetTempFileName();
+            try
+            {
+                System.IO.File.WriteAllBytes(image, new byte[4096]);
+                Field<ToolStripMenuItem>(plugin, "ramUpdateToolStripMenuItem").PerformClick();
+                var update = Field<global::BMA55x.FirmwareUpdate>(plugin, "_firmwareUpdateForm");
+                update.FilePath = image;
+                Field<TextBox>(update, "txtFileName").Text = image;
+                typeof(global::BMA55x.FirmwareUpdate).GetField("_isBinaryFile", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(update, true);
+                typeof(global::BMA55x.FirmwareUpdate).GetMethod("BtnFlashFirmware_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(update, new object[] { null, EventArgs.Empty });
+                Assert.True(update.IsFirmwareUpdateCompleted);
+                Assert.StartsWith("RAM update result - ", Field<ToolStripStatusLabel>(update, "toolStripStatusLabel1").Text);
+            }
+            finally { System.IO.File.Delete(image); plugin.DisposeAll(); host.Close(); }
+        }
+
+        [Fact]
         public void TdmDataViewStartsTheProgramBesideTheHost()
         {
             var host = new PluginHost("0x149");
