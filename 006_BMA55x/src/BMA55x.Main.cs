@@ -213,7 +213,10 @@ namespace BMA55x
                         ObjRegisterAccess.ListOfRegisterValues.Add(byMemoryMap[position]);
                         if (ObjRegisterAccess.ListOfRegisterValues.Count == _registerReadCount)
                         {
-                            ObjRegisterAccess.ShowWordsInListBox(ObjRegisterAccess.ListOfRegisterValues.Select(value => (ushort)value).ToArray());
+                            // Shown by the view's own thread: its text box scrolls, which must not run on the reply thread.
+                            RegisterAccessWord access = ObjRegisterAccess;
+                            ushort[] values = access.ListOfRegisterValues.Select(value => (ushort)value).ToArray();
+                            access.BeginInvoke((Action)(() => access.ShowWordsInListBox(values)));
                             _registerReadCount = 0;
                         }
                     }

@@ -158,7 +158,13 @@ namespace Tests.BMA55x
                 Assert.Equal(0x05, ReadBack(plugin, 0x1D) & 0x07);
                 Assert.Equal(700, ReadBack(plugin, 0x1F) | (ReadBack(plugin, 0x20) & 0x07) << 8);
             }
-            finally { plugin.DisposeAll(); host.Close(); }
+            finally
+            {
+                // The simulated chip outlives the test: its FIFO goes off again.
+                plugin.SensorObject.ObjBmiAsic.WriteByte(0x1D, 0x00);
+                plugin.DisposeAll();
+                host.Close();
+            }
         }
 
         [Fact]
