@@ -355,8 +355,9 @@ namespace BMI08x
         {
             _objBmi08xy.RamUpdateMenuItemCheckState = false;
             // Closing is turned into a hide unless CloseForm is set. The menu check state is
-            // cleared either way.
-            if (!CloseForm)
+            // cleared either way. A modal dialog is only hidden by its close anyway; hidden from
+            // here, Mono leaves the windows it disabled for the dialog disabled.
+            if (!CloseForm && !Modal)
             {
                 e.Cancel = true;
                 Hide();
