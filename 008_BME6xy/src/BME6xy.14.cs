@@ -785,10 +785,13 @@ namespace BME6xy
                 _memoryMapValues[(byte)row_index] = (byte)a;
             }
 
-            // All 99 bytes are written in one block from 0x1D with no response expected, followed
-            // by a 300 ms pause before the values are read back into the controls.
-            objSensor.ObjBAPE680.WriteBytes((byte)0x1D, _memoryMapValues, EWriteRespone.WriteOnly);
+            // All 99 bytes are written to the chip in one block from 0x1D and kept in the register
+            // image that LoadWaitSettings reads, followed by a 300 ms pause before the values are
+            // read back into the controls.
+            writeRegs(0x1D, 0x63, _memoryMapValues);
+            _memoryMapValues.CopyTo(objSensor.ObjBAPE680.BAPE680MMP.MemoryMap, 0x1D);
             System.Threading.Thread.CurrentThread.Join(300);
+            UpdateGeneralSettingsAfterWrite();
 
             // update all multi conversion controls
             LoadWaitSettings();
@@ -858,9 +861,10 @@ namespace BME6xy
                 w.WriteLine();
                 // Writes addresses 29..127 (0x1D..0x7F), 99 lines. LoadSensorSettings expects
                 // exactly this count and column layout.
+                var registers = readRegs(29, 99).RegisterData;
                 for (int row_index = 29; row_index <= 127; row_index++)
                 {
-                    w.WriteLine("0x" + string.Format(CultureInfo.InvariantCulture, "{0:X2}", row_index) + "      0x" + string.Format(CultureInfo.InvariantCulture, "{0:X2}", objSensor.ObjBAPE680.BAPE680SHADOWMMP[(byte)row_index]));
+                    w.WriteLine("0x" + string.Format(CultureInfo.InvariantCulture, "{0:X2}", row_index) + "      0x" + string.Format(CultureInfo.InvariantCulture, "{0:X2}", registers[row_index - 29]));
 
                 }
 

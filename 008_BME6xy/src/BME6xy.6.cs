@@ -484,6 +484,8 @@ namespace BME6xy
             }
             tabControlBME680.Controls.Remove(tabPageScanMode);
             tabControlBME680.Controls.Remove(tabPageGasSettings);
+            // A page added back while its tab stays selected is not shown again by the tab control.
+            tabPageBME280.Show();
             gradientPanelIndoorAirQuality.Show();
             btnPOReset.Location = new System.Drawing.Point(9, 804);
             panGeneralSettings.AutoScroll = true;

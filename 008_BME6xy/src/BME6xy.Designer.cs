@@ -565,6 +565,18 @@ namespace BME6xy
             tableLayoutPanelProfileSettings.Controls.Add(numTextBoxWaitTimeProfile10, 2, 10);
             tableLayoutPanelProfileSettings.Controls.Add(numericTextBoxResistanceProfile10, 3, 10);
             labelProfileCount10.Text = "10";
+            foreach (RenviBex.NumericTextBox box in new[] { numTextBoxTemperatureProfile1, numTextBoxTemperatureProfile2, numTextBoxTemperatureProfile3, numTextBoxTemperatureProfile4, numTextTemperatureBoxProfile5, numTextTemperatureBoxProfile6, numTextBoxTemperatureProfile7, numTextBoxTemperatureProfile8, numTextBoxTemperatureProfile9, numTextBoxTemperatureProfile10 })
+            {
+                box.MinimumValue = 200;
+                box.MaximumValue = 400;
+                box.TextBoxUnit = "°C";
+            }
+            foreach (RenviBex.NumericTextBox box in new[] { numTextBoxWaitTimeProfile1, numTextBoxWaitTimeProfile2, numTextBoxWaitTimeProfile3, numTextBoxWaitTimeProfile4, numTextBoxWaitTimeProfile5, numTextBoxWaitTimeProfile6, numTextBoxWaitTimeProfile7, numTextBoxWaitTimeProfile8, numTextBoxWaitTimeProfile9, numTextBoxWaitTimeProfile10 })
+            {
+                box.MinimumValue = 0;
+                box.MaximumValue = 4032;
+                box.TextBoxUnit = "ms";
+            }
             tlbScanMode.Controls.Add(lblGasEstimate1, 0, 0);
             tlbScanMode.Controls.Add(txtGasEstimate1, 1, 0);
             tlbScanMode.Controls.Add(lblGasEstimate2, 0, 1);

@@ -22,7 +22,7 @@ static const struct { int chip_reg, chip_id, data_reg, data_len; } maps[SENSORS]
 static unsigned char memory[SENSORS][MEMORY];
 static int active = BMM350, bme_mode, streaming, bmm350_streaming, bmm350_selftest;
 static double bmm350_rate = 100, bmm350_last;
-static char bme_conf[SENSORS][512], bme_heater[SENSORS][512];
+static char bme_heater[SENSORS][1 << 12];   /* the heater configuration as last set, whole */
 static struct { int sensor, start, length, spi; double period, last; } channels[8];
 static __thread char reply[1 << 16];
 
@@ -48,7 +48,7 @@ static void reset(int s)
     memset(memory[s], 0, MEMORY);
     memory[s][maps[s].chip_reg * (word_registers(s) ? 2 : 1)] = (unsigned char)maps[s].chip_id;
     if (word_registers(s)) { put(memory[s] + 2 * ACC_CONF, 0x0028, 2); put(memory[s] + 2 * GYR_CONF, 0x0048, 2); }
-    bme_conf[s][0] = bme_heater[s][0] = 0;
+    bme_heater[s][0] = 0;
 }
 
 static void put(unsigned char *p, long v, int bytes)
@@ -244,17 +244,62 @@ static const char *bme_duration(const char *conf)
     return reply;
 }
 
-/* One field of a BME68x/69x from its data registers, in degrees Celsius, Pa, %rH and Ohm. */
-static const char *bme_data(int s)
+/* The compensated values of a BME68x/69x from its data registers as they stand now: degrees Celsius, Pa, %rH, Ohm. */
+static void bme_values(int s, double *temp, double *press, double *hum, double *gas)
 {
     unsigned char *d = memory[s] + maps[s].data_reg;
     refresh(s, now());
-    long press = (d[2] << 12) | (d[3] << 4) | (d[4] >> 4), temp = (d[5] << 12) | (d[6] << 4) | (d[7] >> 4);
-    long hum = (d[8] << 8) | d[9], gas = (d[13] << 2) | (d[14] >> 6);
+    *press = 80000 + ((d[2] << 12) | (d[3] << 4) | (d[4] >> 4)) / 20.0;
+    *temp = ((d[5] << 12) | (d[6] << 4) | (d[7] >> 4)) / 20000.0;
+    *hum = ((d[8] << 8) | d[9]) / 1000.0;
+    *gas = 5000.0 + ((d[13] << 2) | (d[14] >> 6)) * 100;
+}
+
+/* One field of a BME68x/69x from its data registers, in degrees Celsius, Pa, %rH and Ohm, with the raw ADC values. */
+static const char *bme_data(int s)
+{
+    unsigned char *d = memory[s] + maps[s].data_reg;
+    double temp, press, hum, gas;
+    bme_values(s, &temp, &press, &hum, &gas);
     snprintf(reply, sizeof reply,
-             "{\"nFields\":1,\"%s\":[{\"status\":%d,\"measIndex\":%d,\"temperature\":%.2f,\"pressure\":%.1f,\"humidity\":%.2f,\"gasResistance\":%.1f}]}",
-             s == BME690 ? "bme69xSensData" : "bme68xSensData", d[0], d[1], temp / 20000.0, 80000 + press / 20.0, hum / 1000.0, 5000.0 + gas * 100);
+             "{\"nFields\":1,\"%s\":[{\"status\":%d,\"measIndex\":%d,\"temperature\":%.2f,\"pressure\":%.1f,\"humidity\":%.2f,\"gasResistance\":%.1f,"
+             "\"adcData\":{\"adcPressure\":%d,\"adcTemperature\":%d,\"adcHumidity\":%d,\"%s\":%d}}]}",
+             s == BME690 ? "bme69xSensData" : "bme68xSensData", d[0], d[1], temp, press, hum, gas, (d[2] << 12) | (d[3] << 4) | (d[4] >> 4),
+             (d[5] << 12) | (d[6] << 4) | (d[7] >> 4), (d[8] << 8) | d[9], s == BME690 ? "adcGas" : s == BME680 ? "adcGasLow" : "adcGasHigh",
+             (d[13] << 2) | (d[14] >> 6));
     return reply;
+}
+
+/* The configuration of a BME68x/69x lives in its registers: ctrl_hum 0x72 (osrs_h 2:0), ctrl_meas 0x74 (osrs_t 7:5,
+ * osrs_p 4:2, mode 1:0), config 0x75 (odr 7:5, filter 4:2) and ctrl_gas_1 0x71 (bit 7: odr bit 3). */
+static void bme_set_conf(int s, const char *conf)
+{
+    unsigned char *m = memory[s];
+    long odr = number_of(conf, "odr", 0);
+    m[0x72] = (m[0x72] & ~7) | (number_of(conf, "osHum", 0) & 7);
+    m[0x74] = (m[0x74] & 3) | (number_of(conf, "osTemp", 0) & 7) << 5 | (number_of(conf, "osPres", 0) & 7) << 2;
+    m[0x75] = (m[0x75] & 3) | (odr & 7) << 5 | (number_of(conf, "filter", 0) & 7) << 2;
+    m[0x71] = (m[0x71] & 0x7F) | (odr & 8) << 4;
+}
+
+static const char *bme_conf(int s)
+{
+    unsigned char *m = memory[s];
+    snprintf(reply, sizeof reply, "{\"osHum\":%d,\"osTemp\":%d,\"osPres\":%d,\"filter\":%d,\"odr\":%d}", m[0x72] & 7, m[0x74] >> 5,
+             m[0x74] >> 2 & 7, m[0x75] >> 2 & 7, m[0x75] >> 5 | (m[0x71] >> 4 & 8));
+    return reply;
+}
+
+/* Self-test: a measurement of the chip as it stands, judged as the plug-in's own self-test judges one (0..60 degC,
+ * 90000..110000 Pa, 20..100 %rH) and a gas reading inside its ADC's range; a bit per failed field (1 T, 2 P, 4 H, 16 gas). */
+static const char *bme_selftest(int s)
+{
+    unsigned char *d = memory[s] + maps[s].data_reg;
+    double temp, press, hum, gas;
+    bme_values(s, &temp, &press, &hum, &gas);
+    int gas_adc = (d[13] << 2) | (d[14] >> 6);
+    return status((temp < 0 || temp > 60) | (press < 90000 || press > 110000) << 1 | (hum < 20 || hum > 100) << 2 |
+                  (gas_adc == 0 || gas_adc == 1023) << 4);
 }
 
 /* ---- BMI323/325/330 (Bmi323WrapperfunctionId; the 325 and 330 numbers are the same) ---- */
@@ -405,14 +450,15 @@ static const char *sensor(int s, int function, char **args, int count)
     if (bmi3 && function == 20) return status((int)(long)(now() * 25600));
     if (bmi3) { const char *answer = bmi3_function(s, function, args, count); if (answer) return answer; }
     if (bme) switch (function) {
-        case 6: bme_mode = count > 0 ? (int)(strtoul(args[0], NULL, 10) & 3) : 0; return status(0); /* two mode bits */
-        case 7: snprintf(reply, sizeof reply, "{\"value\":%d}", bme_mode); return reply;
+        case 6: memory[s][0x74] = (memory[s][0x74] & ~3) | (count > 0 ? strtoul(args[0], NULL, 10) & 3 : 0); return status(0); /* mode bits */
+        case 7: snprintf(reply, sizeof reply, "{\"value\":%d}", memory[s][0x74] & 3); return reply;
         case 8: return bme_duration(count > 1 ? args[1] : "");
         case 9: case 15: return bme_data(s);
-        case 10: snprintf(bme_conf[s], sizeof bme_conf[s], "%s", count > 0 ? args[count - 1] : "{}"); return status(0);
-        case 11: return bme_conf[s][0] ? strcpy(reply, bme_conf[s]) : "{}";
+        case 10: bme_set_conf(s, count > 0 ? args[count - 1] : "{}"); return status(0);
+        case 11: return bme_conf(s);
         case 12: snprintf(bme_heater[s], sizeof bme_heater[s], "%s", count > 1 ? args[1] : "{}"); return status(0);
         case 13: return bme_heater[s][0] ? strcpy(reply, bme_heater[s]) : "{}";
+        case 14: return bme_selftest(s);
         }
     return status(0);
 }
