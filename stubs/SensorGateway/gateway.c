@@ -22,7 +22,7 @@ static const struct { int chip_reg, chip_id, data_reg, data_len; } maps[SENSORS]
 static unsigned char memory[SENSORS][MEMORY];
 static int active = BMM350, bme_mode, streaming, bmm350_streaming, bmm350_selftest;
 static double bmm350_rate = 100, bmm350_last;
-static char bme_heater[SENSORS][1 << 12];   /* the heater configuration as last set, whole */
+static char *bme_heater[SENSORS];   /* the heater configuration as last set, whole */
 static struct { int sensor, start, length, spi; double period, last; } channels[8];
 static __thread char reply[1 << 16];
 
@@ -48,7 +48,8 @@ static void reset(int s)
     memset(memory[s], 0, MEMORY);
     memory[s][maps[s].chip_reg * (word_registers(s) ? 2 : 1)] = (unsigned char)maps[s].chip_id;
     if (word_registers(s)) { put(memory[s] + 2 * ACC_CONF, 0x0028, 2); put(memory[s] + 2 * GYR_CONF, 0x0048, 2); }
-    bme_heater[s][0] = 0;
+    free(bme_heater[s]);
+    bme_heater[s] = NULL;
 }
 
 static void put(unsigned char *p, long v, int bytes)
@@ -72,7 +73,7 @@ static void refresh(int s, double t)
     } else if (s >= BME680 && s <= BME690) { /* status, index, pressure, temperature (20 bit MSB first), humidity, gas */
         long press = 400000 + (long)(2000 * sin(t / 3)), temp = 500000 + (long)(8000 * sin(t / 5));
         long hum = 25000 + (long)(3000 * sin(t / 4)), gas = 512 + (long)(300 * sin(t / 6));
-        d[0] = 0x80 | (strstr(bme_heater[s], "\"enable\": 1") ? 0x30 : 0); d[1]++; /* new data; gas valid and heater stable while gas is on */
+        d[0] = 0x80 | (bme_heater[s] && strstr(bme_heater[s], "\"enable\": 1") ? 0x30 : 0); d[1]++; /* new data; gas valid and heater stable while gas is on */
         d[2] = press >> 12; d[3] = press >> 4; d[4] = (press & 15) << 4;
         d[5] = temp >> 12; d[6] = temp >> 4; d[7] = (temp & 15) << 4;
         d[8] = hum >> 8; d[9] = hum;
@@ -441,6 +442,7 @@ static const char *sensor(int s, int function, char **args, int count)
     if (function == set) {
         long data[MEMORY];
         int n = count > 2 ? numbers_of(args[2], "registerData", data, MEMORY) : 0;
+        if (bme && count > 1 && atoi(args[1]) < n) n = atoi(args[1]);   /* a BME68x/69x write covers the length asked for */
         write_registers(s, count > 0 ? atoi(args[0]) : 0, data, n);
         return status(0);
     }
@@ -456,8 +458,8 @@ static const char *sensor(int s, int function, char **args, int count)
         case 9: case 15: return bme_data(s);
         case 10: bme_set_conf(s, count > 0 ? args[count - 1] : "{}"); return status(0);
         case 11: return bme_conf(s);
-        case 12: snprintf(bme_heater[s], sizeof bme_heater[s], "%s", count > 1 ? args[1] : "{}"); return status(0);
-        case 13: return bme_heater[s][0] ? strcpy(reply, bme_heater[s]) : "{}";
+        case 12: free(bme_heater[s]); bme_heater[s] = strdup(count > 1 ? args[1] : "{}"); return status(0);
+        case 13: return bme_heater[s] ? bme_heater[s] : "{}";
         case 14: return bme_selftest(s);
         }
     return status(0);
