@@ -16,7 +16,7 @@ namespace RenviBex
         /* Gloss alpha value.*/
         float _glossAlphaValue = 25;
         private float _minimumValue;
-        private float _maximumValue;
+        private float _maximumValue = 100;
         private float _currentValue;
         private float _recommendedValue;
         private Color _dialBackgoundColor;
@@ -37,7 +37,7 @@ namespace RenviBex
         private int _tempWidth, _tempHeight;
         private bool _requiresRedraw;
         private Image _backgroundImg;
-        private Color _digitcolor;
+        private Color _digitcolor = Color.FromArgb(0, 50, 106);
         private string _dialType;
         /// <summary>
         /// DialType relies on the order of this list by index.
