@@ -144,6 +144,32 @@ namespace Tests.BME6xyTests
             fixture.Call("ObjRegisterAccess_WriteButtonEvent");
             fixture.Click("RegisterAccessToolStripMenuItem_Click");
             Assert.Equal(5u, Plugin.readRegs(0x72, 1).RegisterData[0]);
+            // The settings view shows what the register now holds (humidity oversampling 5: x16).
+            Assert.Equal(5, fixture.Get<ComboBox>("cmbOversamplingHumidity").SelectedIndex);
+        }
+
+        [Fact]
+        public void SavedSettingsAreLoadedBackOntoTheSensorAndIntoTheView()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bme6xy-settings.txt");
+            var plugin = (BSTMVDLLInterface.IMVDLLPlugin)Plugin;
+            Plugin.writeRegs(0x74, 1, new byte[] { 0x6C });
+            plugin.SaveSensorSettings(file);
+            Plugin.writeRegs(0x74, 1, new byte[] { 0x24 });
+            plugin.LoadSensorSettings(file);
+            // Temperature and pressure oversampling x4 in sleep mode, on the sensor and in the view.
+            Assert.Equal(0x6Cu, Plugin.readRegs(0x74, 1).RegisterData[0]);
+            Assert.Equal(3, fixture.Get<ComboBox>("cmbOverSamplingTemperature").SelectedIndex);
+        }
+
+        [Fact]
+        public void TheSettingsPageShowsInBsecMode()
+        {
+            global::BME6xy.ModeSelection modes = Plugin._objModeSelection;
+            modes.rtbBSECMode.Checked = true;
+            bool shown = fixture.Get<TabPage>("tabPageBME280").Visible;
+            modes.rtbSensorMode.Checked = true;
+            Assert.True(shown);
         }
 
         /// <summary>The BSEC job's library calls (029) on the algorithm library the program ships in Firmware/.</summary>
