@@ -172,6 +172,35 @@ namespace Tests.BME6xyTests
             Assert.True(shown);
         }
 
+        /// <summary>The face viewer: the 026 scripts, started as Roger.exe starts them, show the four values of a frame
+        /// laid out as the plug-in's SendData writes them to the pipe (humidity, temperature, IAQ, pressure in Pa).</summary>
+        [Fact]
+        public void TheFaceViewerShowsTheValuesThePlugInSends()
+        {
+            using (var server = new System.IO.Pipes.NamedPipeServerStream("BST_EPC_Roger", System.IO.Pipes.PipeDirection.Out, 1,
+                System.IO.Pipes.PipeTransmissionMode.Byte, System.IO.Pipes.PipeOptions.Asynchronous))
+            {
+                var scene = new Roger.Scene();
+                var start = System.Threading.Tasks.Task.Run(() => scene.Call("Start"));
+                server.WaitForConnection();
+                start.Wait();
+                try
+                {
+                    byte[] frame = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.SelectMany(new[] { 45.37, 24.21, 120.43, 100050.27 }, BitConverter.GetBytes));
+                    server.Write(frame, 0, frame.Length);
+                    server.Flush();
+                    Assert.True(Bme6xyPlugin.Pump(() => { scene.Call("OnGUI"); return scene.Manager.TxtPressure.text.EndsWith("1000.5"); }, 5000));
+                    Assert.EndsWith("24.21", scene.Manager.TxtTemperature.text);
+                    Assert.EndsWith("45.37", scene.Manager.TxtHumidity.text);
+                    Assert.EndsWith("120.43", scene.Manager.TxtIAQ.text);
+                }
+                finally
+                {
+                    scene.Call("OnApplicationQuit");
+                }
+            }
+        }
+
         /// <summary>The BSEC job's library calls (029) on the algorithm library the program ships in Firmware/.</summary>
         [Fact]
         public void TheAlgorithmLibraryAsksForMeasurementsAndComputesTheAirQuality()
