@@ -144,6 +144,61 @@ namespace Tests.BME6xyTests
             fixture.Call("ObjRegisterAccess_WriteButtonEvent");
             fixture.Click("RegisterAccessToolStripMenuItem_Click");
             Assert.Equal(5u, Plugin.readRegs(0x72, 1).RegisterData[0]);
+            // The settings view shows what the register now holds (humidity oversampling 5: x16).
+            Assert.Equal(5, fixture.Get<ComboBox>("cmbOversamplingHumidity").SelectedIndex);
+        }
+
+        [Fact]
+        public void SavedSettingsAreLoadedBackOntoTheSensorAndIntoTheView()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bme6xy-settings.txt");
+            var plugin = (BSTMVDLLInterface.IMVDLLPlugin)Plugin;
+            Plugin.writeRegs(0x74, 1, new byte[] { 0x6C });
+            plugin.SaveSensorSettings(file);
+            Plugin.writeRegs(0x74, 1, new byte[] { 0x24 });
+            plugin.LoadSensorSettings(file);
+            // Temperature and pressure oversampling x4 in sleep mode, on the sensor and in the view.
+            Assert.Equal(0x6Cu, Plugin.readRegs(0x74, 1).RegisterData[0]);
+            Assert.Equal(3, fixture.Get<ComboBox>("cmbOverSamplingTemperature").SelectedIndex);
+        }
+
+        [Fact]
+        public void TheSettingsPageShowsInBsecMode()
+        {
+            global::BME6xy.ModeSelection modes = Plugin._objModeSelection;
+            modes.rtbBSECMode.Checked = true;
+            bool shown = fixture.Get<TabPage>("tabPageBME280").Visible;
+            modes.rtbSensorMode.Checked = true;
+            Assert.True(shown);
+        }
+
+        /// <summary>The face viewer: the 026 scripts, started as Roger.exe starts them, show the four values of a frame
+        /// laid out as the plug-in's SendData writes them to the pipe (humidity, temperature, IAQ, pressure in Pa).</summary>
+        [Fact]
+        public void TheFaceViewerShowsTheValuesThePlugInSends()
+        {
+            using (var server = new System.IO.Pipes.NamedPipeServerStream("BST_EPC_Roger", System.IO.Pipes.PipeDirection.Out, 1,
+                System.IO.Pipes.PipeTransmissionMode.Byte, System.IO.Pipes.PipeOptions.Asynchronous))
+            {
+                var scene = new Roger.Scene();
+                var start = System.Threading.Tasks.Task.Run(() => scene.Call("Start"));
+                server.WaitForConnection();
+                start.Wait();
+                try
+                {
+                    byte[] frame = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.SelectMany(new[] { 45.37, 24.21, 120.43, 100050.27 }, BitConverter.GetBytes));
+                    server.Write(frame, 0, frame.Length);
+                    server.Flush();
+                    Assert.True(Bme6xyPlugin.Pump(() => { scene.Call("OnGUI"); return scene.Manager.TxtPressure.text.EndsWith("1000.5"); }, 5000));
+                    Assert.EndsWith("24.21", scene.Manager.TxtTemperature.text);
+                    Assert.EndsWith("45.37", scene.Manager.TxtHumidity.text);
+                    Assert.EndsWith("120.43", scene.Manager.TxtIAQ.text);
+                }
+                finally
+                {
+                    scene.Call("OnApplicationQuit");
+                }
+            }
         }
 
         /// <summary>The BSEC job's library calls (029) on the algorithm library the program ships in Firmware/.</summary>
