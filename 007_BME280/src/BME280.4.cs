@@ -137,7 +137,7 @@ namespace BME280
 			objPressurePlotter.SetXAxisRange(0.0, numberOfSamples);
 			objTemparaturePlotter.SetXAxisRange(0.0, numberOfSamples);
 			objHumidityPlotter.SetXAxisRange(0.0, numberOfSamples);
-			Protocol.Set.GeneralStreamingSettings(1, 1, _pressureSamplingTime.SamplingTime, ESamplingTimeUnit.MilliSecond, (CommandHeaderType)170);
+			Protocol.Set.GeneralStreamingSettings(1, 1, _pressureSamplingTime.SamplingTime, ESamplingTimeUnit.MicroSecond, (CommandHeaderType)170);
 			PressureStreaming(true);
 			EStreamingFeature feature = EStreamingFeature.SensorStreaming;
 			// Plotters reset after as many samples as fit in the ring buffer duration.
@@ -170,16 +170,16 @@ namespace BME280
 				num2 = CalculateSamplingRateinHertz(num);
 				txtDefaultSamplingRate.Text = Math.Round((double)num2, 2).ToString();
 				// The value times 1000 must fit the ushort cast below. 65.5 * 1000 = 65500, which
-				// is within 65535. Larger values are rounded up and sent in seconds.
+				// is within 65535. Larger values are rounded up and sent in whole milliseconds.
 				if (num < 65.5)
 				{
 					num *= 1000.0;
-					result.timeInUnits = ESamplingTimeUnit.MilliSecond;
+					result.timeInUnits = ESamplingTimeUnit.MicroSecond;
 				}
 				else
 				{
 					num = Math.Ceiling(num);
-					result.timeInUnits = ESamplingTimeUnit.Second;
+					result.timeInUnits = ESamplingTimeUnit.MilliSecond;
 				}
 			}
 			// With a custom rate selected, num stays 0, so the caller must not rely on this
@@ -322,13 +322,13 @@ namespace BME280
 				_pressureSamplingTime = CInterfaceSelection.CalculateSensorSamplingTime(eSensorInterface, txtCustomSamplingRate.DoubleValue, (byte)((int)sensorDetails.AccelCount + sensorDetails.StatusRegisterAddress + sensorDetails.NoofInterrupts), (byte)sSensorStreamingSetting.AnalogSwitchState);
 			}
 			sSensorStreamingSetting.SamplingTime = _pressureSamplingTime.SamplingTime;
-			if (_pressureSamplingTime.timeInUnits == ESamplingTimeUnit.MilliSecond)
+			if (_pressureSamplingTime.timeInUnits == ESamplingTimeUnit.MicroSecond)
 			{
-				sSensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.MilliSecond;
+				sSensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.MicroSecond;
 			}
 			else
 			{
-				sSensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.Second;
+				sSensorStreamingSetting.SamplingTimeUnits = ESamplingTimeUnit.MilliSecond;
 			}
 			sSensorStreamingSetting.SensorDetails = sensorDetails;
 			if (isTransmitRequired)

@@ -35,7 +35,7 @@ namespace PrilaVo
     }
 
     /// <summary>
-    /// Register map of the BME280: dig_H1 0xA1, dig_H2..dig_H6 0xE1..0xE7, sensor id and CRC 0xE8,
+    /// Register map of the BME280: dig_H1 0xA1, dig_H2..dig_H6 0xE1..0xE7, CRC 0xE8, sensor id 0xD0,
     /// reset 0xE0, ctrl_hum 0xF2 (humidity oversampling bits 2..0) and config 0xF5 (filter bits
     /// 4..2), besides the pressure and temperature registers of the BMP280.
     /// </summary>
@@ -49,7 +49,7 @@ namespace PrilaVo
 
         public override byte CRC { get { return _regValue[0xE8]; } }
         public string CRCHex { get { return "0x" + CRC.ToString("X2"); } }
-        public byte SensorID { get { return _regValue[0xE8]; } }
+        public byte SensorID { get { return _regValue[0xD0]; } }
         public byte SensorId { get { return SensorID; } }
 
         /// <summary>
