@@ -401,6 +401,12 @@ namespace BME280
         /// </summary>
         private void FeedingDial()
         {
+            // Called from the streaming worker: the form's controls are set on the form's thread.
+            if (InvokeRequired)
+            {
+                BeginInvoke((MethodInvoker)FeedingDial);
+                return;
+            }
             float AnalogDialValue = 0;
 
             if (Mode == (int)PressureMode.Altimeter)
@@ -447,6 +453,12 @@ namespace BME280
         /// </summary>
         private void UpdateGeneralSettings()
         {
+            // Called from the streaming worker: the form's controls are set on the form's thread.
+            if (InvokeRequired)
+            {
+                BeginInvoke((MethodInvoker)UpdateGeneralSettings);
+                return;
+            }
             // Mode 2 is manometer mode. In this mode altitude and sea-level pressure are replaced
             // by "---", while absolute pressure and the raw readings are still shown.
             if (Mode == 2)

@@ -416,6 +416,12 @@ namespace BMP180
         /// </summary>
         private void UpdateGeneralSettings()
         {
+            // Called from the streaming worker: the text boxes are set on the form's thread.
+            if (InvokeRequired)
+            {
+                BeginInvoke((MethodInvoker)UpdateGeneralSettings);
+                return;
+            }
             // In mode 2 altitude and sea-level pressure are not shown and are replaced by dashes.
             // Raw pressure and temperature are still shown.
             if (Mode == 2)
