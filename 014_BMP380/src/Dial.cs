@@ -13,7 +13,7 @@ namespace BMP380
         /// <summary>Face names of the Barometer in the order of the image index the plug-in passes.</summary>
         private static readonly string[] DialNames = { "Altimeter_meter", "Altimeter_feet", "Barometer_hpa", "Barometer_mmHg", "Barometer_PSI", "Manometer_hpa", "Manometer_mmHg", "Manometer_PSI" };
 
-        public Barometer analogDisplay = new Barometer { Dock = DockStyle.Fill };
+        public DialBarometer analogDisplay = new DialBarometer { Dock = DockStyle.Fill };
 
         public Dial()
         {
@@ -32,6 +32,16 @@ namespace BMP380
         {
             analogDisplay.MinimumValue = minimumValue;
             analogDisplay.MaximumValue = maximumValue;
+        }
+
+        /// <summary>The Barometer whose value the streaming worker sets: it is drawn on the window's own thread.</summary>
+        public class DialBarometer : Barometer
+        {
+            public new float CurrentValue
+            {
+                get { return base.CurrentValue; }
+                set { if (InvokeRequired) BeginInvoke((MethodInvoker)(() => base.CurrentValue = value)); else base.CurrentValue = value; }
+            }
         }
     }
 }

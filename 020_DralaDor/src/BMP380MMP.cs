@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace DralaDor
 {
     /// <summary>
-    /// BMP380 (BMP388/BMP390) register map: fields of ERR_REG 0x02, FIFO_CONFIG_1/2 0x17/0x18,
+    /// BMP380 (BMP388/BMP390) register map: fields of ERR_REG 0x02, FIFO_LENGTH 0x12/0x13, FIFO_WTM 0x15/0x16, FIFO_CONFIG_1/2 0x17/0x18,
     /// INT_CTRL 0x19, PWR_CTRL 0x1B, OSR 0x1C, ODR 0x1D, CONFIG 0x1F and CMD 0x7E, and the
     /// calibration words NVM_PAR_T1..P11 at 0x31..0x45 under the names the compensation reads
     /// (DO = PAR_T1, DTK1 = T2, DTK2C = T3, S = P1, TK1S = P2, TK2SC = P3, TK3SC = P4, O = P5,
@@ -13,8 +13,8 @@ namespace DralaDor
     {
         private static readonly Dictionary<string, (byte, byte)> Fields = new Dictionary<string, (byte, byte)>
         {
-            ["conf_err"] = (0x02, 0x04), ["fifo_mode"] = (0x17, 0x01), ["fifo_time_en"] = (0x17, 0x04),
-            ["fifo_press_en"] = (0x17, 0x08), ["fifo_temp_en"] = (0x17, 0x10), ["pth_data_select"] = (0x18, 0x18),
+            ["conf_err"] = (0x02, 0x04), ["fifo_mode"] = (0x17, 0x01), ["fifo_stop_on_full"] = (0x17, 0x02), ["fifo_time_en"] = (0x17, 0x04),
+            ["fifo_press_en"] = (0x17, 0x08), ["fifo_temp_en"] = (0x17, 0x10), ["pt_fifo_downs"] = (0x18, 0x07), ["pth_data_select"] = (0x18, 0x18),
             ["fwtm_en"] = (0x19, 0x08), ["ffull_en"] = (0x19, 0x10), ["press_en"] = (0x1B, 0x01), ["temp_en"] = (0x1B, 0x02),
             ["mode"] = (0x1B, 0x30), ["osrs_p"] = (0x1C, 0x07), ["osrs_t"] = (0x1C, 0x38), ["subdiv_pow"] = (0x1D, 0x1F),
             ["pt_iir_filter"] = (0x1F, 0x0E), ["cmd"] = (0x7E, 0xFF), ["IXDALIN_CRC"] = (0x30, 0xFF),
@@ -28,10 +28,16 @@ namespace DralaDor
 
         public bool conf_err { get => Get() != 0; set => Set(value ? 1 : 0); }
         public bool fifo_mode { get => Get() != 0; set => Set(value ? 1 : 0); }
+        public bool fifo_stop_on_full { get => Get() != 0; set => Set(value ? 1 : 0); }
         public bool fifo_time_en { get => Get() != 0; set => Set(value ? 1 : 0); }
         public bool fifo_press_en { get => Get() != 0; set => Set(value ? 1 : 0); }
         public bool fifo_temp_en { get => Get() != 0; set => Set(value ? 1 : 0); }
+        /// <summary>FIFO subsampling: a frame every 2^pt_fifo_downs measurements.</summary>
+        public byte pt_fifo_downs { get => Get(); set => Set(value); }
         public byte pth_data_select { get => Get(); set => Set(value); }
+        /// <summary>FIFO fill in bytes (FIFO_LENGTH 0x12, bit 8 in 0x13) and the watermark (FIFO_WTM 0x15, bit 8 in 0x16), 9 bits each.</summary>
+        public ushort FIFOLength => (ushort)(U16(0x12) & 0x1FF);
+        public ushort FIFOWaterMark { get => (ushort)(U16(0x15) & 0x1FF); set { SetField(0x15, 0xFF, value & 0xFF); SetField(0x16, 0x01, value >> 8); } }
         public bool fwtm_en { get => Get() != 0; set => Set(value ? 1 : 0); }
         public bool ffull_en { get => Get() != 0; set => Set(value ? 1 : 0); }
         public bool press_en { get => Get() != 0; set => Set(value ? 1 : 0); }
