@@ -64,13 +64,38 @@ namespace Tests.BME280
         }
 
         [Fact]
+        public void MemoryMapShowsTheChipIdAndAStoredCrcThatMatchesTheTrimming()
+        {
+            var memoryMap = (ToolStripMenuItem)view.Plugin.GetType().GetField("memoryMapToolStripMenuItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view.Plugin);
+            memoryMap.PerformClick();
+            PluginFixture.Pump(1000);
+            var crc = (RenviBex.BAPCRC)view.Find("panCRC");
+            string stored = crc.txtCRCStored.Text, calculated = crc.txtCRCCalculated.Text;
+            memoryMap.PerformClick();
+
+            Assert.Equal("96", view.Find("txtSensorId").Text);
+            Assert.Equal(calculated, stored);
+        }
+
+        [Fact]
         public void StreamingShowsCompensatedPressureTemperatureAndHumidity()
         {
             SetUp();
+            // Set from the streaming worker, the text boxes ended that worker under Mono (streaming stopped)
+            var pressure = view.Find("txtAbsolutePressure");
+            bool fromOtherThread = false;
+            EventHandler changed = (s, e) => fromOtherThread |= pressure.InvokeRequired;
+            pressure.TextChanged += changed;
             view.Plugin.HandleStreamingData(true, true);
             PluginFixture.Pump(3000);
+            pressure.TextChanged -= changed;
+            int points = ((RenviBex.BAPEPlotter)view.Find("objPressurePlotter")).plot1.Channels[0].Count;
             view.Plugin.HandleStreamingData(false);
             PluginFixture.Pump(500);
+
+            // Normal mode, x1 each, 0.5 ms standby: a sample every 8.5 ms (117.65 Hz), so hundreds in 3 s
+            Assert.True(points > 100, points.ToString());
+            Assert.False(fromOtherThread);
 
             // The data sheet's example: about 1006.5 hPa and 25.08 °C; humidity near 45 %RH
             Assert.InRange(Number("txtAbsolutePressure"), 1000, 1012);

@@ -51,14 +51,41 @@ namespace Tests.BMP180
             try
             {
                 // The board converts with the oversampling the setting sent (0x34 + 2 << 6), and the
-                // pressure is compensated near the data sheet's example (69964 Pa).
-                PluginHost.WaitFor(() => decoder.Pressure > 60000 && decoder.Pressure < 80000, "compensated pressure");
+                // pressure is compensated near sea level (about 101000 Pa).
+                PluginHost.WaitFor(() => decoder.Pressure > 95000 && decoder.Pressure < 105000, "compensated pressure");
                 PluginHost.WaitFor(() => (PluginHost.BoardRegister(0x77, 0xF4) & 0xC0) == 0x80, "oversampling 2 at the board");
             }
             finally
             {
                 ((BSTMVDLLInterface.IMVDLLPlugin)bmp.Plugin).HandleStreamingData(false, false);
             }
+        }
+
+        [Fact]
+        public void StreamingShowsItsValuesOnTheWindowsThreadAfterEachStopAndStart()
+        {
+            var plugin = (BSTMVDLLInterface.IMVDLLPlugin)bmp.Plugin;
+            var pressure = bmp.Control<TextBox>("txtAbsolutepressure");
+            // Set from the streaming worker, the text box ended that worker under Mono (streaming stopped for good)
+            bool fromOtherThread = false;
+            System.EventHandler changed = (s, e) => fromOtherThread |= pressure.InvokeRequired;
+            pressure.TextChanged += changed;
+            try
+            {
+                for (int run = 0; run < 3; run++)
+                {
+                    pressure.Text = "";
+                    plugin.HandleStreamingData(true, false);
+                    PluginHost.WaitFor(() => pressure.Text != "", "pressure shown in run " + run);
+                    plugin.HandleStreamingData(false, false);
+                }
+            }
+            finally
+            {
+                pressure.TextChanged -= changed;
+                plugin.HandleStreamingData(false, false);
+            }
+            Assert.False(fromOtherThread);
         }
 
         [Fact]
@@ -92,6 +119,8 @@ namespace Tests.BMP180
             bmp.Control<ToolStripMenuItem>("memoryMapToolStripMenuItem").PerformClick();
             Assert.Equal("408", bmp.Control<TextBox>("txtAC1Msb").Text);
             Assert.Equal("-8711", bmp.Control<TextBox>("txtMCMsb").Text);
+            // The factory area's CRC as stored at 0x84 and as computed over 0x80..0x9F
+            Assert.Equal(bmp.Control<TextBox>("txtCRCStored").Text, bmp.Control<TextBox>("txtCRCCalculated").Text);
             bmp.Control<ToolStripMenuItem>("memoryMapToolStripMenuItem").PerformClick();
         }
 

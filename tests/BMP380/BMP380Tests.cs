@@ -61,14 +61,24 @@ namespace Tests.BMP380
         public void StreamingPlotsPressureAndTemperature()
         {
             EnableAndNormalMode();
+            // The dial (Plotters > Altimeter) follows the stream; drawn from the streaming worker, it aborted the program in libgdiplus
+            var dialItem = (ToolStripMenuItem)Field("dialToolStripMenuItem");
+            dialItem.PerformClick();
+            var dial = (global::BMP380.Dial)Field("objDial");
+            bool paintedFromOtherThread = false;
+            dial.analogDisplay.Paint += (s, e) => paintedFromOtherThread |= dial.InvokeRequired;
             // The host starts and stops streaming from its menu, on the window's thread
             var form = (Form)view.Plugin;
             form.Invoke(new Action(() => view.Plugin.HandleStreamingData(true, true)));
             PluginFixture.Pump(3000);
             int[] points = new[] { "objPressurePlotter", "objTemperaturePlotter" }.Select(plotter => ((RenviBex.BAPEPlotter)view.Find(plotter)).plot1.Channels[0].Count).ToArray();
             form.Invoke(new Action(() => view.Plugin.HandleStreamingData(false)));
+            float needle = dial.analogDisplay.CurrentValue;
+            dialItem.PerformClick();
 
             Assert.All(points, count => Assert.True(count > 5, count.ToString()));
+            Assert.False(paintedFromOtherThread);
+            Assert.NotEqual(0, needle);
             Assert.InRange(view.Number("txtAbsolutePressure"), 999, 1001);
         }
 
@@ -131,6 +141,37 @@ namespace Tests.BMP380
             {
                 System.IO.File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void FifoViewStreamsFramesOfPressureAndTemperature()
+        {
+            EnableAndNormalMode();
+            ((ToolStripMenuItem)Field("fIFOToolStripMenuItem")).PerformClick();
+            PluginFixture.Pump(2000);
+            var fifo = (Form)Field("_objFIFO");
+            var panel = (RenviBex.UserControlBMPFIFO)fifo.GetType().GetField("objControlBMPFIFO", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(fifo);
+            panel.cmbFIFOMode.SelectedIndex = 1;
+            panel.chkPressureFIFOEnabled.Checked = true;
+            panel.chkTemperatureFIFOEnabled.Checked = true;
+            panel.btnWrite.PerformClick();
+            PluginFixture.Pump(1000);
+            panel.btnRead.PerformClick();
+            PluginFixture.Pump(1000);
+            // Time-based polling (the view's default) reads the FIFO every second
+            panel.btnFifoStreaming.PerformClick();
+            PluginFixture.Pump(3000);
+            panel.btnFifoStreaming.PerformClick();
+            PluginFixture.Pump(500);
+            object header = panel.FIFODatagrid.Rows[0].Cells[1].Value, pressure = panel.FIFODatagrid.Rows[0].Cells[3].Value;
+            panel.cmbFIFOMode.SelectedIndex = 0;
+            panel.btnWrite.PerformClick();
+            fifo.Close();
+            PluginFixture.Pump(500);
+
+            // A frame of temperature and pressure (header 0x94), compensated near 1000 hPa
+            Assert.Equal("94", Convert.ToString(header));
+            Assert.InRange(Convert.ToDouble(pressure, CultureInfo.InvariantCulture), 999, 1001);
         }
 
         private object Field(string name) => view.Plugin.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view.Plugin);
