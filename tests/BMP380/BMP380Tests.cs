@@ -144,6 +144,25 @@ namespace Tests.BMP380
         }
 
         [Fact]
+        public void OverSpiTheCrcAndTrimmingReadAsOverI2c()
+        {
+            byte[] i2c = view.Sensor.ObjBAP380.ReadBytes(0x30, 4).Skip(7).Take(4).ToArray(), spi;
+            // The plug-in's own switch of the interface (as Export registers does it), and back
+            var shift = view.Plugin.GetType().GetMethod("ShiftSensorInterface", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            shift.Invoke(view.Plugin, null);
+            try
+            {
+                Assert.Equal(GarmeZo.ESensorInterface.SPI, ((DralaDor.WriteReadProcess)view.Sensor.ObjBAP380).EInterfaceSelection);
+                spi = view.Sensor.ObjBAP380.ReadBytes(0x30, 4).Skip(7).Take(4).ToArray();
+            }
+            finally
+            {
+                shift.Invoke(view.Plugin, null);
+            }
+            Assert.Equal(i2c, spi);
+        }
+
+        [Fact]
         public void FifoViewStreamsFramesOfPressureAndTemperature()
         {
             EnableAndNormalMode();
