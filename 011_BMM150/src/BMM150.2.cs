@@ -628,6 +628,11 @@ namespace BMM150
 
                             byRegAddress++;
                         }
+                        // The trim registers (0x5D..0x71) read in: the compensation takes them up.
+                        if (byMemoryMap[2] <= 0x5D && byRegAddress > 0x71)
+                        {
+                            objSensor.oCAAZL161.InitTrimVariables();
+                        }
                         // magUpdateMode is set only by a write to 0x4B or 0x4C and is never
                         // cleared here. Once it is set, every later matching frame sets MODEUPDATE
                         // again.

@@ -35,7 +35,27 @@ namespace PrilaVo
         public bool PowerControl { get { return Flag(0x4B, 0x01); } set { SetFlag(0x4B, 0x01, value); } }
         public bool SoftReset { get { return Flag(0x4B, 0x82); } set { SetField(0x4B, 0x82, value ? 0x41 : 0); } }
         public bool SelfTest { get { return Flag(0x4C, 0x01); } set { SetFlag(0x4C, 0x01, value); } }
-        public bool SETADVANCEDSELFTEST { get { return Field(0x4C, 0xC0) == 3; } set { SetField(0x4C, 0xC0, value ? 3 : 0); } }
+        /// <summary>
+        /// The advanced self test: a forced measurement with the positive (11b in bits 7:6 of 0x4C), then one with the
+        /// negative (10b) coil current, each followed by the read of Z and the hall resistance (0x46..0x49); then the
+        /// current is switched off and the mode set before the test (bits 2:1) comes back.
+        /// </summary>
+        public bool SETADVANCEDSELFTEST
+        {
+            get { return Field(0x4C, 0xC0) == 3; }
+            set
+            {
+                byte mode = Field(0x4C, 0x06);
+                if (value && !_shadowMemoryMap)
+                    foreach (byte current in new byte[] { 3, 2 })
+                    {
+                        SetField(0x4C, 0xC0, current);
+                        SetMode(OperationMode.ForceMeasurement);
+                        _asic.ReadBytes(0x46, 4);
+                    }
+                SetField(0x4C, 0xC6, mode);
+            }
+        }
 
         public bool NORMAL { set { SetMode(OperationMode.Normal); } }
         public bool SLEEP { set { SetMode(OperationMode.Sleep); } }
@@ -176,6 +196,9 @@ namespace PrilaVo
         protected override void WriteRegister(byte index, byte value)
         {
             _asic.Write(index, value);
+            // What the live map writes reaches the shadow copy too, which the binary view's Write sends.
+            if (!_shadowMemoryMap)
+                RegisterChanged(index);
         }
 
         protected override void UpdateBinaryView(byte index)
@@ -196,6 +219,13 @@ namespace PrilaVo
                 shadow.bUpdateControl = true;
                 shadow[index] = _regValue[index];
                 shadow.bUpdateControl = updateControl;
+            }
+            // A view's edit of a shadow field goes to the chip (its answer comes back through the live map), and the
+            // views hear of it.
+            if (_shadowMemoryMap && name != null && TransmitToBoard)
+            {
+                _asic.Write(index, _regValue[index]);
+                OnPropertyChanged(name);
             }
             base.RegisterChanged(index, name);
         }

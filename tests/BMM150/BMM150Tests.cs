@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DralaDor;
+using GarmeZo;
 using RenviBex;
 using Syncfusion.Windows.Forms.Tools;
 using Xunit;
@@ -112,6 +113,58 @@ namespace Tests.BMM150
             length.Text = "";
             button.PerformClick();
             PluginHost.WaitFor(() => x.Text.Trim() != "" && length.Text != "", "forced reading");
+            // X and Y compensate with the trim registers read on opening, before any streaming.
+            Assert.NotEqual(0, double.Parse(x.Text));
+            Assert.NotEqual(0, double.Parse(bmm.Control<Label>("lblForceMeasureYValue").Text));
+        }
+
+        [Fact]
+        public void InterruptViewEditsReachTheChipAndFollowIt()
+        {
+            bmm.Control<ToolStripMenuItem>("interruptViewToolStripMenuItem").PerformClick();
+            var view = bmm.Control<BAM050InterruptView>("baM050InterruptView1");
+            view.chkINTXHigh.Checked = true;
+            view.numHighThreshold.Value = 25;
+            PluginHost.WaitFor(() => (PluginHost.BoardRegister(0x10, 0x4D) & 0x08) != 0 && PluginHost.BoardRegister(0x10, 0x50) == 25, "interrupt settings written");
+            Assert.Equal("150 µT", view.lblHighThresholdUnit.Text);
+            // A value the chip holds later shows once it is read.
+            Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, 0x7F, EONOFF.ON, 0x10, 0x50, 1, 1, 0, EWriteRespone.WriteOnly, new byte[] { 30 });
+            bmm.Sensor.oCAAZL161.ReadImage();
+            PluginHost.WaitFor(() => view.numHighThreshold.Value == 30 && view.lblHighThresholdUnit.Text == "180 µT", "chip value shown");
+            bmm.Control<ToolStripMenuItem>("interruptViewToolStripMenuItem").PerformClick();
+        }
+
+        [Fact]
+        public void BinaryViewWriteKeepsWhatThePluginWrote()
+        {
+            bmm.PowerMode("Sleep");
+            bmm.PowerMode("Normal");
+            PluginHost.WaitFor(() => PluginHost.BoardRegister(0x10, 0x4B) == 0x01, "normal mode");
+            bmm.Control<ToolStripMenuItem>("binaryViewToolStripMenuItem").PerformClick();
+            try
+            {
+                // The user's edit of 51h, then Write.
+                bmm.Plugin.GenericBinaryView.Controls.Find("userControl51h", true)[0].Controls.OfType<NumericUpDown>().First().Value = 0x07;
+                ((Button)bmm.Plugin.GenericBinaryView.Controls.Find("btnWrite", true)[0]).PerformClick();
+            }
+            finally
+            {
+                bmm.Control<ToolStripMenuItem>("binaryViewToolStripMenuItem").PerformClick();
+            }
+            PluginHost.WaitFor(() => PluginHost.BoardRegister(0x10, 0x51) == 0x07, "image written");
+            Assert.Equal(0x01, PluginHost.BoardRegister(0x10, 0x4B));
+        }
+
+        [Fact]
+        public void AdvancedSelfTestMeasuresWithBothCurrents()
+        {
+            bmm.PowerMode("Sleep");
+            bmm.Control<ToolStripMenuItem>("selfTestViewToolStripMenuItem").PerformClick();
+            var selfTest = bmm.Control<BAM050SelfTest>("baM050SelfTest1");
+            selfTest.btnAdvancedSelfTest.PerformClick();
+            bmm.Control<ToolStripMenuItem>("selfTestViewToolStripMenuItem").PerformClick();
+            Assert.True(selfTest.bAdvancedSelfTestReceiveStatus);
+            Assert.Equal(0, PluginHost.BoardRegister(0x10, 0x4C) & 0xC0);
         }
 
         [Fact]

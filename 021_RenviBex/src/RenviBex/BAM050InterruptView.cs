@@ -45,7 +45,28 @@ namespace RenviBex
             Size = new Size(560, 260);
         }
 
-        public void AssignReference(CAAZL161 objSensor) { _objSensor = objSensor; }
+        public void AssignReference(CAAZL161 objSensor)
+        {
+            _objSensor = objSensor;
+            _objSensor.oCAAZL161MMPShadow.PropertyChanged += (sender, e) => ReadBoundValues();
+        }
+
+        /// <summary>
+        /// Mono's bindings do not follow the map's change notices, so on each one the boxes read their fields again;
+        /// what the bindings hand back meanwhile is not sent to the chip.
+        /// </summary>
+        private void ReadBoundValues()
+        {
+            RegisterMap shadow = _objSensor.oCAAZL161MMPShadow;
+            if (!shadow.TransmitToBoard)
+                return;
+            shadow.TransmitToBoard = false;
+            foreach (Control panel in Controls)
+                foreach (Control box in panel.Controls)
+                    foreach (Binding binding in box.DataBindings)
+                        binding.ReadValue();
+            shadow.TransmitToBoard = true;
+        }
 
         private static CheckBox Box(string text) => new CheckBox { Text = text, AutoSize = true };
         private static Label Unit() => new Label { AutoSize = true, Anchor = AnchorStyles.Left };
