@@ -748,6 +748,8 @@ namespace BHY
                     Invoke(new Action(() =>
                     {
                         _objBhySensor.SensorInfo.LoadSensorInfomationValues(readValues);
+                        // Mono's bindings do not follow INotifyPropertyChanged: the Read tab's boxes read their values again.
+                        foreach (Control box in txtSensorType.Parent.Controls) foreach (Binding binding in box.DataBindings) binding.ReadValue();
                     }));
                 }
             }

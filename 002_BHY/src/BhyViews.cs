@@ -51,10 +51,18 @@ namespace BHY
             return box;
         }
 
-        protected void AddButton(string text, Action click)
+        /// <summary>A value that does not convert is refused with the message of the plug-ins' own windows.</summary>
+        protected void AddButton(string text, Action click, string invalidValueMessage = "Please enter valid hex data!")
         {
             var button = new Button { Text = text, AutoSize = true };
-            button.Click += (sender, e) => click();
+            button.Click += (sender, e) =>
+            {
+                try { click(); }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                {
+                    MessageBox.Show(invalidValueMessage, "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            };
             Panel.Controls.Add(button);
         }
 
@@ -271,7 +279,7 @@ namespace BHY
             _virtualSensor = AddList("Virtual sensor", sensor.VirtualSensors.GetSensorNamesExceptIntBasedInBhy1());
             _rate = AddList("Sampling rate", new System.Collections.Generic.List<string>(sensor.SamplingRateCombinations.Keys));
             _latency = AddField("Max latency", "0");
-            AddButton("Write", Write);
+            AddButton("Write", Write, "Please select a valid integer value for maximum latency!");
             UpdateButtonStatus(isStreaming);
         }
 

@@ -328,7 +328,12 @@ namespace BHY2
                     byte[] temp = new byte[28];
                     Array.Copy(data, startingDataIndex, temp, 0, data.Length - startingDataIndex);
                     ObjBHY2Sensor.AsicInstance.StatusFifo.Set();
-                    Invoke(new Action(() => { ObjBHY2Sensor.SensorInfo.LoadSensorInfomationValues(temp); }));
+                    Invoke(new Action(() =>
+                    {
+                        ObjBHY2Sensor.SensorInfo.LoadSensorInfomationValues(temp);
+                        // Mono's bindings do not follow INotifyPropertyChanged: the Read Info boxes read their values again.
+                        foreach (Control box in txtSensorType.Parent.Controls) foreach (Binding binding in box.DataBindings) binding.ReadValue();
+                    }));
                 }
             }
             return (regAddress, numberOfBytes, data, startingDataIndex);

@@ -53,6 +53,14 @@ namespace BHY2
             _virtualSensorsRange["Linear"] = _virtualSensorsRange["Accelerometer"];
             _virtualSensorsRange["Magnetometer"] = new List<short> { 1300, 2500 };
             _virtualSensorsRange["Gyroscope"] = new List<short> { 125, 250, 500, 1000, 2000 };
+            // The plots' y axes, per sensor in the streaming manager's units: unit -> { limit min, limit max, precision,
+            // scale min, scale max } (the limits reach the largest range; acceleration in m/s², 16 g about 157).
+            _dictUnitsAndRanges["Accelerometer"] = new Dictionary<string, List<long>> { { "m/s²", new List<long> { -160, 160, 2, -20, 20 } } };
+            _dictUnitsAndRanges["Gravity"] = _dictUnitsAndRanges["Accelerometer"];
+            _dictUnitsAndRanges["Linear Acceleration"] = _dictUnitsAndRanges["Accelerometer"];
+            _dictUnitsAndRanges["Magnetometer"] = new Dictionary<string, List<long>> { { _MICROTESLA, new List<long> { -2500, 2500, 1, -100, 100 } } };
+            _dictUnitsAndRanges["Gyroscope"] = new Dictionary<string, List<long>> { { "°/s", new List<long> { -2000, 2000, 1, -250, 250 } } };
+            _dictUnitsAndRanges["Orientation"] = new Dictionary<string, List<long>> { { "°", new List<long> { -180, 360, 1, -180, 360 } } };
             _powerModeValues = new[] { "Not present", "Power down", "Suspend", "Self-test", "Interrupt motion", "One shot", "Low power active", "Active" };
             _errorCode[0x00] = "No Error";
             numberOfBytesToBeRead["StatusFifoSize"] = 4;

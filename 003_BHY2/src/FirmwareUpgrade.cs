@@ -235,6 +235,8 @@ namespace BHY2
             {
                 PropertyChanged(this, new PropertyChangedEventArgs(property));
             }
+            // Mono's bindings do not follow INotifyPropertyChanged: the version labels read their values again.
+            foreach (Label label in new[] { lblProductID, lblRevisionId, lblRamVersion, lblRomVersion }) label.DataBindings[0].ReadValue();
         }
 
         protected override void Dispose(bool disposing)

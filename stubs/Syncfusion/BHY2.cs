@@ -28,6 +28,13 @@ namespace Syncfusion.Windows.Forms.Tools
         public Color NegativeColor { get; set; }
 
         public Color BackGroundColor { get { return BackColor; } set { BackColor = value; } }
+
+        /// <summary>Takes digits (and a minus sign) only, as the control it stands for does.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar) && e.KeyChar != '-';
+            base.OnKeyPress(e);
+        }
     }
 
     public partial class TabPageAdv

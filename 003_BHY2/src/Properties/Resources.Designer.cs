@@ -10,9 +10,9 @@ namespace BHY2.Properties
         internal const string FirmwareUpdateDone = "Firmware update done";
         internal const string FirmwareUpdateInProgress = "Firmware update in progress";
         internal const string InValidFile = "Invalid file";
-        internal const string HEAD_ORIENTATION_MISALIGNMENT = "Head Orientation Misalignment";
+        internal const string HEAD_ORIENTATION_MISALIGNMENT = "Head Orientation Misalignment(Non-Wakeup)";
         internal const string IMU_HEAD_ORIENTATION_EULER = "IMU Head Orientation Euler";
-        internal const string IMU_HEAD_ORIENTATION_QUATERNION = "IMU Head Orientation Quaternion";
+        internal const string IMU_HEAD_ORIENTATION_QUATERNION = "IMU Head Orientation Quaternion(Non-Wakeup)";
         internal const string NDOF_HEAD_ORIENTATION_EULER = "NDOF Head Orientation Euler";
         internal const string NDOF_HEAD_ORIENTATION_QUATERNION = "NDOF Head Orientation Quaternion";
         internal const string ORIENTATION_NON_WAKEUP = "Orientation(Non-Wakeup)";
