@@ -574,6 +574,7 @@ namespace BHY2
         private void GetGeneralSettingsWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             string selectedSensor = string.Empty;
+            FindCustomSensors();
             _refreshResetEvent.Reset();
             this.CurrentReadType = ReadRequestType.GeneralSettings;
             // Combobox access and rebinding must run on the UI thread, so they are marshalled with

@@ -117,6 +117,10 @@ namespace BHY2
             SendDataToPlotter(_objPlotter2, Plot2VirtualSensor);
             SendDataToPlotter(_objPlotter3, Plot3VirtualSensor);
             UpdateOrientationData();
+            if (_objHeadOrientation != null)
+            {
+                SendHeadOrientation();
+            }
             if (_objCompass != null && _objCompass.Visible)
             {
                 string orientation = ObjBHY2Sensor.VirtualSensors.IsActive(Properties.Resources.ORIENTATION_WAKEUP)
@@ -125,6 +129,33 @@ namespace BHY2
                 {
                     _objCompass.SetOrientationData(sample[0], sample[1], sample[2]);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Hands the latest head orientation to the viewer as the frame it reads (HeadOrientation.ReadData): w, x, y, z,
+        /// heading, pitch, roll and accuracy as floats, from the active quaternion (x, y, z, w, accuracy) and Euler
+        /// (heading, pitch, roll, accuracy) sensors.
+        /// </summary>
+        private void SendHeadOrientation()
+        {
+            var frame = new float[8];
+            bool sampled = false;
+            foreach (string quaternion in new[] { Properties.Resources.NDOF_HEAD_ORIENTATION_QUATERNION, Properties.Resources.IMU_HEAD_ORIENTATION_QUATERNION })
+                foreach (List<double> sample in ObjBHY2Sensor.StreamingManager.GetDataForVirtualSensor(quaternion))
+                {
+                    frame[0] = (float)sample[3]; frame[1] = (float)sample[0]; frame[2] = (float)sample[1]; frame[3] = (float)sample[2]; frame[7] = (float)sample[4];
+                    sampled = true;
+                }
+            foreach (string euler in new[] { Properties.Resources.NDOF_HEAD_ORIENTATION_EULER, Properties.Resources.IMU_HEAD_ORIENTATION_EULER })
+                foreach (List<double> sample in ObjBHY2Sensor.StreamingManager.GetDataForVirtualSensor(euler))
+                {
+                    frame[4] = (float)sample[0]; frame[5] = (float)sample[1]; frame[6] = (float)sample[2]; frame[7] = (float)sample[3];
+                    sampled = true;
+                }
+            if (sampled)
+            {
+                _objHeadOrientation.SendData(frame.SelectMany(BitConverter.GetBytes).ToArray());
             }
         }
 
@@ -183,6 +214,16 @@ namespace BHY2
             {
                 BatchPanel.Close();
                 BatchPanel = null;
+            }
+        }
+
+        /// <summary>Reads the information of the custom sensor ids until the hub names one of them (see FindCustomSensorId).</summary>
+        private void FindCustomSensors()
+        {
+            CurrentReadType = ReadRequestType.CustomVirtualSensorRead;
+            for (int sid = 160; sid <= 191 && !_customSensorAvailable; sid++)
+            {
+                ObjBHY2Sensor.SensorInfo.ReadSensorInformation(sid);
             }
         }
 

@@ -27,7 +27,7 @@ namespace BHY2
 
         private IMVDLLPluginHost _nextGenHost;
         private string _xmlFileName;
-        private string _headOrientationApplicationPath = "";
+        private string _headOrientationApplicationPath = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "HeadOrientation", "HeadOrientation.exe");
         private string _currentVirtualSensorForUpdate = "";
         private RegisterAccess _objRegisterAccess;
         private FirmwareUpgrade _objFirmwareUpgrade;

@@ -25,6 +25,9 @@ namespace USBIOCOMLib
             private readonly List<byte> metaEvents = new List<byte>();
             private readonly Dictionary<int, byte[]> parameters = new Dictionary<int, byte[]>();
             private readonly Dictionary<int, double> nextSample = new Dictionary<int, double>();
+            private readonly Dictionary<int, byte> secondaryBus = new Dictionary<int, byte>();
+            /// <summary>The hub's sensors: the ids below the custom ones and one custom sensor (ids 160 to 191).</summary>
+            private const int CustomSensor = 160;
             private readonly Stopwatch clock = Stopwatch.StartNew();
             private double lastTransfer;
             private int uploadLeft;
@@ -83,19 +86,36 @@ namespace USBIOCOMLib
                     parameters[0x500 | payload[0]] = payload.Skip(1).Concat(new byte[5]).Take(12).ToArray();
                     metaEvents.AddRange(new byte[] { 254, 2, payload[0], 0, 254, 3, payload[0], 0, 254, 6, payload[0], 3 });
                 }
-                else if ((code & 0xF000) == 0x1000)
+                else if (code == 0x000A)
                 {
-                    // The status channel holds the reply to the last request.
-                    byte[] value = Parameter(code & 0x0FFF);
-                    status.Clear();
-                    foreach (byte b in new[] { (byte)code, (byte)((code & 0x0FFF) >> 8), (byte)value.Length, (byte)(value.Length >> 8) }.Concat(value))
-                        status.Enqueue(b);
+                    // Soft pass-through with a device on the hub's secondary bus, a register memory per address: [mode (bit 0:
+                    // write), rate (2), interface, address, count, register] then the bytes to write. The result is the
+                    // completion status (1, done), the request and the bytes read.
+                    var read = new List<byte>();
+                    for (int i = 0; i < payload[6]; i++)
+                    {
+                        int key = payload[5] << 8 | (payload[7] + i) & 0xFF;
+                        byte value;
+                        if ((payload[0] & 1) == 1) secondaryBus[key] = payload[8 + i];
+                        else read.Add(secondaryBus.TryGetValue(key, out value) ? value : (byte)0);
+                    }
+                    Reply(code, new byte[] { 1 }.Concat(payload.Take(8)).Concat(read).ToArray());
                 }
+                else if ((code & 0xF000) == 0x1000)
+                    Reply(code & 0x0FFF, Parameter(code & 0x0FFF));
                 else if (code >= 0x0100)
                     parameters[code] = payload;
             }
 
-            /// <summary>A parameter as written, else: sensor information (0x3xx), configuration (0x5xx), FIFO control (0x103), physical sensor status (0x121..0x125).</summary>
+            /// <summary>The status channel holds the reply to the last request: its code, length and value.</summary>
+            private void Reply(int code, byte[] value)
+            {
+                status.Clear();
+                foreach (byte b in new[] { (byte)code, (byte)(code >> 8), (byte)value.Length, (byte)(value.Length >> 8) }.Concat(value))
+                    status.Enqueue(b);
+            }
+
+            /// <summary>A parameter as written, else: sensor information (0x3xx, zeros for a sensor the hub lacks), configuration (0x5xx), FIFO control (0x103), physical sensor status (0x121..0x125).</summary>
             private byte[] Parameter(int number)
             {
                 byte[] value;
@@ -103,6 +123,8 @@ namespace USBIOCOMLib
                     return value;
                 int sid = number & 0xFF;
                 float rate = Enabled().Select(s => Rate(s)).DefaultIfEmpty(0).Max();
+                if (number >> 8 == 3 && sid > CustomSensor)
+                    return new byte[28];
                 if (number >> 8 == 3)
                     return new byte[] { (byte)sid, 0, 1, 1, 8, 0, 16, 0 }.Concat(BitConverter.GetBytes(800f)).Concat(new byte[8])
                         .Concat(new[] { (byte)(EventSize(sid) + 1) }).Concat(BitConverter.GetBytes(1f)).Concat(new byte[3]).ToArray();
