@@ -123,7 +123,8 @@ namespace BHY
         /// Runs while the view is open. While streaming it takes the FIFO bytes out of the board's chunk-stream frames
         /// (the byte count at [10], little endian, then the bytes), has the streaming manager decode them (at most about
         /// 200 bytes a call: it walks them with a byte index) and hands the samples of the plotted sensors to their
-        /// plotters, the orientation to its fields and the compass.
+        /// plotters, the orientation to its fields and the compass, the meta events to their list and the debug packets to
+        /// the debug window.
         /// </summary>
         private void Bgw_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -139,9 +140,18 @@ namespace BHY
                     Thread.Sleep(50);
                     continue;
                 }
-                _objBhySensor.StreamingManager.AssignStreamingData(fifo.ToArray());
+                BhyStreamingManager manager = _objBhySensor.StreamingManager;
+                manager.AssignStreamingData(fifo.ToArray());
+                if (_objDebugInformation != null && manager.IsDebugInfoAvailable)
+                    _objDebugInformation.MakeStringWithDebugValues(manager.DebugInformation.ToArray(), manager.DebugDataTime.ToArray());
                 Invoke(new Action(() =>
                 {
+                    if (manager.IsMetaEventOccured)
+                    {
+                        ObjSensorEventsMetaEvent.WriteResponseIntoListControl(manager.MetaEventInformation, manager.Time.ToString());
+                        manager.MetaEventInformation = null;
+                        manager.IsMetaEventOccured = false;
+                    }
                     if (chkPlot1.Checked) SendDataToPlotter(_objPlotter1, cmbOpMode1.Text);
                     if (chkPlot2.Checked) SendDataToPlotter(_objPlotter2, cmbOpMode2.Text);
                     if (chkPlot3.Checked) SendDataToPlotter(_objPlotter3, cmbOpMode3.Text);

@@ -18,7 +18,7 @@ namespace BHY
 {
     public partial class BHY : BaseMasterView.BaseSensorView, BSTMVDLLInterface.IMVDLLPlugin
     {
-        public byte[] HostInterfaceControl { get; set; }
+        public byte[] HostInterfaceControl { get; set; } = new byte[1];
         private string Plot1VirtualSensor { get; set; }
         private string Plot2VirtualSensor { get; set; }
         private string Plot3VirtualSensor { get; set; }

@@ -366,6 +366,8 @@ namespace BHY
             _objBHYSensor.AsicInstance.ReadBytes(0x37, 0x01, 0x01, GarmeZo.EWriteMode.BurstMode);
             //after a write we need to spit the code
             System.Threading.Thread.CurrentThread.Join(1000);
+            // Mono's Join does not pump the window's messages: the lights set meanwhile are drawn here.
+            Application.DoEvents();
 
             //APPLIES THE SELF_TEST FLAG
             BitArray arrayHostInt = new BitArray(_bhyMasterView.HostInterfaceControl);
@@ -382,6 +384,8 @@ namespace BHY
             _objBHYSensor.AsicInstance.ReadBytes(0x37, 0x01, 0x01, GarmeZo.EWriteMode.BurstMode);
             //after a write we need to spit the code
             System.Threading.Thread.CurrentThread.Join(1000);
+            // Mono's Join does not pump the window's messages: the lights set meanwhile are drawn here.
+            Application.DoEvents();
         }
 
         /// <summary>

@@ -22,10 +22,15 @@ namespace USBIOCOMLib
         /// its rate: the time stamp (0xFD/0xFC high and low word of 1/32000 s ticks; 0xF7/0xF6 for wakeup ids) and its id
         /// with its values. The chunk stream reads the byte count (0x38, little endian) and then that many FIFO bytes (0x00).
         /// RAM patch: chip control 0x34 with bit 1 starts an upload, the bytes go to 0x96, their CRC-32 reads at 0x97..0x9A.
+        /// Meta events (0xFE, 0xF8 for wakeup ids: type, sensor id, value): configuring a sensor queues sample rate changed
+        /// (2) and power mode changed (3); chip control 0x34 with bit 0 while the host interface control 0x55 has its
+        /// self-test bit (6) queues the self-test results (15) of accelerometer (1), magnetometer (14) and gyroscope (16),
+        /// all passed (0). While a sensor is enabled a debug packet (0xF5, 13 bytes: text and its length) says the time each
+        /// second. 0x32 = 0xFE flushes the FIFO; the buffer registers 0x00..0x31 give its next whole events when read.
         /// </summary>
         internal class Bhi160
         {
-            private const int FIFO_BYTES = 4096, CHUNK_BYTES = 48;
+            private const int FIFO_BYTES = 4096, CHUNK_BYTES = 48, BUFFER_BYTES = 0x32;
             private readonly byte[] memory;
             private readonly Dictionary<int, byte[]> parameters = new Dictionary<int, byte[]>();
             private readonly Dictionary<int, double> nextSample = new Dictionary<int, double>();
@@ -33,6 +38,7 @@ namespace USBIOCOMLib
             private readonly Stopwatch clock = Stopwatch.StartNew();
             private byte[] chunk = new byte[0];
             private uint crc = 0xFFFFFFFF;
+            private double nextDebug;
 
             public Bhi160(byte[] memory)
             {
@@ -46,6 +52,15 @@ namespace USBIOCOMLib
                 int bytes = Math.Min(fifo.Sum(e => e.Length), 0xFFFF);
                 memory[0x38] = (byte)bytes;
                 memory[0x39] = (byte)(bytes >> 8);
+                if (register == 0x00)
+                {
+                    Array.Clear(memory, 0, BUFFER_BYTES);
+                    for (int at = 0; fifo.Count > 0 && at + fifo[0].Length <= Math.Min(count, BUFFER_BYTES); fifo.RemoveAt(0))
+                    {
+                        fifo[0].CopyTo(memory, at);
+                        at += fifo[0].Length;
+                    }
+                }
                 return Enumerable.Range(register, count).Select(r => memory[r & 0xFF]).ToArray();
             }
 
@@ -56,6 +71,11 @@ namespace USBIOCOMLib
                     Request(memory[0x64]);
                 if (register == 0x34 && (memory[0x34] & 0x02) != 0)
                     crc = 0xFFFFFFFF;
+                if (register == 0x34 && (memory[0x34] & 0x01) != 0 && (memory[0x55] & 0x40) != 0)
+                    foreach (byte id in new byte[] { 0x01, 0x0E, 0x10 })
+                        fifo.Add(new byte[] { 0xFE, 15, id, 0 });
+                if (register == 0x32 && memory[0x32] == 0xFE)
+                    fifo.Clear();
                 if (register != 0x96)
                     return;
                 for (int i = 0; i < count; i++)
@@ -90,6 +110,9 @@ namespace USBIOCOMLib
                 {
                     parameters[key] = memory.Skip(0x5C).Take(8).ToArray();
                     nextSample.Remove(request & 0x3F);
+                    if (key >> 8 == 3 && (request & 0x7F) > 0x40)
+                        foreach (byte type in new byte[] { 2, 3 })
+                            fifo.Add(new byte[] { (byte)((request & 0x20) != 0 ? 0xF8 : 0xFE), type, (byte)((request & 0x7F) - 0x40), 0 });
                 }
                 else
                 {
@@ -139,6 +162,12 @@ namespace USBIOCOMLib
                     for (; t <= now; t += 1.0 / rate)
                         fifo.Add(Event(id, t));
                     nextSample[id] = t;
+                    if (now >= nextDebug)
+                    {
+                        byte[] text = System.Text.Encoding.ASCII.GetBytes(("time " + (int)now + " s").PadRight(12).Substring(0, 12));
+                        fifo.Add(new byte[] { 0xF5, 12 }.Concat(text).ToArray());
+                        nextDebug = Math.Floor(now) + 1;
+                    }
                 }
                 while (fifo.Sum(e => e.Length) > FIFO_BYTES)
                     fifo.RemoveAt(0);

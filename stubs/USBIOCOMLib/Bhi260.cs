@@ -92,11 +92,12 @@ namespace USBIOCOMLib
                     // write), rate (2), interface, address, count, register] then the bytes to write. The result is the
                     // completion status (1, done), the request and the bytes read.
                     var read = new List<byte>();
-                    for (int i = 0; i < payload[6]; i++)
+                    bool write = (payload[0] & 1) == 1;
+                    for (int i = 0; i < (write ? payload.Length - 8 : payload[6]); i++)
                     {
                         int key = payload[5] << 8 | (payload[7] + i) & 0xFF;
                         byte value;
-                        if ((payload[0] & 1) == 1) secondaryBus[key] = payload[8 + i];
+                        if (write) secondaryBus[key] = payload[8 + i];
                         else read.Add(secondaryBus.TryGetValue(key, out value) ? value : (byte)0);
                     }
                     Reply(code, new byte[] { 1 }.Concat(payload.Take(8)).Concat(read).ToArray());
