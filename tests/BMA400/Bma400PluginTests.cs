@@ -150,9 +150,7 @@ namespace Tests.Bma400
             Assert.Equal(2, BoardRegister(0x19) & 0x03);   // the test runs in normal mode
             foreach (string axis in new[] { "X", "Y", "Z" })
             {
-                string text = Field<Label>(selfTest, "lbl" + axis + "AxisStatus").Text;
-                Assert.StartsWith("Self Test " + axis, text);
-                Assert.NotEqual("Self Test " + axis + " : ", text);
+                Assert.Equal("Self Test " + axis + " : Pass", Field<Label>(selfTest, "lbl" + axis + "AxisStatus").Text);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Tests.BMM150;
@@ -93,8 +94,7 @@ namespace Tests.BMA510
             Invoke("selftestToolStripMenuItem_Click", null, EventArgs.Empty);
             var selfTest = Field<global::BMA510.Selftest>("_objSelfTest");
             typeof(global::BMA510.Selftest).GetMethod("btnSelfTestTrigger_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(selfTest, new object[] { null, EventArgs.Empty });
-            Assert.Matches("^Selftest (success|failure)$", selfTest.lblSelfTestResult.Text);
-            Assert.False(selfTest.txtAccelXData.Text == "0" && selfTest.txtAccelZData.Text == "0", "no samples reached the self test");
+            Assert.Equal("Selftest success", selfTest.lblSelfTestResult.Text);
             Assert.Equal(0x00, PluginHost.BoardRegister(0x18, 0x76));   // excitation off again
         }
 
@@ -132,8 +132,31 @@ namespace Tests.BMA510
             PluginHost.WaitFor(() => accel.AccelValidData, "accelerometer data");
             short first = accel.XValue;
             PluginHost.WaitFor(() => accel.XValue != first, "new accelerometer data");
+            Assert.Equal(1, plugin.SensorObject.ObjBmiAsic.StreamingAsic.AccelDRDY);    // data ready on its pin lights the LED
             plugin.HandleStreamingData(false);
             Assert.Equal(0, PluginHost.BoardRegister(0x18, 0x36) & 0x03);  // data ready unmapped again
+        }
+
+        [Fact]
+        public void FifoReadLogsWholeFramesOneARow()
+        {
+            var asic = plugin.SensorObject.ObjBmiAsic;
+            asic.Write(0x31, 0x08);                                       // 400 Hz
+            asic.Write(0x41, 0x0F);                                       // FIFO on with X, Y, Z
+            asic.ReadBytes(0x40, 5, 0, 1);
+            PluginHost.WaitFor(() => asic._bma510MMP.fifo_z_en, "the FIFO configuration read back");
+            Invoke("fifoViewMenuItem_Click", null, EventArgs.Empty);
+            var fifo = Field<global::BMA510.FifoView>("objFIFOView");
+            string log = System.IO.Path.GetTempFileName();
+            fifo.LogFilePath = log;
+            ((TextBox)typeof(global::BMA510.FifoView).GetField("txtFilePath", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fifo)).Text = log;
+            foreach (string handler in new[] { "btnFIFOLogging_Click", "BtnFIFORead_Click" })
+                typeof(global::BMA510.FifoView).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fifo, new object[] { null, EventArgs.Empty });
+            PluginHost.WaitFor(() => !fifo.IsFIFOReadEnable, "the FIFO read");
+            GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.FIFOStreaming, GarmeZo.ESamples.Stop, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
+            var headers = System.IO.File.ReadAllLines(log).Select(line => line.Split(',')).Where(row => row.Length > 3 && !row.Contains("Header")).Select(row => row[1].Trim()).ToList();
+            Assert.Contains("8E", headers);                               // X, Y, Z uncompressed
+            Assert.All(headers, header => Assert.Contains(header, new[] { "8E", "80" }));
         }
 
         [Fact]

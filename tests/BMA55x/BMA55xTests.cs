@@ -121,6 +121,39 @@ namespace Tests.BMA55x
         }
 
         [Fact]
+        public void RetrimRunsTheFeatureEngineAndShowsItsResult()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                Field<RadioButton>(plugin, "rdbRetrim").Checked = true;
+                Field<ToolStripMenuItem>(plugin, "retrimViewToolStripMenuItem").PerformClick();
+                var retrim = Field<global::BMA55x.RetrimView>(plugin, "_retrim");
+                typeof(global::BMA55x.RetrimView).GetMethod("BtnRetrim_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(retrim, new object[] { null, EventArgs.Empty });
+                Assert.Equal("Retrim done successfully", retrim.lblresult.Text);
+            }
+            finally { plugin.DisposeAll(); host.Close(); }
+        }
+
+        [Theory]
+        [InlineData("BtnResetSensor_Click")]
+        [InlineData("BtnPOReset_Click")]
+        public void ResetsBringTheRegistersBackToTheirResetValues(string button)
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                plugin.SensorObject.ObjBmiAsic.WriteByte(0x30, 0x5A, GarmeZo.EWriteRespone.WriteRead);
+                Assert.Equal(0x5A, ReadBack(plugin, 0x30));
+                typeof(global::BMA55x.BMA55x).GetMethod(button, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(plugin, new object[] { null, EventArgs.Empty });
+                Assert.Equal(0, ReadBack(plugin, 0x30));
+            }
+            finally { plugin.DisposeAll(); host.Close(); }
+        }
+
+        [Fact]
         public void TdmDataViewStartsTheProgramBesideTheHost()
         {
             var host = new PluginHost("0x149");
