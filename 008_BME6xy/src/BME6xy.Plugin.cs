@@ -303,8 +303,8 @@ namespace BME6xy
     public class InterfaceSelection : Form
     {
         private readonly BME6xy _view;
-        private readonly RadioButton rdbSpi = new RadioButton { Text = "SPI", Location = new Point(12, 12), AutoSize = true };
-        private readonly RadioButton rdbI2c = new RadioButton { Text = "I2C", Location = new Point(90, 12), AutoSize = true };
+        private readonly RadioButton rdbSpi = new RadioButton { Text = "SPI", Location = new Point(12, 12), Size = new Size(70, 24) };
+        private readonly RadioButton rdbI2c = new RadioButton { Text = "I2C", Location = new Point(90, 12), Size = new Size(70, 24) };
         private readonly Button btnApply = new Button { Text = "Apply", Location = new Point(90, 44) };
 
         public InterfaceSelection(BME6xy view)
