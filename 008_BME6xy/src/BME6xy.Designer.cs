@@ -602,6 +602,7 @@ namespace BME6xy
             panSensorSettings.Controls.AddRange(new Control[] { btnExportRegisters, btnForceMeasurement, gradientPanelIndoorAirQuality, tlbMeasurementsettings, lblUncompensatedData, lblCustomHz, txtCustomSamplingRate, rdbtnCustomSamplingRate, lblDefaultHz, txtDefaultSamplingRate, rdbtnDefaultSamplingRate, lblSamplingRate, tlbCommonSettings, lblConfigurationSettings, tlbSensorSettings, lblCtrlSettings });
             foreach (Control control in new Control[] { btnExportRegisters, btnForceMeasurement, gradientPanelIndoorAirQuality, lblConfigurationSettings, lblCtrlSettings }) control.Dock = DockStyle.Top;
             panSensorSettings.AutoScroll = true;
+            panSensorSettings.AutoScrollMinSize = new Size(0, 1000);
             panSensorSettings.Dock = DockStyle.Fill;
             panelContiainsBME280GeneralSettings.Controls.Add(panSensorSettings);
             panelContiainsBME280GeneralSettings.Dock = DockStyle.Fill;
