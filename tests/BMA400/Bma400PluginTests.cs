@@ -162,9 +162,9 @@ namespace Tests.Bma400
             Call(plugin, "BinaryViewToolStripMenuItem_Click");
             var view = Field<BMA400.BinaryView>(plugin, "_binaryView");
             Pump(1000);   // the register image the view reads on opening comes in before the user edits it
-            view.GetType().GetMethod("BinaryViewNumericValueChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { (byte)0x2A, (byte)0x33 });
+            view.GetType().GetMethod("BinaryViewNumericValueChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { (byte)0x1A, (byte)0x49 });
             Run(view, "WriteBinaryVeiwData");
-            Assert.Equal(0x33, BoardRegister(0x2A));
+            Assert.Equal(0x49, BoardRegister(0x1A));   // ACC_CONFIG1: the range and the ODR as edited
             plugin.SensorObject.ObjBAA400.Write(0x2B, 0x44);
             Run(view, "ReadDataandUpdateData");
             var cell = (RenviBex.MemoryMapByte)plugin.GenericBinaryView.Controls.Find("userControl2Bh", true)[0];

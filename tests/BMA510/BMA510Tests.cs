@@ -45,7 +45,10 @@ namespace Tests.BMA510
         public void OpeningReadsTheChipIdAndTheRegisterImage()
         {
             Assert.Equal(0xCA, plugin.SensorObject.ObjBmiAsic._bma510MMP[0x00]);
-            Assert.Equal(13, Field<ComboBox>("cmbAccODR").Items.Count);
+            // The settings show the chip's ODR (0x31 bits 3..0), not an empty box.
+            var odr = Field<ComboBox>("cmbAccODR");
+            PluginHost.WaitFor(() => odr.SelectedItem is System.Collections.Generic.KeyValuePair<string, byte> item
+                && item.Value == (PluginHost.BoardRegister(0x18, 0x31) & 0x0F), "the chip's ODR in the settings");
         }
 
         private void Invoke(string method, params object[] arguments)
@@ -72,6 +75,10 @@ namespace Tests.BMA510
             Invoke("ObjRegisterAccess_ReadButtonEvent", (ushort)0x2A);
             PluginHost.WaitFor(() => plugin.SensorObject.ObjBmiAsic._bma510MMP[0x2A] == 0x5C, "the register read back into the map");
             Assert.Equal(0x5C, plugin.SensorObject.ObjBmiAsic._bma510ShadowMMP[0x2A]);
+            // The view shows the register that was read, not the one after it.
+            var view = Field<RenviBex.RegisterAccessWord>("ObjRegisterAccess");
+            Assert.Equal(0x2A, (int)view.numAdressRegAccess.Value);
+            Assert.Equal(0x5C, (int)view.numDataRegAccess.Value);
         }
 
         [Fact]

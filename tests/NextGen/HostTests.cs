@@ -1,5 +1,8 @@
 using System;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
+using BSTMVDLLInterface;
 using BraviTra;
 using GarmeZo;
 using LorveZo;
@@ -35,6 +38,42 @@ namespace Tests.NextGen
                 Assert.True(host.m_bSIDResponseReceived);
                 Assert.Equal(0x93, CBoard.SID);
                 Assert.Equal(0x0300, CBoard.HWID);
+            }
+        }
+
+        /// <summary>A plug-in that records the streaming calls the host makes.</summary>
+        private class StreamingPlugin : IMVDLLPlugin
+        {
+            public string Calls = "";
+            public IMVDLLPluginHost Host { get; set; }
+            public void ShowUI(string xmlFileName) { }
+            public string GetChipId(string xmlFileName) { return null; }
+            public void DisposeAll() { }
+            public void LoadSensorSettings(string filename) { }
+            public void SaveSensorSettings(string filename) { }
+            public void ResizeViews() { }
+            public void SetFocus() { }
+            public void CommunicationInterfaceChanged(byte CInterface) { }
+            public void SensorInterface() { }
+            public void HandleStreamingData(bool Start, bool newSession = false) { Calls += Start ? "start;" : "stop;"; }
+        }
+
+        [Fact]
+        public void StreamingButtonFollowsThePluginsCommands()
+        {
+            using (var host = new global::NextGen.NextGen())
+            {
+                var plugin = new StreamingPlugin();
+                host.Register(plugin);
+                var button = (ToolStripButton)typeof(global::NextGen.NextGen).GetField("toolStripButtonStreaming", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(host);
+                host.DataFromDll("Stop Streaming", false);   // the plug-in started a stream (BHY2's compass)
+                Assert.Equal("Stop Streaming", button.Text);
+                Assert.Equal("", plugin.Calls);
+                host.DataFromDll("Stop Streaming", true);    // the compass closed: the host stops the stream as its button does
+                Assert.Equal("stop;", plugin.Calls);
+                Assert.Equal("Start Streaming", button.Text);
+                host.DataFromDll("Stop Streaming", true);    // already stopped: nothing more
+                Assert.Equal("stop;", plugin.Calls);
             }
         }
     }
