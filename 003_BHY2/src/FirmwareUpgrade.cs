@@ -1174,6 +1174,7 @@ namespace BHY2
             // statusStrip2
             // 
             this.statusStrip2.BackColor = System.Drawing.Color.Transparent;
+            this.statusStrip2.RenderMode = System.Windows.Forms.ToolStripRenderMode.ManagerRenderMode;
             this.statusStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripStatusLabelMessage});
             this.statusStrip2.Location = new System.Drawing.Point(0, 232);
