@@ -2,6 +2,7 @@
 // with the BMI088 shuttle (0x147: accel at I2C 0x18, gyro at 0x68).
 using System;
 using System.Collections.Concurrent;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using GarmeZo;
@@ -114,6 +115,43 @@ namespace Tests.BMI08xTests
             view.btnWriteRegAcces.PerformClick();
             PluginHost.WaitFor(() => _fixture.BoardRegister(0x18, 0x7C) == 0x00, "ACC_PWR_CONF active");
             PluginHost.WaitFor(() => _fixture.Field<ComboBoxAdv>("cmbAccelPowerMode").Text == "Normal", "power mode shown");
+        }
+
+        /// <summary>
+        /// RAM Update uploads the shipped image and reads its register map (keyed again for this run, as VelviRex keys it by
+        /// the entry assembly's version); the chip reports it loaded, and a feature written in the Configuration view reads back.
+        /// </summary>
+        [Fact]
+        public void RamUpdateLoadsTheImageAndItsFeaturesReadBack()
+        {
+            string folder = Path.Combine(Path.GetDirectoryName(typeof(global::BMI08x.BMI08x).Assembly.Location), "BMI08xConfigurationFiles");
+            string plain = Path.GetTempFileName(), regmap = Path.Combine(Path.GetTempPath(), "bmi088_mm_image_regmap.xml");
+            MemoryStream stream;
+            Assert.True(VelviRex.Utility.DecryptFileAsStream(Path.Combine(folder, "bmi088_mm_image_regmap.xml"), out stream, "<CONFIG_FILE_PASSWORD>1.0"));
+            File.WriteAllBytes(plain, stream.ToArray());
+            Type cryptor = typeof(VelviRex.Utility).Assembly.GetType("VelviRex.Cryptor");
+            cryptor.GetMethod("EncryptFile").Invoke(Activator.CreateInstance(cryptor, "<CONFIG_FILE_PASSWORD>" + VelviRex.Utility.GetMajorMinorVersion()), new object[] { plain, regmap });
+            var update = new global::BMI08x.FirmwareUpdate(Plugin);
+            Plugin._firmwareUpdateForm = update;
+            Field<TextBox>(update, "txtFileName").Text = Path.Combine(folder, "bmi088_mm_image.tbin");
+            Field<TextBox>(update, "textBox1").Text = regmap;
+            update.DownloadRampatch();
+            PluginHost.WaitFor(() => update.FirmwareUpdateResponse == 1, "the chip's RAM patch status");
+
+            var config = Plugin._configForm;
+            config.SetControlData(new byte[] { 0x7B, 0x10 });
+            typeof(global::BMI08x.ConfigForm).GetMethod("ButtonConfigWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(config, new object[] { null, EventArgs.Empty });
+            config.SetControlData(new byte[2]);
+            config.ReadData();
+            var control = Field<System.Collections.Generic.List<global::BMI08x.AddressBlockUserControl>>(config, "_objCtrlList")[0];
+            Assert.Equal(new byte[] { 0x7B, 0x10 }, control.GetData());
+            File.Delete(plain);
+            File.Delete(regmap);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
         /// <summary>A read answer that comes while the RAM patch is checked leaves the register map alone; a plain read updates it.</summary>
