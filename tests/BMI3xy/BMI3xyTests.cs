@@ -192,6 +192,36 @@ namespace Tests.BMI3xyTests
             Assert.Null(global::BMI3xy.Bmi3StreamingHandler.Instance.PerformReadSensorData());
         });
 
+        /// <summary>
+        /// The feature configuration the chip id's entry names (shipped in bin/BMI3xy, keyed again for this run) fills the
+        /// Configuration view; a feature written there reaches the feature engine and reads back.
+        /// </summary>
+        [Fact]
+        public void ConfigurationShowsTheFeaturesAndAWrittenOneReadsBack() => OnUi(() =>
+        {
+            string shipped = Path.Combine(Path.GetDirectoryName(typeof(global::BMI3xy.BMI3xy).Assembly.Location), "BMI3xy", "BMI323_features.xml");
+            string folder = Path.Combine(Path.GetTempPath(), "BMI3xyFeatures") + Path.DirectorySeparatorChar, plain = Path.GetTempFileName();
+            Directory.CreateDirectory(folder);
+            MemoryStream stream;
+            Assert.True(VelviRex.Utility.DecryptFileAsStream(shipped, out stream, "BSTDD2.11.0"));
+            File.WriteAllBytes(plain, stream.ToArray());
+            Type cryptor = typeof(VelviRex.Utility).Assembly.GetType("VelviRex.Cryptor");
+            cryptor.GetMethod("EncryptFile").Invoke(Activator.CreateInstance(cryptor, "BSTDD2.1" + VelviRex.Utility.GetMajorMinorVersion()), new object[] { plain, folder + "BMI323_features.xml" });
+            Bmi3xyPlugin.Call(Plugin, "DownloadRAMAndXmlContent", folder, new[] { "", "BMI323_features.xml", "" });
+            Bmi3xyPlugin.Click(Plugin, "ConfigurationToolStripMenuItem_Click");
+            var config = Bmi3xyPlugin.Get<global::BMI3xy.ConfigForm>(Plugin, "_configForm");
+            var control = Bmi3xyPlugin.Get<List<global::BMI3xy.AddressBlockUserControl>>(config, "_objCtrlList")[0];
+            Assert.Equal("feature", control.grpLabel.Text);
+            control.SetData(new byte[] { 0x7B, 0x10 });
+            config.WriteData();
+            control.SetData(new byte[2]);
+            config.ReadData();
+            Assert.Equal(new byte[] { 0x7B, 0x10 }, control.GetData());
+            Bmi3xyPlugin.Click(Plugin, "ConfigurationToolStripMenuItem_Click");
+            File.Delete(plain);
+            Directory.Delete(folder, true);
+        });
+
         [Fact]
         public void RegisterAccessWritesAndReadsWords() => OnUi(() =>
         {
