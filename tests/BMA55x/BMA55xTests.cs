@@ -168,6 +168,38 @@ namespace Tests.BMA55x
         }
 
         [Fact]
+        public void FifoViewStreamsTheFifo()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                SelectOdr(plugin, "100 Hz");
+                foreach (string box in new[] { "chkAccelEnable", "chkXDataMeasure", "chkZDataMeasure" })
+                    Field<CheckBox>(plugin, box).Checked = true;
+                Field<ToolStripMenuItem>(plugin, "fifoViewToolStripMenuItem").PerformClick();
+                var fifo = Field<global::BMA55x.FIFOView>(plugin, "_fifoView");
+                Field<CheckBox>(fifo, "chkFIFOEnable").Checked = true;
+                Field<Button>(fifo, "btnWrite").PerformClick();
+                Field<Button>(fifo, "btnRead").PerformClick();
+                PluginHost.WaitFor(() => plugin.SensorObject.ObjBmiAsic._bma55xMMP.fifo_en, "FIFO on, read back");
+                Field<Button>(fifo, "btnFifoStreaming").PerformClick();
+                Assert.True(fifo.FIFOStreaming);
+                var plot = plugin.AccelPlotter.plot1;
+                PluginHost.WaitFor(() => plot.Channels[0].Count > 100, "FIFO frames on the plot");
+                Field<Button>(fifo, "btnFifoStreaming").PerformClick();
+                Assert.False(fifo.FIFOStreaming);
+            }
+            finally
+            {
+                plugin.SensorObject.ObjBmiAsic.WriteByte(0x1D, 0x00);
+                plugin.SensorObject.ObjBmiAsic.WriteByte(0x1B, 0x00);
+                plugin.DisposeAll();
+                host.Close();
+            }
+        }
+
+        [Fact]
         public void InterruptViewMapsAFeatureInterrupt()
         {
             var host = new PluginHost("0x149");
