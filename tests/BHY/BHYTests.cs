@@ -176,6 +176,82 @@ namespace Tests.BHY
             System.IO.File.Delete(file);
         }
 
+        [Fact]
+        public void ReadTab_ShowsTheSensorInformationOfTheHub()
+        {
+            WithPlugin(plugin =>
+            {
+                var maxRate = BMM150Fixture.Field<TextBox>(plugin, "txtMaxRate");
+                PluginHost.WaitFor(() => maxRate.Text == "200", "sensor information shown");
+            });
+        }
+
+        [Fact]
+        public void SelfTest_AHealthyHubPassesOnEveryAxis()
+        {
+            WithPlugin(plugin =>
+            {
+                BMM150Fixture.Field<ToolStripMenuItem>(plugin, "selfTestMenuItem").PerformClick();
+                var selfTest = BMM150Fixture.Field<global::BHY.SelfTest>(plugin, "_objSelfTest");
+                Tests.BMP380.PluginFixture.Answer(() => BMM150Fixture.Field<Button>(selfTest, "btnSelfTest").PerformClick());
+                var rows = MetaEvents(plugin);
+                PluginHost.WaitFor(() => rows.Count(row => row[2] == "Self-Test Results" && row[4] == "0") == 3, "self-test results");
+            });
+        }
+
+        [Fact]
+        public void Streaming_ListsTheMetaEventsOfTheEnabledSensor()
+        {
+            WithPlugin(plugin =>
+            {
+                Enable(plugin, "Accelerometer(Non-Wakeup)");
+                var rows = MetaEvents(plugin);
+                plugin.HandleStreamingData(true);
+                PluginHost.WaitFor(() => rows.Any(row => row[2] == "Sample Rate Changed" && row[3] == "1"), "meta event listed");
+                plugin.HandleStreamingData(false);
+            });
+        }
+
+        [Fact]
+        public void DebugInformation_WritesTheStreamedDebugPacketsToTheChosenFile()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            WithPlugin(plugin =>
+            {
+                Enable(plugin, "Accelerometer(Non-Wakeup)");
+                BMM150Fixture.Field<Button>(plugin, "btnDebug").PerformClick();
+                var debug = BMM150Fixture.Field<global::BHY.DebugInformation>(plugin, "_objDebugInformation");
+                BMM150Fixture.Field<TextBox>(debug, "txtFilePath").Text = file;
+                BMM150Fixture.Field<CheckBox>(debug, "chkEnableLog").Checked = true;
+                plugin.HandleStreamingData(true, true);
+                PluginHost.WaitFor(() => BMM150Fixture.Field<ListView>(debug, "listViewDebugInformation").Items.Count > 2, "debug packets");
+                plugin.HandleStreamingData(false, true);
+            });
+            string[] lines = System.IO.File.ReadAllLines(file);
+            System.IO.File.Delete(file);
+            Assert.Contains(lines.Skip(1), line => line.Split(',')[1].StartsWith("time "));
+        }
+
+        [Fact]
+        public void ParameterAccess_RefusesAValueThatIsNoHex()
+        {
+            WithPlugin(plugin =>
+            {
+                BMM150Fixture.Field<ToolStripMenuItem>(plugin, "registerAccessParamToolStripMenuItem").PerformClick();
+                var page = BMM150Fixture.Field<global::BHY.ParamAccess>(plugin, "_objParameterAccess");
+                ((TextBox)typeof(global::BHY.BinaryViewParameterPage).GetField("_values", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page)).Text = "ZZ";
+                string message = Tests.BMP380.PluginFixture.Answer(() => page.Controls[0].Controls.OfType<Button>().First(button => button.Text == "Write").PerformClick());
+                Assert.NotNull(message);
+            });
+        }
+
+        /// <summary>The rows of the meta event list: time, type, name, sensor, value.</summary>
+        private static System.Collections.Generic.IEnumerable<string[]> MetaEvents(global::BHY.BHY plugin)
+        {
+            var list = BMM150Fixture.Field<ListView>(BMM150Fixture.Field<object>(plugin, "ObjSensorEventsMetaEvent"), "listViewInterruptsAndMetaEvents");
+            return list.Items.Cast<ListViewItem>().Select(row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(cell => cell.Text.Trim()).ToArray()).Where(row => row.Length == 5);
+        }
+
         private static void Call(object owner, string method, params object[] arguments)
         {
             owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, arguments);

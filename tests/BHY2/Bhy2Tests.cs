@@ -140,6 +140,56 @@ namespace Tests.BHY2
             }, "moving heading samples");
         }
 
+        /// <summary>Read Info shows the information the hub gives for the chosen sensor.</summary>
+        [Fact]
+        public void ReadInfoShowsTheSensorInformationOfTheHub()
+        {
+            var maxRate = BMM150Fixture.Field<TextBox>(fixture.Plugin, "txtMaxRate");
+            maxRate.Text = "";
+            fixture.Call("BtnReadInfo_Click", null, EventArgs.Empty);
+            PluginHost.WaitFor(() => maxRate.Text == "800", "sensor information shown");
+        }
+
+        /// <summary>The accelerometer's plot shows its range in m/s², not a fixed 0..100.</summary>
+        [Fact]
+        public void TheAccelerometerPlotScalesToItsRange()
+        {
+            object axis = BMM150Fixture.Field<object>(BMM150Fixture.Field<RenviBex.BAPEPlotter>(fixture.Plugin, "_objPlotter1"), "_yAxis");
+            Assert.Equal(-20.0, (double)axis.GetType().GetProperty("Min").GetValue(axis));
+            Assert.Equal(40.0, (double)axis.GetType().GetProperty("Span").GetValue(axis));
+        }
+
+        /// <summary>Soft pass-through writes a byte to a device on the hub's secondary bus and reads it back.</summary>
+        [Fact]
+        public void SoftPassThroughReadsBackTheByteWritten()
+        {
+            fixture.Call("SoftPassThroughToolStripMenuItem_Click", null, EventArgs.Empty);
+            var page = fixture.Plugin.ObjSoftPassThroughPage;
+            var direction = BMM150Fixture.Field<ComboBox>(page, "cmbDirection");
+            var output = BMM150Fixture.Field<RichTextBox>(page, "outputTextBox");
+            direction.SelectedIndex = 1;
+            BMM150Fixture.Field<RichTextBox>(page, "inputTextBox").Text = "0x5A";
+            BMM150Fixture.Field<Button>(page, "btnWrite").PerformClick();
+            direction.SelectedIndex = 0;
+            BMM150Fixture.Field<Button>(page, "btnRead").PerformClick();
+            PluginHost.WaitFor(() => output.Text.Contains("0x5A"), "byte read back");
+        }
+
+        /// <summary>Refresh finds the custom sensor the hub has and offers its window in the menu.</summary>
+        [Fact]
+        public void RefreshOffersTheCustomSensorOfTheHub()
+        {
+            var item = BMM150Fixture.Field<ToolStripMenuItem>(fixture.Plugin, "customSensorConfigurationToolStripMenuItem");
+            // As in the program, the refresh worker reports its end to the window's message loop, not to the test's context.
+            var context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            fixture.Call("BtnRefresh_Click", null, EventArgs.Empty);
+            System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+            var refresh = BMM150Fixture.Field<System.ComponentModel.BackgroundWorker>(fixture.Plugin, "_getGeneralSettingsWorker");
+            PluginHost.WaitFor(() => !refresh.IsBusy, "refresh");
+            Assert.True(item.Available && item.Enabled);
+        }
+
         /// <summary>Chooses the sensor in the virtual sensor list and for plotter 2, then streams until the condition holds.</summary>
         private void Stream(string sensor, Func<bool> condition, string what)
         {
