@@ -170,6 +170,8 @@ namespace Tests.BHY2
             direction.SelectedIndex = 1;
             BMM150Fixture.Field<RichTextBox>(page, "inputTextBox").Text = "0x5A";
             BMM150Fixture.Field<Button>(page, "btnWrite").PerformClick();
+            // The message loop runs between the user's clicks: the write's reply is shown before the read starts.
+            Tests.BMP380.PluginFixture.Pump(1000);
             direction.SelectedIndex = 0;
             BMM150Fixture.Field<Button>(page, "btnRead").PerformClick();
             PluginHost.WaitFor(() => output.Text.Contains("0x5A"), "byte read back");
