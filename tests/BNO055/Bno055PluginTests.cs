@@ -174,6 +174,15 @@ namespace Tests.Bno055
             Assert.NotEqual("", heading);
             Assert.NotEqual(heading, Field<TextBox>(plugin, "txtHeading").Text);
             Assert.Equal("Euler", Field<ComboBox>(plugin, "cmbOpMode1").Text);
+            // The fused outputs describe one orientation: angles in their ranges, a unit quaternion, gravity 9.81 m/s².
+            var fusion = sensor.ObjBnoAsic.ObjCAAMN944Streaming.Fusion;
+            Assert.InRange(fusion.HeadingValue, 0, 360);
+            Assert.InRange(fusion.RollValue, -90, 90);
+            Assert.InRange(fusion.PitchValue, -180, 180);
+            Assert.InRange(Math.Sqrt(fusion.QuaternionWValue * fusion.QuaternionWValue + fusion.QuaternionXValue * fusion.QuaternionXValue
+                + fusion.QuaternionYValue * fusion.QuaternionYValue + fusion.QuaternionZValue * fusion.QuaternionZValue), 0.99, 1.01);
+            Assert.InRange(Math.Sqrt(fusion.GravityVectorXValue * fusion.GravityVectorXValue + fusion.GravityVectorYValue * fusion.GravityVectorYValue
+                + fusion.GravityVectorZValue * fusion.GravityVectorZValue), 9.7, 9.9);
         }
 
         [Fact]
