@@ -16,6 +16,8 @@ namespace BMA510
     {
         private void CAALZ409MMP_ASICPropertyUpdateEvent(CAALZ409MMP.ResponseType response, byte index)
         {
+            // Raised from the board's reply thread for each register read: the controls change on their own thread.
+            if (InvokeRequired && IsHandleCreated) { BeginInvoke((Action)(() => CAALZ409MMP_ASICPropertyUpdateEvent(response, index))); return; }
             // While the MMP reports suspend, register updates are not mirrored into the controls.
             // Only the FIFO view switch is handled, and it forces mode index 2.
             if (!SensorObject.ObjBmiAsic._bma510MMP.Suspend)
