@@ -46,6 +46,7 @@ namespace BMA55x
             // statusStrip2
             // 
             this.statusStrip2.BackColor = System.Drawing.Color.Transparent;
+            this.statusStrip2.RenderMode = System.Windows.Forms.ToolStripRenderMode.ManagerRenderMode;
             this.statusStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripStatusLabel1,
             this.toolStripStatusLabel2});
