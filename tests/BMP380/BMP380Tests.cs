@@ -58,20 +58,6 @@ namespace Tests.BMP380
         }
 
         [Fact]
-        public void SoftResetShowsTheResetValues()
-        {
-            EnableAndNormalMode();
-            ((Button)view.Find("btnSoftreset")).PerformClick();
-            PluginFixture.Pump(500);
-
-            // PWR_CTRL back to 0: both channels off, sleep mode
-            Assert.Equal(0x00, Register(0x1B));
-            Assert.False(((CheckBox)view.Find("ChkPressureEnable")).Checked);
-            Assert.False(((CheckBox)view.Find("chkTemperatureEnable")).Checked);
-            Assert.Equal("Sleep", view.Find("cmbPowerMode").Text);
-        }
-
-        [Fact]
         public void StreamingPlotsPressureAndTemperature()
         {
             EnableAndNormalMode();

@@ -9,6 +9,7 @@ namespace RenviBex
         private readonly PictureBox _led = new PictureBox { Location = new Point(0, 2), Size = new Size(16, 16), SizeMode = PictureBoxSizeMode.StretchImage };
         private readonly Label _text = new Label { AutoSize = true, Location = new Point(20, 3) };
         private bool _state, _stateOOR;
+        private int _shown = -1;
 
         public LedControl()
         {
@@ -30,8 +31,11 @@ namespace RenviBex
 
         private void ShowState()
         {
-            // The lamps are set from the callers' streaming threads: the image changes on the control's own thread.
-            if (InvokeRequired && IsHandleCreated) { BeginInvoke((MethodInvoker)ShowState); return; }
+            // The lamps are set from the callers' streaming threads at each sample: the image (a new bitmap, and a repaint
+            // from that thread) changes only when the lamp does.
+            int shown = _stateOOR ? 2 : _state ? 1 : 0;
+            if (shown == _shown) return;
+            _shown = shown;
             _led.Image = _stateOOR ? Properties.Resources.redled : _state ? OnImage : OffImage;
         }
     }
