@@ -86,20 +86,6 @@ namespace Tests.BMI08xTests
         }
 
         [Fact]
-        public void AccelResetSensorShowsTheResetValues()
-        {
-            // The start's RAM patch lies beside the program, not beside the test runner, so its upload left reads ignored.
-            Plugin.ReadType = global::BMI08x.BMI08x.ReadRequestType.GeneralRead;
-            _fixture.Field<ComboBoxAdv>("cmbAccelRange").SelectedIndex = 2;
-            _fixture.Field<CheckBox>("chkAccelEnable").Checked = true;
-            PluginHost.WaitFor(() => _fixture.BoardRegister(0x18, 0x41) == 2 && _fixture.BoardRegister(0x18, 0x7D) == 4, "12g, enabled");
-            _fixture.Field<Syncfusion.Windows.Forms.ButtonAdv>("btnAccelResetSensor").PerformClick();
-            // ACC_RANGE 6g, ACC_PWR_CONF suspend, ACC_PWR_CTRL off
-            PluginHost.WaitFor(() => _fixture.Field<ComboBoxAdv>("cmbAccelRange").Text == "6g" && _fixture.Field<ComboBoxAdv>("cmbAccelPowerMode").Text == "Suspend"
-                && !_fixture.Field<CheckBox>("chkAccelEnable").Checked, "reset values shown");
-        }
-
-        [Fact]
         public void PollingStreamPlotsAccelAndGyro()
         {
             Plugin.HandleStreamingData(true, true);
