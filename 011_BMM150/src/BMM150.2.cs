@@ -595,7 +595,6 @@ namespace BMM150
                         CalcAndStoredMag(byMemoryMap);
                         ForceMeasurement(byMemoryMap);
                         AdvancedSelfTest(byMemoryMap);
-                        PerformSelfTest(byMemoryMap);
                         // Every payload byte belongs to the next register in order. The start
                         // address moves forward one per byte, so byRegAddress ends just past the
                         // block. B1 is a byte, so a frame longer than 255 would never end this
@@ -640,6 +639,9 @@ namespace BMM150
                         {
                             objSensor.oCAAZL161.oCAAZL161MMP.MODEUPDATE = true;
                         }
+                        // The self-test labels read the result bits from the shadow, which the loop above has filled from this response.
+                        byRegAddress = byMemoryMap[2];
+                        PerformSelfTest(byMemoryMap);
                     }
                     break;
 

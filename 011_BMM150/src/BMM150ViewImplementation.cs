@@ -117,11 +117,11 @@ namespace BMM150
             {
                 if (baM050SelfTest1.bSelfTest && byRegAddress == 0x42 && byNoOfBytes == 0x05)
                 {
-                    // Pushes each payload byte from index 6 onward into the binary view. Every
-                    // byte is passed the same start address.
+                    // Pushes each payload byte from index 6 onward into the binary view, at its
+                    // register's address.
                     for (byte byLoop = 6; byLoop < byMemoryMap.Length; byLoop++)
                     {
-                        _binaryView.UpdateBinaryView(byMemoryMap[byLoop], byRegAddress);
+                        _binaryView.UpdateBinaryView(byMemoryMap[byLoop], (byte)(byRegAddress + byLoop - 6));
                     }
                     // Releases the waiting self-test thread before the labels are filled, so that
                     // thread can go on while the UI is still being updated.

@@ -168,6 +168,31 @@ namespace Tests.BMM150
         }
 
         [Fact]
+        public void SelfTestShowsTheResultOfThisClick()
+        {
+            bmm.PowerMode("Sleep");
+            var timer = BMM150Fixture.Field<System.Timers.Timer>(bmm.Plugin, "tmr");
+            timer.Stop();
+            // A read of the data registers before the test: their self-test bits (bit 0) are clear.
+            bmm.Plugin.Protocol_MemoryMapUpdate(new byte[] { 0x16, 1, 0x42, 5, 0, 0, 0x10, 0, 0x10, 0, 0x10 });
+            var selfTest = bmm.Control<BAM050SelfTest>("baM050SelfTest1");
+            var labels = new[] { selfTest.lblSelfTestXResultValue, selfTest.lblSelfTestYResultValue, selfTest.lblSelfTestZResultValue };
+            PluginHost.WaitFor(() => selfTest.btnSelfTest.Enabled, "self test offered");
+            bmm.Control<ToolStripMenuItem>("selfTestViewToolStripMenuItem").PerformClick();
+            try
+            {
+                selfTest.btnSelfTest.PerformClick();
+                PluginHost.WaitFor(() => labels.All(l => l.Text == "Pass" || l.Text == "Fail"), "self-test results");
+                Assert.All(labels, l => Assert.Equal("Pass", l.Text));
+            }
+            finally
+            {
+                timer.Stop();
+                bmm.Control<ToolStripMenuItem>("selfTestViewToolStripMenuItem").PerformClick();
+            }
+        }
+
+        [Fact]
         public void RegisterAccessWritesAndReadsBack()
         {
             bmm.Control<ToolStripMenuItem>("registerAccessToolStripMenuItem").PerformClick();
