@@ -191,5 +191,25 @@ namespace Tests.BMA510
             PluginHost.WaitFor(() => accel.XValue != first, "new accelerometer data");
             plugin.HandleStreamingData(false);
         }
+
+        /// <summary>
+        /// The Configuration view writes a feature word through 0x5E/0x5F and reads the page back (the shipped page file, keyed
+        /// with the program's key: the test runner's StartupPath hides it from the plug-in).
+        /// </summary>
+        [Fact]
+        public void ConfigurationWritesAFeatureWordThatReadsBack()
+        {
+            System.IO.MemoryStream stream;
+            Assert.True(VelviRex.Utility.DecryptFileAsStream(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(global::BMA510.BMA510).Assembly.Location), "BMA510ConfigurationFiles", "BMA510_MemoryMap.xml"), out stream, "CONFIG_FILE_PASSWORD1.0"));
+            plugin.ConfigList = new global::BMA510.ConfigReader(string.Empty, stream, "BMA510").GetMemoryMap();
+            Invoke("ConfigurationToolStripMenuItem_Click", null, EventArgs.Empty);
+            var form = Field<global::BMA510.ConfigForm>("_configForm");
+            var value = form.Controls.Find("flowLayoutPanel1", true)[0].Controls.OfType<global::BMA510.AddressBlockUserControl>().First().Controls.OfType<DataGridView>().First().Rows[0].Cells[1];
+            value.Value = "0x1234";
+            typeof(global::BMA510.ConfigForm).GetMethod("ButtonConfigWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            value.Value = "0x0000";
+            form.ReadData();
+            Assert.Equal("0x1234", value.Value);
+        }
     }
 }
