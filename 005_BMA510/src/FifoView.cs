@@ -163,7 +163,7 @@ namespace BMA510
 
         /// <summary>
         /// Sampling time sent with the streaming settings, keyed by acc_odr and used with
-        /// ESamplingTimeUnit.Second.
+        /// ESamplingTimeUnit.MilliSecond: 80 frames a read up to 400 Hz.
         /// </summary>
         private Dictionary<int, ushort> _fifosamplingTimeCombination = new Dictionary<int, ushort>
         {
@@ -1836,8 +1836,8 @@ namespace BMA510
             this.FIFODataGrid.Columns[_gridColumnLength - 0x02].Visible = true;
             this.FIFODataGrid.Columns[_gridColumnLength - 0x01].Visible = true;
 
-            // The panel is sized to the visible columns plus 20 pixels.
-            winpanFIFOValues.Width = FIFODataGrid.Columns.GetColumnsWidth(DataGridViewElementStates.Visible)
+            // The panel is sized to the visible columns plus 20 pixels (summed here: Mono's GetColumnsWidth gives 0).
+            winpanFIFOValues.Width = FIFODataGrid.Columns.Cast<DataGridViewColumn>().Where(column => column.Visible).Sum(column => column.Width)
                                                                           + 20;
 
             // Row 0 gets the group labels ("Accel", "Sensor Time") and row 1 the per-column names.
@@ -1904,7 +1904,7 @@ namespace BMA510
             this.FIFODataGrid.Columns[_gridColumnLength - 0x03].Visible = true;
             this.FIFODataGrid.Columns[_gridColumnLength - 0x02].Visible = true;
             this.FIFODataGrid.Columns[_gridColumnLength - 0x01].Visible = true;
-            winpanFIFOValues.Width = FIFODataGrid.Columns.GetColumnsWidth(DataGridViewElementStates.Visible)
+            winpanFIFOValues.Width = FIFODataGrid.Columns.Cast<DataGridViewColumn>().Where(column => column.Visible).Sum(column => column.Width)
                                                                            + 20;
 
             this.FIFODataGrid.Rows[0].SetValues(subRow);
