@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace DataValidationUtility
@@ -16,13 +17,23 @@ namespace DataValidationUtility
 
     private readonly Label _text = new Label { Dock = DockStyle.Fill };
 
-    /// <summary>Shows the figures of the last data-loss calculation.</summary>
+    private string _figures;
+    private int _updatePending;
+
+    /// <summary>
+    /// Shows the figures of the last data-loss calculation, on the panel's thread: a streaming worker calls it after
+    /// each batch, so one update waits there at a time and shows the latest figures.
+    /// </summary>
     public void PerformUpdateUI(DataValidatorResponse response)
     {
       if (response == null)
         return;
-      _text.Text = "ODR: " + response.Odr + "\nPackets expected: " + response.PacketsExpected + "\nPackets received: " + response.PacketsReceived
+      _figures = "ODR: " + response.Odr + "\nPackets expected: " + response.PacketsExpected + "\nPackets received: " + response.PacketsReceived
         + "\nPackets lost: " + response.PacketsLost + "\nPacket loss: " + response.PacketLoss;
+      if (!InvokeRequired)
+        _text.Text = _figures;
+      else if (IsHandleCreated && Interlocked.Exchange(ref _updatePending, 1) == 0)
+        BeginInvoke((MethodInvoker)(() => { _updatePending = 0; _text.Text = _figures; }));
     }
   }
 }
