@@ -168,6 +168,86 @@ namespace Tests.BMA510
         }
 
         [Fact]
+        public void FifoStreamingLogsTheFramesOfEachPeriodAtTheOdr()
+        {
+            var asic = plugin.SensorObject.ObjBmiAsic;
+            asic.Write(0x31, 0x08);                                       // 400 Hz: 80 frames read every 200 ms
+            asic.Write(0x41, 0x0F);                                       // FIFO on with X, Y, Z
+            asic.ReadBytes(0x30, 2, 0, 1);
+            asic.ReadBytes(0x40, 5, 0, 1);
+            PluginHost.WaitFor(() => asic._bma510MMP.fifo_z_en && asic._bma510MMP.acc_odr == 8, "the ODR and FIFO configuration read back");
+            Invoke("fifoViewMenuItem_Click", null, EventArgs.Empty);
+            var fifo = Field<global::BMA510.FifoView>("objFIFOView");
+            string log = System.IO.Path.GetTempFileName();
+            fifo.LogFilePath = log;
+            ((TextBox)typeof(global::BMA510.FifoView).GetField("txtFilePath", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fifo)).Text = log;
+            MethodInfo streaming = typeof(global::BMA510.FifoView).GetMethod("BtnFifoStreaming_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+            typeof(global::BMA510.FifoView).GetMethod("btnFIFOLogging_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fifo, new object[] { null, EventArgs.Empty });
+            streaming.Invoke(fifo, new object[] { null, EventArgs.Empty });
+            Func<string[][]> rows = () =>
+            {
+                using (var reader = new System.IO.StreamReader(new System.IO.FileStream(log, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite)))
+                    return reader.ReadToEnd().Split('\n').Select(line => line.Split(',')).Where(row => row.Length > 9 && !row[0].StartsWith("accelerometer")).ToArray();
+            };
+            try
+            {
+                // Sent in seconds, the first period would be 200 s long.
+                PluginHost.WaitFor(() => rows().Length >= 160, "two periods of frames in the log");
+            }
+            finally
+            {
+                streaming.Invoke(fifo, new object[] { null, EventArgs.Empty });
+            }
+            // Whole frames: each row holds the three axes in m/s², g and LSB.
+            Assert.All(rows(), row => Assert.All(row.Take(9), value => double.Parse(value)));
+        }
+
+        [Fact]
+        public void DataValidationFromTheHostsMenuShowsAndLogsTheDataLoss()
+        {
+            string file = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), @"Ixdalin Cydevex\Development Desktop\DataValidationLogs", "BMA510.txt");
+            long before = System.IO.File.Exists(file) ? new System.IO.FileInfo(file).Length : 0;
+            var panel = Field<DataValidationUtility.DataValidationControl>("dataValidationUI");
+            Action<bool> menu = check =>
+            {
+                // The program's window opens a board link of its own (not connected); the plug-in's link is given back.
+                var link = typeof(GarmeZo.Protocol).GetFields(BindingFlags.Static | BindingFlags.NonPublic).Where(field => field.Name == "objcommand" || field.Name == "objcommunication").ToDictionary(field => field, field => field.GetValue(null));
+                using (var program = new global::NextGen.NextGen())
+                {
+                    foreach (var field in link)
+                        field.Key.SetValue(null, field.Value);
+                    var item = (ToolStripMenuItem)typeof(global::NextGen.NextGen).GetField("dataValidationToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(program);
+                    item.Checked = check;
+                    typeof(global::NextGen.NextGen).GetMethod("dataValidationToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(program, new object[] { item, EventArgs.Empty });
+                }
+            };
+            Field<ComboBox>("cmbAccODR").SelectedIndex = 6;              // 100 Hz, ODR code 6
+            Application.DoEvents();
+            menu(true);
+            try
+            {
+                Assert.True(panel.Visible);
+                plugin.HandleStreamingData(true, true);
+                try
+                {
+                    PluginHost.WaitFor(() => System.Text.RegularExpressions.Regex.IsMatch(panel.Controls[0].Text, "Packets received: [1-9]"), "the data-loss figures in the panel");
+                }
+                finally
+                {
+                    plugin.HandleStreamingData(false);
+                }
+                // The session's figures are logged once streaming has stopped.
+                PluginHost.WaitFor(() => System.IO.File.Exists(file) && new System.IO.FileInfo(file).Length > before, "the data-loss log");
+            }
+            finally
+            {
+                menu(false);
+            }
+            Assert.False(panel.Visible);
+            Assert.Contains("Packets Missed", System.IO.File.ReadAllText(file));
+        }
+
+        [Fact]
         public void InterfaceSelectionAppliesTheChosenInterface()
         {
             var dialog = new global::BMA510.InterfaceSelection(plugin, plugin.SensorObject);
