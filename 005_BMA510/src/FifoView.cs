@@ -251,6 +251,7 @@ namespace BMA510
         /// <param name="status">button status.</param>
         public void ButtonColor(Button control, bool status)
         {
+            if (InvokeRequired && IsHandleCreated) { BeginInvoke((Action)(() => ButtonColor(control, status))); return; }
             // The enabled colour matches the designer's button colour (0, 59, 106); disabled
             // buttons turn ControlDark.
             if (status)
@@ -632,8 +633,9 @@ namespace BMA510
         /// <param name="data">bytes to be converted.</param>
         private void FIFODataReceived(List<int> data)
         {
-            // Streaming lists go to the plotter, and single-read lists go to the grid and the
+            // Streaming lists go to the plotter, and single-read lists go to the grid (on the window's thread) and the
             // single-read log.
+            if (!FifoInStreaming && InvokeRequired && IsHandleCreated) { Invoke((Action)(() => FIFODataReceived(data))); return; }
             if (FifoInStreaming)
             {
                 SendDataToPlotter(data);

@@ -27,9 +27,9 @@ namespace BMM150
         private bool bStart = false;
         public XMLConfigLib.ReadMagSensorConfig objMagSensorConfig { get; private set; }
         /// <summary>
-        /// System.Timers.Timer raises Elapsed on a thread-pool thread, not on the UI thread.
+        /// The self-test's 2 s timeout: it elapses once, on the window's thread (its handlers clear the result labels).
         /// </summary>
-        System.Timers.Timer tmr = new System.Timers.Timer();
+        System.Timers.Timer tmr = new System.Timers.Timer { AutoReset = false };
         System.ComponentModel.BackgroundWorker bgw = new BackgroundWorker();
         private Dictionary<byte, double> dicMagDefBW = new Dictionary<byte, double>();
         
@@ -130,6 +130,7 @@ namespace BMM150
         public BMM150()
         {
             InitializeComponent();
+            tmr.SynchronizingObject = this;
             PanelhidingandDockingAbility();
             _characterDelimiter = Utility.InitializeLogFileDelimiter();
             // The hex format string ends with the log delimiter, so each formatted hex field

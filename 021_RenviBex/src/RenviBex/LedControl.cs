@@ -31,12 +31,18 @@ namespace RenviBex
 
         private void ShowState()
         {
-            // The lamps are set from the callers' streaming threads at each sample: the image (a new bitmap, and a repaint
-            // from that thread) changes only when the lamp does.
+            // The lamps are set from the callers' streaming threads at each sample: the image (a new bitmap and a repaint,
+            // made on the window's thread) changes only when the lamp does.
             int shown = _stateOOR ? 2 : _state ? 1 : 0;
             if (shown == _shown) return;
             _shown = shown;
-            _led.Image = _stateOOR ? Properties.Resources.redled : _state ? OnImage : OffImage;
+            if (InvokeRequired && IsHandleCreated) BeginInvoke((MethodInvoker)(() => ShowImage(shown)));
+            else ShowImage(shown);
+        }
+
+        private void ShowImage(int shown)
+        {
+            _led.Image = shown == 2 ? Properties.Resources.redled : shown == 1 ? OnImage : OffImage;
         }
     }
 
