@@ -112,9 +112,8 @@ namespace Tests.BMM150
             var length = bmm.Control<TextBoxExt>("txtMagVectorLength");
             length.Text = "";
             button.PerformClick();
-            PluginHost.WaitFor(() => x.Text.Trim() != "" && length.Text != "", "forced reading");
             // X and Y compensate with the trim registers read on opening, before any streaming.
-            Assert.NotEqual(0, double.Parse(x.Text));
+            PluginHost.WaitFor(() => double.TryParse(x.Text, out double value) && value != 0 && length.Text != "", "forced reading");
             Assert.NotEqual(0, double.Parse(bmm.Control<Label>("lblForceMeasureYValue").Text));
         }
 
@@ -164,7 +163,7 @@ namespace Tests.BMM150
             selfTest.btnAdvancedSelfTest.PerformClick();
             bmm.Control<ToolStripMenuItem>("selfTestViewToolStripMenuItem").PerformClick();
             Assert.True(selfTest.bAdvancedSelfTestReceiveStatus);
-            Assert.Equal(0, PluginHost.BoardRegister(0x10, 0x4C) & 0xC0);
+            PluginHost.WaitFor(() => (PluginHost.BoardRegister(0x10, 0x4C) & 0xC0) == 0, "the self-test currents off again");
         }
 
         [Fact]
