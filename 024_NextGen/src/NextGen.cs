@@ -417,6 +417,8 @@ namespace NextGen
                 _plugin = null;
                 if (plugin != null)
                 {
+                    // Under Mono a plug-in form closed during a modal dialog (Disconnect) leaves its menu items merged into the host's, and the next plug-in's are not merged.
+                    ToolStripManager.RevertMerge(menuStripMain);
                     try
                     {
                         plugin.DisposeAll();

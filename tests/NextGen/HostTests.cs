@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -74,6 +75,58 @@ namespace Tests.NextGen
                 Assert.Equal("Start Streaming", button.Text);
                 host.DataFromDll("Stop Streaming", true);    // already stopped: nothing more
                 Assert.Equal("stop;", plugin.Calls);
+            }
+        }
+
+        /// <summary>A plug-in form with a Panels menu that merges into the host's, as the sensor plug-ins' do.</summary>
+        private class MenuPlugin : Form, IMVDLLPlugin
+        {
+            public readonly ToolStripMenuItem Item = new ToolStripMenuItem("Register Access");
+            public MenuPlugin()
+            {
+                var panels = new ToolStripMenuItem("&Panels") { MergeAction = MergeAction.MatchOnly };
+                panels.DropDownItems.Add(Item);
+                var menu = new MenuStrip { Visible = false };
+                menu.Items.Add(panels);
+                Controls.Add(menu);
+            }
+            public IMVDLLPluginHost Host { get; set; }
+            public void ShowUI(string xmlFileName) { Show(); }
+            public string GetChipId(string xmlFileName) { return null; }
+            public void DisposeAll() { Close(); }
+            public void LoadSensorSettings(string filename) { }
+            public void SaveSensorSettings(string filename) { }
+            public void ResizeViews() { }
+            public void SetFocus() { }
+            public void CommunicationInterfaceChanged(byte CInterface) { }
+            public void SensorInterface() { }
+            public void HandleStreamingData(bool Start, bool newSession = false) { }
+        }
+
+        [Fact]
+        public void ThePanelsMenuHoldsTheLoadedPluginsItemsOnly()
+        {
+            using (var host = new global::NextGen.NextGen())
+            {
+                host._isCommFormLoaded = true;   // no connection dialog
+                host.Show();
+                var panels = (ToolStripMenuItem)typeof(global::NextGen.NextGen).GetField("viewToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(host);
+                var first = new MenuPlugin { MdiParent = host };
+                host.Register(first);
+                first.ShowUI(null);
+                Application.DoEvents();
+                Assert.Contains(first.Item, panels.DropDownItems.Cast<ToolStripItem>());
+                // Disconnect, from the modal connection dialog as a user does.
+                var dialog = new Form();
+                dialog.Shown += (s, e) => { host.UnloadUI(); dialog.Close(); };
+                dialog.ShowDialog(host);
+                var second = new MenuPlugin { MdiParent = host };
+                host.Register(second);
+                second.ShowUI(null);   // connect again
+                Application.DoEvents();
+                Assert.DoesNotContain(first.Item, panels.DropDownItems.Cast<ToolStripItem>());
+                Assert.Contains(second.Item, panels.DropDownItems.Cast<ToolStripItem>());
+                host.UnloadUI();
             }
         }
     }
