@@ -42,18 +42,13 @@ namespace BNO055
         [DefaultValue(false)]
         public bool CloseForm { get; set; }
 
-        /// <summary>Called for each streamed sample, from the streaming thread.</summary>
+        /// <summary>Called for each streamed sample, on the window's thread (the plug-in shows the samples there).</summary>
         public void UpdateLedStatus()
         {
             var streaming = _objSensor.ObjBnoAsic.ObjCAAMN944Streaming;
             bool[] states = { streaming.AccelSlopeInterrupt, streaming.AccelHighGInterrupt, streaming.AccelSlowNoMotionInterrupt, streaming.GyroAnyMotionInterrupt, streaming.GyroHighRateInterrupt };
-            if (!IsHandleCreated)
-                return;
-            BeginInvoke((MethodInvoker)(() =>
-            {
-                for (int i = 0; i < states.Length; i++)
-                    _leds[i].BackColor = states[i] ? Color.OrangeRed : Color.Gray;
-            }));
+            for (int i = 0; i < states.Length; i++)
+                _leds[i].BackColor = states[i] ? Color.OrangeRed : Color.Gray;
         }
 
         private void Interrupts_FormClosing(object sender, FormClosingEventArgs e)
