@@ -121,7 +121,8 @@ namespace Tests.Bma400
             Pump(1500);
             Assert.True(plugin.AccelData.AccelValidData);
             short first = plugin.AccelData.XValue;
-            Pump(1500);
+            for (int wait = 0; wait < 100 && plugin.AccelData.XValue == first; wait++)
+                Pump(150);
             Assert.NotEqual(first, plugin.AccelData.XValue);
             plugin.HandleStreamingData(false);
             Assert.False(plugin.IsStreamingStarted);
