@@ -396,6 +396,7 @@ namespace BME280
             #endregion
         }
 
+        private volatile bool _dialUpdateWaiting;
         /// <summary>
         /// Feeding analog dial with current values of mode selected
         /// </summary>
@@ -404,7 +405,8 @@ namespace BME280
             // Called from the streaming worker: the form's controls are set on the form's thread.
             if (InvokeRequired)
             {
-                BeginInvoke((MethodInvoker)FeedingDial);
+                // At most one call waits (one a sample outran the message loop); it shows the latest values.
+                if (!_dialUpdateWaiting) { _dialUpdateWaiting = true; BeginInvoke((MethodInvoker)(() => { _dialUpdateWaiting = false; FeedingDial(); })); }
                 return;
             }
             float AnalogDialValue = 0;
@@ -448,6 +450,7 @@ namespace BME280
             }
         }
 
+        private volatile bool _generalSettingsUpdateWaiting;
         /// <summary>
         /// Updates the general settings text boxes with the current values
         /// </summary>
@@ -456,7 +459,8 @@ namespace BME280
             // Called from the streaming worker: the form's controls are set on the form's thread.
             if (InvokeRequired)
             {
-                BeginInvoke((MethodInvoker)UpdateGeneralSettings);
+                // At most one call waits (one a sample outran the message loop); it shows the latest values.
+                if (!_generalSettingsUpdateWaiting) { _generalSettingsUpdateWaiting = true; BeginInvoke((MethodInvoker)(() => { _generalSettingsUpdateWaiting = false; UpdateGeneralSettings(); })); }
                 return;
             }
             // Mode 2 is manometer mode. In this mode altitude and sea-level pressure are replaced

@@ -411,6 +411,7 @@ namespace BMP180
         }
 
 
+        private volatile bool _generalSettingsUpdateWaiting;
         /// <summary>
         /// To update BMP GeneraSettings Panel
         /// </summary>
@@ -419,7 +420,8 @@ namespace BMP180
             // Called from the streaming worker: the text boxes are set on the form's thread.
             if (InvokeRequired)
             {
-                BeginInvoke((MethodInvoker)UpdateGeneralSettings);
+                // At most one call waits (one a sample outran the message loop); it shows the latest values.
+                if (!_generalSettingsUpdateWaiting) { _generalSettingsUpdateWaiting = true; BeginInvoke((MethodInvoker)(() => { _generalSettingsUpdateWaiting = false; UpdateGeneralSettings(); })); }
                 return;
             }
             // In mode 2 altitude and sea-level pressure are not shown and are replaced by dashes.

@@ -40,8 +40,19 @@ namespace BMP380
             public new float CurrentValue
             {
                 get { return base.CurrentValue; }
-                set { if (InvokeRequired) BeginInvoke((MethodInvoker)(() => base.CurrentValue = value)); else base.CurrentValue = value; }
+                set
+                {
+                    if (!InvokeRequired) { base.CurrentValue = value; return; }
+                    // At most one change waits (one a sample outran the message loop); it shows the latest value.
+                    latest = value;
+                    if (waiting) return;
+                    waiting = true;
+                    BeginInvoke((MethodInvoker)(() => { waiting = false; base.CurrentValue = latest; }));
+                }
             }
+
+            private volatile bool waiting;
+            private float latest;
         }
     }
 }
