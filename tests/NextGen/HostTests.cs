@@ -42,29 +42,12 @@ namespace Tests.NextGen
             }
         }
 
-        /// <summary>A plug-in that records the streaming calls the host makes.</summary>
-        private class StreamingPlugin : IMVDLLPlugin
-        {
-            public string Calls = "";
-            public IMVDLLPluginHost Host { get; set; }
-            public void ShowUI(string xmlFileName) { }
-            public string GetChipId(string xmlFileName) { return null; }
-            public void DisposeAll() { }
-            public void LoadSensorSettings(string filename) { }
-            public void SaveSensorSettings(string filename) { }
-            public void ResizeViews() { }
-            public void SetFocus() { }
-            public void CommunicationInterfaceChanged(byte CInterface) { }
-            public void SensorInterface() { }
-            public void HandleStreamingData(bool Start, bool newSession = false) { Calls += Start ? "start;" : "stop;"; }
-        }
-
         [Fact]
         public void StreamingButtonFollowsThePluginsCommands()
         {
             using (var host = new global::NextGen.NextGen())
             {
-                var plugin = new StreamingPlugin();
+                var plugin = new MenuPlugin();
                 host.Register(plugin);
                 var button = (ToolStripButton)typeof(global::NextGen.NextGen).GetField("toolStripButtonStreaming", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(host);
                 host.DataFromDll("Stop Streaming", false);   // the plug-in started a stream (BHY2's compass)
@@ -78,9 +61,10 @@ namespace Tests.NextGen
             }
         }
 
-        /// <summary>A plug-in form with a Panels menu that merges into the host's, as the sensor plug-ins' do.</summary>
+        /// <summary>A plug-in form with a Panels menu that merges into the host's, as the sensor plug-ins' do; it records the streaming calls the host makes.</summary>
         private class MenuPlugin : Form, IMVDLLPlugin
         {
+            public string Calls = "";
             public readonly ToolStripMenuItem Item = new ToolStripMenuItem("Register Access");
             public MenuPlugin()
             {
@@ -100,7 +84,7 @@ namespace Tests.NextGen
             public void SetFocus() { }
             public void CommunicationInterfaceChanged(byte CInterface) { }
             public void SensorInterface() { }
-            public void HandleStreamingData(bool Start, bool newSession = false) { }
+            public void HandleStreamingData(bool Start, bool newSession = false) { Calls += Start ? "start;" : "stop;"; }
         }
 
         [Fact]
