@@ -101,7 +101,7 @@ namespace BMA510
             }
         }
         #region Communication with File
-        private volatile bool _temperatureUpdateWaiting;
+        private readonly VelviRex.LatestUpdate _temperatureUpdate = new VelviRex.LatestUpdate();
         /// <summary>
         /// Background loop that drains the display buffer while streaming is started. It polls
         /// every millisecond, and any exception ends the loop after writing a trace line.
@@ -146,12 +146,8 @@ namespace BMA510
                                         ExtractContinuousPacketdata(_remainingbytes, SensorID);
                                     }
 
-                                    //Update temperature value, on the window's thread, with at most one update waiting
-                                    if (!_temperatureUpdateWaiting && IsHandleCreated)
-                                    {
-                                        _temperatureUpdateWaiting = true;
-                                        BeginInvoke((Action)(() => { _temperatureUpdateWaiting = false; txtTemperature.Text = _objSensor.ObjBmiAsic.StreamingAsic.TemperaturedegCelcius.ToString("0.##"); }));
-                                    }
+                                    //Update temperature value, on the window's thread
+                                    _temperatureUpdate.Post(this, () => txtTemperature.Text = _objSensor.ObjBmiAsic.StreamingAsic.TemperaturedegCelcius.ToString("0.##"));
                                     // Interrupt display and data export run once for every sample
                                     // read, after its parsing, so they see that sample's values.
                                     if (_interrupts != null)

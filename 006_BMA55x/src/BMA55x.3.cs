@@ -479,7 +479,7 @@ namespace BMA55x
             Protocol.Set.SynchronousChunkDataStreamingSettings(synchronousChunkDefinition, (CommandHeaderType)(byte)CBoard.TargetSlot, RegisterType.Eightbit, ClearOnWrite.no, false, true);
         }
 
-        private volatile bool _temperatureUpdateWaiting;
+        private readonly VelviRex.LatestUpdate _temperatureUpdate = new VelviRex.LatestUpdate();
         private void Bgw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             byte[] _streamData = null;
@@ -535,12 +535,8 @@ namespace BMA55x
                                 {
                                     _interrupts.AssignInterruptsData();
                                 }
-                                // The box is the window's: set on its thread, with at most one update waiting.
-                                if (!_temperatureUpdateWaiting && IsHandleCreated)
-                                {
-                                    _temperatureUpdateWaiting = true;
-                                    BeginInvoke((Action)(() => { _temperatureUpdateWaiting = false; txtTemperature.Text = _objSensor.ObjBmiAsic.StreamingAsic.TemperaturedegCelcius.ToString("0.##"); }));
-                                }
+                                // The box is the window's: set on its thread.
+                                _temperatureUpdate.Post(this, () => txtTemperature.Text = _objSensor.ObjBmiAsic.StreamingAsic.TemperaturedegCelcius.ToString("0.##"));
                             }
 
                             _count--;

@@ -396,7 +396,7 @@ namespace BME280
             #endregion
         }
 
-        private volatile bool _dialUpdateWaiting;
+        private readonly VelviRex.LatestUpdate _dialUpdate = new VelviRex.LatestUpdate();
         /// <summary>
         /// Feeding analog dial with current values of mode selected
         /// </summary>
@@ -405,8 +405,7 @@ namespace BME280
             // Called from the streaming worker: the form's controls are set on the form's thread.
             if (InvokeRequired)
             {
-                // At most one call waits (one a sample outran the message loop); it shows the latest values.
-                if (!_dialUpdateWaiting) { _dialUpdateWaiting = true; BeginInvoke((MethodInvoker)(() => { _dialUpdateWaiting = false; FeedingDial(); })); }
+                _dialUpdate.Post(this, FeedingDial);
                 return;
             }
             float AnalogDialValue = 0;
@@ -450,7 +449,7 @@ namespace BME280
             }
         }
 
-        private volatile bool _generalSettingsUpdateWaiting;
+        private readonly VelviRex.LatestUpdate _generalSettingsUpdate = new VelviRex.LatestUpdate();
         /// <summary>
         /// Updates the general settings text boxes with the current values
         /// </summary>
@@ -459,8 +458,7 @@ namespace BME280
             // Called from the streaming worker: the form's controls are set on the form's thread.
             if (InvokeRequired)
             {
-                // At most one call waits (one a sample outran the message loop); it shows the latest values.
-                if (!_generalSettingsUpdateWaiting) { _generalSettingsUpdateWaiting = true; BeginInvoke((MethodInvoker)(() => { _generalSettingsUpdateWaiting = false; UpdateGeneralSettings(); })); }
+                _generalSettingsUpdate.Post(this, UpdateGeneralSettings);
                 return;
             }
             // Mode 2 is manometer mode. In this mode altitude and sea-level pressure are replaced

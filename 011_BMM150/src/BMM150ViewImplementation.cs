@@ -415,7 +415,7 @@ namespace BMM150
             }
 
         }
-        private volatile bool _vectorLengthUpdateWaiting;
+        private readonly VelviRex.LatestUpdate _vectorLengthUpdate = new VelviRex.LatestUpdate();
         /// <summary>
         /// Decodes one frame into the STR values, then plots and shows the magnitude. An all-zero
         /// X, Y and Z reading is skipped entirely, which leaves both the plot and the magnitude box
@@ -450,12 +450,8 @@ namespace BMM150
                     // are. For example, X 3, Y 4 and Z 0 give 5, and 12.345 is shown as "12.35".
                     dMagVectorLength = Math.Pow(objSensor.oCAAZL161.oCAAZL161STR.XuTvalue, 2) + Math.Pow(objSensor.oCAAZL161.oCAAZL161STR.YuTvalue, 2) + Math.Pow(objSensor.oCAAZL161.oCAAZL161STR.ZuTvalue, 2);
                     dMagVectorLength = Math.Sqrt(dMagVectorLength);
-                    // The box is the window's: set on its thread, with at most one update waiting.
-                    if (!_vectorLengthUpdateWaiting && IsHandleCreated)
-                    {
-                        _vectorLengthUpdateWaiting = true;
-                        BeginInvoke((Action)(() => { _vectorLengthUpdateWaiting = false; txtMagVectorLength.Text = dMagVectorLength.ToString("0.##"); }));
-                    }
+                    // The box is the window's: set on its thread.
+                    _vectorLengthUpdate.Post(this, () => txtMagVectorLength.Text = dMagVectorLength.ToString("0.##"));
                 }
             }
             catch (Exception e)

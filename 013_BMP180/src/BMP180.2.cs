@@ -411,7 +411,7 @@ namespace BMP180
         }
 
 
-        private volatile bool _generalSettingsUpdateWaiting;
+        private readonly VelviRex.LatestUpdate _generalSettingsUpdate = new VelviRex.LatestUpdate();
         /// <summary>
         /// To update BMP GeneraSettings Panel
         /// </summary>
@@ -420,8 +420,7 @@ namespace BMP180
             // Called from the streaming worker: the text boxes are set on the form's thread.
             if (InvokeRequired)
             {
-                // At most one call waits (one a sample outran the message loop); it shows the latest values.
-                if (!_generalSettingsUpdateWaiting) { _generalSettingsUpdateWaiting = true; BeginInvoke((MethodInvoker)(() => { _generalSettingsUpdateWaiting = false; UpdateGeneralSettings(); })); }
+                _generalSettingsUpdate.Post(this, UpdateGeneralSettings);
                 return;
             }
             // In mode 2 altitude and sea-level pressure are not shown and are replaced by dashes.

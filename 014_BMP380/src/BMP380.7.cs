@@ -478,20 +478,16 @@ namespace BMP380
 
         }
 
-        private volatile bool _generalSettingsUpdateWaiting;
+        private readonly VelviRex.LatestUpdate _generalSettingsUpdate = new VelviRex.LatestUpdate();
         /// <summary>
         /// BeginInvoke queues the update on the UI thread, so this can be called from a non-UI
         /// thread. It returns before the text boxes change.
         /// </summary>
         private void UpdateGeneralSettings()
         {
-            // At most one update waits: the streaming thread calls this at every sample, and one queued call a sample
-            // outran the message loop. The update shows the latest values when it runs.
-            if (_generalSettingsUpdateWaiting) return;
-            _generalSettingsUpdateWaiting = true;
-            this.BeginInvoke(new MethodInvoker(delegate
+            // The streaming thread calls this at every sample: at most one update waits.
+            _generalSettingsUpdate.Post(this, delegate
            {
-               _generalSettingsUpdateWaiting = false;
                // Compensated values are shown only after at least one sample has arrived.
                // Uncompensated raw values are written every time.
                if (isOneSampleReceived)
@@ -512,7 +508,7 @@ namespace BMP380
                }
                txtUncompensatedPressure.Text = objPressureTempData.UnCompensatedPressure.ToString();
                txtUncompensatedTemperature.Text = objPressureTempData.UnCompensatedTemperature.ToString();
-           }));
+           });
         }
 
         /// <summary>

@@ -43,15 +43,12 @@ namespace BMP380
                 set
                 {
                     if (!InvokeRequired) { base.CurrentValue = value; return; }
-                    // At most one change waits (one a sample outran the message loop); it shows the latest value.
                     latest = value;
-                    if (waiting) return;
-                    waiting = true;
-                    BeginInvoke((MethodInvoker)(() => { waiting = false; base.CurrentValue = latest; }));
+                    update.Post(this, () => base.CurrentValue = latest);
                 }
             }
 
-            private volatile bool waiting;
+            private readonly VelviRex.LatestUpdate update = new VelviRex.LatestUpdate();
             private float latest;
         }
     }

@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace DataValidationUtility
@@ -18,7 +17,7 @@ namespace DataValidationUtility
     private readonly Label _text = new Label { Dock = DockStyle.Fill };
 
     private string _figures;
-    private int _updatePending;
+    private readonly VelviRex.LatestUpdate _update = new VelviRex.LatestUpdate();
 
     /// <summary>
     /// Shows the figures of the last data-loss calculation, on the panel's thread: a streaming worker calls it after
@@ -32,8 +31,8 @@ namespace DataValidationUtility
         + "\nPackets lost: " + response.PacketsLost + "\nPacket loss: " + response.PacketLoss;
       if (!InvokeRequired)
         _text.Text = _figures;
-      else if (IsHandleCreated && Interlocked.Exchange(ref _updatePending, 1) == 0)
-        BeginInvoke((MethodInvoker)(() => { _updatePending = 0; _text.Text = _figures; }));
+      else
+        _update.Post(this, () => _text.Text = _figures);
     }
   }
 }
