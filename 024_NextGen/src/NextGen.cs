@@ -114,11 +114,18 @@ namespace NextGen
             ShowConnectionDialog();
         }
 
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            // The plug-in is unloaded here, not when the window has closed: Mono disposes the plug-in's MDI form as soon as its
+            // FormClosed is raised, before the main window's, and its own shutdown (DisposeAll) would find nothing left to end.
+            if (!e.Cancel) UnloadUI();
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             Protocol.BoardinfoUpdate -= Protocol_BoardinfoUpdate;
             Protocol.BootBoardinfoUpdate -= Protocol_BootBoardinfoUpdate;
-            UnloadUI();
             _objCommunication.Dispose();
             base.OnFormClosed(e);
         }

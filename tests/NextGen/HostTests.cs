@@ -61,7 +61,7 @@ namespace Tests.NextGen
             }
         }
 
-        /// <summary>A plug-in form with a Panels menu that merges into the host's, as the sensor plug-ins' do; it records the streaming calls the host makes.</summary>
+        /// <summary>A plug-in form with a Panels menu that merges into the host's, as the sensor plug-ins' do; it records the streaming and shutdown calls the host makes.</summary>
         private class MenuPlugin : Form, IMVDLLPlugin
         {
             public string Calls = "";
@@ -77,7 +77,7 @@ namespace Tests.NextGen
             public IMVDLLPluginHost Host { get; set; }
             public void ShowUI(string xmlFileName) { Show(); }
             public string GetChipId(string xmlFileName) { return null; }
-            public void DisposeAll() { Close(); }
+            public void DisposeAll() { Calls += IsDisposed ? "end after dispose;" : "end;"; Close(); }
             public void LoadSensorSettings(string filename) { }
             public void SaveSensorSettings(string filename) { }
             public void ResizeViews() { }
@@ -112,6 +112,22 @@ namespace Tests.NextGen
                 Assert.Contains(second.Item, panels.DropDownItems.Cast<ToolStripItem>());
                 host.UnloadUI();
             }
+        }
+
+        [Fact]
+        public void FileExitEndsTheLoadedPluginWhileItStillStands()
+        {
+            var host = new global::NextGen.NextGen();
+            host._isCommFormLoaded = true;   // no connection dialog
+            host.Show();
+            var plugin = new MenuPlugin { MdiParent = host };
+            host.Register(plugin);
+            plugin.ShowUI(null);
+            Application.DoEvents();
+            host.Close();   // File > Exit
+            // The plug-in's own shutdown (BME6xy ends its face viewer there) ran once, before its form was disposed.
+            Assert.Equal("end;", plugin.Calls);
+            Assert.True(host.IsDisposed);
         }
     }
 }
