@@ -24,7 +24,8 @@ namespace PrilaVo
 
         public byte SoftwareRevisionID_Lsb { get { return _regValue[0x04]; } set { SetField(0x04, 0xFF, value); } }
         public byte SoftwareRevisionID_Msb { get { return _regValue[0x05]; } set { SetField(0x05, 0xFF, value); } }
-        public byte PageID { get { return _regValue[0x07]; } set { SetField(0x07, 0xFF, value); } }
+        /// <summary>The page the chip was last seen on (the plug-in sets it from each read of PAGE_ID); the image's byte 0x07 keeps what was read on this page.</summary>
+        public byte PageID { get; set; }
         public byte AccelUnit { get { return Field(0x3B, 0x01); } set { SetField(0x3B, 0x01, value); } }
         public byte GyroUnit { get { return Field(0x3B, 0x02); } set { SetField(0x3B, 0x02, value); } }
         public byte EulerUnit { get { return Field(0x3B, 0x04); } set { SetField(0x3B, 0x04, value); } }
@@ -103,7 +104,8 @@ namespace PrilaVo
             AllowIndexToUpdateAgain = !shadowMemoryMap;
         }
 
-        public byte PageID { get { return _regValue[0x07]; } set { SetField(0x07, 0xFF, value); } }
+        /// <summary>The page the chip was last seen on (the plug-in sets it from each read of PAGE_ID); the image's byte 0x07 keeps what was read on this page.</summary>
+        public byte PageID { get; set; }
         public byte AccelRange { get { return Field(0x08, 0x03); } set { SetField(0x08, 0x03, value); } }
         /// <summary>Sampling rates in Hz: twice the accelerometer bandwidth, the magnetometer output rate, the rate of the gyroscope filter.</summary>
         private static readonly double[] AccelRates = { 15.6, 31.2, 62.5, 125, 250, 500, 1000, 2000 };

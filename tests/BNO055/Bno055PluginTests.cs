@@ -246,10 +246,14 @@ namespace Tests.Bno055
         {
             string file = Path.Combine(Path.GetTempPath(), "bno055-settings.txt");
             byte gyroConfig = BoardRegister(1, 0x0B);
+            sensor.ObjBnoAsic.Write(0, 0x3B, 0x80);                          // UNIT_SEL: the chip left on page 0, as after a change in the panel
+            Pump(300);
             view.SaveSensorSettings(file);
             sensor.ObjBnoAsic.Write(1, 0x0B, (byte)(gyroConfig ^ 0x05));   // GYR_Config_1 changed on the board
+            sensor.ObjBnoAsic.Write(0, 0x3B, 0x00);
             view.LoadSensorSettings(file);
             Assert.Equal(gyroConfig, BoardRegister(1, 0x0B));
+            Assert.Equal(0x80, BoardRegister(0, 0x3B));
         }
 
         [Fact]
