@@ -90,7 +90,9 @@ namespace PrilaVo
 
         public bool MODEUPDATE { set { GetModeRegistersValue(); EvtMagASICProperty?.Invoke("PowerMode", (byte)PowerModeValue); } }
         public bool ODRUpdate { set { EvtMagASICProperty?.Invoke("ODR", (byte)ODRValue); } }
-        public bool OperationalModeUpdate { set { EvtMagASICProperty?.Invoke("Mode", (byte)OperationalMode); } }
+        /// <summary>The presets in the order of the view's operation-mode list, whose item values are their places here.</summary>
+        private static readonly OperationalModeValues[] ListOrder = { OperationalModeValues.Regular, OperationalModeValues.EnhancedRegular, OperationalModeValues.LowPower, OperationalModeValues.HighAccuracy, OperationalModeValues.InterruptMode };
+        public bool OperationalModeUpdate { set { EvtMagASICProperty?.Invoke("Mode", (byte)System.Array.IndexOf(ListOrder, OperationalMode)); } }
 
         public string SelftestXvalue { get { return SelfTestResult(0x42); } }
         public string SelftestYvalue { get { return SelfTestResult(0x44); } }
