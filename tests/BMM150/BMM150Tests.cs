@@ -214,9 +214,12 @@ namespace Tests.BMM150
             string[] lines = System.IO.File.ReadAllLines(file);
             int threshold = Array.FindIndex(lines, l => l.StartsWith("0x50 "));
             lines[threshold] = "0x50      0x2A";
+            lines[threshold + 1] = "0x51      0x07";   // the Enhanced regular preset's repetitions
+            lines[threshold + 2] = "0x52      0x1A";
             System.IO.File.WriteAllLines(file, lines);
             plugin.LoadSensorSettings(file);
             PluginHost.WaitFor(() => PluginHost.BoardRegister(0x10, 0x50) == 0x2A, "loaded register written");
+            Assert.Equal("Enhanced regular", ((DictionaryEntry)bmm.Control<ComboBoxAdv>("cmbOperationMode").SelectedItem).Key);
         }
 
         [Fact]
