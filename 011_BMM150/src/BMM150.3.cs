@@ -560,13 +560,6 @@ namespace BMM150
 
         void IMVDLLPlugin.LoadSensorSettings(string filename)
         {
-            // Board transmission is switched off and control updates are switched on while the
-            // shadow map is being filled, so that each register is not sent one at a time. Both
-            // flags are reset after the loop. An early return on a bad file leaves them in this
-            // state.
-            objSensor.oCAAZL161.oCAAZL161MMP.bTransmittoBoard = false;
-            objSensor.oCAAZL161.oCAAZL161MMPShadow.bUpdateControl = true;
-            bTransmit = false;
             bExtMemoryMap = false;
             string path = filename;
 
@@ -608,6 +601,13 @@ namespace BMM150
             line = rwfile.ReadLine();
             line = rwfile.ReadLine();
 
+            // Board transmission is switched off and control updates are switched on while the
+            // shadow map is being filled, so that each register is not sent one at a time. Both
+            // flags are reset after the loop, and all three on a bad value; a file refused
+            // before this point leaves them as they were.
+            objSensor.oCAAZL161.oCAAZL161MMP.bTransmittoBoard = false;
+            objSensor.oCAAZL161.oCAAZL161MMPShadow.bUpdateControl = true;
+            bTransmit = false;
             int numericvalue;
             // Registers 0x40 through 127 (0x7F) are read in order, one line each, so the file must
             // hold exactly 64 register lines in the same order SaveSensorSettings writes them; a
@@ -629,6 +629,8 @@ namespace BMM150
                 catch (Exception)
                 {
                     rwfile.Close();
+                    objSensor.oCAAZL161.oCAAZL161MMPShadow.bUpdateControl = false;
+                    objSensor.oCAAZL161.oCAAZL161MMP.bTransmittoBoard = bTransmit = true;
                     MessageBox.Show("Register values stored are incorrect.Please load a valid file!", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }

@@ -223,6 +223,31 @@ namespace Tests.BMM150
         }
 
         [Fact]
+        public void ChangesReachTheChipAfterARefusedFile()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bmm150-other.txt");
+            System.IO.File.WriteAllText(file, "BMA400 Development Desktop-Memory Map Register values\n");
+            // The mode the user picks after it: High accuracy (item value 3, REPXY 0x17), or Low power (2, 0x01) if the chip has that.
+            byte repetitions = PluginHost.BoardRegister(0x10, 0x51) == 0x17 ? (byte)0x01 : (byte)0x17;
+            string shown = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null) { shown = (string)text.GetValue(form); timer.Stop(); form.Close(); return; }
+                }
+            };
+            timer.Start();
+            ((BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin).LoadSensorSettings(file);
+            Assert.Equal("Please select a valid file to load data!", shown);
+            var modes = bmm.Control<ComboBoxAdv>("cmbOperationMode");
+            modes.SelectedItem = modes.Items.Cast<DictionaryEntry>().First(item => (string)item.Value == (repetitions == 0x17 ? "3" : "2"));
+            PluginHost.WaitFor(() => PluginHost.BoardRegister(0x10, 0x51) == repetitions, "operation mode written");
+        }
+
+        [Fact]
         public void BinaryViewShowsTheRegisterImage()
         {
             bmm.Control<ToolStripMenuItem>("binaryViewToolStripMenuItem").PerformClick();
