@@ -7,6 +7,7 @@ namespace PrilaVo
     /// The register fields of the BMA400 memory map: each property is the field that
     /// AssignInterpretedValue decodes, at the same register index and bit position.
     /// </summary>
+    [TypeDescriptionProvider(typeof(PropertyChangedEvents))]
     public partial class BMA400MMP : INotifyPropertyChanged
     {
         /// <summary>Register bytes, indexed by register address.</summary>

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 
 namespace PRILAVO
 {
+    [TypeDescriptionProvider(typeof(PropertyChangedEvents))]
     public partial class CAALZ409MMP : INotifyPropertyChanged
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace PrilaVo
     /// <summary>
     /// Configuration values for AAZF271M device.
     /// </summary>
+    [TypeDescriptionProvider(typeof(PropertyChangedEvents))]
     public partial class CAAZF271MMP : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;

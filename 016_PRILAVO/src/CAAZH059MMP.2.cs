@@ -5,6 +5,7 @@ using PrilaVo;
 
 namespace PrilaVo
 {
+	[TypeDescriptionProvider(typeof(PropertyChangedEvents))]
 	public partial class CAAZH059MMP : INotifyPropertyChanged
 	{
         public event PropertyChangedEventHandler PropertyChanged;

@@ -8,6 +8,7 @@ namespace PrilaVo
     /// Turns raw temperature and pressure readings into calibrated values and text in several
     /// units, using the calibration words in ACC1..ACC6, BVal1, BVal2, MBVal, MCVal and MDVal.
     /// </summary>
+    [TypeDescriptionProvider(typeof(PropertyChangedEvents))]
     public class CAAZO291STR : INotifyPropertyChanged
     {
         #region Private Variables

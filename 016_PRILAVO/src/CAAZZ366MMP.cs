@@ -2,6 +2,7 @@ using System;
 
 namespace PrilaVo
 {
+    [System.ComponentModel.TypeDescriptionProvider(typeof(PropertyChangedEvents))]
     public partial class CAAZZ366MMP : System.ComponentModel.INotifyPropertyChanged
     {
         /// <summary>

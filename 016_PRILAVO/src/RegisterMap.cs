@@ -9,6 +9,7 @@ namespace PrilaVo
     /// through which bytes read back from the chip come in. Each field is read from and merged
     /// into its register byte with a mask.
     /// </summary>
+    [TypeDescriptionProvider(typeof(PropertyChangedEvents))]
     public abstract class RegisterMap : INotifyPropertyChanged
     {
         protected byte[] _regValue = new byte[256];

@@ -249,6 +249,31 @@ namespace Tests.BMA55x
         }
 
         [Fact]
+        public void InterruptViewReadShowsTheChipsMapping()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                Field<ToolStripMenuItem>(plugin, "interruptViewToolStripMenuItem").PerformClick();
+                var view = Field<global::BMA55x.InterruptView>(plugin, "_interruptView");
+                var dataReady = Field<CheckBox>(view, "chkDataReadyInt1");
+                dataReady.Checked = true;
+                Field<Button>(view, "btnWriteInterruptView").PerformClick();
+                dataReady.Checked = false;
+                // The bound box shows what the chip answers, which comes on the board's reply thread.
+                Field<Button>(view, "btnReadInterruptView").PerformClick();
+                PluginHost.WaitFor(() => dataReady.Checked, "data ready shown as read from the chip");
+            }
+            finally
+            {
+                plugin.SensorObject.ObjBmiAsic.WriteByte(0x23, 0x00);
+                plugin.DisposeAll();
+                host.Close();
+            }
+        }
+
+        [Fact]
         public void BinaryViewOpensWithTheRegisterImage()
         {
             var host = new PluginHost("0x149");
