@@ -91,7 +91,8 @@ namespace PRILAVO
         private short m_FIFOFrameCount;
         public short FIFOFrameCount { get { return m_FIFOFrameCount; } set { m_FIFOFrameCount = value; OnPropertyChanged("FIFOFrameCount"); } }
         private short m_FIFOLength;
-        public short FIFOLength { get { return m_FIFOLength; } set { m_FIFOLength = value; OnPropertyChanged("FIFOLength"); } }
+        /// <summary>The FIFO watermark the FIFO view edits: eight low bits in 0x43 (fifo_lsb), three high bits in 0x44 (fifo_msb).</summary>
+        public short FIFOLength { get { return m_FIFOLength; } set { m_FIFOLength = value; fifo_lsb = (byte)value; fifo_msb = (byte)(value >> 8 & 0x07); OnPropertyChanged("FIFOLength"); } }
 
         public bool acc_z_en { get { return _acc_z_en; } set { _acc_z_en = value; SetRegisterField(0x30, BitMaskPosition.PositionLen31, Convert.ToByte(value), "acc_z_en"); } }
         public byte acc_odr { get { return _acc_odr; } set { _acc_odr = value; SetRegisterField(0x31, BitMaskPosition.PositionLen04, value, "acc_odr"); } }
