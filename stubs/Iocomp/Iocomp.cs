@@ -156,8 +156,8 @@ namespace Iocomp.Classes
         public double DockStackingEndsMargin { get; set; }
         public int Layer { get; set; }
         public bool MasterUI { get; set; }
-        public double Min { get => ScaleRange.Min; set { ScaleRange.Min = value; Owner?.Invalidate(); } }
-        public double Span { get => ScaleRange.Span; set { ScaleRange.Span = value; Owner?.Invalidate(); } }
+        public double Min { get => ScaleRange.Min; set { ScaleRange.Min = value; Owner?.Changed(); } }
+        public double Span { get => ScaleRange.Span; set { ScaleRange.Span = value; Owner?.Changed(); } }
         public double Max => Min + Span;
 
         /// <summary>Scales the span about the middle of the range, kept inside the range limits.</summary>
@@ -210,7 +210,7 @@ namespace Iocomp.Classes
                 var p = typeof(PlotScaleRange).GetProperty(name);
                 if (p != null) p.SetValue(ScaleRange, Convert.ChangeType(value, p.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
             }
-            Owner?.Invalidate();
+            Owner?.Changed();
         }
     }
 
@@ -229,7 +229,7 @@ namespace Iocomp.Classes
         public int Count => Points.Count;
         /// <summary>Points kept (0: all); the oldest go first.</summary>
         public int RingBufferCount { get; set; }
-        /// <summary>Appends a point; the tracking X axis then follows the newest one.</summary>
+        /// <summary>Appends a point (from any thread); at the next frame the tracking X axis follows the newest one.</summary>
         public void AddXY(double x, double y) { lock (Points) { Points.Add((x, y)); if (RingBufferCount > 0 && Points.Count > RingBufferCount) Points.RemoveAt(0); } Owner?.PointAdded(x); }
         public void Clear() { lock (Points) Points.Clear(); }
     }
@@ -323,6 +323,9 @@ namespace Iocomp.Instrumentation.Plotting
         internal MouseMode Mode;
         private Point? _dragStart;
         private Rectangle _drag;
+        private readonly Timer _frameTimer = new Timer();
+        private volatile bool _changed;
+        private double _newestX = double.NaN;
 
         public Plot()
         {
@@ -335,6 +338,7 @@ namespace Iocomp.Instrumentation.Plotting
             Labels = new PlotObjectCollection<PlotLabelBasic>(this);
             Legends = new PlotObjectCollection<PlotLegendBasic>(this);
             ToolBarAdapter = new PlotToolBarAdapter(this);
+            _frameTimer.Tick += (s, e) => NextFrame();
         }
 
         public PlotObjectCollection<PlotChannelBase> Channels { get; }
@@ -356,23 +360,42 @@ namespace Iocomp.Instrumentation.Plotting
         public void ClearAllData()
         {
             foreach (var c in Channels) c.Clear();
+            Changed();
+        }
+
+        internal void PointAdded(double x) { _newestX = x; _changed = true; }
+
+        /// <summary>Points and ranges change on any thread; the control shows them at its next frame, on its own thread.</summary>
+        internal void Changed() { _changed = true; }
+
+        /// <summary>At most UpdateFrameRate times a second: a tracking X axis moves on so that the newest point stays at its right end, and the control repaints.</summary>
+        private void NextFrame()
+        {
+            if (!_changed) return;
+            _changed = false;
+            double x = _newestX;
+            foreach (var a in XAxes)
+                if (a.Tracking.Enabled && x > a.Max) a.ScaleRange.Min = x - a.Span;
             Invalidate();
         }
 
-        /// <summary>A tracking X axis moves on so that the newest point stays at its right end.</summary>
-        internal void PointAdded(double x)
+        protected override void OnHandleCreated(EventArgs e)
         {
-            // Points come from the callers' worker threads: the axes follow and the control repaints on its own thread.
-            if (InvokeRequired)
-            {
-                if (IsHandleCreated) BeginInvoke((Action<double>)PointAdded, x);
-                return;
-            }
-            foreach (var a in XAxes)
-                if (a.Tracking.Enabled && x > a.Max) a.Min = x - a.Span;
-            // Data comes from the callers' worker threads; the repaint is asked for on the control's own thread.
-            if (InvokeRequired && IsHandleCreated) BeginInvoke((MethodInvoker)Invalidate);
-            else Invalidate();
+            base.OnHandleCreated(e);
+            _frameTimer.Interval = Math.Max(1, (int)(1000 / UpdateFrameRate));
+            _frameTimer.Start();
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            _frameTimer.Stop();
+            base.OnHandleDestroyed(e);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) _frameTimer.Dispose();
+            base.Dispose(disposing);
         }
 
         internal Rectangle DataArea
