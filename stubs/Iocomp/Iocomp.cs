@@ -433,7 +433,7 @@ namespace Iocomp.Instrumentation.Plotting
                 }
                 if (x == null || x.Span == 0) return;
                 g.SetClip(area);
-                foreach (var c in Channels.Where(c => c.Visible && c.Points.Count > 1))
+                foreach (var c in Channels.Where(c => c.Visible))
                 {
                     PlotYAxis y = YAxes[c.YAxisName] ?? YAxes.FirstOrDefault();
                     if (y == null || y.Span == 0) continue;
@@ -442,6 +442,8 @@ namespace Iocomp.Instrumentation.Plotting
                     lock (c.Points) pts = c.Points.Select(p => new PointF(
                         area.Left + (float)((p.X - x.Min) / x.Span * area.Width),
                         bottom - (float)((p.Y - y.Min) / y.Span * height))).ToArray();
+                    // Counted under the lock: a clear from the caller's thread may come between.
+                    if (pts.Length < 2) continue;
                     using (var pen = new Pen(c.Color, (float)((c as PlotChannelTrace)?.Trace.Thickness ?? 1)))
                         g.DrawLines(pen, pts);
                 }
