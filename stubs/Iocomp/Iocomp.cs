@@ -363,7 +363,7 @@ namespace Iocomp.Instrumentation.Plotting
             Changed();
         }
 
-        internal void PointAdded(double x) { _newestX = x; _changed = true; }
+        internal void PointAdded(double x) { System.Threading.Interlocked.Exchange(ref _newestX, x); _changed = true; }
 
         /// <summary>Points and ranges change on any thread; the control shows them at its next frame, on its own thread.</summary>
         internal void Changed() { _changed = true; }
@@ -373,7 +373,8 @@ namespace Iocomp.Instrumentation.Plotting
         {
             if (!_changed) return;
             _changed = false;
-            double x = _newestX;
+            // The newest point added since the last frame (none: NaN), so that an axis set back between frames stays there.
+            double x = System.Threading.Interlocked.Exchange(ref _newestX, double.NaN);
             foreach (var a in XAxes)
                 if (a.Tracking.Enabled && x > a.Max) a.ScaleRange.Min = x - a.Span;
             Invalidate();
