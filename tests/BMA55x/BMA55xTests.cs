@@ -287,14 +287,16 @@ namespace Tests.BMA55x
         }
 
         [Fact]
-        public void RamUpdateShowsTheChipsStatus()
+        public void RamUpdateOfAnImageReportsItLoaded()
         {
             var host = new PluginHost("0x149");
             var plugin = Open(host);
             string image = System.IO.Path.GetTempFileName();
             try
             {
-                System.IO.File.WriteAllBytes(image, new byte[4096]);
+                var bytes = new byte[4096];
+                new Random(37).NextBytes(bytes);
+                System.IO.File.WriteAllBytes(image, bytes);
                 Field<ToolStripMenuItem>(plugin, "ramUpdateToolStripMenuItem").PerformClick();
                 var update = Field<global::BMA55x.FirmwareUpdate>(plugin, "_firmwareUpdateForm");
                 update.FilePath = image;
@@ -302,7 +304,7 @@ namespace Tests.BMA55x
                 typeof(global::BMA55x.FirmwareUpdate).GetField("_isBinaryFile", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(update, true);
                 typeof(global::BMA55x.FirmwareUpdate).GetMethod("BtnFlashFirmware_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(update, new object[] { null, EventArgs.Empty });
                 Assert.True(update.IsFirmwareUpdateCompleted);
-                Assert.StartsWith("RAM update result - ", Field<ToolStripStatusLabel>(update, "toolStripStatusLabel1").Text);
+                Assert.Equal("RAM update result - 1. RAM update completed.", Field<ToolStripStatusLabel>(update, "toolStripStatusLabel1").Text);
             }
             finally { System.IO.File.Delete(image); plugin.DisposeAll(); host.Close(); }
         }
