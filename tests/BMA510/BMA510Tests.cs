@@ -171,6 +171,11 @@ namespace Tests.BMA510
         public void FifoStreamingLogsTheFramesOfEachPeriodAtTheOdr()
         {
             var asic = plugin.SensorObject.ObjBmiAsic;
+            // An interrupt streaming before it leaves its settings on the board, as a user's would.
+            Field<CheckBox>("chkInterruptStreaming").Checked = true;
+            plugin.HandleStreamingData(true, true);
+            plugin.HandleStreamingData(false);
+            Field<CheckBox>("chkInterruptStreaming").Checked = false;
             asic.Write(0x31, 0x08);                                       // 400 Hz: 80 frames read every 200 ms
             asic.Write(0x41, 0x0F);                                       // FIFO on with X, Y, Z
             asic.ReadBytes(0x30, 2, 0, 1);
@@ -198,8 +203,11 @@ namespace Tests.BMA510
             {
                 streaming.Invoke(fifo, new object[] { null, EventArgs.Empty });
             }
-            // Whole frames: each row holds the three axes in m/s², g and LSB.
-            Assert.All(rows(), row => Assert.All(row.Take(9), value => double.Parse(value)));
+            // Whole frames: each row holds the three axes in m/s², g and LSB, and follows the one before on the slow wave
+            // (about 60 LSB a frame at 400 Hz; a row read out of another packet's bytes jumps by thousands).
+            string[][] logged = rows();
+            Assert.All(logged, row => Assert.All(row.Take(9), value => double.Parse(value)));
+            Assert.All(logged.Skip(1).Select((row, i) => Math.Abs(double.Parse(row[6]) - double.Parse(logged[i][6]))), step => Assert.True(step < 2000, step + " LSB"));
         }
 
         [Fact]
