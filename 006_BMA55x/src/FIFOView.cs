@@ -318,6 +318,7 @@ namespace BMA55x
         /// <param name="status">update color with the provided condition.</param>
         public void ButtonColor(Button control, bool status)
         {
+            if (InvokeRequired && IsHandleCreated) { BeginInvoke((Action)(() => ButtonColor(control, status))); return; }
             if (status)
             {
                 control.Enabled = true;
@@ -432,7 +433,8 @@ namespace BMA55x
         /// </summary>
         private void InitialiseAccelDataGrid()
         {
-            FIFODataGrid.RowTemplate.Height = 16;
+            // 18 pixels, as the BMI3xy FIFO view's rows: Mono draws no text in a 16-pixel row.
+            FIFODataGrid.RowTemplate.Height = 18;
             FIFODataGrid.ColumnCount = 6;
             // Two label rows plus 1024 frame rows. This is why parsing starts at row 2.
             FIFODataGrid.RowCount = 1026;
@@ -488,8 +490,8 @@ namespace BMA55x
             FIFODataGrid.Columns[(int)DataGridRow.AccelZMsb].Visible = true;
 
             // The panel width is recomputed from the visible columns, so hiding the header column
-            // narrows it.
-            winpanFIFOValues.Width = this.FIFODataGrid.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) + 20;
+            // narrows it. (Summed here: Mono's GetColumnsWidth gives 0.)
+            winpanFIFOValues.Width = this.FIFODataGrid.Columns.Cast<DataGridViewColumn>().Where(column => column.Visible).Sum(column => column.Width) + 20;
             // Row 0 holds only the "Accel" group label in column 2. Row 1 holds the column titles.
             FIFODataGrid.Rows[0].SetValues(values1);
             FIFODataGrid.Rows[1].SetValues(values);
@@ -1071,6 +1073,8 @@ namespace BMA55x
         /// <param name="data">Data received as response.</param>
         private void FIFODataReceived(List<int> data)
         {
+            // A single read's list goes to the grid on the window's thread.
+            if (!FIFOStreaming && InvokeRequired && IsHandleCreated) { Invoke((Action)(() => FIFODataReceived(data))); return; }
             if (FIFOStreaming)
             {
                 if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP.fifo_header_en)

@@ -233,6 +233,39 @@ namespace Tests.BMA55x
         }
 
         [Fact]
+        public void FifoReadFillsTheGridWithinItsPanel()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                SelectOdr(plugin, "100 Hz");
+                foreach (string box in new[] { "chkAccelEnable", "chkXDataMeasure", "chkZDataMeasure" })
+                    Field<CheckBox>(plugin, box).Checked = true;
+                Field<ToolStripMenuItem>(plugin, "fifoViewToolStripMenuItem").PerformClick();
+                var fifo = Field<global::BMA55x.FIFOView>(plugin, "_fifoView");
+                Field<CheckBox>(fifo, "chkFIFOEnable").Checked = true;
+                Field<Button>(fifo, "btnWrite").PerformClick();
+                Field<Button>(fifo, "btnRead").PerformClick();
+                PluginHost.WaitFor(() => plugin.SensorObject.ObjBmiAsic._bma55xMMP.fifo_en, "FIFO on, read back");
+                Field<Button>(fifo, "btnFIFORead").PerformClick();
+                var grid = Field<DataGridView>(fifo, "FIFODataGrid");
+                PluginHost.WaitFor(() => grid.Rows[2].Cells[2].Value != null, "a read's first row in the grid");
+                // The grid's panel shows the visible columns (the frame number and four data bytes, 50 pixels each).
+                Assert.True(Field<Panel>(fifo, "winpanFIFOValues").Width >= 5 * 50);
+            }
+            finally
+            {
+                // The single read streams the FIFO until it is stopped.
+                GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.FIFOStreaming, GarmeZo.ESamples.Stop);
+                plugin.SensorObject.ObjBmiAsic.WriteByte(0x1D, 0x00);
+                plugin.SensorObject.ObjBmiAsic.WriteByte(0x1B, 0x00);
+                plugin.DisposeAll();
+                host.Close();
+            }
+        }
+
+        [Fact]
         public void InterruptViewMapsAFeatureInterrupt()
         {
             var host = new PluginHost("0x149");
