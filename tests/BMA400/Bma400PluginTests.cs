@@ -124,6 +124,9 @@ namespace Tests.Bma400
             for (int wait = 0; wait < 100 && plugin.AccelData.XValue == first; wait++)
                 Pump(150);
             Assert.NotEqual(first, plugin.AccelData.XValue);
+            // The simulated board's slow wave (within ±500 LSB), decoded from the data registers (0x04..0x09) and not a byte late.
+            Assert.InRange(plugin.AccelData.XValue, -500, 500);
+            Assert.InRange(plugin.AccelData.YValue, -500, 500);
             plugin.HandleStreamingData(false);
             Assert.False(plugin.IsStreamingStarted);
         }
