@@ -49,14 +49,21 @@ namespace Tests.BMI3xyTests
         /// assembly's version (NextGen.exe's 1.0 in the program, the test runner's here).</summary>
         private static string ConfigForThisRun()
         {
-            string plain = Path.GetTempFileName(), keyed = Path.Combine(Path.GetTempPath(), "BMI3xy.xml");
+            string keyed = Path.Combine(Path.GetTempPath(), "BMI3xy.xml");
+            KeyForThisRun(Path.Combine(Path.GetDirectoryName(typeof(VelviRex.Utility).Assembly.Location), "Config", "BMI3xy.xml"), keyed);
+            return keyed;
+        }
+
+        /// <summary>Writes a shipped file (keyed for the program's 1.0) to keyed, keyed for this process.</summary>
+        public static void KeyForThisRun(string shipped, string keyed)
+        {
+            string plain = Path.GetTempFileName();
             MemoryStream stream;
-            Assert.True(VelviRex.Utility.DecryptFileAsStream(Path.Combine(Path.GetDirectoryName(typeof(VelviRex.Utility).Assembly.Location), "Config", "BMI3xy.xml"), out stream, "BSTDD2.11.0"));
+            Assert.True(VelviRex.Utility.DecryptFileAsStream(shipped, out stream, "BSTDD2.11.0"));
             File.WriteAllBytes(plain, stream.ToArray());
             Type cryptor = typeof(VelviRex.Utility).Assembly.GetType("VelviRex.Cryptor");
             cryptor.GetMethod("EncryptFile").Invoke(Activator.CreateInstance(cryptor, "BSTDD2.1" + VelviRex.Utility.GetMajorMinorVersion()), new object[] { plain, keyed });
             File.Delete(plain);
-            return keyed;
         }
 
         /// <summary>Runs the code on the UI thread and hands back its result.</summary>
@@ -80,6 +87,11 @@ namespace Tests.BMI3xyTests
             const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
             var field = owner.GetType().GetField(name, all);
             return (T)(field != null ? field.GetValue(owner) : owner.GetType().GetProperty(name, all).GetValue(owner));
+        }
+
+        public static void Set(object owner, string name, object value)
+        {
+            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner, value);
         }
 
         public static object Call(object owner, string method, params object[] arguments)
@@ -195,33 +207,45 @@ namespace Tests.BMI3xyTests
         });
 
         /// <summary>
-        /// The feature configuration the chip id's entry names (shipped in bin/BMI3xy, keyed again for this run) fills the
-        /// Configuration view; a feature written there reaches the feature engine and reads back.
+        /// For each chip of the plug-in, the feature configuration its chip id's entry names (shipped in bin/BMI3xy, keyed
+        /// again for this run) fills the Configuration view; a feature written there reaches the feature engine and reads back.
         /// </summary>
-        [Fact]
-        public void ConfigurationShowsTheFeaturesAndAWrittenOneReadsBack() => OnUi(() =>
+        [Theory]
+        [InlineData("0xA6", "BMI323")]
+        [InlineData("0x1F8", "BMI330")]
+        public void ConfigurationShowsTheFeaturesAndAWrittenOneReadsBack(string shuttle, string chip) => OnUi(() =>
         {
-            string shipped = Path.Combine(Path.GetDirectoryName(typeof(global::BMI3xy.BMI3xy).Assembly.Location), "BMI3xy", "BMI323_features.xml");
-            string folder = Path.Combine(Path.GetTempPath(), "BMI3xyFeatures") + Path.DirectorySeparatorChar, plain = Path.GetTempFileName();
+            string folder = Path.Combine(Path.GetTempPath(), "BMI3xyFeatures") + Path.DirectorySeparatorChar, shipped = Bmi3xyPlugin.Get<string>(Plugin, "_ramFilePath");
             Directory.CreateDirectory(folder);
-            MemoryStream stream;
-            Assert.True(VelviRex.Utility.DecryptFileAsStream(shipped, out stream, "BSTDD2.11.0"));
-            File.WriteAllBytes(plain, stream.ToArray());
-            Type cryptor = typeof(VelviRex.Utility).Assembly.GetType("VelviRex.Cryptor");
-            cryptor.GetMethod("EncryptFile").Invoke(Activator.CreateInstance(cryptor, "BSTDD2.1" + VelviRex.Utility.GetMajorMinorVersion()), new object[] { plain, folder + "BMI323_features.xml" });
-            Bmi3xyPlugin.Call(Plugin, "DownloadRAMAndXmlContent", folder, new[] { "", "BMI323_features.xml", "" });
-            Bmi3xyPlugin.Click(Plugin, "ConfigurationToolStripMenuItem_Click");
-            var config = Bmi3xyPlugin.Get<global::BMI3xy.ConfigForm>(Plugin, "_configForm");
-            var control = Bmi3xyPlugin.Get<List<global::BMI3xy.AddressBlockUserControl>>(config, "_objCtrlList")[0];
-            Assert.Equal("feature", control.grpLabel.Text);
-            control.SetData(new byte[] { 0x7B, 0x10 });
-            config.WriteData();
-            control.SetData(new byte[2]);
-            config.ReadData();
-            Assert.Equal(new byte[] { 0x7B, 0x10 }, control.GetData());
-            Bmi3xyPlugin.Click(Plugin, "ConfigurationToolStripMenuItem_Click");
-            File.Delete(plain);
-            Directory.Delete(folder, true);
+            foreach (string file in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(typeof(global::BMI3xy.BMI3xy).Assembly.Location), "BMI3xy")))
+                Bmi3xyPlugin.KeyForThisRun(file, folder + Path.GetFileName(file));
+            try
+            {
+                // The plug-in's start with this chip on the shuttle: it looks the chip id up and reads that chip's file.
+                Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
+                Bmi3xyPlugin.Set(Plugin, "_ramFilePath", folder);
+                Bmi3xyPlugin.Set(Plugin, "_configForm", null);
+                Bmi3xyPlugin.Set(Plugin, "reader", null);
+                Bmi3xyPlugin.Call(Plugin, "FindRAMPatchFilesAndDownload", false);
+                Assert.Equal(chip, Plugin.SensorName);
+                Bmi3xyPlugin.Click(Plugin, "ConfigurationToolStripMenuItem_Click");
+                var config = Bmi3xyPlugin.Get<global::BMI3xy.ConfigForm>(Plugin, "_configForm");
+                var control = Bmi3xyPlugin.Get<List<global::BMI3xy.AddressBlockUserControl>>(config, "_objCtrlList")[0];
+                Assert.Equal("feature", control.grpLabel.Text);
+                control.SetData(new byte[] { 0x7B, 0x10 });
+                config.WriteData();
+                control.SetData(new byte[2]);
+                config.ReadData();
+                Assert.Equal(new byte[] { 0x7B, 0x10 }, control.GetData());
+                Bmi3xyPlugin.Click(Plugin, "ConfigurationToolStripMenuItem_Click");
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "0xA6");
+                Bmi3xyPlugin.Set(Plugin, "_ramFilePath", shipped);
+                Bmi3xyPlugin.Call(Plugin, "FindRAMPatchFilesAndDownload", true);
+                Directory.Delete(folder, true);
+            }
         });
 
         [Fact]
