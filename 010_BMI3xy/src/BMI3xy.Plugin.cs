@@ -496,9 +496,10 @@ namespace BMI3xy
 
         #region Designer events
 
-        /// <summary>Power-on reset with the board's current VDD and VDDIO, then a new initialisation.</summary>
+        /// <summary>Power-on reset: the shuttle's supply off, then on again with the board's current VDD and VDDIO and a new initialisation.</summary>
         private void BtnPOReset_Click(object sender, EventArgs e)
         {
+            PerformPowerOnReset(0, 0, false);
             PerformPowerOnReset((ushort)Bmi3SerializerHandler.Instance.Vdd, (ushort)Bmi3SerializerHandler.Instance.VddIo, true);
         }
 

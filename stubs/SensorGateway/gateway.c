@@ -200,12 +200,19 @@ static int shuttle(void)
 }
 
 /* ---- COINES functions (CoinesWrapperFunctionId) ---- */
+static int supply_on = 1;   /* the shuttle's VDD and VDDIO both on */
+
 static const char *coines(int function, char **args, int count)
 {
     switch (function) {
     case 2: /* board info */
         snprintf(reply, sizeof reply, "{\"hardwareId\":%d,\"softwareId\":%d,\"board\":6,\"shuttleId\":%d}", 0x0300, 0x0250, shuttle());
         return reply;
+    case 4: /* VDD, VDDIO (mV): a chip whose supply comes back after it was off starts at its reset values */
+        if (count > 1 && atoi(args[0]) > 0 && atoi(args[1]) > 0 && !supply_on)
+            for (int s = 1; s < SENSORS; s++) reset(s);
+        supply_on = count > 1 && atoi(args[0]) > 0 && atoi(args[1]) > 0;
+        return status(0);
     case 6: /* soft reset */
         streaming = 0;
         return status(0);
@@ -252,7 +259,7 @@ static const char *coines(int function, char **args, int count)
     case 34: /* BLE scan: this board */
         snprintf(reply, sizeof reply, "{\"pfBleAddress\":[\"F0:00:00:00:00:01\"],\"pfBleIdentifier\":[\"board stand-in\"]}");
         return reply;
-    default: /* open, close, VDD/VDDIO, write/flush interface: nothing more to do on this board */
+    default: /* open, close, write/flush interface: nothing more to do on this board */
         return status(0);
     }
 }

@@ -373,14 +373,17 @@ namespace Tests.BMI3xyTests
             }
         });
 
-        [Fact]
-        public void ResetSensorBringsBackTheResetConfiguration() => OnUi(() =>
+        /// <summary>Reset Sensor (a soft reset) and PO Reset (the supply off and on again).</summary>
+        [Theory]
+        [InlineData("BtnResetSensor_Click")]
+        [InlineData("BtnPOReset_Click")]
+        public void ResetBringsBackTheResetConfiguration(string reset) => OnUi(() =>
         {
             var range = Combo(Plugin, "cmbAccRange");
             range.SelectedIndex = range.FindStringExact("16g");
             Assert.Equal(3, (Plugin.ReadRegisterWords(0x20, 1)[0] >> 4) & 7);
-            Bmi3xyPlugin.Click(Plugin, "BtnResetSensor_Click");
-            // The soft reset restores ACC_CONF (range 8g), which the plug-in reads back and shows with normal mode.
+            Bmi3xyPlugin.Click(Plugin, reset);
+            // The reset restores ACC_CONF (range 8g), which the plug-in reads back and shows with normal mode.
             Assert.Equal("8g", range.Text);
             Assert.Equal(0x4028, Plugin.ReadRegisterWords(0x20, 1)[0]);
             Assert.False(Plugin.InterruptStreamingEnabled);
