@@ -34,7 +34,7 @@ static unsigned char features[SENSORS][2 * 2048];
 static void put(unsigned char *p, long v, int bytes);
 static void fifo_flush(void);
 static int bmi3_int_status(int s, int pin, double t);
-static double bmi3_axis(int i, double t);
+static double bmi3_axis(int s, int i, double t);
 /* The BMI3 feature engine: enabled features and their pins (by INT_STATUS bit: no-motion, any-motion, flat, orientation,
  * step detector, step counter, significant motion, tilt, tap), the axes any/no-motion watch, when the step counter was
  * enabled, and the accelerometer offsets (LSB) that FOC stores; all cleared by a soft reset. */
@@ -74,7 +74,7 @@ static void refresh(int s, double t)
 {
     unsigned char *d = memory[s] + maps[s].data_reg * (word_registers(s) ? 2 : 1);
     if (word_registers(s)) {                 /* accel x y z, gyro x y z, temperature, sensor time (2 words) */
-        for (int i = 0; i < 6; i++) put(d + 2 * i, (long)bmi3_axis(i, t), 2);
+        for (int i = 0; i < 6; i++) put(d + 2 * i, (long)bmi3_axis(s, i, t), 2);
         put(d + 12, (long)(512 * sin(t / 7)), 2);
         put(d + 14, (long)(t * 25600), 4);
         put(d + 20, bmi3_int_status(s, 1, t), 2);   /* INT_STATUS_INT1 and INT_STATUS_INT2 */
@@ -358,10 +358,24 @@ static int fifo_frames(int s)
 
 static void fifo_flush(void) { fifo_start = now(); }
 
-/* Accel x y z (with the FOC offsets, 4096 LSB a g, the board lying flat) and gyro x y z at time t: slow waves. */
-static double bmi3_axis(int i, double t)
+/* Accel x y z (with the FOC offsets, the board lying flat) and gyro x y z at time t: slow waves, in LSB at 8g (4096 a g)
+ * and at 2000 dps. */
+static double bmi3_motion(int i, double t)
 {
-    double v = (i == 2 ? 4096 : 0) + 800 * sin(t * (1 + i) + i) + (i < 3 ? bmi3.offset[i] : 0);
+    return (i == 2 ? 4096 : 0) + 800 * sin(t * (1 + i) + i) + (i < 3 ? bmi3.offset[i] : 0);
+}
+
+/* LSB of the range set in ACC_CONF (2g to 16g) or GYR_CONF (125 to 2000 dps) for one LSB of bmi3_motion. */
+static double bmi3_scale(int s, int i)
+{
+    int conf = i < 3 ? ACC_CONF : GYR_CONF;
+    return pow(2, (i < 3 ? 2 : 4) - bmi3_field(memory[s][2 * conf] | memory[s][2 * conf + 1] << 8, 4, 3));
+}
+
+/* Accel x y z and gyro x y z at time t as the chip gives them, in LSB of the range set. */
+static double bmi3_axis(int s, int i, double t)
+{
+    double v = bmi3_motion(i, t) * bmi3_scale(s, i);
     return v > 32767 ? 32767 : v < -32768 ? -32768 : v;
 }
 
@@ -372,7 +386,7 @@ static int bmi3_moving(int s, int type, double t)
     static const long thresholds[] = {10, 20, 25};
     long threshold = number_of(bmi3_config[s][type], "slopeThres", thresholds[bmi3_context % 3]);
     for (int i = 0; i < 3; i++)
-        if ((bmi3.motion_axes >> i & 1) && fabs(bmi3_axis(i, t) - bmi3_axis(i, t - 0.1)) > threshold * 8) return 1;
+        if ((bmi3.motion_axes >> i & 1) && fabs(bmi3_motion(i, t) - bmi3_motion(i, t - 0.1)) > threshold * 8) return 1;
     return 0;
 }
 
@@ -499,7 +513,7 @@ static const char *bmi3_function(int s, int function, char **args, int count)
         int tested = atoi(arg), ok[6], all = 1;
         double t = now();
         for (int i = 0; i < 6; i++) {
-            double v = bmi3_axis(i, t), up = v + 2048 > 32767 ? 32767 : v + 2048, down = v - 2048 < -32768 ? -32768 : v - 2048;
+            double v = bmi3_axis(s, i, t), up = v + 2048 > 32767 ? 32767 : v + 2048, down = v - 2048 < -32768 ? -32768 : v - 2048;
             ok[i] = (tested >> (i / 3) & 1) && up - down >= 3072;
             if (tested >> (i / 3) & 1) all &= ok[i];
         }
@@ -516,13 +530,13 @@ static const char *bmi3_function(int s, int function, char **args, int count)
         return reply;
     }
     case 51: { /* accel FOC: with one axis chosen (x, y or z: 1) along gravity, sign 1 pointing down, the offsets
-                * take the mean of the last 32 samples to 1 g on that axis and 0 on the others; else -8 */
+                * take the mean of the last 32 samples (at the range set) to 1 g on that axis and 0 on the others; else -8 */
         long axis[3] = {number_of(arg, "x", 0), number_of(arg, "y", 0), number_of(arg, "z", 0)}, sign = number_of(arg, "sign", 0);
         double t = now(), mean[3] = {0};
         if (axis[0] + axis[1] + axis[2] != 1) return status(-8);
         for (int k = 0; k < 32; k++)
-            for (int i = 0; i < 3; i++) mean[i] += bmi3_axis(i, t - k / bmi3_rate(s)) / 32;
-        for (int i = 0; i < 3; i++) bmi3.offset[i] += (axis[i] ? (sign ? -4096 : 4096) : 0) - mean[i];
+            for (int i = 0; i < 3; i++) mean[i] += bmi3_axis(s, i, t - k / bmi3_rate(s)) / 32;
+        for (int i = 0; i < 3; i++) bmi3.offset[i] += (axis[i] ? (sign ? -4096 : 4096) : 0) - mean[i] / bmi3_scale(s, i);
         return status(0);
     }
     case 56: { /* RAM patch: code, table and version, each a list of bytes; the chip takes the code and the table in
