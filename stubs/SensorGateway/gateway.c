@@ -201,6 +201,11 @@ static int shuttle(void)
 
 /* ---- COINES functions (CoinesWrapperFunctionId) ---- */
 static int supply_on = 1;   /* the shuttle's VDD and VDDIO both on */
+/* The board sends the samples of all its streaming channels of one tick together: a round of reads (one read of each
+ * channel) takes the samples that reached the host up to stream_time, set when a round begins (its first read, or a
+ * channel read again). */
+static double stream_time;
+static int stream_round;    /* the channels read in this round */
 
 static const char *coines(int function, char **args, int count)
 {
@@ -235,10 +240,13 @@ static const char *coines(int function, char **args, int count)
     case 22: /* start (1) or stop (0) streaming */
         streaming = count > 1 && atoi(args[1]) != 0;
         for (int c = 0; c < 8; c++) channels[c].last = now();
+        stream_round = 0;
         return status(0);
     case 23: { /* stream data of a channel: the samples due since the last read, each as read over the bus */
         int c = count > 0 ? atoi(args[0]) & 7 : 0, samples = 0, n;
-        double t = now();
+        if (!stream_round || stream_round >> c & 1) { stream_time = now(); stream_round = 0; }
+        stream_round |= 1 << c;
+        double t = stream_time;
         if (streaming && channels[c].period > 0) {
             samples = (int)((t - channels[c].last) / channels[c].period);
             if (samples > 32) { samples = 32; channels[c].last = t - 32 * channels[c].period; }
