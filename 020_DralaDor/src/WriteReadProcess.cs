@@ -387,6 +387,8 @@ namespace DralaDor
             // keep arrays at 255 bytes or fewer.
             NumberofBytes = (byte)array.Length;
             AddresstoWriteRead = address;
+            // A reply of 0x36 bytes or more comes in parts: the first part starts it anew, as in ReadBytes.
+            if (NumberofBytes >= 0x36) _firstEntry = true;
 
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {

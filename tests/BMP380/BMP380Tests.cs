@@ -113,10 +113,15 @@ namespace Tests.BMP380
                 Assert.Equal("0x00      0x50", lines[4]);
                 Assert.Equal(4 + 128 + 2, lines.Length);
 
-                // IIR filter (CONFIG 0x1F) changed in the file: loading writes it to the board
+                // IIR filter (CONFIG 0x1F) changed in the file (3) and in the panel (15): loading writes the file's to the board,
+                // and the reply of that write reaches the register copy that the panel and Save read
                 lines[4 + 0x1F] = "0x1F      0x04";
                 System.IO.File.WriteAllLines(file, lines);
+                var filter = (ComboBox)view.Find("cmbIIRFilterSetting");
+                filter.SelectedIndex = filter.FindStringExact("15");
+                PluginFixture.Pump(1000);
                 view.Plugin.LoadSensorSettings(file);
+                Assert.Equal(0x04, view.Sensor.ObjBAP380.BAP380SHADOWMMP[0x1F]);
                 Assert.Equal(0x04, Register(0x1F));
             }
             finally
