@@ -159,6 +159,9 @@ namespace Tests.BMP380
             {
                 Assert.Equal(GarmeZo.ESensorInterface.SPI, ((DralaDor.WriteReadProcess)view.Sensor.ObjBAP380).EInterfaceSelection);
                 spi = view.Sensor.ObjBAP380.ReadBytes(0x30, 4).Skip(7).Take(4).ToArray();
+                // A write's read-back over SPI reaches the register copy (Export registers' SPI copy of 0x1B..0x1D)
+                view.Sensor.ObjBAP380.Write(0x1C, 0x11, GarmeZo.EWriteRespone.WriteRead);
+                Assert.Equal(0x11, view.Sensor.ObjBAP380.BAP380SHADOWMMP[0x1C]);
             }
             finally
             {
