@@ -9,7 +9,8 @@ namespace BME6xy
     /// </summary>
     public class TrimRegisters : RenviBex.Binary_view
     {
-        public void UpdateRowHeder(string header) => UpdateRegisterValuesFirstDataGrid(header, 0, "", true);
+        /// <summary>A page header row: its Decimal cell (a number column) stays empty.</summary>
+        public void UpdateRowHeder(string header) => DataTable.Rows.Add(header, DBNull.Value, "--", "--");
 
         public void UpdateRegisterValuesFirstDataGrid(string name, object[] values) => UpdateRegisterValuesFirstDataGrid(name, Convert.ToInt32(values[0]));
 
