@@ -177,6 +177,11 @@ namespace DralaDor
         void Protocol_MemoryMapSyncUpdate(byte[] data)
         {
             byte value = 0x42;
+            // A read's reply (start register at [3], count at [4], values from [7]; a long read comes in parts) goes into
+            // both register copies, which the trim view, Export Registers and the compensation read.
+            if (data[0] == value)
+                for (int i = 0; i < data[4] && 7 + i < data.Length; i++)
+                    _objBAPE680MMP[(byte)(data[3] + i)] = _objBAPE680ShadowMMP[(byte)(data[3] + i)] = data[7 + i];
             
             // Replies to reads and writes arrive with a register address below 0x80. Adding 0x80
             // to both the reply address and the expected write address lets the comparison below

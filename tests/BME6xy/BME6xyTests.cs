@@ -135,6 +135,19 @@ namespace Tests.BME6xyTests
         }
 
         [Fact]
+        public void TheTrimRegistersViewReadsTheChipsTrimming()
+        {
+            Plugin.SelectSensorInterface(false);
+            fixture.Click("TrigRegistersStripMenuItem_Click");
+            // Its Read button: the replies reach the register copy that the view and Export Registers show
+            fixture.Call("ObjTrimRegisters_ReadButtonEvent");
+            fixture.Click("TrigRegistersStripMenuItem_Click");
+            Plugin.SelectSensorInterface(true);
+            DralaDor.BAPE680MMP copy = fixture.Get<DralaDor.SensorGas>("objSensor").ObjBAPE680.BAPE680SHADOWMMP;
+            PluginHost.WaitFor(() => copy.DIGT1 == 26000 && copy.DIGP1 == 36000, "par_t1 and par_p1 in the register copy");
+        }
+
+        [Fact]
         public void RegisterAccessWritesTheSensor()
         {
             fixture.Click("RegisterAccessToolStripMenuItem_Click");
