@@ -631,6 +631,8 @@ namespace BME6xy
         private void GetAllSensorAndRegDatas()
         {
             this.Cursor = Cursors.WaitCursor;
+            // The trimming and the memory map are read from the chip on the bus now in use.
+            ReadData();
             // Every list is filled for the bus now in use. The other bus's lists are kept from the
             // earlier capture.
             if (objSensor.SensorInterface == ESensorInterface.SPI)

@@ -148,6 +148,20 @@ namespace Tests.BME6xyTests
         }
 
         [Fact]
+        public void ExportRegistersCapturesTheChipsTrimming()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bme6xy-export-settings.txt");
+            fixture.Call("SaveSensorSettings", file);   // the export saves the settings and loads them after each switch of the bus
+            Plugin.GetType().GetField("filePath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Plugin, file);
+            Plugin.SelectSensorInterface(false);
+            DralaDor.BAPE680MMP copy = fixture.Get<DralaDor.SensorGas>("objSensor").ObjBAPE680.BAPE680SHADOWMMP;
+            copy[0xE9] = copy[0xEA] = 0;   // par_t1 not yet read
+            fixture.Call("GetAllSensorAndRegDatas");   // Export Registers' capture on the bus in use
+            Plugin.SelectSensorInterface(true);
+            Assert.Equal("26000", fixture.Get<System.Collections.Generic.List<string>>("page0trimValueI2c")[1]);
+        }
+
+        [Fact]
         public void RegisterAccessWritesTheSensor()
         {
             fixture.Click("RegisterAccessToolStripMenuItem_Click");
