@@ -292,6 +292,19 @@ namespace BMM150
         /// </summary>
         private void CAsicBAM050MemoryMap_EvtMagASICProperty(string prop, byte index)
         {
+            // The map tells of a reply on the board's thread: the combo boxes are set on the window's, with nothing sent back
+            // to the board, as while the reply is taken in.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action(() =>
+                {
+                    bool transmit = bTransmit;
+                    bTransmit = false;
+                    CAsicBAM050MemoryMap_EvtMagASICProperty(prop, index);
+                    bTransmit = transmit;
+                }));
+                return;
+            }
             if (prop == "ODR")
             {
                 foreach (DictionaryEntry item in cmbDataOutputRate.Items)

@@ -47,14 +47,28 @@ namespace PrilaVo
             {
                 byte mode = Field(0x4C, 0x06);
                 if (value && !_shadowMemoryMap)
+                {
                     foreach (byte current in new byte[] { 3, 2 })
                     {
-                        SetField(0x4C, 0xC0, current);
                         SetMode(OperationMode.ForceMeasurement);
+                        WriteCurrents(current << 6 | 0x02);
                         _asic.ReadBytes(0x46, 4);
                     }
-                SetField(0x4C, 0xC6, mode);
+                    WriteCurrents(mode << 1);
+                }
+                else
+                    SetField(0x4C, 0xC6, mode);
             }
+        }
+
+        /// <summary>
+        /// Writes the self-test currents and the mode (0x4C bits 7:6 and 2:1) whatever TransmitToBoard is: the plug-in turns it
+        /// off while it takes in a reply on the board's thread (the reads of the self-test give them), and a write then was lost.
+        /// </summary>
+        private void WriteCurrents(int bits)
+        {
+            _regValue[0x4C] = (byte)(_regValue[0x4C] & ~0xC6 | bits);
+            WriteRegister(0x4C, _regValue[0x4C]);
         }
 
         public bool NORMAL { set { SetMode(OperationMode.Normal); } }
