@@ -2,6 +2,7 @@
 // simulated board, shuttle 0x149, BMA550), as the host loads it.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -251,6 +252,8 @@ namespace Tests.BMA55x
                 Field<Button>(fifo, "btnFIFORead").PerformClick();
                 var grid = Field<DataGridView>(fifo, "FIFODataGrid");
                 PluginHost.WaitFor(() => grid.Rows[2].Cells[2].Value != null, "a read's first row in the grid");
+                // The read's frames (the wave's X and Z), not the bytes of a FIFO read again after it was emptied (all 80).
+                Assert.Contains(Enumerable.Range(2, 4).Select(cell => Convert.ToString(grid.Rows[2].Cells[cell].Value)), value => value != "80");
                 // The grid's panel shows the visible columns (the frame number and four data bytes, 50 pixels each).
                 Assert.True(Field<Panel>(fifo, "winpanFIFOValues").Width >= 5 * 50);
             }
