@@ -298,10 +298,9 @@ namespace BMM150
             {
                 BeginInvoke(new Action(() =>
                 {
-                    bool transmit = bTransmit;
                     bTransmit = false;
                     CAsicBAM050MemoryMap_EvtMagASICProperty(prop, index);
-                    bTransmit = transmit;
+                    bTransmit = true;
                 }));
                 return;
             }
