@@ -575,11 +575,10 @@ namespace BMM150
                 return;
             }
             // Transmission is turned off while the sensor image is filled from board data.
-            // Otherwise setting the image or combo boxes would send the same values back to the
-            // board. It is turned back on only at the end, so an exception here would leave it
-            // off.
+            // Otherwise setting the image would send the same values back to the board (the
+            // combo boxes are set on the window's thread, with their own bTransmit off). It is
+            // turned back on only at the end, so an exception here would leave it off.
             objSensor.oCAAZL161.oCAAZL161MMP.bTransmittoBoard = false;
-            bTransmit = false;
             // Header layout: feature, sensor ID, start register, byte count. The register values
             // start at index 6.
             byFeature = byMemoryMap[0];
@@ -649,7 +648,6 @@ namespace BMM150
                     break;
             }
             objSensor.oCAAZL161.oCAAZL161MMP.bTransmittoBoard = true;
-            bTransmit = true;
         }
 
         /// <summary>

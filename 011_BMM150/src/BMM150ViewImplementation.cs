@@ -286,6 +286,8 @@ namespace BMM150
             }
         }
 
+        private readonly System.Collections.Concurrent.ConcurrentDictionary<string, byte> _latestMagAsicProperty = new System.Collections.Concurrent.ConcurrentDictionary<string, byte>();
+
         /// <summary>
         /// Keeps the combo boxes in step when the memory map reports a changed property. A value
         /// with no matching combo item leaves the current selection as it is.
@@ -293,13 +295,16 @@ namespace BMM150
         private void CAsicBAM050MemoryMap_EvtMagASICProperty(string prop, byte index)
         {
             // The map tells of a reply on the board's thread: the combo boxes are set on the window's, with nothing sent back
-            // to the board, as while the reply is taken in.
+            // to the board, as while the reply is taken in. Each box takes the latest value told; one queued behind it is passed over.
             if (InvokeRequired)
             {
+                _latestMagAsicProperty[prop] = index;
                 BeginInvoke(new Action(() =>
                 {
+                    if (!_latestMagAsicProperty.TryRemove(prop, out byte latest))
+                        return;
                     bTransmit = false;
-                    CAsicBAM050MemoryMap_EvtMagASICProperty(prop, index);
+                    CAsicBAM050MemoryMap_EvtMagASICProperty(prop, latest);
                     bTransmit = true;
                 }));
                 return;

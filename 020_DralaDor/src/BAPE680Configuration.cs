@@ -152,6 +152,7 @@ namespace DralaDor
             // their delay. The shadow image is not subscribed, so editing it sends nothing until
             // one of the WriteBytes or WriteImage calls is made.
             _objBAPE680MMP.DatatoWrite += new BAPE680MMP.RegisterData(BAPE680MMP_DatatoWrite);
+            _objBAPE680MMP.TransmitToBoard = true;
             _objGasSensorStreaming = new GasSensorStreaming(this);
             _objBAPE680ShadowMMP = new BAPE680MMP(true);
             // This goes through the property setter, so both register images get size 255. It must
@@ -178,10 +179,12 @@ namespace DralaDor
         {
             byte value = 0x42;
             // A read's reply (start register at [3], count at [4], values from [7]; a long read comes in parts) goes into
-            // both register copies, which the trim view, Export Registers and the compensation read.
+            // both register copies, which the trim view, Export Registers and the compensation read. Over SPI, page 0
+            // (MemPage 0) holds 0x80..0xFF under the addresses 0x00..0x7F; 0x73 is on both pages.
+            int page = oInterfaceSelection.Equals(ESensorInterface.SPI) && !_objBAPE680MMP.MemPage && data[3] != 0x73 ? 0x80 : 0;
             if (data[0] == value)
                 for (int i = 0; i < data[4] && 7 + i < data.Length; i++)
-                    _objBAPE680MMP[(byte)(data[3] + i)] = _objBAPE680ShadowMMP[(byte)(data[3] + i)] = data[7 + i];
+                    _objBAPE680MMP[(byte)(data[3] + page + i)] = _objBAPE680ShadowMMP[(byte)(data[3] + page + i)] = data[7 + i];
             
             // Replies to reads and writes arrive with a register address below 0x80. Adding 0x80
             // to both the reply address and the expected write address lets the comparison below

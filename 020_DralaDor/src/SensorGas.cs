@@ -47,10 +47,11 @@ namespace DralaDor
                 return _objSensorInterface;
             }
             // The value is pushed into the configuration first, so the interface selection there
-            // and in this wrapper stay in step.
+            // and in this wrapper stay in step; SPI reaches the sensor through its chip select.
             set
             {
                 ObjBAPE680.EInterfaceSelection = value;
+                ObjBAPE680.ChipSelect = value == ESensorInterface.SPI ? ESensorInterfaceCS.SPIChipSelectSensor : ESensorInterfaceCS.I2C;
                 _objSensorInterface = value;
             }
         }

@@ -159,6 +159,10 @@ namespace Tests.BME6xyTests
             fixture.Call("GetAllSensorAndRegDatas");   // Export Registers' capture on the bus in use
             Plugin.SelectSensorInterface(true);
             Assert.Equal("26000", fixture.Get<System.Collections.Generic.List<string>>("page0trimValueI2c")[1]);
+            // Over SPI the trimming is read from memory page 0 under the addresses below 0x80
+            copy[0xE9] = copy[0xEA] = 0;
+            fixture.Call("GetAllSensorAndRegDatas");
+            Assert.Equal("26000", fixture.Get<System.Collections.Generic.List<string>>("page0trimValueSpi")[1]);
         }
 
         [Fact]
