@@ -86,6 +86,7 @@ namespace BME6xy
             Host.USBUnsubscribeEvent(true, false);
             CBoard.SensorName = "BME680";
             isSpi = false;
+            objSensor.SensorInterface = ESensorInterface.I2C;
             SetBoardPowerDetails();
             // The board is always brought up as a BME68x first. The variant id read from it
             // decides whether the link must be rebuilt for the BME69x.
