@@ -201,6 +201,21 @@ namespace Tests.BMA55x
             }
         }
 
+        /// <summary>X and Z at 100 Hz, the FIFO view opened, the FIFO switched on there with Write and read back.</summary>
+        private static global::BMA55x.FIFOView OpenFifoViewWithFifoOn(global::BMA55x.BMA55x plugin)
+        {
+            SelectOdr(plugin, "100 Hz");
+            foreach (string box in new[] { "chkAccelEnable", "chkXDataMeasure", "chkZDataMeasure" })
+                Field<CheckBox>(plugin, box).Checked = true;
+            Field<ToolStripMenuItem>(plugin, "fifoViewToolStripMenuItem").PerformClick();
+            var fifo = Field<global::BMA55x.FIFOView>(plugin, "_fifoView");
+            Field<CheckBox>(fifo, "chkFIFOEnable").Checked = true;
+            Field<Button>(fifo, "btnWrite").PerformClick();
+            Field<Button>(fifo, "btnRead").PerformClick();
+            PluginHost.WaitFor(() => plugin.SensorObject.ObjBmiAsic._bma55xMMP.fifo_en, "FIFO on, read back");
+            return fifo;
+        }
+
         [Fact]
         public void FifoViewStreamsTheFifo()
         {
@@ -208,15 +223,7 @@ namespace Tests.BMA55x
             var plugin = Open(host);
             try
             {
-                SelectOdr(plugin, "100 Hz");
-                foreach (string box in new[] { "chkAccelEnable", "chkXDataMeasure", "chkZDataMeasure" })
-                    Field<CheckBox>(plugin, box).Checked = true;
-                Field<ToolStripMenuItem>(plugin, "fifoViewToolStripMenuItem").PerformClick();
-                var fifo = Field<global::BMA55x.FIFOView>(plugin, "_fifoView");
-                Field<CheckBox>(fifo, "chkFIFOEnable").Checked = true;
-                Field<Button>(fifo, "btnWrite").PerformClick();
-                Field<Button>(fifo, "btnRead").PerformClick();
-                PluginHost.WaitFor(() => plugin.SensorObject.ObjBmiAsic._bma55xMMP.fifo_en, "FIFO on, read back");
+                var fifo = OpenFifoViewWithFifoOn(plugin);
                 Field<Button>(fifo, "btnFifoStreaming").PerformClick();
                 Assert.True(fifo.FIFOStreaming);
                 var plot = plugin.AccelPlotter.plot1;
@@ -240,15 +247,7 @@ namespace Tests.BMA55x
             var plugin = Open(host);
             try
             {
-                SelectOdr(plugin, "100 Hz");
-                foreach (string box in new[] { "chkAccelEnable", "chkXDataMeasure", "chkZDataMeasure" })
-                    Field<CheckBox>(plugin, box).Checked = true;
-                Field<ToolStripMenuItem>(plugin, "fifoViewToolStripMenuItem").PerformClick();
-                var fifo = Field<global::BMA55x.FIFOView>(plugin, "_fifoView");
-                Field<CheckBox>(fifo, "chkFIFOEnable").Checked = true;
-                Field<Button>(fifo, "btnWrite").PerformClick();
-                Field<Button>(fifo, "btnRead").PerformClick();
-                PluginHost.WaitFor(() => plugin.SensorObject.ObjBmiAsic._bma55xMMP.fifo_en, "FIFO on, read back");
+                var fifo = OpenFifoViewWithFifoOn(plugin);
                 Field<Button>(fifo, "btnFIFORead").PerformClick();
                 var grid = Field<DataGridView>(fifo, "FIFODataGrid");
                 PluginHost.WaitFor(() => grid.Rows[2].Cells[2].Value != null, "a read's first row in the grid");
