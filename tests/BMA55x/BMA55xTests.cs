@@ -187,7 +187,11 @@ namespace Tests.BMA55x
                 var fifo = Field<global::BMA55x.FIFOView>(plugin, "_fifoView");
                 Field<CheckBox>(fifo, "chkFIFOEnable").Checked = true;
                 Field<CheckBox>(fifo, "chkFIFOStopFull").Checked = true;
-                Field<NumericUpDown>(fifo, "numFIFOWatermark").Value = 700;
+                // The watermark is typed key by key over the box's selected text, as a user types it.
+                TextBox watermark = Field<NumericUpDown>(fifo, "numFIFOWatermark").Controls.OfType<TextBox>().Single();
+                watermark.SelectAll();
+                foreach (char key in "700")
+                    watermark.SelectedText = key.ToString();
                 Field<Button>(fifo, "btnWrite").PerformClick();
                 Assert.Equal(0x05, ReadBack(plugin, 0x1D) & 0x07);
                 Assert.Equal(700, ReadBack(plugin, 0x1F) | (ReadBack(plugin, 0x20) & 0x07) << 8);

@@ -32,11 +32,22 @@ namespace RenviBex
         protected override void OnTextBoxTextChanged(object source, EventArgs e)
         {
             base.OnTextBoxTextChanged(source, e);
+            // Reading Value takes the typed number in (and tells the bindings). Under Mono it also
+            // writes the text back: a blank one with the last number, and an unchanged one with no
+            // change event, so the caret went to the start and the next key's change went unnoted.
+            // A blank box or a lone minus sign is left to OnLeave; caret and flag are put back.
+            TextBoxBase edit = (TextBoxBase)source;
+            if ((edit.Text == "-") || (edit.Text == ""))
+                return;
+            int caret = edit.SelectionStart;
+            decimal typed = this.Value;
+            this.ChangingText = false;
+            edit.SelectionStart = caret;
             // A limit of zero is skipped here and left to NumericUpDown's own range handling. At
             // most one clamp runs per change.
             if( this.Maximum != decimal.Zero)
             {
-                if (this.Value >= this.Maximum)
+                if (typed >= this.Maximum)
                 {
                     this.Value = this.Maximum;
                     return;
@@ -44,7 +55,7 @@ namespace RenviBex
             }
             if( this.Minimum != decimal.Zero)
             {
-                if (this.Value  < this.Minimum)
+                if (typed < this.Minimum)
                 {
                     this.Value = this.Minimum;
                     return;
