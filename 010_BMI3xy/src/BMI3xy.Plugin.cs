@@ -418,6 +418,8 @@ namespace BMI3xy
             UserCtrlAccelPlotterBmi260.ResetPLotter();
             UserCtrlInterruptsPlotter.ResetPLotter();
             UserCtrlGyroPlotter.ResetPlotter();
+            AccelReset_Click(null, null);
+            GyroReset_Click(null, null);
         }
 
         /// <summary>Plots one FIFO frame of accel, gyro and temperature (any may be null).</summary>

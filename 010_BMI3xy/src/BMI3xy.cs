@@ -40,6 +40,8 @@ namespace BMI3xy
             Dock = DockStyle.Fill;
 
             InitialiseControls();
+            UserCtrlAccelPlotterBmi260.AccelReset.Click += AccelReset_Click;
+            UserCtrlGyroPlotter.GyroReset.Click += GyroReset_Click;
 
             SetDefaultViewAlignment();
             // USB events are unsubscribed before the board is queried so that host-side USB

@@ -160,10 +160,16 @@ namespace Tests.BMI3xyTests
         public void StreamingPlotsDataAndShowsTheTemperature()
         {
             var temperature = Bmi3xyPlugin.Get<TextBox>(Plugin, "txtTemperature");
+            var accel = Bmi3xyPlugin.Get<global::BMI3xy.UserControlPlotter>(Plugin, "UserCtrlAccelPlotterBmi260").plot1.XAxes[0];
+            var gyro = Bmi3xyPlugin.Get<RenviBex.UserControlGyroPlotter>(Plugin, "UserCtrlGyroPlotter").GyroPlot.XAxes[0];
             OnUi(() =>
             {
                 temperature.Text = string.Empty;
+                // Where a stream before left the X axes, the new stream's points (drawn from x = 0) would be out of view.
+                accel.Min = gyro.Min = 5000;
                 Plugin.HandleStreamingData(true);
+                Assert.Equal(0, accel.Min);
+                Assert.Equal(0, gyro.Min);
             });
             Assert.True(Plugin.Start);
             Assert.True(fixture.Wait(() => temperature.Text != string.Empty, 15000));
@@ -171,6 +177,18 @@ namespace Tests.BMI3xyTests
             Assert.False(Plugin.Start);
             Assert.InRange(double.Parse(fixture.Run(() => temperature.Text)), 0, 50);
         }
+
+        [Fact]
+        public void PlotResetButtonsPutTheXAxesBackToZero() => OnUi(() =>
+        {
+            var accel = Bmi3xyPlugin.Get<global::BMI3xy.UserControlPlotter>(Plugin, "UserCtrlAccelPlotterBmi260");
+            var gyro = Bmi3xyPlugin.Get<RenviBex.UserControlGyroPlotter>(Plugin, "UserCtrlGyroPlotter");
+            accel.plot1.XAxes[0].Min = gyro.GyroPlot.XAxes[0].Min = 5000;
+            accel.AccelReset.PerformClick();
+            gyro.GyroReset.PerformClick();
+            Assert.Equal(0, accel.plot1.XAxes[0].Min);
+            Assert.Equal(0, gyro.GyroPlot.XAxes[0].Min);
+        });
 
         [Fact]
         public void DataExportLogsTheStreamedSamples()
