@@ -323,14 +323,6 @@ namespace BNO055
 
         void IMVDLLPlugin.LoadSensorSettings(string filename)
         {
-            // Transmission to the board is switched off while the shadow registers are filled, so
-            // each loaded value is not written one by one; SendSensorSettings writes both pages
-            // afterwards.
-            _objSensor.ObjBnoAsic.ObjCAAMN944MMP1.TransmitToBoard = false;
-            _objSensor.ObjBnoAsic.ObjCAAMN944MMP1Shadow.UpdateControl = true;
-            _objSensor.ObjBnoAsic.ObjCAAMN944MMP2.TransmitToBoard = false;
-            _objSensor.ObjBnoAsic.ObjCAAMN944MMP2Shadow.UpdateControl = true;
-            _transmit = false;
             string FILENAME = filename;
             // The file must start with a line containing the board's sensor name; anything else is
             // rejected before any register is touched.
@@ -348,6 +340,15 @@ namespace BNO055
                 line = sr.ReadLine();
                 line = sr.ReadLine();
                 line = sr.ReadLine();
+                // Transmission to the board is switched off while the shadow registers are filled, so
+                // each loaded value is not written one by one; SendSensorSettings writes both pages
+                // afterwards. A bad value turns transmission on again; a file refused before this
+                // point leaves it as it was.
+                _objSensor.ObjBnoAsic.ObjCAAMN944MMP1.TransmitToBoard = false;
+                _objSensor.ObjBnoAsic.ObjCAAMN944MMP1Shadow.UpdateControl = true;
+                _objSensor.ObjBnoAsic.ObjCAAMN944MMP2.TransmitToBoard = false;
+                _objSensor.ObjBnoAsic.ObjCAAMN944MMP2Shadow.UpdateControl = true;
+                _transmit = false;
                 var index = 0;
                 // Exactly 128 lines, addresses 0x00 to 0x7F, are read for page 0; a file with
                 // fewer lines makes ReadLine return null and Substring throw.
@@ -370,6 +371,8 @@ namespace BNO055
                     catch (Exception e)
                     {
                         sr.Close();
+                        _objSensor.ObjBnoAsic.ObjCAAMN944MMP1Shadow.UpdateControl = _objSensor.ObjBnoAsic.ObjCAAMN944MMP2Shadow.UpdateControl = false;
+                        _objSensor.ObjBnoAsic.ObjCAAMN944MMP1.TransmitToBoard = _objSensor.ObjBnoAsic.ObjCAAMN944MMP2.TransmitToBoard = _transmit = true;
                         MessageBox.Show("Register values stored are incorrect. Please load a valid file!", @"Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
@@ -397,6 +400,8 @@ namespace BNO055
                     catch (Exception e)
                     {
                         sr.Close();
+                        _objSensor.ObjBnoAsic.ObjCAAMN944MMP1Shadow.UpdateControl = _objSensor.ObjBnoAsic.ObjCAAMN944MMP2Shadow.UpdateControl = false;
+                        _objSensor.ObjBnoAsic.ObjCAAMN944MMP1.TransmitToBoard = _objSensor.ObjBnoAsic.ObjCAAMN944MMP2.TransmitToBoard = _transmit = true;
                         MessageBox.Show("Register values stored are incorrect. Please load a valid file!", @"Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }

@@ -260,21 +260,24 @@ namespace Tests.Bno055
         public void SettingsOfAnotherSensorOrWithBadValuesAreRefused()
         {
             string file = Path.Combine(Path.GetTempPath(), "bno055-settings.txt");
+            SelectOperationMode("NDoF");
             byte gyroConfig = BoardRegister(1, 0x0B);
             view.SaveSensorSettings(file);
             sensor.ObjBnoAsic.Write(1, 0x0B, (byte)(gyroConfig ^ 0x05));
             string[] lines = File.ReadAllLines(file);
             var texts = MessageBoxesOf(() =>
             {
-                File.WriteAllLines(file, new[] { "BMA400 Development Desktop-Memory Map Register values" }.Concat(lines.Skip(1)));
-                view.LoadSensorSettings(file);
                 lines[5] = "0x01      0xZZ";
                 File.WriteAllLines(file, lines);
                 view.LoadSensorSettings(file);
+                File.WriteAllLines(file, new[] { "BMA400 Development Desktop-Memory Map Register values" }.Concat(lines.Skip(1)));
+                view.LoadSensorSettings(file);
             });
-            Assert.Equal(new[] { "Please select a valid file.", "Register values stored are incorrect. Please load a valid file!" }, texts);
+            Assert.Equal(new[] { "Register values stored are incorrect. Please load a valid file!", "Please select a valid file." }, texts);
             Assert.Equal(gyroConfig ^ 0x05, BoardRegister(1, 0x0B));
             sensor.ObjBnoAsic.Write(1, 0x0B, gyroConfig);
+            ConfigMode();   // the panel's next change still reaches the chip
+            Assert.Equal(0, BoardRegister(0, 0x3D) & 0x0F);
         }
 
         /// <summary>An Intel HEX record: count, address, type, data and the checksum that brings the sum to zero.</summary>
