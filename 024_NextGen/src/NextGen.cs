@@ -360,8 +360,10 @@ namespace NextGen
                 // Load sets MdiParent on its created window is created again and loads twice.
                 if (plugin is Form pluginForm)
                     pluginForm.MdiParent = this;
-                plugin.ShowUI(xmlFile);
+                // The menus and the streaming button are enabled before ShowUI, so that a plug-in that turns
+                // the button off there (a sensor found in its sleep mode) keeps it off.
                 EnablePluginMenus(true);
+                plugin.ShowUI(xmlFile);
                 return;
             }
 

@@ -87,6 +87,49 @@ namespace Tests.NextGen
             public void HandleStreamingData(bool Start, bool newSession = false) { Calls += Start ? "start;" : "stop;"; }
         }
 
+        /// <summary>A plug-in that finds its sensor asleep and turns the streaming button off while it opens (BMA400, BME6xy).</summary>
+        private class SleepingPlugin : MenuPlugin, IMVDLLPlugin
+        {
+            public new void ShowUI(string xmlFileName) { Host.EnableStartStreamingButton(false); Show(); }
+        }
+
+        [Fact]
+        public void AfterConnectTheStreamingButtonIsAsThePluginLeftIt()
+        {
+            using (var host = new global::NextGen.NextGen())
+            {
+                host._isCommFormLoaded = true;   // no connection dialog
+                host.Show();
+                var type = typeof(global::NextGen.NextGen);
+                var button = (ToolStripButton)type.GetField("toolStripButtonStreaming", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(host);
+                // The table's BMA400 row (shuttle 0x141) serves this file's plug-ins while the test runs.
+                var entry = ((Array)type.GetField("Plugins", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Cast<object>()
+                    .First(e => (ushort)e.GetType().GetField("ShuttleId").GetValue(e) == 0x141);
+                Action<string, object> set = (name, value) => entry.GetType().GetField(name).SetValue(entry, value);
+                object assembly = entry.GetType().GetField("Assembly").GetValue(entry), typeName = entry.GetType().GetField("TypeName").GetValue(entry);
+                type.GetField("_shuttleId", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(host, (ushort)0x141);
+                Action<Type> connect = plugin =>
+                {
+                    set("Assembly", typeof(HostTests).Assembly.Location.Replace(".dll", ""));
+                    set("TypeName", plugin.FullName);
+                    type.GetMethod("LoadPluginForShuttle", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host, null);
+                };
+                try
+                {
+                    connect(typeof(SleepingPlugin));
+                    Assert.False(button.Enabled);
+                    connect(typeof(MenuPlugin));   // a plug-in that leaves the button alone
+                    Assert.True(button.Enabled);
+                }
+                finally
+                {
+                    set("Assembly", assembly);
+                    set("TypeName", typeName);
+                    host.UnloadUI();
+                }
+            }
+        }
+
         [Fact]
         public void ThePanelsMenuHoldsTheLoadedPluginsItemsOnly()
         {
