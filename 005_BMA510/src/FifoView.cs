@@ -682,7 +682,7 @@ namespace BMA510
 
                         // Only frames lying wholly inside the buffer are decoded. A frame cut off
                         // at the end is stepped over.
-                        if ((index + bytes) < data.Count)
+                        if ((index + bytes) <= data.Count)
                         {
                             byte[] sortdata = Array.ConvertAll(data.GetRange(index, bytes).ToArray(), x => (byte)x);
                             // The axis flags come from the live register map, and

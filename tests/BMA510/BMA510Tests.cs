@@ -203,11 +203,17 @@ namespace Tests.BMA510
             {
                 streaming.Invoke(fifo, new object[] { null, EventArgs.Empty });
             }
-            // Whole frames: each row holds the three axes in m/s², g and LSB, and follows the one before on the slow wave
-            // (about 60 LSB a frame at 400 Hz; a row read out of another packet's bytes jumps by thousands).
+            // Whole frames, every one: each row holds the three axes in m/s², g and LSB, and follows the one before on the
+            // slow wave, one 2.5 ms frame on (X and Y, 8000·sin(πt) and 8000·sin(πt + 2) LSB, give its phase πt; a frame
+            // left out steps twice as far, a row read out of another packet's bytes anywhere).
             string[][] logged = rows();
             Assert.All(logged, row => Assert.All(row.Take(9), value => double.Parse(value)));
-            Assert.All(logged.Skip(1).Select((row, i) => Math.Abs(double.Parse(row[6]) - double.Parse(logged[i][6]))), step => Assert.True(step < 2000, step + " LSB"));
+            Func<string[], double> phase = row =>
+            {
+                double x = double.Parse(row[6]) / 8000, y = double.Parse(row[7]) / 8000;
+                return Math.Atan2(x, (y - x * Math.Cos(2)) / Math.Sin(2));
+            };
+            Assert.All(logged.Skip(1).Select((row, i) => (phase(row) - phase(logged[i]) + 4 * Math.PI) % (2 * Math.PI) / (Math.PI * 0.0025)), step => Assert.InRange(step, 0.8, 1.2));
         }
 
         [Fact]
