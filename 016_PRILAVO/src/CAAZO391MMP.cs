@@ -73,7 +73,8 @@ namespace PrilaVo
             base.RegisterChanged(index, name);
             if (index == 0xF4)
             {
-                RaisePressureProperty("Mode", (byte)Mode);
+                // The plug-in's power mode box lists Normal, Sleep and Forced, in that order.
+                RaisePressureProperty("Mode", (byte)(Mode == SensorMode.Normal ? 0 : Mode == SensorMode.Sleep ? 1 : 2));
                 RaisePressureProperty("TempOSS", (byte)TemperatureOversampling);
                 RaisePressureProperty("PressureOSS", (byte)PressureOverSampling);
             }
