@@ -89,7 +89,12 @@ namespace PrilaVo
         {
             base.RegisterChanged(index, name);
             if (index == 0xF2) RaisePressureProperty("HumidityOSS", (byte)HumidityOverSampling);
-            if (index == 0xF5) RaisePressureProperty("Filter", (byte)Filter);
+            if (index == 0xF5)
+            {
+                RaisePressureProperty("Filter", (byte)Filter);
+                // The plug-ins bind their standby time box to StandbyTime of the live map.
+                OnPropertyChanged(nameof(StandbyTime));
+            }
         }
 
         private void SetPreset(OverSampling pressure, OverSampling temperature)

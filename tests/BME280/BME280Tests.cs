@@ -78,6 +78,25 @@ namespace Tests.BME280
         }
 
         [Fact]
+        public void LoadSensorSettingsWritesTheSavedConfigAndShowsItsStandbyTime()
+        {
+            SetUp();
+            var plugin = (BSTMVDLLInterface.IMVDLLPlugin)view.Plugin;
+            string file = System.IO.Path.GetTempFileName();
+            Choose(view.Find("cmbStandbyTime"), "0.5 ms");
+            plugin.SaveSensorSettings(file);
+            Choose(view.Find("cmbStandbyTime"), "250 ms");
+            plugin.LoadSensorSettings(file);
+            PluginFixture.Pump(1500);
+
+            // config: t_sb 000 (0.5 ms) on the chip, and the box shows it (it kept 250 ms)
+            var asic = view.Sensor.OCAALD391;
+            asic.Read(0xF5);
+            Assert.Equal(0x00, asic.PressureExtendedMMPShadow[0xF5] & 0xE0);
+            Assert.Equal("0.5 ms", view.Find("cmbStandbyTime").Text);
+        }
+
+        [Fact]
         public void StreamingShowsCompensatedPressureTemperatureAndHumidity()
         {
             SetUp();
