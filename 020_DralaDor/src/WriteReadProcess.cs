@@ -174,6 +174,11 @@ namespace DralaDor
         /// </summary>
         private List<byte> Data = new List<byte>();
 
+        /// <summary>
+        /// Set when a reply comes in, cleared when ReadResetEventEnable's wait is over
+        /// </summary>
+        private volatile bool _replied;
+
         //Lock Object variable
         private object obj = new object();
         /// <summary>
@@ -226,10 +231,14 @@ namespace DralaDor
         {
             //Reset Event
             _resetReadEvent.Reset();
-            // Blocks the calling thread until the reply handler signals or 1200 ms pass. The wait
-            // result is ignored, so on timeout the caller gets whatever Data held before, possibly
-            // the previous reply.
-            _resetReadEvent.WaitOne(1200);
+            // Blocks the calling thread until the reply handler signals or 1200 ms pass. When no
+            // reply came since the last wait (a write sent without one), Data is emptied, so the
+            // caller gets no bytes rather than the previous reply.
+            if (!_resetReadEvent.WaitOne(1200) && !_replied)
+            {
+                Data.Clear();
+            }
+            _replied = false;
         }
 
         public virtual void Dispose() { }
@@ -737,6 +746,7 @@ namespace DralaDor
         /// <param name="data"></param>
         private void Protocol_MemoryMapSyncUpdate(byte[] data)
         {
+            _replied = true;
             // Byte 0 of every reply frame is compared with these two markers; only frames starting
             // with one of them are copied into Data.
             byte trueData = 0x42;

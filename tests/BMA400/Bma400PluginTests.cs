@@ -250,6 +250,25 @@ namespace Tests.Bma400
         }
 
         /// <summary>
+        /// The FIFO view's Write gets no reply: the reply of the read before it (21h) neither comes
+        /// back into the register copies nor goes out with the next block.
+        /// </summary>
+        [Fact]
+        public void FifoViewWriteAfterAReadKeepsTheWrittenSettings()
+        {
+            plugin.SensorObject.ObjBAA400.Write(0x21, 0x40);   // watermark interrupt mapped to interrupt 1
+            Call(plugin, "FifoViewToolStripMenuItem_Click");
+            var fifo = Field<BMA400.FifoView>(plugin, "_objFifoView");
+            Pump(200);
+            Assert.Equal(0x40, BoardRegister(0x21));
+            Field<CheckBox>(fifo, "chkWatermarkInt1").Checked = false;
+            Call(fifo, "BtnWrite_Click");
+            Pump(200);
+            Assert.False(Field<CheckBox>(fifo, "chkWatermarkInt1").Checked);
+            Assert.Equal(0, BoardRegister(0x21));
+        }
+
+        /// <summary>
         /// A FIFO watermark register value below one frame (X, Y, Z at 12 bit: 7 bytes) is refused
         /// with its message, and the FIFO does not stream.
         /// </summary>
