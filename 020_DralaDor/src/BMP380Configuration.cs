@@ -2,6 +2,7 @@ using PrilaVo;
 using GarmeZo;
 using VelviRex;
 using System;
+using System.Linq;
 
 namespace DralaDor
 {
@@ -282,18 +283,20 @@ namespace DralaDor
                 Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, addr, noOfBytes, 0x01, 0x00, writeresponse, dataToWrite);
             }
             ReadResetEventEnable();
+            // A write sent without a reply gets no bytes back: the register copies take the bytes written.
+            byte[] reply = RegistersData.Count != 0 ? RegistersData.ToArray() : new byte[] { 0, 0, 0, addr, noOfBytes, 0, 0 }.Concat(dataToWrite).ToArray();
             if (_objBAP380MMP != null)
             {
-                BAP380Configuration_ProcessedData(RegistersData.ToArray());
+                BAP380Configuration_ProcessedData(reply);
 
             }
             else if (_objBAP482MMP != null)
             {
-                BAP482Configuration_ProcessedData(RegistersData.ToArray());
+                BAP482Configuration_ProcessedData(reply);
             }
             else if (_objBAP580MMP != null)
             {
-                BAP580Configuration_ProcessedData(RegistersData.ToArray());
+                BAP580Configuration_ProcessedData(reply);
             }
             return RegistersData.ToArray();
         }

@@ -181,12 +181,12 @@ namespace Tests.BMP380
             panel.cmbFIFOMode.SelectedIndex = 1;
             panel.chkPressureFIFOEnabled.Checked = true;
             panel.chkTemperatureFIFOEnabled.Checked = true;
+            // Write alone, after the view's read of the FIFO registers on opening
             panel.btnWrite.PerformClick();
             PluginFixture.Pump(1000);
-            panel.btnRead.PerformClick();
-            PluginFixture.Pump(1000);
-            // Time-based polling (the view's default) reads the FIFO every second
-            panel.btnFifoStreaming.PerformClick();
+            Assert.Equal(1, panel.cmbFIFOMode.SelectedIndex);   // Enabled, as written
+            // Time-based polling (the view's default) reads the FIFO every second, with no message that the FIFO is off
+            Assert.Null(PluginFixture.Answer(() => panel.btnFifoStreaming.PerformClick()));
             PluginFixture.Pump(3000);
             panel.btnFifoStreaming.PerformClick();
             PluginFixture.Pump(500);
