@@ -541,6 +541,9 @@ namespace BMA55x
             _objbma55X.SensorObject.ObjBmiAsic.WriteBytes(0x23, writeData, 1, 0);
             System.Array.Copy(_objbma55X.SensorObject.ObjBmiAsic._bma55xShadowMMP.MemoryMap, 0x1D, writeData, 0, 1);
             _objbma55X.SensorObject.ObjBmiAsic.WriteBytes(0x1D, writeData, 1, 0);
+            // The writes get no answer: the live map, which FIFO Read and streaming check, takes the bytes written.
+            foreach (byte register in new byte[] { 0x1F, 0x20, 0x21, 0x23, 0x1D })
+                _objbma55X.SensorObject.ObjBmiAsic._bma55xMMP[register] = _objbma55X.SensorObject.ObjBmiAsic._bma55xShadowMMP[register];
         }
 
         /// <summary>
@@ -561,8 +564,9 @@ namespace BMA55x
         /// <param name="e">Event arguments.</param>
         private void BtnFIFORead_Click(object sender, EventArgs e)
         {
-            // These checks read _bma55xMMP, while the controls on this dialog edit
-            // _bma55xShadowMMP. When RetrimEnabled is set, the mode check is skipped.
+            // These checks read _bma55xMMP, which takes this dialog's settings (edited in
+            // _bma55xShadowMMP) when they are written or read. When RetrimEnabled is set, the
+            // mode check is skipped.
             if (!_objbma55X.RetrimEnabled && _objbma55X.SensorObject.ObjBmiAsic._bma55xMMP.modecommand == 0xAF)
             {
                 MessageBox.Show("Please disable VAD mode to get the FIFO data.", "FIFO", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

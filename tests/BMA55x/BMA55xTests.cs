@@ -205,7 +205,7 @@ namespace Tests.BMA55x
             }
         }
 
-        /// <summary>X and Z at 100 Hz, the FIFO view opened, the FIFO switched on there with Write and read back.</summary>
+        /// <summary>X and Z at 100 Hz, the FIFO view opened, the FIFO switched on there with Write (no read after it).</summary>
         private static global::BMA55x.FIFOView OpenFifoViewWithFifoOn(global::BMA55x.BMA55x plugin)
         {
             SelectOdr(plugin, "100 Hz");
@@ -215,8 +215,7 @@ namespace Tests.BMA55x
             var fifo = Field<global::BMA55x.FIFOView>(plugin, "_fifoView");
             Field<CheckBox>(fifo, "chkFIFOEnable").Checked = true;
             Field<Button>(fifo, "btnWrite").PerformClick();
-            Field<Button>(fifo, "btnRead").PerformClick();
-            PluginHost.WaitFor(() => plugin.SensorObject.ObjBmiAsic._bma55xMMP.fifo_en, "FIFO on, read back");
+            Assert.True(plugin.SensorObject.ObjBmiAsic._bma55xMMP.fifo_en);
             return fifo;
         }
 
