@@ -237,7 +237,7 @@ namespace Tests.Bma400
             Pump(200);
             foreach (string box in new[] { "chkFIFOXEnable", "chkFIFOYEnable", "chkFIFOZEnable", "chkWatermarkEnable", "chkWatermarkInt1" })
                 Field<CheckBox>(fifo, box).Checked = true;
-            Field<NumericUpDown>(fifo, "numFIFOWatermark").Value = 70;   // ten frames of X, Y, Z at 12 bit
+            Field<NumericUpDown>(fifo, "numFIFOWatermark").Value = 60;   // eight frames of X, Y, Z at 12 bit and 4 bytes of the ninth
             Call(fifo, "BtnWrite_Click");
             Assert.Equal(0xE0, BoardRegister(0x26) & 0xE0);              // FIFO X, Y, Z enable, bits 5..7
             var plot = Field<RenviBex.UserControlAccelPlotter>(plugin, "userControlAccelPlotter").plot1;
@@ -247,6 +247,11 @@ namespace Tests.Bma400
             Assert.True(plot.Channels[0].Count >= 20, plot.Channels[0].Count + " points");
             Call(fifo, "BtnStartStreaming_Click");
             Assert.False(fifo.FifoInStreaming);
+            // A frame that a read takes only part of comes whole with the next read: X keeps to its own wave.
+            var points = (System.Collections.Generic.List<(double X, double Y)>)typeof(Iocomp.Classes.PlotChannelBase)
+                .GetField("Points", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(plot.Channels[0]);
+            for (int i = 1; i < points.Count; i++)
+                Assert.True(Math.Abs(points[i].Y - points[i - 1].Y) < 0.1, points[i - 1].Y + " then " + points[i].Y);
         }
 
         /// <summary>
