@@ -321,6 +321,45 @@ static void bme_set_conf(int s, const char *conf)
     m[0x71] = (m[0x71] & 0x7F) | (odr & 8) << 4;
 }
 
+/* The heater set-point of a BME68x/69x for a temperature in degrees Celsius at 25 degC around it, by the data sheet from
+ * par_g1 (0xED), par_g2 (0xEB, 0xEC), par_g3 (0xEE), res_heat_range (0x02 bits 5:4) and res_heat_val (0x00). */
+static int bme_res_heat(int s, long temp)
+{
+    unsigned char *m = memory[s];
+    double var1 = (signed char)m[0xED] / 16.0 + 49, var2 = (short)(m[0xEB] | m[0xEC] << 8) / 32768.0 * 0.0005 + 0.00235;
+    double var5 = var1 * (1 + var2 * (temp > 400 ? 400 : temp)) + (signed char)m[0xEE] / 1024.0 * 25;
+    return (int)(3.4 * (var5 * (4.0 / (4 + (m[0x02] >> 4 & 3))) / (1 + (signed char)m[0x00] * 0.002) - 25)) & 0xFF;
+}
+
+/* A heater duration in the gas_wait code: 6 bits of value and a factor of 4 to the power of bits 7:6 (0xFF past the largest). */
+static int bme_wait(long duration)
+{
+    int factor = 0;
+    if (duration >= 0xFC0) return 0xFF;
+    for (; duration > 0x3F; duration /= 4) factor++;
+    return (int)duration + 64 * factor;
+}
+
+/* The heater configuration for a mode goes into the heater registers, as the chip's driver sets them: in forced mode (1)
+ * res_heat_0 (0x5A) and gas_wait_0 (0x64) from heatrTemp and heatrDur; in parallel (2) and sequential mode (3) one
+ * res_heat_x and gas_wait_x per profile (parallel: the durations as they are, in steps of gas_wait_shared 0x6E, which takes
+ * sharedHeatrDur in steps of 0.477 ms) and nb_conv (0x71 bits 3:0) the profile length; heat_off (0x70 bit 3) and run_gas
+ * (0x71 bit 4 on a gas-low variant, variant_id 0xF0 = 0; bit 5 on the others and the BME690) follow enable. */
+static void bme_set_heater(int s, int mode, const char *conf)
+{
+    unsigned char *m = memory[s];
+    long temp[10] = {number_of(conf, "heatrTemp", 0)}, duration[10] = {number_of(conf, "heatrDur", 0)};
+    long length = mode == 1 ? 1 : number_of(conf, "profileLen", 0), enable = number_of(conf, "enable", 0) != 0;
+    if (mode != 1) { numbers_of(conf, "heatrTempProf", temp, 10); numbers_of(conf, "heatrDurProf", duration, 10); }
+    for (int i = 0; i < length && i < 10; i++) {
+        m[0x5A + i] = (unsigned char)bme_res_heat(s, temp[i]);
+        m[0x64 + i] = (unsigned char)(mode == 2 ? duration[i] : bme_wait(duration[i]));
+    }
+    if (mode == 2) m[0x6E] = (unsigned char)bme_wait(number_of(conf, "sharedHeatrDur", 0) * 1000 / 477);
+    m[0x70] = (m[0x70] & ~0x08) | (enable ? 0 : 0x08);
+    m[0x71] = (m[0x71] & 0xC0) | (enable ? (s == BME690 || m[0xF0] ? 0x20 : 0x10) : 0) | (mode == 1 ? 0 : length & 0x0F);
+}
+
 static const char *bme_conf(int s)
 {
     unsigned char *m = memory[s];
@@ -592,7 +631,10 @@ static const char *sensor(int s, int function, char **args, int count)
         case 9: case 15: return bme_data(s);
         case 10: bme_set_conf(s, count > 0 ? args[count - 1] : "{}"); return status(0);
         case 11: return bme_conf(s);
-        case 12: free(bme_heater[s]); bme_heater[s] = strdup(count > 1 ? args[1] : "{}"); return status(0);
+        case 12: /* the heater registers, and the configuration whole as the answer of 13 */
+            free(bme_heater[s]); bme_heater[s] = strdup(count > 1 ? args[1] : "{}");
+            bme_set_heater(s, count > 0 ? atoi(args[0]) : 0, bme_heater[s]);
+            return status(0);
         case 13: return bme_heater[s] ? bme_heater[s] : "{}";
         case 14: return bme_selftest(s);
         }
