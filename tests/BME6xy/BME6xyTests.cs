@@ -184,12 +184,22 @@ namespace Tests.BME6xyTests
         {
             string file = Path.Combine(Path.GetTempPath(), "bme6xy-settings.txt");
             var plugin = (BSTMVDLLInterface.IMVDLLPlugin)Plugin;
-            Plugin.writeRegs(0x74, 1, new byte[] { 0x6C });
+            // A heater profile of 2 conversions, written to the sensor.
+            fixture.Measure("Sequential");
+            var conversions = fixture.Get<RenviBex.CustomNumUpdown>("customNumUpdownChannelCount");
+            conversions.Value = 2;
+            fixture.Get<RenviBex.NumericTextBox>("numTextBoxTemperatureProfile2").DoubleValue = 320;
+            fixture.Click("ButtonAdvWriteProfileSettings_Click");
+            Plugin.writeRegs(0x74, 1, new byte[] { 0x6F });
             plugin.SaveSensorSettings(file);
             Plugin.writeRegs(0x74, 1, new byte[] { 0x24 });
+            conversions.Value = 1;
+            fixture.Get<RenviBex.NumericTextBox>("numericTextBoxResistanceProfile2").DoubleValue = 0;
             plugin.LoadSensorSettings(file);
-            // Temperature and pressure oversampling x4 in sleep mode, on the sensor and in the view.
-            Assert.Equal(0x6Cu, Plugin.readRegs(0x74, 1).RegisterData[0]);
+            Assert.Equal(2, conversions.Value);
+            Assert.NotEqual(0, fixture.Get<RenviBex.NumericTextBox>("numericTextBoxResistanceProfile2").DoubleValue);
+            // Temperature and pressure oversampling x4 in sequential mode, on the sensor and in the view.
+            Assert.Equal(0x6Fu, Plugin.readRegs(0x74, 1).RegisterData[0]);
             Assert.Equal(3, fixture.Get<ComboBox>("cmbOverSamplingTemperature").SelectedIndex);
         }
 
