@@ -1260,9 +1260,9 @@ namespace BMA55x
                             _headerData = data[counter++].ToString("X");
                             if (_objDataFrame.IsAccelDataAvailable)
                             {
-                                // At least five bytes must remain after the header. A shorter tail
-                                // is stepped over and not plotted.
-                                if (counter + 4 < data.Count)
+                                // The four bytes after the header must lie wholly inside the list. A
+                                // shorter tail is stepped over and not plotted.
+                                if (counter + 4 <= data.Count)
                                 {
                                     // The list values came from packet bytes, so each one fits a
                                     // byte when narrowed.
@@ -1305,8 +1305,8 @@ namespace BMA55x
                     if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP.fifo_en)
                     {
                         // Headerless frames are four bytes with no header. A frame is used only
-                        // when at least five bytes remain from its start.
-                        if (counter + 4 < data.Count)
+                        // when its four bytes lie wholly inside the list.
+                        if (counter + 4 <= data.Count)
                         {
                             byte[] accelData = Array.ConvertAll(data.GetRange(counter, 4).ToArray(), a => (byte)a);
                             AssignAccelFIFOData(accelData, 0);

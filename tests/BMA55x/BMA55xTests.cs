@@ -219,6 +219,22 @@ namespace Tests.BMA55x
             return fifo;
         }
 
+        /// <summary>Logging switched on in the FIFO view, to a file as if chosen there (overwrite, the view's default).</summary>
+        private static string Log(global::BMA55x.FIFOView fifo)
+        {
+            string log = System.IO.Path.GetTempFileName();
+            fifo.LogFilePath = Field<TextBox>(fifo, "txtFilePath").Text = log;
+            Field<Button>(fifo, "btnLogging").PerformClick();
+            return log;
+        }
+
+        /// <summary>The log's rows of frames, their values split at the commas.</summary>
+        private static string[][] Rows(string log)
+        {
+            using (var reader = new System.IO.StreamReader(new System.IO.FileStream(log, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite)))
+                return reader.ReadToEnd().Split('\n').Select(line => line.Split(',')).Where(row => row.Length > 4 && !row[0].StartsWith("system_time")).ToArray();
+        }
+
         [Fact]
         public void FifoViewStreamsTheFifo()
         {
@@ -227,12 +243,24 @@ namespace Tests.BMA55x
             try
             {
                 var fifo = OpenFifoViewWithFifoOn(plugin);
+                string log = Log(fifo);
                 Field<Button>(fifo, "btnFifoStreaming").PerformClick();
                 Assert.True(fifo.FIFOStreaming);
                 var plot = plugin.AccelPlotter.plot1;
                 PluginHost.WaitFor(() => plot.Channels[0].Count > 100, "FIFO frames on the plot");
+                // A read of 700 bytes holds 175 frames: the log's rows of two reads, the end of the first among them.
+                PluginHost.WaitFor(() => Rows(log).Length > 175, "two reads' frames in the log");
                 Field<Button>(fifo, "btnFifoStreaming").PerformClick();
                 Assert.False(fifo.FIFOStreaming);
+                // Every frame once: each row (X and Z, 8000·sin(πt) and 8000·sin(πt + 2) LSB, give its phase πt) is one
+                // 10 ms frame on from the one before (a read's last frame left out, its row before logged twice, steps 0 then 2).
+                string[][] logged = Rows(log);
+                Func<string[], double> phase = row =>
+                {
+                    double x = double.Parse(row[5]) / 8000, z = double.Parse(row[6]) / 8000;
+                    return Math.Atan2(x, (z - x * Math.Cos(2)) / Math.Sin(2));
+                };
+                Assert.All(logged.Skip(1).Select((row, i) => (phase(row) - phase(logged[i]) + 4 * Math.PI) % (2 * Math.PI) / (Math.PI * 0.01)), step => Assert.InRange(step, 0.8, 1.2));
             }
             finally
             {
