@@ -1105,6 +1105,11 @@ namespace BMA55x
                     SendFIFODataToGridHeaderLessMode(data);
                 }
 
+                // The read's stream stops as FIFO streaming's does, on this thread while the worker
+                // waits, and the reads the board sent after this one are dropped.
+                GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.FIFOStreaming, GarmeZo.ESamples.Stop);
+                System.Threading.Thread.CurrentThread.Join(100);
+                GarmeZo.Protocol.ProtocolDecoder.StreamingData.M_ClearBuffer();
                 // Clearing this makes the worker stop draining until the next FIFO Read. An
                 // overwrite-mode log file is closed after each read.
                 IsFIFOReadEnable = false;

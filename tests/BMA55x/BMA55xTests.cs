@@ -279,17 +279,32 @@ namespace Tests.BMA55x
             try
             {
                 var fifo = OpenFifoViewWithFifoOn(plugin);
+                string log = Log(fifo);
+                // A FIFO streaming before it leaves its settings on the board, as a user's would.
+                Field<Button>(fifo, "btnFifoStreaming").PerformClick();
+                Field<Button>(fifo, "btnFifoStreaming").PerformClick();
+                // The FIFO fills past two reads of 1023 bytes (400 bytes a second at 100 Hz): the board sends them one after the other.
+                Thread.Sleep(3500);
                 Field<Button>(fifo, "btnFIFORead").PerformClick();
                 var grid = Field<DataGridView>(fifo, "FIFODataGrid");
                 PluginHost.WaitFor(() => grid.Rows[2].Cells[2].Value != null, "a read's first row in the grid");
-                // The read's frames (the wave's X and Z), not the bytes of a FIFO read again after it was emptied (all 80).
+                // The read's frames (the wave's X and Z), not the bytes of a FIFO read again after it was emptied (all 80),
+                // all 255 of its 1023 bytes (not the 175 of a FIFO streaming's read), and its buttons back for the next.
                 Assert.Contains(Enumerable.Range(2, 4).Select(cell => Convert.ToString(grid.Rows[2].Cells[cell].Value)), value => value != "80");
+                Assert.NotNull(grid.Rows[256].Cells[5].Value);
+                PluginHost.WaitFor(() => Field<Button>(fifo, "btnFIFORead").Enabled, "FIFO Read enabled again");
                 // The grid's panel shows the visible columns (the frame number and four data bytes, 50 pixels each).
                 Assert.True(Field<Panel>(fifo, "winpanFIFOValues").Width >= 5 * 50);
+                DateTime later = DateTime.Now.AddSeconds(3);
+                PluginHost.WaitFor(() => DateTime.Now > later, "three seconds");
+                // The grid still shows the read that was logged, not the one the board sent after it, and the read's stream
+                // is stopped: no read comes after it (one every 2.5 s at 100 Hz).
+                Assert.Equal(Rows(log)[0].Skip(1).Take(4).Select(value => value.Trim()), Enumerable.Range(2, 4).Select(cell => Convert.ToString(grid.Rows[2].Cells[cell].Value)));
+                Assert.Equal(0, GarmeZo.Protocol.ProtocolDecoder.StreamingData.M_GetBufferCountForDisp());
             }
             finally
             {
-                // The single read streams the FIFO until it is stopped.
+                // A read whose stream was left running would send into the tests after it.
                 GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.FIFOStreaming, GarmeZo.ESamples.Stop);
                 plugin.SensorObject.ObjBmiAsic.WriteByte(0x1D, 0x00);
                 plugin.SensorObject.ObjBmiAsic.WriteByte(0x1B, 0x00);
