@@ -210,6 +210,11 @@ namespace Tests.Bma400
             string[] lines = File.ReadAllLines(file);
             Assert.True(lines.Length >= 3, string.Join("\n", lines));
             Assert.All(lines, line => Assert.Equal(21, line.Split(';').Length));   // the 21 columns of the header
+            // The sensor time (ns, from the 3 bytes after the data registers: 24 bits of 39062.5 ns) rises from row to row
+            // by the time between them (under a second), past the counter's wrap as well.
+            double[] times = Array.ConvertAll(lines, line => double.Parse(line.Split(';')[0]));
+            for (int i = 1; i < times.Length; i++)
+                Assert.InRange((times[i] - times[i - 1] + (1 << 24) * 39062.5) % ((1 << 24) * 39062.5), 1, 1e9);
         }
 
         [Fact]
