@@ -1305,6 +1305,9 @@ namespace BMA510
             data[4] = _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP[(byte)0x44];
             _bma510.SensorObject.ObjBmiAsic.WriteBytes((byte)0x40, data, 1,00);
             Thread.CurrentThread.Join(500);
+            // The writes get no answer: the live map, which FIFO Read and streaming check, takes the bytes written.
+            foreach (byte register in new byte[] { 0x36, 0x40, 0x41, 0x42, 0x43, 0x44 })
+                _bma510.SensorObject.ObjBmiAsic._bma510MMP[register] = _bma510.SensorObject.ObjBmiAsic._bma510ShadowMMP[register];
         }
 
         /// <summary>

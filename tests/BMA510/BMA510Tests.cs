@@ -150,14 +150,17 @@ namespace Tests.BMA510
         {
             var asic = plugin.SensorObject.ObjBmiAsic;
             asic.Write(0x31, 0x08);                                       // 400 Hz
-            asic.Write(0x41, 0x0F);                                       // FIFO on with X, Y, Z
-            asic.ReadBytes(0x40, 5, 0, 1);
-            PluginHost.WaitFor(() => asic._bma510MMP.fifo_z_en, "the FIFO configuration read back");
             Invoke("fifoViewMenuItem_Click", null, EventArgs.Empty);
             var fifo = Field<global::BMA510.FifoView>("objFIFOView");
+            Func<string, object> control = name => typeof(global::BMA510.FifoView).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fifo);
+            // FIFO on with X, Y, Z, ticked in the view and written (no read after it).
+            foreach (string box in new[] { "chkFIFOEnable", "chkFIFOXEnable", "chkFIFOYEnable", "chkFIFOZEnable" })
+                ((CheckBox)control(box)).Checked = true;
+            ((Button)control("btnWrite")).PerformClick();
+            Assert.True(asic._bma510MMP.fifo_en && asic._bma510MMP.fifo_z_en);
             string log = System.IO.Path.GetTempFileName();
             fifo.LogFilePath = log;
-            ((TextBox)typeof(global::BMA510.FifoView).GetField("txtFilePath", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fifo)).Text = log;
+            ((TextBox)control("txtFilePath")).Text = log;
             foreach (string handler in new[] { "btnFIFOLogging_Click", "BtnFIFORead_Click" })
                 typeof(global::BMA510.FifoView).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fifo, new object[] { null, EventArgs.Empty });
             PluginHost.WaitFor(() => !fifo.IsFIFOReadEnable, "the FIFO read");
