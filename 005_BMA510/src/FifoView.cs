@@ -650,6 +650,11 @@ namespace BMA510
                 // Clearing this stops the worker from consuming samples until the next FIFO Read
                 // or streaming start.
                 IsFIFOReadEnable = false;
+                // The board's FIFO stream that the read started is stopped as FIFO streaming stops it, and what it sent
+                // after the read is dropped.
+                GarmeZo.Protocol.Set.StartStopStreaming(EStreamingFeature.FIFOStreaming, ESamples.Stop, CommandHeaderType.NORMAL_COMMAND_HEADER);
+                Thread.CurrentThread.Join(100);
+                GarmeZo.Protocol.ProtocolDecoder.StreamingData.M_ClearBuffer();
                 // In overwrite mode the log is closed after each read. PrepareDatalog reopens it,
                 // truncated, on the next one.
                 EndDatalog();

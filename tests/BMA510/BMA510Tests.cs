@@ -164,7 +164,9 @@ namespace Tests.BMA510
             foreach (string handler in new[] { "btnFIFOLogging_Click", "BtnFIFORead_Click" })
                 typeof(global::BMA510.FifoView).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fifo, new object[] { null, EventArgs.Empty });
             PluginHost.WaitFor(() => !fifo.IsFIFOReadEnable, "the FIFO read");
-            GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.FIFOStreaming, GarmeZo.ESamples.Stop, GarmeZo.CommandHeaderType.NORMAL_COMMAND_HEADER);
+            // The board's FIFO stream ends with the single read: no more packets come (a later streaming would take them).
+            Tests.BMP380.PluginFixture.Pump(500);
+            Assert.Equal(0, GarmeZo.Protocol.ProtocolDecoder.StreamingData.M_GetBufferCountForDisp());
             var headers = System.IO.File.ReadAllLines(log).Select(line => line.Split(',')).Where(row => row.Length > 3 && !row.Contains("Header")).Select(row => row[1].Trim()).ToList();
             Assert.Contains("8E", headers);                               // X, Y, Z uncompressed
             Assert.All(headers, header => Assert.Contains(header, new[] { "8E", "80" }));
