@@ -597,6 +597,10 @@ namespace BMA510
             int[] data = new int[] { };
             Array.Resize(ref data, streamingData[1] - 7);
             Array.Copy(streamingData, 5, data, 0, streamingData[1] - 7);
+            // A read's list starts at its first packet: the last burst of a FIFO streaming, which no next burst handed on
+            // before its stop, is left out (it came first in the read's grid and log).
+            if (streamingData[2] == 0x01)
+                list.Clear();
             list.AddRange(data);
 
             //Getting the response packets for half read. According to this packet length packets will be checked.

@@ -219,6 +219,10 @@ namespace Tests.BMA510
                 return Math.Atan2(x, (y - x * Math.Cos(2)) / Math.Sin(2));
             };
             Assert.All(logged.Skip(1).Select((row, i) => (phase(row) - phase(logged[i]) + 4 * Math.PI) % (2 * Math.PI) / (Math.PI * 0.0025)), step => Assert.InRange(step, 0.8, 1.2));
+            // A FIFO Read after it logs the frames of its own 1024 bytes alone (146 at most), not the streaming's last 700 bytes before them.
+            typeof(global::BMA510.FifoView).GetMethod("BtnFIFORead_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fifo, new object[] { null, EventArgs.Empty });
+            PluginHost.WaitFor(() => !fifo.IsFIFOReadEnable, "the FIFO read");
+            Assert.InRange(System.IO.File.ReadAllLines(log).Count(line => line.Split(',').Length > 3 && line.Split(',')[1].Trim() == "8E"), 1, 146);
         }
 
         [Fact]
