@@ -34,6 +34,7 @@ static unsigned char features[SENSORS][2 * 2048];
 static void put(unsigned char *p, long v, int bytes);
 static void fifo_flush(void);
 static int bmi3_int_status(int s, int pin, double t);
+static int bme_step(int s, double t);
 static double bmi3_axis(int s, int i, double t);
 /* The BMI3 feature engine: enabled features and their pins (by INT_STATUS bit: no-motion, any-motion, flat, orientation,
  * step detector, step counter, significant motion, tilt, tap), the axes any/no-motion watch, when the step counter was
@@ -83,10 +84,10 @@ static void refresh(int s, double t)
         for (int i = 0; i < 4; i++) /* an axis that AXES_EN leaves off reads 0 */
             put(d + 3 * i, i < 3 && !(memory[s][BMM350_AXES_EN] >> i & 1) ? 0 : (long)((i == 3 ? 250000 : 0) + 20000 * sin(t * (1 + i) + i)), 3);
         put(d + 12, (long)(t * 25600), 3);
-    } else if (s >= BME680 && s <= BME690) { /* status, index, pressure, temperature (20 bit MSB first), humidity, gas */
+    } else if (s >= BME680 && s <= BME690) { /* status and heater step, index, pressure, temperature (20 bit MSB first), humidity, gas */
         long press = 400000 + (long)(2000 * sin(t / 3)), temp = 500000 + (long)(8000 * sin(t / 5));
         long hum = 25000 + (long)(3000 * sin(t / 4)), gas = 512 + (long)(300 * sin(t / 6));
-        d[0] = 0x80 | (bme_heater[s] && strstr(bme_heater[s], "\"enable\": 1") ? 0x30 : 0); d[1]++; /* new data; gas valid and heater stable while gas is on */
+        d[0] = 0x80 | (bme_heater[s] && strstr(bme_heater[s], "\"enable\": 1") ? 0x30 : 0) | bme_step(s, t); d[1]++; /* new data; gas valid and heater stable while gas is on */
         d[2] = press >> 12; d[3] = press >> 4; d[4] = (press & 15) << 4;
         d[5] = temp >> 12; d[6] = temp >> 4; d[7] = (temp & 15) << 4;
         d[8] = hum >> 8; d[9] = hum;
@@ -283,27 +284,43 @@ static const char *bme_duration(const char *conf)
     return reply;
 }
 
-/* The compensated values of a BME68x/69x from its data registers as they stand now: degrees Celsius, Pa, %rH, Ohm. */
-static void bme_values(int s, double *temp, double *press, double *hum, double *gas)
+/* The heater profile step (gas_meas_index) of a BME68x/69x measurement at time t: in parallel (2) and sequential mode (3)
+ * the chip steps through the nb_conv (0x71 bits 3:0) steps of its profile, each as long as its gas_wait_x (sequential:
+ * 6 bits of ms times 4 to the power of bits 7:6; parallel: that many gas_wait_shared periods of 0.477 ms) and 1 ms more
+ * for the measurement; step 0 in the other modes. */
+static int bme_step(int s, double t)
 {
-    unsigned char *d = memory[s] + maps[s].data_reg;
-    refresh(s, now());
+    unsigned char *m = memory[s];
+    int steps = (m[0x71] & 0x0F) < 10 ? m[0x71] & 0x0F : 10, mode = m[0x74] & 3, shared = (m[0x6E] & 0x3F) << 2 * (m[0x6E] >> 6);
+    double wait[10], cycle = 0;
+    if (mode < 2 || steps < 2) return 0;
+    for (int i = 0; i < steps; i++)
+        cycle += wait[i] = (mode == 2 ? m[0x64 + i] * shared * 0.477 : (m[0x64 + i] & 0x3F) << 2 * (m[0x64 + i] >> 6)) / 1e3 + 1e-3;
+    t = fmod(t, cycle);
+    for (int i = 0; i < steps; i++)
+        if ((t -= wait[i]) < 0) return i;
+    return 0;
+}
+
+/* The compensated values of a BME68x/69x from the bytes of its data registers: degrees Celsius, Pa, %rH, Ohm. */
+static void bme_values(const unsigned char *d, double *temp, double *press, double *hum, double *gas)
+{
     *press = 80000 + ((d[2] << 12) | (d[3] << 4) | (d[4] >> 4)) / 20.0;
     *temp = ((d[5] << 12) | (d[6] << 4) | (d[7] >> 4)) / 20000.0;
     *hum = ((d[8] << 8) | d[9]) / 1000.0;
     *gas = 5000.0 + ((d[13] << 2) | (d[14] >> 6)) * 100;
 }
 
-/* One field of a BME68x/69x from its data registers, in degrees Celsius, Pa, %rH and Ohm, with the raw ADC values. */
-static const char *bme_data(int s)
+/* One field of a BME68x/69x from the bytes of its data registers, in degrees Celsius, Pa, %rH and Ohm, with the raw ADC
+ * values and the heater step that measured it. */
+static const char *bme_data(int s, const unsigned char *d)
 {
-    unsigned char *d = memory[s] + maps[s].data_reg;
     double temp, press, hum, gas;
-    bme_values(s, &temp, &press, &hum, &gas);
+    bme_values(d, &temp, &press, &hum, &gas);
     snprintf(reply, sizeof reply,
-             "{\"nFields\":1,\"%s\":[{\"status\":%d,\"measIndex\":%d,\"temperature\":%.2f,\"pressure\":%.1f,\"humidity\":%.2f,\"gasResistance\":%.1f,"
+             "{\"nFields\":1,\"%s\":[{\"status\":%d,\"gasIndex\":%d,\"measIndex\":%d,\"temperature\":%.2f,\"pressure\":%.1f,\"humidity\":%.2f,\"gasResistance\":%.1f,"
              "\"adcData\":{\"adcPressure\":%d,\"adcTemperature\":%d,\"adcHumidity\":%d,\"%s\":%d}}]}",
-             s == BME690 ? "bme69xSensData" : "bme68xSensData", d[0], d[1], temp, press, hum, gas, (d[2] << 12) | (d[3] << 4) | (d[4] >> 4),
+             s == BME690 ? "bme69xSensData" : "bme68xSensData", d[0] & 0xF0, d[0] & 0x0F, d[1], temp, press, hum, gas, (d[2] << 12) | (d[3] << 4) | (d[4] >> 4),
              (d[5] << 12) | (d[6] << 4) | (d[7] >> 4), (d[8] << 8) | d[9], s == BME690 ? "adcGas" : s == BME680 ? "adcGasLow" : "adcGasHigh",
              (d[13] << 2) | (d[14] >> 6));
     return reply;
@@ -374,7 +391,8 @@ static const char *bme_selftest(int s)
 {
     unsigned char *d = memory[s] + maps[s].data_reg;
     double temp, press, hum, gas;
-    bme_values(s, &temp, &press, &hum, &gas);
+    refresh(s, now());
+    bme_values(d, &temp, &press, &hum, &gas);
     int gas_adc = (d[13] << 2) | (d[14] >> 6);
     return status((temp < 0 || temp > 60) | (press < 90000 || press > 110000) << 1 | (hum < 20 || hum > 100) << 2 |
                   (gas_adc == 0 || gas_adc == 1023) << 4);
@@ -628,7 +646,14 @@ static const char *sensor(int s, int function, char **args, int count)
         case 6: memory[s][0x74] = (memory[s][0x74] & ~3) | (count > 0 ? strtoul(args[0], NULL, 10) & 3 : 0); return status(0); /* mode bits */
         case 7: snprintf(reply, sizeof reply, "{\"value\":%d}", memory[s][0x74] & 3); return reply;
         case 8: return bme_duration(count > 1 ? args[1] : "");
-        case 9: case 15: return bme_data(s);
+        case 9: return refresh(s, now()), bme_data(s, memory[s] + maps[s].data_reg);
+        case 15: { /* the data registers of one streamed sample, from 0x1D on */
+            long sample[MEMORY];
+            unsigned char bytes[17] = {0};
+            int n = count > 0 ? numbers_of(args[0], "pfReadData", sample, MEMORY) : 0;
+            for (int i = 0; i < n && i < 17; i++) bytes[i] = (unsigned char)sample[i];
+            return bme_data(s, bytes);
+        }
         case 10: bme_set_conf(s, count > 0 ? args[count - 1] : "{}"); return status(0);
         case 11: return bme_conf(s);
         case 12: /* the heater registers, and the configuration whole as the answer of 13 */
