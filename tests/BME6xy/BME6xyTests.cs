@@ -3,6 +3,7 @@
 // library stand-in (stubs/BSECLibrary).
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BSEC_Wrapper;
@@ -115,6 +116,11 @@ namespace Tests.BME6xyTests
             string log = Path.Combine(Path.GetTempPath(), "bme6xy-log.txt");
             File.Delete(log);
             fixture.Measure("Sequential");
+            // A heater profile of 2 conversions (100 ms and 150 ms): the chip steps through it.
+            fixture.Get<RenviBex.CustomNumUpdown>("customNumUpdownChannelCount").Value = 2;
+            fixture.Get<RenviBex.NumericTextBox>("numTextBoxWaitTimeProfile1").DoubleValue = 100;
+            fixture.Get<RenviBex.NumericTextBox>("numTextBoxWaitTimeProfile2").DoubleValue = 150;
+            fixture.Click("ButtonAdvWriteProfileSettings_Click");
             RenviBex.BAPDataExport export = Plugin.ObjDataExport;
             // What the destination dialog sets.
             export.LogFilePath = export.txtFilePath.Text = log;
@@ -125,13 +131,19 @@ namespace Tests.BME6xyTests
 
             Plugin.HandleStreamingData(true);
             Assert.True(Bme6xyPlugin.Pump(() => temperature.Text != string.Empty, 15000));
-            Bme6xyPlugin.Pump(() => false, 500);
+            Bme6xyPlugin.Pump(() => false, 1000);
             Plugin.HandleStreamingData(false);
             fixture.Call("BtnDataLogging_Click", null, EventArgs.Empty);
 
             Assert.InRange(double.Parse(temperature.Text), 0, 50);
             Assert.False(global::BME6xy.Bme6XyStreamingHandler.Instance.Streaming);
-            Assert.True(File.ReadAllLines(log).Length > 2);
+            string[][] rows = File.ReadAllLines(log).Where(line => line.Length > 0 && char.IsDigit(line[0])).Select(line => line.Split(',')).ToArray();
+            Assert.True(rows.Length > 2);
+            // Each row holds the register bytes of its own sample (pressure to humidity), and its gas reading in the column
+            // of the step that measured it (gas_resistance0_kohm, gas_resistance1_kohm): both fill.
+            Assert.DoesNotContain(rows, row => row.Skip(1).Take(8).All(value => value == "0x00"));
+            Assert.Contains(rows, row => row[16] != string.Empty);
+            Assert.Contains(rows, row => row[17] != string.Empty);
         }
 
         [Fact]
