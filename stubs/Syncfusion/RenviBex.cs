@@ -163,6 +163,9 @@ namespace Syncfusion.Windows.Forms.Tools.XPMenus
         public List<int> SeparatorIndices => Bar.SeparatorIndices;
         public Office2007Theme Office2007Theme { get; set; }
 
+        // While the strip disposes its entries one by one, the bar is not put back on it.
+        protected override void Dispose(bool disposing) { _syncing = true; base.Dispose(disposing); }
+
         protected override void OnLayout(LayoutEventArgs e)
         {
             if (!_syncing) Sync();

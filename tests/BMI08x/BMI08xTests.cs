@@ -52,6 +52,8 @@ namespace Tests.BMI08xTests
         {
             Plugin.DisposeAll();
             Host.Close();
+            // File > Exit: the plug-in's form and panels are disposed without an error.
+            Assert.Equal("", string.Join("\n", PluginHost.Errors));
         }
     }
 
