@@ -420,6 +420,7 @@ namespace BMI3xy
             UserCtrlGyroPlotter.ResetPlotter();
             AccelReset_Click(null, null);
             GyroReset_Click(null, null);
+            InterruptsPlotterReset_Click(null, null);
         }
 
         /// <summary>Plots one FIFO frame of accel, gyro and temperature (any may be null).</summary>

@@ -42,6 +42,7 @@ namespace BMI3xy
             InitialiseControls();
             UserCtrlAccelPlotterBmi260.AccelReset.Click += AccelReset_Click;
             UserCtrlGyroPlotter.GyroReset.Click += GyroReset_Click;
+            UserCtrlInterruptsPlotter.AccelReset.Click += InterruptsPlotterReset_Click;
 
             SetDefaultViewAlignment();
             // USB events are unsubscribed before the board is queried so that host-side USB

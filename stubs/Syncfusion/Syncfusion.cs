@@ -308,9 +308,6 @@ namespace Syncfusion.Windows.Forms.Tools
             // Without a HostControl set, the control docked into becomes the host (the form that holds the manager).
             if (HostControl == null) HostControl = host;
             var entry = EntryOf(control);
-            bool visible = entry.Visible;
-            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
-            entry.Visible = visible; // hiding the floating form to dock the panel does not hide the panel
             entry.Host.Dock = style == DockingStyle.Top ? DockStyle.Top : style == DockingStyle.Left ? DockStyle.Left
                 : style == DockingStyle.Right ? DockStyle.Right : style == DockingStyle.Fill ? DockStyle.Fill : DockStyle.Bottom;
             if (size > 0) entry.Host.Height = entry.Host.Width = size;
@@ -318,8 +315,6 @@ namespace Syncfusion.Windows.Forms.Tools
             // Hidden after the panel has left it, so that docking is not taken for closing the panel.
             if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
             entry.Host.Visible = entry.Visible;
-            // Hidden once its pane has left it, so that the hiding is not taken for the user closing the pane.
-            if (entry.Floating != null && entry.Floating.Visible) entry.Floating.Hide();
         }
 
         public void DockControlInAutoHideMode(Control control, DockingStyle style, int size)
@@ -331,6 +326,7 @@ namespace Syncfusion.Windows.Forms.Tools
         public void SetDockVisibility(Control control, bool visible)
         {
             var entry = EntryOf(control);
+            if (visible) control.Show(); // a panel hidden with Hide() shows with its dock
             if (entry.Visible == visible) return;
             entry.Visible = visible;
             entry.Host.Visible = visible || entry.Host.Parent is FloatingForm;

@@ -162,14 +162,16 @@ namespace Tests.BMI3xyTests
             var temperature = Bmi3xyPlugin.Get<TextBox>(Plugin, "txtTemperature");
             var accel = Bmi3xyPlugin.Get<global::BMI3xy.UserControlPlotter>(Plugin, "UserCtrlAccelPlotterBmi260").plot1.XAxes[0];
             var gyro = Bmi3xyPlugin.Get<RenviBex.UserControlGyroPlotter>(Plugin, "UserCtrlGyroPlotter").GyroPlot.XAxes[0];
+            var interrupts = Bmi3xyPlugin.Get<global::BMI3xy.UserControlPlotter>(Plugin, "UserCtrlInterruptsPlotter").plot1.XAxes[0];
             OnUi(() =>
             {
                 temperature.Text = string.Empty;
                 // Where a stream before left the X axes, the new stream's points (drawn from x = 0) would be out of view.
-                accel.Min = gyro.Min = 5000;
+                accel.Min = gyro.Min = interrupts.Min = 5000;
                 Plugin.HandleStreamingData(true);
                 Assert.Equal(0, accel.Min);
                 Assert.Equal(0, gyro.Min);
+                Assert.Equal(0, interrupts.Min);
             });
             Assert.True(Plugin.Start);
             Assert.True(fixture.Wait(() => temperature.Text != string.Empty, 15000));
@@ -183,11 +185,30 @@ namespace Tests.BMI3xyTests
         {
             var accel = Bmi3xyPlugin.Get<global::BMI3xy.UserControlPlotter>(Plugin, "UserCtrlAccelPlotterBmi260");
             var gyro = Bmi3xyPlugin.Get<RenviBex.UserControlGyroPlotter>(Plugin, "UserCtrlGyroPlotter");
-            accel.plot1.XAxes[0].Min = gyro.GyroPlot.XAxes[0].Min = 5000;
+            var interrupts = Bmi3xyPlugin.Get<global::BMI3xy.UserControlPlotter>(Plugin, "UserCtrlInterruptsPlotter");
+            accel.plot1.XAxes[0].Min = gyro.GyroPlot.XAxes[0].Min = interrupts.plot1.XAxes[0].Min = 5000;
             accel.AccelReset.PerformClick();
             gyro.GyroReset.PerformClick();
+            interrupts.AccelReset.PerformClick();
             Assert.Equal(0, accel.plot1.XAxes[0].Min);
             Assert.Equal(0, gyro.GyroPlot.XAxes[0].Min);
+            Assert.Equal(0, interrupts.plot1.XAxes[0].Min);
+        });
+
+        [Fact]
+        public void PanelsKeepTheirItemsAfterReAlignViewsAndShowAgainWhenTicked() => OnUi(() =>
+        {
+            // Panels > Re-align Views docks the shown panels again: they stay shown, their items ticked (the gyro streams only then).
+            Plugin.ResizeViews();
+            foreach (string item in new[] { "accelerometerToolStripMenuItem", "gyroscopeToolStripMenuItem", "generalSettingsToolStripMenuItem" })
+                Assert.True(Bmi3xyPlugin.Get<ToolStripMenuItem>(Plugin, item).Checked, item);
+            // Panels > Interrupts Plotter unticked, then ticked: the plot shows again.
+            var interrupts = Bmi3xyPlugin.Get<ToolStripMenuItem>(Plugin, "interruptViewToolStripMenuItem");
+            if (!interrupts.Checked) interrupts.PerformClick();
+            interrupts.PerformClick();
+            Assert.False(Bmi3xyPlugin.Get<Control>(Plugin, "panInterruptsPlotter").Visible);
+            interrupts.PerformClick();
+            Assert.True(Bmi3xyPlugin.Get<Control>(Plugin, "UserCtrlInterruptsPlotter").Visible);
         });
 
         [Fact]
