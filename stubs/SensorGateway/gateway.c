@@ -240,17 +240,20 @@ static const char *coines(int function, char **args, int count)
     }
     case 22: /* start (1) or stop (0) streaming */
         streaming = count > 1 && atoi(args[1]) != 0;
-        for (int c = 0; c < 8; c++) channels[c].last = now();
+        stream_time = now();    /* every channel's ticks count from the same start */
+        for (int c = 0; c < 8; c++) channels[c].last = stream_time;
         stream_round = 0;
         return status(0);
-    case 23: { /* stream data of a channel: the samples due since the last read, each as read over the bus */
-        int c = count > 0 ? atoi(args[0]) & 7 : 0, samples = 0, n;
+    case 23: { /* stream data of a channel: the samples due since the last read, each as read over the bus, as many as the
+                * read's length (args[1], in bytes) holds, at least one; the others stay due for the next read */
+        int c = count > 0 ? atoi(args[0]) & 7 : 0, samples = 0, n, most = count > 1 && channels[c].length ? atoi(args[1]) / channels[c].length : 32;
         if (!stream_round || stream_round >> c & 1) { stream_time = now(); stream_round = 0; }
         stream_round |= 1 << c;
         double t = stream_time;
         if (streaming && channels[c].period > 0) {
             samples = (int)((t - channels[c].last) / channels[c].period);
             if (samples > 32) { samples = 32; channels[c].last = t - 32 * channels[c].period; }
+            if (samples > most) samples = most > 0 ? most : 1;
         }
         n = snprintf(reply, sizeof reply, "{\"pfReadData\":[");
         for (int i = 0; i < samples; i++) {

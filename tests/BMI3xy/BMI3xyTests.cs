@@ -238,11 +238,11 @@ namespace Tests.BMI3xyTests
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
             Assert.True(lines.Length > 20, string.Join("|", lines));
-            // No sample is lost: nearly every row's sensor time (its last field) follows the row before by the same step,
-            // one period (the 32-bit sensor time may wrap once).
+            // No sample is lost: every row's sensor time (its last field) follows the row before by the same step, one period
+            // (the 32-bit sensor time may wrap once).
             double[] times = lines.Select(line => double.Parse(line.Split(',').Last(field => field.Trim() != ""), CultureInfo.InvariantCulture)).ToArray();
             double[] steps = times.Skip(1).Select((time, i) => time - times[i]).ToArray();
-            Assert.True(steps.GroupBy(step => step).Max(same => same.Count()) >= 0.9 * steps.Length, string.Join(" ", steps));
+            Assert.True(steps.GroupBy(step => step).Max(same => same.Count()) >= steps.Length - 1, string.Join(" ", steps));
         }
 
         [Fact]

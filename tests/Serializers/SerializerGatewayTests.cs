@@ -43,7 +43,7 @@ namespace Tests.Serializers
             Assert.Equal(0, handler.Bmi3CoinesStreamSettings(1, 10000, 0x03, 26));
             Assert.Equal(0, handler.CoinesStartStopStreaming(false, 1));
             Thread.Sleep(60);
-            var stream = handler.CoinesReadData(1, 26);
+            var stream = handler.CoinesReadData(1, 27 * 32);
             handler.CoinesStartStopStreaming(false, 0);
             Assert.InRange(stream.PfValidSamplesCount, 2u, 32u);
             Assert.Equal(27 * (int)stream.PfValidSamplesCount, stream.PfReadData.Count);
