@@ -271,9 +271,8 @@ namespace BME6xy
             return data;
         }
 
-        /// <summary>The next sample of the stream, as one response: the board hands all the samples due since its last read
-        /// together, and each is handed on by itself, its register bytes in significant (the fields of one sample are its
-        /// rows there).</summary>
+        /// <summary>The next sample of the stream, as one response: where the board hands several samples in one read, each is
+        /// handed on by itself, its register bytes in significant (the fields of one sample are its rows there).</summary>
         private System.Collections.Generic.List<CoinesReadStreamDataResponsePB> ReadSamples(SignificantByteData significant)
         {
             var samples = new System.Collections.Generic.List<CoinesReadStreamDataResponsePB>();
