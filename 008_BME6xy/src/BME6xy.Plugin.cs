@@ -212,9 +212,6 @@ namespace BME6xy
 
         private bool _bme69x;
 
-        /// <summary>The samples of the board's last read not yet handed on.</summary>
-        private readonly System.Collections.Generic.Queue<CoinesReadStreamDataResponsePB> _pending = new System.Collections.Generic.Queue<CoinesReadStreamDataResponsePB>();
-
         public bool Streaming { get; private set; }
 
         private BmeSerializerHandler Handler => _bme69x ? (BmeSerializerHandler)Bme69xSerializerHandler.Instance : Bme68xSerializerHandler.Instance;
@@ -222,7 +219,6 @@ namespace BME6xy
         public int StartStreaming(uint periodMicroseconds, bool bme69x)
         {
             _bme69x = bme69x;
-            _pending.Clear();
             int result = Handler.Bme6xyCoinesStreamSettings(Channel, periodMicroseconds, FieldStart, FieldLength * Fields);
             if (result == 0)
             {
@@ -271,12 +267,11 @@ namespace BME6xy
             return data;
         }
 
-        /// <summary>The next sample of the stream, as one response: where the board hands several samples in one read, each is
-        /// handed on by itself, its register bytes in significant (the fields of one sample are its rows there).</summary>
+        /// <summary>The samples due since the last read, one response each; the last one's bytes go to significant.</summary>
         private System.Collections.Generic.List<CoinesReadStreamDataResponsePB> ReadSamples(SignificantByteData significant)
         {
             var samples = new System.Collections.Generic.List<CoinesReadStreamDataResponsePB>();
-            CoinesReadStreamDataResponsePB response = Streaming && _pending.Count == 0 ? Handler.CoinesReadData(Channel, FieldLength * Fields) : null;
+            CoinesReadStreamDataResponsePB response = Streaming ? Handler.CoinesReadData(Channel, FieldLength * Fields) : null;
             int count = response == null ? 0 : (int)response.PfValidSamplesCount;
             int length = count == 0 ? 0 : response.PfReadData.Count / count;
             for (int s = 0; s < count; s++)
@@ -286,12 +281,7 @@ namespace BME6xy
                 {
                     sample.PfReadData.Add(response.PfReadData[s * length + i]);
                 }
-                _pending.Enqueue(sample);
-            }
-            if (Streaming && _pending.Count > 0)
-            {
-                CoinesReadStreamDataResponsePB sample = _pending.Dequeue();
-                int skip = sample.PfReadData.Count - FieldLength * Fields;
+                int skip = length - FieldLength * Fields;
                 for (int i = 0; i < FieldLength * Fields && skip >= 0; i++)
                 {
                     significant.CoinesResponseData2D[i / FieldLength, i % FieldLength] = (byte)sample.PfReadData[skip + i];
@@ -299,7 +289,7 @@ namespace BME6xy
                 }
                 samples.Add(sample);
             }
-            else
+            if (count == 0)
             {
                 Thread.Sleep(10);
             }
