@@ -269,6 +269,8 @@ namespace Syncfusion.Windows.Forms.Tools
             {
                 entry.Floating = new FloatingForm { Text = entry.Label, Size = entry.Host.Size };
                 entry.Floating.VisibleChanged += (s, e) => { if (!entry.Floating.Visible && entry.Visible && entry.Host.Parent == entry.Floating && !(_hostControl?.IsDisposed ?? true) && _hostControl.Visible) { entry.Visible = false; DockVisibilityChanged?.Invoke(this, new DockVisibilityChangedEventArgs(control)); } };
+                // A panel hidden itself (Hide()) in a shown floating form takes the form with it.
+                control.VisibleChanged += (s, e) => { if (!control.Visible && entry.Host.Visible && entry.Floating.Visible && entry.Host.Parent == entry.Floating) entry.Floating.Hide(); };
             }
             entry.Host.Dock = DockStyle.Fill;
             entry.Floating.Controls.Add(entry.Host);

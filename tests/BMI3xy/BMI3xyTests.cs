@@ -209,6 +209,11 @@ namespace Tests.BMI3xyTests
             Assert.False(Bmi3xyPlugin.Get<Control>(Plugin, "panInterruptsPlotter").Visible);
             interrupts.PerformClick();
             Assert.True(Bmi3xyPlugin.Get<Control>(Plugin, "UserCtrlInterruptsPlotter").Visible);
+            // Unticked once shown (floating), its window goes with it; ticked, it comes back with its plot.
+            interrupts.PerformClick();
+            Assert.False(Bmi3xyPlugin.Get<Control>(Plugin, "panInterruptsPlotter").FindForm().Visible);
+            interrupts.PerformClick();
+            Assert.True(Bmi3xyPlugin.Get<Control>(Plugin, "UserCtrlInterruptsPlotter").Visible);
         });
 
         [Fact]
