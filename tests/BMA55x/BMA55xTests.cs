@@ -235,6 +235,21 @@ namespace Tests.BMA55x
                 return reader.ReadToEnd().Split('\n').Select(line => line.Split(',')).Where(row => row.Length > 4 && !row[0].StartsWith("system_time")).ToArray();
         }
 
+        /// <summary>
+        /// Every frame once: each row (X and Z from the column given, 8000·sin(πt) and 8000·sin(πt + 2) LSB, give its phase πt)
+        /// is one 10 ms frame on from the one before (a read's last frame left out, its row before logged twice, steps 0 then 2).
+        /// </summary>
+        private static void EachFrameOnce(string log, int column)
+        {
+            string[][] logged = Rows(log);
+            Func<string[], double> phase = row =>
+            {
+                double x = double.Parse(row[column]) / 8000, z = double.Parse(row[column + 1]) / 8000;
+                return Math.Atan2(x, (z - x * Math.Cos(2)) / Math.Sin(2));
+            };
+            Assert.All(logged.Skip(1).Select((row, i) => (phase(row) - phase(logged[i]) + 4 * Math.PI) % (2 * Math.PI) / (Math.PI * 0.01)), step => Assert.InRange(step, 0.8, 1.2));
+        }
+
         [Fact]
         public void FifoViewStreamsTheFifo()
         {
@@ -252,15 +267,15 @@ namespace Tests.BMA55x
                 PluginHost.WaitFor(() => Rows(log).Length > 175, "two reads' frames in the log");
                 Field<Button>(fifo, "btnFifoStreaming").PerformClick();
                 Assert.False(fifo.FIFOStreaming);
-                // Every frame once: each row (X and Z, 8000·sin(πt) and 8000·sin(πt + 2) LSB, give its phase πt) is one
-                // 10 ms frame on from the one before (a read's last frame left out, its row before logged twice, steps 0 then 2).
-                string[][] logged = Rows(log);
-                Func<string[], double> phase = row =>
-                {
-                    double x = double.Parse(row[5]) / 8000, z = double.Parse(row[6]) / 8000;
-                    return Math.Atan2(x, (z - x * Math.Cos(2)) / Math.Sin(2));
-                };
-                Assert.All(logged.Skip(1).Select((row, i) => (phase(row) - phase(logged[i]) + 4 * Math.PI) % (2 * Math.PI) / (Math.PI * 0.01)), step => Assert.InRange(step, 0.8, 1.2));
+                EachFrameOnce(log, 5);
+                // Frame headers switched on with Write (no FIFO Flush) while the FIFO holds headerless frames: streamed
+                // again into the log, a header column before X and Z, still every frame once, none blank or garbage.
+                Field<CheckBox>(fifo, "chkFIFOFrameHeaderEnable").Checked = true;
+                Field<Button>(fifo, "btnWrite").PerformClick();
+                Field<Button>(fifo, "btnFifoStreaming").PerformClick();
+                PluginHost.WaitFor(() => Rows(log).Length > 2 * 140, "two reads' frames with headers in the log");
+                Field<Button>(fifo, "btnFifoStreaming").PerformClick();
+                EachFrameOnce(log, 6);
             }
             finally
             {
