@@ -510,6 +510,7 @@ namespace BME6xy
                         else
                         {
                             gasStreamingData.Append(string.Empty);
+                            gasStreamingData.Append(CharacterDelimiter);
                         }
                         gasStreamingData.Append(CharacterDelimiter);
                     }
@@ -577,6 +578,7 @@ namespace BME6xy
                         else
                         {
                             gasStreamingData.Append(string.Empty);
+                            gasStreamingData.Append(CharacterDelimiter);
                         }
                         gasStreamingData.Append(CharacterDelimiter);
                     }

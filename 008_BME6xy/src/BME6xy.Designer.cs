@@ -233,7 +233,7 @@ namespace BME6xy
             lblSeaLevelPressure.AutoSize = true;
             lblAbsoluteAltitude.Text = "Absolute Altitude";
             lblAbsoluteAltitude.AutoSize = true;
-            lblHumidityUnits.Text = "Humidity Units";
+            lblHumidityUnits.Text = "%";
             lblHumidityUnits.AutoSize = true;
             tabPageGasSettings.Text = "Gas Settings";
             labelProfileCount.Text = "Profile Count";
@@ -274,7 +274,7 @@ namespace BME6xy
             lblWakeUp.AutoSize = true;
             lblGasWaitSharedTime.Text = "Gas Wait Shared Time";
             lblGasWaitSharedTime.AutoSize = true;
-            lblGasWaitSahredTimeUnits.Text = "Gas Wait Sahred Time Units";
+            lblGasWaitSahredTimeUnits.Text = "ms";
             lblGasWaitSahredTimeUnits.AutoSize = true;
             lblUncompensatedData.Text = "Uncompensated Data";
             lblUncompensatedData.AutoSize = true;
@@ -287,7 +287,7 @@ namespace BME6xy
             lblConfigurationSettings.AutoSize = true;
             lblCtrlSettings.Text = "Ctrl Settings";
             lblCtrlSettings.AutoSize = true;
-            lblGasResistanceUnits.Text = "Gas Resistance Units";
+            lblGasResistanceUnits.Text = "kΩ";
             lblGasResistanceUnits.AutoSize = true;
             lblGasResistence.Text = "Gas Resistence";
             lblGasResistence.AutoSize = true;
@@ -587,6 +587,8 @@ namespace BME6xy
             tlbScanMode.Controls.Add(txtGasEstimate4, 1, 3);
             panWakeupPeriod.Size = new Size(120, 24);
             txtGasWaitSahredTime.Width = 60;
+            txtGasWaitSahredTime.MaximumValue = 4032;
+            txtGasWaitSahredTime.TextBoxUnit = "ms";
             lblGasWaitSahredTimeUnits.Location = new Point(64, 4);
             panWakeupPeriod.Controls.AddRange(new Control[] { txtGasWaitSahredTime, lblGasWaitSahredTimeUnits });
             panIAQDial.Size = new Size(300, 160);

@@ -62,12 +62,12 @@ namespace BME6xy
             uint mode = (uint)cmbMeasurementMode.SelectedIndex;
             if (IsBme69x)
             {
-                sensorHeatrConfigGlobal.SharedHeatrDur = (uint)txtGasWaitSahredTime.DoubleValue;
+                sensorHeatrConfigGlobal.SharedHeatrDur = (uint)Convert.ToDouble(txtGasWaitSahredTime.Text);
                 SetSensorHeatrConfig(mode, sensorHeatrConfigGlobal);
             }
             else
             {
-                sensorHeatrConfigGlobalBme68x.SharedHeatrDur = (uint)txtGasWaitSahredTime.DoubleValue;
+                sensorHeatrConfigGlobalBme68x.SharedHeatrDur = (uint)Convert.ToDouble(txtGasWaitSahredTime.Text);
                 SetSensorHeatrConfigBme68x(mode, sensorHeatrConfigGlobalBme68x);
             }
         }

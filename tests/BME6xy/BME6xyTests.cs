@@ -147,6 +147,32 @@ namespace Tests.BME6xyTests
         }
 
         [Fact]
+        public void AParallelRowHasTheGasColumnsOfTheHeader()
+        {
+            fixture.Measure("Parallel");
+            fixture.Get<RenviBex.CustomNumUpdown>("customNumUpdownChannelCount").Value = 3;
+            // A valid, heat-stable reading (status bits 5 and 4) of the third conversion.
+            Plugin.globalData68x = new Bme68xDataPB { Status = 0x30, GasIndex = 2, GasResistance = 85200 };
+            string[] columns = ((string)fixture.Call("FrameHeaderPart2", string.Empty)).Split(',').Select(column => column.Trim()).ToArray();
+            string[] fields = ((string)fixture.Call("GasDataExportToFile", new object[] { null })).Split(',');
+            Assert.Equal(columns.Length, fields.Length);
+            Assert.Equal("85.2", fields[Array.IndexOf(columns, "gas_resistance2_kohm")]);
+            Assert.Equal("1", fields[Array.IndexOf(columns, "gas_valid")]);
+            Assert.Equal("1", fields[Array.IndexOf(columns, "gas_heatstab")]);
+        }
+
+        [Fact]
+        public void TheGasWaitSharedTimeAsTypedReachesTheChip()
+        {
+            fixture.Measure("Parallel");
+            RenviBex.NumericTextBox box = fixture.Get<RenviBex.NumericTextBox>("txtGasWaitSahredTime");
+            box.SelectAll();
+            box.SelectedText = "140";
+            // gas_wait_shared (0x6E) in steps of 0.477 ms: 293 steps = 18 × 4², code 18 + 2 << 6.
+            Assert.Equal(0x92u, Plugin.readRegs(0x6E, 1).RegisterData[0]);
+        }
+
+        [Fact]
         public void TheTrimRegistersViewReadsTheChipsTrimming()
         {
             Plugin.SelectSensorInterface(false);
