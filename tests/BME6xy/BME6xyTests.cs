@@ -268,10 +268,11 @@ namespace Tests.BME6xyTests
                     byte[] frame = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.SelectMany(new[] { 45.37, 24.21, 120.43, 100050.27 }, BitConverter.GetBytes));
                     server.Write(frame, 0, frame.Length);
                     server.Flush();
-                    Assert.True(Bme6xyPlugin.Pump(() => { scene.Call("OnGUI"); return scene.Manager.TxtPressure.text.EndsWith("1000.5"); }, 5000));
+                    // The viewer's pipe thread sets the IAQ last of the four.
+                    Assert.True(Bme6xyPlugin.Pump(() => { scene.Call("OnGUI"); return scene.Manager.TxtIAQ.text.EndsWith("120.43"); }, 5000));
                     Assert.EndsWith("24.21", scene.Manager.TxtTemperature.text);
                     Assert.EndsWith("45.37", scene.Manager.TxtHumidity.text);
-                    Assert.EndsWith("120.43", scene.Manager.TxtIAQ.text);
+                    Assert.EndsWith("1000.5", scene.Manager.TxtPressure.text);
                 }
                 finally
                 {
