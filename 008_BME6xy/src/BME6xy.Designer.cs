@@ -577,6 +577,11 @@ namespace BME6xy
                 box.MaximumValue = 4032;
                 box.TextBoxUnit = "ms";
             }
+            foreach (RenviBex.NumericTextBox box in new[] { numericTextBoxResistanceProfile1, numericTextBoxResistanceProfile2, numericTextBoxResistanceProfile3, numericTextBoxResistanceProfile4, numericTextBoxResistanceProfile5, numericTextBoxResistanceProfile6, numericTextBoxResistanceProfile7, numericTextBoxResistanceProfile8, numericTextBoxResistanceProfile9, numericTextBoxResistanceProfile10 })
+            {
+                box.MaximumValue = 255;
+                box.TextBoxUnit = "";
+            }
             tlbScanMode.Controls.Add(lblGasEstimate1, 0, 0);
             tlbScanMode.Controls.Add(txtGasEstimate1, 1, 0);
             tlbScanMode.Controls.Add(lblGasEstimate2, 0, 1);

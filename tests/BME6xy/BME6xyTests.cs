@@ -108,6 +108,9 @@ namespace Tests.BME6xyTests
             Assert.Contains(300u, heater.HeatrTempProf);
             Assert.Contains(100u, heater.HeatrDurProf);
             Assert.Equal(1u, heater.Enable);
+            // The heater code shown under Calculated Resistance lies in its box's range, so leaving the box keeps it.
+            RenviBex.NumericTextBox code = fixture.Get<RenviBex.NumericTextBox>("numericTextBoxResistanceProfile1");
+            Assert.InRange(code.DoubleValue, code.MinimumValue, code.MaximumValue);
         }
 
         [Fact]
