@@ -162,6 +162,7 @@ namespace BMP380
         /// <param name="row"></param>
         public void FIFOStreamingData(double[] data, int row = 0)
         {
+            if (InvokeRequired && IsHandleCreated) { BeginInvoke((Action)(() => FIFOStreamingData(data, row))); return; }
             // Here row is one-based: row 1 writes grid row 0. A row of 0, or one above 256, makes
             // Convert.ToByte throw. The exception is caught and only logged, and nothing is
             // written.
@@ -210,6 +211,7 @@ namespace BMP380
         /// <param name="row"></param>
         public void FIFOBMP380StreamingData(double[] data, BMP380.FrameDetails frame, int validDataCount, int row = 0)
         {
+            if (InvokeRequired && IsHandleCreated) { BeginInvoke((Action)(() => FIFOBMP380StreamingData(data, frame, validDataCount, row))); return; }
             // Here row is zero-based, unlike in FIFOStreamingData, and it is shown as is in the
             // index cell. A row outside 0–255 throws in the conversion below. The exception is
             // logged, and the whole frame is skipped, including ClearGridRows.

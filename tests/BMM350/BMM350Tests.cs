@@ -1,6 +1,5 @@
 // Tests of 012 BMM350: the plug-in as the host loads it, its jobs run through 031 SensorSerializer into the gateway stand-in.
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -50,12 +49,8 @@ namespace Tests.BMM350
 
         public byte Register(byte address) { return (byte)Bmm350.PerformReadRegisters(address, 1)[0]; }
 
-        /// <summary>Lets the form take the calls the background reader marshals to it.</summary>
-        public static void Pump(int milliseconds)
-        {
-            var clock = Stopwatch.StartNew();
-            while (clock.ElapsedMilliseconds < milliseconds) Application.DoEvents();
-        }
+        /// <summary>Lets the form take the calls the background reader marshals to it, for the given time whatever is still queued.</summary>
+        public static void Pump(int milliseconds) { Tests.BMP380.PluginFixture.Pump(milliseconds); }
 
         public void Dispose()
         {

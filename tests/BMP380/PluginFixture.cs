@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using BraviTra;
 using BSTMVDLLInterface;
@@ -41,15 +40,15 @@ namespace Tests.BMP380
             Pump(15000);
         }
 
-        /// <summary>Runs the message loop for a while, so that posted work (Shown, value updates) is done.</summary>
+        /// <summary>Runs the message loop for a while, so that posted work (Shown, value updates) is done, and returns after the time whatever is still queued.</summary>
         public static void Pump(int milliseconds)
         {
-            var end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
+            var context = new ApplicationContext();
+            var timer = new System.Windows.Forms.Timer { Interval = milliseconds };
+            timer.Tick += (s, e) => { timer.Stop(); context.ExitThread(); };
+            timer.Start();
+            Application.Run(context);
+            timer.Dispose();
         }
 
         /// <summary>Runs an action that shows a message box, closes the box and returns its text.</summary>
