@@ -144,7 +144,8 @@ namespace Tests.BMI08xTests
             config.SetControlData(new byte[] { 0x7B, 0x10 });
             typeof(global::BMI08x.ConfigForm).GetMethod("ButtonConfigWrite_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(config, new object[] { null, EventArgs.Empty });
             config.SetControlData(new byte[2]);
-            config.ReadData();
+            // The form reads the chip back when the message loop first idles, as in the program.
+            Tests.BMP380.PluginFixture.Pump(2000);
             var control = Field<System.Collections.Generic.List<global::BMI08x.AddressBlockUserControl>>(config, "_objCtrlList")[0];
             Assert.Equal(new byte[] { 0x7B, 0x10 }, control.GetData());
             File.Delete(plain);
