@@ -35,8 +35,8 @@ namespace DralaDor
         /// <summary>FIFO subsampling: a frame every 2^pt_fifo_downs measurements.</summary>
         public byte pt_fifo_downs { get => Get(); set => Set(value); }
         public byte pth_data_select { get => Get(); set => Set(value); }
-        /// <summary>FIFO fill in bytes (FIFO_LENGTH 0x12, bit 8 in 0x13) and the watermark (FIFO_WTM 0x15, bit 8 in 0x16), 9 bits each.</summary>
-        public ushort FIFOLength => (ushort)(U16(0x12) & 0x1FF);
+        /// <summary>FIFO fill in bytes, 0..512 (FIFO_LENGTH 0x12, bits 9:8 in 0x13), and the watermark (FIFO_WTM 0x15, bit 8 in 0x16), 9 bits.</summary>
+        public ushort FIFOLength => (ushort)(U16(0x12) & 0x3FF);
         public ushort FIFOWaterMark { get => (ushort)(U16(0x15) & 0x1FF); set { SetField(0x15, 0xFF, value & 0xFF); SetField(0x16, 0x01, value >> 8); } }
         public bool fwtm_en { get => Get() != 0; set => Set(value ? 1 : 0); }
         public bool ffull_en { get => Get() != 0; set => Set(value ? 1 : 0); }

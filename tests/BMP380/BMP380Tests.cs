@@ -180,11 +180,16 @@ namespace Tests.BMP380
             var panel = (RenviBex.UserControlBMPFIFO)fifo.GetType().GetField("objControlBMPFIFO", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(fifo);
             panel.cmbFIFOMode.SelectedIndex = 1;
             panel.chkPressureFIFOEnabled.Checked = true;
-            panel.chkTemperatureFIFOEnabled.Checked = true;
+            panel.chkFIFOStoponFull.Checked = true;
             // Write alone, after the view's read of the FIFO registers on opening
             panel.btnWrite.PerformClick();
             PluginFixture.Pump(1000);
             Assert.Equal(1, panel.cmbFIFOMode.SelectedIndex);   // Enabled, as written
+            // Pressure frames of 4 bytes fill the 512 bytes, and Read shows that fill
+            panel.btnRead.PerformClick();
+            Assert.Equal("512", panel.txtFIFOframecount.Text);
+            panel.chkTemperatureFIFOEnabled.Checked = true;
+            panel.btnWrite.PerformClick();
             // Time-based polling (the view's default) reads the FIFO every second, with no message that the FIFO is off
             Assert.Null(PluginFixture.Answer(() => panel.btnFifoStreaming.PerformClick()));
             PluginFixture.Pump(3000);
