@@ -77,6 +77,8 @@ namespace Syncfusion.Windows.Forms.Tools
         public Office2007Theme Office2007ColorTheme { get; set; }
         public Size BeforeTouchSize { get; set; }
         public List<ImageIndexItem> ItemsImageIndexes { get; } = new List<ImageIndexItem>();
+        /// <summary>An object that is not in the list leaves the selection as it is; null clears it (Mono's box would clear it for both).</summary>
+        public new object SelectedItem { get { return base.SelectedItem; } set { if (value == null || Items.Contains(value)) base.SelectedItem = value; } }
 
         public partial class ImageIndexItem
         {

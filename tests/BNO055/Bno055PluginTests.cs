@@ -163,6 +163,14 @@ namespace Tests.Bno055
         }
 
         [Fact]
+        public void ASensorModeWithoutTheMagnetometerGivesEachPlotOneOfItsSensors()
+        {
+            SelectOperationMode("AccGyro");
+            foreach (string box in new[] { "cmbOpMode1", "cmbOpMode2", "cmbOpMode3" })
+                Assert.Contains(Field<ComboBox>(plugin, box).Text, new[] { "Accelerometer", "Gyroscope" });
+        }
+
+        [Fact]
         public void FusionModeShowsTheOrientation()
         {
             SelectOperationMode("NDoF");
