@@ -85,12 +85,12 @@ namespace Tests.BHY
         }
 
         /// <summary>As the user enables a virtual sensor: on the write tab chooses it and a rate, then Write, the message loop running between the steps.</summary>
-        private static void Enable(global::BHY.BHY plugin, string sensor)
+        private static void Enable(global::BHY.BHY plugin, string sensor, string rate = "100 Hz (Fastest Mode)")
         {
             BMM150Fixture.Field<TabControl>(plugin, "tabControlReadWrite").SelectedIndex = 1;
             BMM150Fixture.Field<ComboBox>(plugin, "CmbVirtualSensor").SelectedItem = sensor;
             Tests.BMP380.PluginFixture.Pump(500);
-            BMM150Fixture.Field<ComboBox>(plugin, "cmbSampleRate").SelectedItem = "100 Hz (Fastest Mode)";
+            BMM150Fixture.Field<ComboBox>(plugin, "cmbSampleRate").SelectedItem = rate;
             BMM150Fixture.Field<Button>(plugin, "BtnWriteInfo").PerformClick();
             Tests.BMP380.PluginFixture.Pump(500);
         }
@@ -204,7 +204,11 @@ namespace Tests.BHY
         {
             WithPlugin(plugin =>
             {
-                Enable(plugin, "Accelerometer(Non-Wakeup)");
+                // The hub lives on from the other tests: orientation off and the FIFO flushed (as the plug-in does before
+                // streaming), so that no other sensor's data push the accelerometer's meta events out before Start reads them
+                Enable(plugin, "Orientation(Non-Wakeup)", "0 Hz (Disabled)");
+                BMM150Fixture.Field<DralaDor.CSensorBHY>(plugin, "_objBhySensor").AsicInstance.WriteOnly(0x32, 0xFE);
+                Enable(plugin, "Accelerometer(Non-Wakeup)", "5 Hz (Normal Mode)");
                 var rows = MetaEvents(plugin);
                 plugin.HandleStreamingData(true);
                 PluginHost.WaitFor(() => rows.Any(row => row[2] == "Sample Rate Changed" && row[3] == "1"), "meta event listed");
