@@ -122,8 +122,11 @@ namespace BHY
             {
                 samplingRate = Convert.ToDouble(_objBhySensor.SamplingRateEnableDisable[_objBhySensor.SensorConfig.SamplingRate]);
             }
-            _objBhySensor.VirtualSensors.SetSensorDetails(CmbVirtualSensor.SelectedItem.ToString(), samplingRate,
-                (int)_objBhySensor.SensorConfig.MaxLatency, (int)_objBhySensor.SensorConfig.Range, (int)_objBhySensor.SensorConfig.Sensitivity);
+            if (CmbVirtualSensor.SelectedItem != null)
+            {
+                _objBhySensor.VirtualSensors.SetSensorDetails(CmbVirtualSensor.SelectedItem.ToString(), samplingRate,
+                    (int)_objBhySensor.SensorConfig.MaxLatency, (int)_objBhySensor.SensorConfig.Range, (int)_objBhySensor.SensorConfig.Sensitivity);
+            }
 
             Cursor = Cursors.Default;
 
@@ -428,12 +431,11 @@ namespace BHY
                     CommandHeaderType.NORMAL_COMMAND_HEADER);
             }
 
-            if(_objExternalProcess != null
-                && _start == true)
+            if(_objExternalProcess != null)
             {
                 // The external process is told only whether a rotation vector or orientation
                 // sensor is active.
-                _objExternalProcess.IsStreamingStarted =
+                _objExternalProcess.IsStreamingStarted = _start &&
                     (_objBhySensor.VirtualSensors.IsActive(Properties.Resources.ROTATION_VECTOR_NON_WAKEUP) ||
                     _objBhySensor.VirtualSensors.IsActive(Properties.Resources.ROTATION_VECTOR_WAKEUP) ||
                     _objBhySensor.VirtualSensors.IsActive(Properties.Resources.ORIENTATION_NON_WAKEUP) ||
