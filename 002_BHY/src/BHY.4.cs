@@ -33,7 +33,7 @@ namespace BHY
             // being overwritten.
             if (!Resizing || generalSettingsPanel.DefaultPlace)
             {
-                generalSettingsPanel.DockStyle = Syncfusion.Windows.Forms.Tools.DockingStyle.Top;
+                generalSettingsPanel.DockStyle = Syncfusion.Windows.Forms.Tools.DockingStyle.Right;
                 // The panel height subtracts the dock tab height. With a 1200 by 800 client area
                 // and a 25 pixel tab this gives 410 by 775.
                 generalSettingsPanel.Size = new Size(410, clientArea.Height - dockingManager1.DockTabHeight);
