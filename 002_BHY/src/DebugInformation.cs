@@ -151,6 +151,14 @@ namespace BHY
                 BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception while logging debug data to file. \n" + ex.Message);
                 // After any exception, file export stops until a file is opened again, and the
                 // sensor's buffers are left as they were.
+                try
+                {
+                    _fileHandler?.Close();
+                }
+                catch (Exception closeEx)
+                {
+                    BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception while closing data log file. \n" + closeEx.Message);
+                }
                 _fileHandler = null;
             }
         }
