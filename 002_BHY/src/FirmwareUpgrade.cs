@@ -387,14 +387,14 @@ namespace BHY
                         if (CheckImageSignature(header[0], header[1]))
                         {
                             // The bytes at header offsets 88 to 91 form a little-endian value; the
-                            // cast to UInt16 keeps only its low 16 bits, from header[88] and
-                            // header[89]. Example: 10 27 00 00 gives 0x2710, so 10000 bytes are
-                            // read.
-                            UInt16 loadLength = (UInt16)(header[91] << 24 | header[90] << 16 | header[89] << 8 | header[88]);
+                            // whole 32-bit value is used as the length. Example: 10 27 00 00 gives
+                            // 0x2710, so 10000 bytes are read.
+                            int loadLength = (header[91] << 24 | header[90] << 16 | header[89] << 8 | header[88]);
                             Array.Resize<byte>(ref _firmwareImage, (int)loadLength);
                             // ReadBytes returns a new array that is shorter than loadLength if the
                             // file ends early.
                             _firmwareImage = reader.ReadBytes((int)loadLength);
+                            SwapEndian();
                         }
                         else
                         {
@@ -447,7 +447,7 @@ namespace BHY
             // from.
             Array.Resize<byte>(ref _endianSwappedImage, _firmwareImage.Length);
             int i;
-            int noOfChunksInEachData = _firmwareImage.Length / 4;
+            int noOfChunksInEachData = (_firmwareImage.Length + 3) / 4;
             if (_firmwareImage.Length % 4 != 0)
             {
                 noOfChunksInEachData--;
@@ -462,12 +462,12 @@ namespace BHY
                 Array.Copy(dataToTransmit, 0, _endianSwappedImage, i * 4, 4);
             }
 
-            if (i < _firmwareImage.Length && i + 2 == _firmwareImage.Length)
+            if (i * 4 < _firmwareImage.Length && i * 4 + 2 == _firmwareImage.Length)
             {
                 byte[] dataToTransmit = new byte[2];
-                Array.Copy(_firmwareImage, i, dataToTransmit, 0, 2);
+                Array.Copy(_firmwareImage, i * 4, dataToTransmit, 0, 2);
                 Array.Reverse(dataToTransmit);
-                Array.Copy(dataToTransmit, 0, _endianSwappedImage, i, 2);
+                Array.Copy(dataToTransmit, 0, _endianSwappedImage, i * 4, 2);
             }
         }
 
