@@ -4,7 +4,7 @@ namespace BHY {
     public class GroupCellsByGrid : DataGridView {
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e) {
             base.OnCellFormatting(e);
-            if (e.RowIndex == 0) // It is the first row, no need to group them
+            if (e.RowIndex < 1 || e.ColumnIndex < 0) // It is the first row or a header, no need to group them
                 return;
 
             if (this.IsCellValueRepeated(e.RowIndex, e.ColumnIndex)) {
