@@ -470,6 +470,7 @@ namespace BHY
             // One shared timer serves all six LEDs. Each call restarts the 500 ms blink, and its
             // expiry turns every LED off, not just objLed.
             _timerForLed.Interval = 500;
+            _timerForLed.SynchronizingObject = this;
             _timerForLed.Enabled = true;
             _timerForLed.Elapsed += new System.Timers.ElapsedEventHandler(_timerForLed_Elapsed);
             _timerForLed.Start();
