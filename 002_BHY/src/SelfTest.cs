@@ -137,7 +137,7 @@ namespace BHY
             // The loop scans for 0xFE markers and reads the three bytes after each one, so every
             // 0xFE needs at least three bytes following it. Since i advances only one past the
             // marker, scanning resumes inside the copied bytes.
-            for (int i = 0; i < data.Length; ++i)
+            for (int i = 0; i + 3 < data.Length; ++i)
             {
                 if (data[i] == 0xFE)
                 { //We have some Meta Event Data
@@ -228,6 +228,7 @@ namespace BHY
             ledAccelY.LedState = !valueLen11;
             ledAccelZ.LedState = !valueLen21;
 
+            _acceltmr.SynchronizingObject = this;
             _acceltmr.Interval = 2000;
             _acceltmr.Elapsed += _acceltmr_Elapsed;
             // AutoReset stays true, and the Elapsed handler sets Enabled to false, so the lights
