@@ -211,8 +211,8 @@ namespace BHY2
                 // MaxRate. AllOtherSensors filters the sample rates by MaxRate later in this
                 // method.
                 this.CurrentReadType = ReadRequestType.MaximumODRValue;                
-                this.ObjBHY2Sensor.SensorInfo.ReadSensorInformation(this.ObjBHY2Sensor.Sid);
                 this._currentVirtualSensorForUpdate = name;                
+                this.ObjBHY2Sensor.SensorInfo.ReadSensorInformation(this.ObjBHY2Sensor.Sid);
 
                 // controls change of dropdown list of sample rate(Hz)
                 if (intBasedVirtualSensors.Contains(_currentVirtualSensorForUpdate))
@@ -700,43 +700,42 @@ namespace BHY2
             this.CurrentReadType = ReadRequestType.VirtualSensorRead;
           
             this._refreshResetEvent.Reset();
-            // Each sensor name is assigned right after its read is issued and before the wait. The
-            // handler therefore attributes the response to whichever name is current when the
-            // response arrives; if the response is early, the previous name is used.
-            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(43);
+            // Each sensor name is assigned before its read is issued, so the handler attributes
+            // the response to that sensor's name.
             this._currentVirtualSensorForUpdate = Properties.Resources.ORIENTATION_NON_WAKEUP;
+            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(43);
             this._refreshResetEvent.WaitOne(500);
             this._refreshResetEvent.Reset();
-            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(44);
             this._currentVirtualSensorForUpdate = Properties.Resources.ORIENTATION_WAKEUP;
+            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(44);
             this._refreshResetEvent.WaitOne(500);
             this._refreshResetEvent.Reset();
-            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(34);
             this._currentVirtualSensorForUpdate = Properties.Resources.ROTATION_VECTOR_NON_WAKEUP;
+            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(34);
             this._refreshResetEvent.WaitOne(500);
             this._refreshResetEvent.Reset();
-            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(35);
             this._currentVirtualSensorForUpdate = Properties.Resources.ROTATION_VECTOR_WAKEUP;
+            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(35);
             this._refreshResetEvent.WaitOne(500);
             this._refreshResetEvent.Reset();
-            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(43);
             this._currentVirtualSensorForUpdate = Properties.Resources.HEAD_ORIENTATION_MISALIGNMENT;
+            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(43);
             this._refreshResetEvent.WaitOne(500);
             this._refreshResetEvent.Reset();
-            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(43);
             this._currentVirtualSensorForUpdate = Properties.Resources.IMU_HEAD_ORIENTATION_QUATERNION;
-            this._refreshResetEvent.WaitOne(500);
-            this._refreshResetEvent.Reset();
-            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(44);
-            this._currentVirtualSensorForUpdate = Properties.Resources.NDOF_HEAD_ORIENTATION_QUATERNION;
-            this._refreshResetEvent.WaitOne(500);
-            this._refreshResetEvent.Reset();
             this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(43);
-            this._currentVirtualSensorForUpdate = Properties.Resources.IMU_HEAD_ORIENTATION_EULER;
             this._refreshResetEvent.WaitOne(500);
             this._refreshResetEvent.Reset();
+            this._currentVirtualSensorForUpdate = Properties.Resources.NDOF_HEAD_ORIENTATION_QUATERNION;
             this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(44);
+            this._refreshResetEvent.WaitOne(500);
+            this._refreshResetEvent.Reset();
+            this._currentVirtualSensorForUpdate = Properties.Resources.IMU_HEAD_ORIENTATION_EULER;
+            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(43);
+            this._refreshResetEvent.WaitOne(500);
+            this._refreshResetEvent.Reset();
             this._currentVirtualSensorForUpdate = Properties.Resources.NDOF_HEAD_ORIENTATION_EULER;
+            this.ObjBHY2Sensor.SensorConfig.ReadSensorConfiguration(44);
         }
         #region DLL plugin binding 
 
