@@ -461,12 +461,12 @@ namespace BHY2
 
             if (_objExternalProcess != null)
             {
-                // IsStreamingStarted is assigned twice, so only the shark result remains. The head
-                // orientation result is overwritten.
+                // IsStreamingStarted is assigned twice; the final value combines the head
+                // orientation and shark results.
                 bool headStreaming = ShouldStartHeadStreaming();
                 _objExternalProcess.IsStreamingStarted = headStreaming;
                 bool sharkStreaming = ShouldStartSharkStreaming();
-                _objExternalProcess.IsStreamingStarted = sharkStreaming;
+                _objExternalProcess.IsStreamingStarted = headStreaming || sharkStreaming;
             }
             // Runs after _start is updated, so the controls reflect the final state.
             ControlStatus(_start);
