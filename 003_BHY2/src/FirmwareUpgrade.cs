@@ -336,8 +336,6 @@ namespace BHY2
 
         private void BtnSelectFile_Click(object sender, EventArgs e)
         {
-            // Clears the old image before the dialog opens. A cancelled dialog does not reload it.
-            Array.Clear(_firmwareImage, 0, _firmwareImage.Length);
             if (System.IO.Directory.Exists(_firmwarePath))
             {
                 openFileDialog1.InitialDirectory = _firmwarePath;
@@ -353,6 +351,8 @@ namespace BHY2
             {
                 return;
             }
+            // Clears the old image once a file is chosen. A cancelled dialog keeps it.
+            Array.Clear(_firmwareImage, 0, _firmwareImage.Length);
             txtFileName.Text = this.openFileDialog1.FileName;
             // The next Browse opens in the folder of the last chosen file.
             _firmwarePath = System.IO.Path.GetDirectoryName(openFileDialog1.FileName);
@@ -588,15 +588,18 @@ namespace BHY2
             int numberOfchunks = _firmwareImage.Length / flashMaxLength;
             for (chunkedFirmwareImageLength = 0; chunkedFirmwareImageLength < numberOfchunks; chunkedFirmwareImageLength++)
             {
-                byte[] datachunk = new byte[numOfBytes + 4];
+                FlashSectorLoc = BitConverter.GetBytes(8068 + chunkedFirmwareImageLength * flashMaxLength);
+                writeFlashCommand = new List<byte> { 0x05, 0x00, (byte)(numOfBytes), (byte)(numOfBytes >> 8) };
+                writeFlashCommand.AddRange(FlashSectorLoc);
+                byte[] datachunk = new byte[flashMaxLength];
                 Array.Copy(_firmwareImage, chunkedFirmwareImageLength * flashMaxLength, datachunk, 0, flashMaxLength);
                 writeFlashCommand.AddRange(datachunk);
                 WriteDataToSector(writeFlashCommand.ToArray());
             }
             if ((chunkedFirmwareImageLength * flashMaxLength) < _firmwareImage.Length)
             {
-                // 73596 is 8068 + 65528, the location just past one full sector.
-                FlashSectorLoc = BitConverter.GetBytes(73596);
+                // The tail goes at 8068 plus the bytes of the full sectors already written.
+                FlashSectorLoc = BitConverter.GetBytes(8068 + chunkedFirmwareImageLength * flashMaxLength);
                 // The tail length includes the 4 location bytes: 4,472 + 4 = 4,476 (0x117C), sent
                 // as 0x7C, 0x11.
                 numOfBytes = (_firmwareImage.Length - chunkedFirmwareImageLength * flashMaxLength) + FlashSectorLoc.Length;
