@@ -13,7 +13,7 @@ namespace BHY2
             var dataGridViewCellFormattingEventArgs = e;
             base.OnCellFormatting(dataGridViewCellFormattingEventArgs);
             // Row 0 has no row above it to compare with, so it always shows its value.
-            if (dataGridViewCellFormattingEventArgs.RowIndex == 0)
+            if ((dataGridViewCellFormattingEventArgs.RowIndex < 1) || (dataGridViewCellFormattingEventArgs.ColumnIndex < 0))
                 return;
             if (IsCellValueRepeated(dataGridViewCellFormattingEventArgs.RowIndex, dataGridViewCellFormattingEventArgs.ColumnIndex))
             {
