@@ -53,6 +53,7 @@ namespace BHY2
                     LaunchProcess();
                     _bgw.WorkerSupportsCancellation = true;
                     _bgw.DoWork += Bgw_DoWork;
+                    Alive = true;
                     _bgw.RunWorkerAsync();
                 }
                 Alive = true;
