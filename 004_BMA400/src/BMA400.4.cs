@@ -507,8 +507,11 @@ namespace BMA400
                 Protocol.MemoryMapUpdate -= Protocol_MemoryMapUpdate;
                 Protocol.ReadWriteFullResponseEvent -= Protocol_MemoryMapUpdate;
                 BMA400MMP.ASICPropertyUpdateEvent -= BMA400MMP_ASICPropertyUpdateEvent;
-                // _binaryView is dereferenced here before the null check further down.
-                BMA400MMP.BinaryViewUpdateEvent -= _binaryView.BMA400MMP_BinaryViewUpdateEvent;
+                // The binary view is only unsubscribed when it exists.
+                if (_binaryView != null)
+                {
+                    BMA400MMP.BinaryViewUpdateEvent -= _binaryView.BMA400MMP_BinaryViewUpdateEvent;
+                }
 
                 SensorObject.ObjBAA400.Dispose();
                 if (_objRegisterAccess != null)
