@@ -26,14 +26,15 @@ namespace BMA510
             if (_objSensor.ObjBmiAsic._bma510MMP.Suspend)
             {
                 _objSensor.ObjBmiAsic.Write(4, 0);
-                // This loop has no retry limit. If Health_status never reaches 15, the handler
-                // never returns and the UI thread stays blocked.
+                // This loop stops after 30 polls (about 3000 ms, the same as the soft-reset wait)
+                // if Health_status never reaches 15, so the UI thread is not blocked forever.
+                int healthRetries = 0;
                 do
                 {
                     System.Threading.Thread.CurrentThread.Join(100);
                     _objSensor.ObjBmiAsic.ReadBytes(2, 3, 0, 1);
 
-                } while (_objSensor.ObjBmiAsic._bma510MMP.Health_status != 15);
+                } while (_objSensor.ObjBmiAsic._bma510MMP.Health_status != 15 && ++healthRetries < 30);
             }
                 this.Cursor = Cursors.WaitCursor;
             // The current VDD and VDDIO values are captured before switching off, so the same
@@ -69,8 +70,7 @@ namespace BMA510
             System.Threading.Thread.CurrentThread.Join(3000);
 
             // After the reset only the BMA580 repeats the wake-from-suspend sequence, then writes
-            // 15 to register 48. Like the loop above, this loop waits for Health_status 15 with no
-            // limit.
+            // 15 to register 48. This loop waits for Health_status 15 with no limit.
             if(SensorName == "BMA580")
             {
                 _objSensor.ObjBmiAsic.Write(4, 0);
