@@ -370,7 +370,7 @@ namespace BMA510
         /// <summary>
         /// The full-response handler is detached during the burst write, so write acknowledgements
         /// do not update the memory map. It is re-attached after a 500 ms wait. If an exception
-        /// occurs between these two lines, the handler stays detached.
+        /// occurs, the handler is re-attached in the catch block.
         /// </summary>
         private void _objRegisterAccess_BurstWriteButtonEvent(ushort address)
         {
@@ -470,6 +470,8 @@ namespace BMA510
             catch (Exception e)
             {
                 BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BMA5xy RegisterAccess\n" + e.Message);
+                Protocol.ReadWriteFullResponseEvent -= new Protocol.ProtocolDecoder.UpdateMemoryMap(Protocol_MemoryMapUpdate);
+                Protocol.ReadWriteFullResponseEvent += new Protocol.ProtocolDecoder.UpdateMemoryMap(Protocol_MemoryMapUpdate);
             }
         }
 
