@@ -191,10 +191,10 @@ namespace BMA510
 
             if (this.WindowState == System.Windows.Forms.FormWindowState.Normal)
             {
-                if (this.isminimized)
+                if (this.isminimized && !this.frmSize.IsEmpty)
                 {
                     // frmSize is set only by ResizeEnd. If the form was never resized, it is empty
-                    // and Height becomes 5.
+                    // and the height is left as it is.
                     this.Height = this.frmSize.Height + 5;
                 }
                 this.isminimized = false;
