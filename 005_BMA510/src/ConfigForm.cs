@@ -305,9 +305,12 @@ namespace BMA510
             // wait early.
             WaitDMAResponse.Reset();
             _bma510.SensorObject.ObjBmiAsic.ReadBytes((byte)95, Temp, (Byte)0, (byte)1);
-            // The wait gives up after 2000 ms whether or not it was signalled. The copy below then
-            // uses whatever DmrContent holds at that point.
-            WaitDMAResponse.WaitOne(2000);
+            // The wait gives up after 2000 ms; if it was not signalled, no data is returned.
+            if (!WaitDMAResponse.WaitOne(2000))
+            {
+                VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "BMA5xy ReadDMRPage\nNo response within 2000 ms");
+                return null;
+            }
             System.Threading.Thread.CurrentThread.Join(50);
             if (DmrContent == null)
             {
