@@ -438,7 +438,10 @@ namespace BMA510
                 _filehandler = null;
                 // When FileCreate runs with logging already on, as it does from PrepareDatalog,
                 // this click takes the disable branch and switches logging off.
-                btnFIFOLogging.PerformClick();
+                if (FIFOLogEnable)
+                {
+                    btnFIFOLogging.PerformClick();
+                }
                 ButtonColor(btnFifoStreaming, true);
                 ButtonColor(btnFIFORead, true);
                 return false;
@@ -473,7 +476,7 @@ namespace BMA510
 
                     if (count > 0)
                     {
-                        while (count != 0)
+                        while (count > 0)
                         {
                             streamingData = GarmeZo.Protocol.ProtocolDecoder.StreamingData.M_ReadOneSampleForDisplay();
                             // A null sample is skipped but still counts against count.
@@ -555,12 +558,12 @@ namespace BMA510
                     }
                     else
                     {
-                        index = index - streamingdata[1] - 7;
+                        index = list.Count - (streamingdata[1] - 7);
                     }
 
                     // Removes as many entries as this packet carries, starting at index, then
-                    // appends the new copy. This only lines up if index points at where the
-                    // repeated packet's bytes began.
+                    // appends the new copy. The repeated packet was the last one added, so its
+                    // bytes are the list's last ones and index points at where they began.
                     list.RemoveRange(index, streamingdata[1] - 7);
                     list.AddRange(data);
 
@@ -1057,7 +1060,7 @@ namespace BMA510
                     string.Format(format, string.Empty) + string.Format(format, string.Empty) +
                     string.Format(format, string.Empty) + string.Format(format, string.Empty) +
                     string.Format(format, string.Empty) + string.Format(format, string.Empty) +
-                    string.Format(format, string.Empty) + string.Format(format, _bma510.AccelData.FifoSensorTime));
+                    string.Format(format, string.Empty) + string.Format(format, _bma510.AccelData.FifoSensorTime * 1e9));
             }
             else
             {
