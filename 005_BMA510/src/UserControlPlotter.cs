@@ -1563,7 +1563,7 @@ namespace BMA510
                 plot1.YAxes["Y-Axis intG"].Visible = false;
                 displayChannel(9, false);
             }
-            if (_objBMA510.SensorObject.ObjBmiAsic._bma510ShadowMMP.self_wake_up_int_map == 2 || _objBMA510.SensorObject.ObjBmiAsic._bma510ShadowMMP.orientation_en)
+            if (_objBMA510.SensorObject.ObjBmiAsic._bma510ShadowMMP.self_wake_up_int_map == 1 || _objBMA510.SensorObject.ObjBmiAsic._bma510ShadowMMP.self_wake_up_int_map == 2 || _objBMA510.SensorObject.ObjBmiAsic._bma510ShadowMMP.orientation_en)
             {
                 InterruptHµC.Checked = true;
                 _intrAreaStatusList[0] = true;
