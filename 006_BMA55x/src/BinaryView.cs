@@ -208,7 +208,7 @@ namespace BMA55x
             }
             else if (this.WindowState == FormWindowState.Normal)
             {
-                if (isminimized)
+                if (isminimized && !frmSize.IsEmpty)
                     this.Height = frmSize.Height + 5;
                 isminimized = false;
             }
