@@ -94,7 +94,7 @@ namespace BMA55x
 
                     if (dataPack.Length > 0)
                     {
-                        this.objDataExport.filehandler.WriteLine(((DateTime.Now.Ticks * 100).ToString()) + this._delimiter + dataPack?.ToString());
+                        this.objDataExport.filehandler.WriteLine((((decimal)DateTime.Now.Ticks * 100).ToString()) + this._delimiter + dataPack?.ToString());
                     }
                 }
             }
