@@ -880,6 +880,12 @@ namespace BMA55x
             if (_dataReadyStatus)
             {
                 _objbma55X.SensorObject.ObjBmiAsic._bma55xMMP.acc_drdy_int = true;
+                if (_objbma55X.InterruptStreamingEnabled)
+                {
+                    _objbma55X.SensorObject.ObjBmiAsic._bma55xShadowMMP.acc_drdy_int = true;
+                    byte data = _objbma55X.SensorObject.ObjBmiAsic._bma55xShadowMMP[0x23];
+                    _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x23, data, EWriteRespone.WriteOnly);
+                }
                 _dataReadyStatus = false;
             }
         }
@@ -926,7 +932,7 @@ namespace BMA55x
                     count = Protocol.ProtocolDecoder.StreamingData.M_GetBufferCountForDisp();
                     if (count > 0)
                     {
-                        while (count != 0)
+                        while (count > 0)
                         {
                             // A null sample is skipped but still counted down, so the loop always
                             // ends after count reads.
@@ -1155,6 +1161,7 @@ namespace BMA55x
                                 FIFODataGrid.Rows[_rowCounter].Cells[(int)DataGridRow.Frame].Value = _frameNumber;
                                 FIFODataGrid.Rows[_rowCounter].Cells[(int)DataGridRow.Header].Value = data[counter++].ToString("X");
                                 _headerData = FIFODataGrid.Rows[_rowCounter].Cells[(int)DataGridRow.Header].Value.ToString();
+                                counter = counter + _objControlFrame.BytesForControlFrame;
                             }
                             else
                             {
@@ -1254,6 +1261,10 @@ namespace BMA55x
                                 _headerData = data[counter++].ToString("X");
 
                                 counter = counter + _objControlFrame.BytesForControlFrame;
+                            }
+                            else if (_objControlFrame.IsSensorFrame)
+                            {
+                                counter = counter + 1 + _objControlFrame.BytesForControlFrame;
                             }
                             else
                             {
@@ -1503,7 +1514,10 @@ namespace BMA55x
                 VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on creating data log file \n" + FIFOLogexception.Message);
                 MessageBox.Show("Could not create the file for logging FIFO data.", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 _filehandler = null;
-                btnLogging.PerformClick();
+                if (LogEnabled)
+                {
+                    btnLogging.PerformClick();
+                }
                 ButtonColor(btnFifoStreaming, true);
                 ButtonColor(btnFIFORead, true);
                 return (false);
@@ -1607,6 +1621,10 @@ namespace BMA55x
                 _filehandler.WriteLine(System.DateTime.Now.ToString() + _delimiter + _dataToBeLogged?.ToString());
                 _dataToBeLogged.Clear();
             }
+            else
+            {
+                _fifoAccelData.Clear();
+            }
         }
 
         private void LogFIFOSingleReadHeaderData()
@@ -1647,7 +1665,7 @@ namespace BMA55x
                 LogFIFOHeaderData();
                 LogHeaderModeData();
                 LogHeaderLessModeData();
-                _filehandler.WriteLine((System.DateTime.Now.Ticks * 100).ToString() + _delimiter + _dataToBeLogged?.ToString());
+                _filehandler.WriteLine(((decimal)System.DateTime.Now.Ticks * 100).ToString() + _delimiter + _dataToBeLogged?.ToString());
                 _dataToBeLogged.Clear();
             }
         }
