@@ -83,6 +83,8 @@ namespace BMA55x
                     this.tlbIInterruptMappingwithAxes.ColumnCount = 3;
                     tlbIInterruptMappingwithAxes.Controls.Remove(lblµCBit0);
                     tlbIInterruptMappingwithAxes.Controls.Remove(chkµCBit0Int1);
+                    this.tlbIInterruptMappingwithAxes.Controls.Add(lblµCBit1, 2, 0);
+                    this.tlbIInterruptMappingwithAxes.Controls.Add(chkµCBit1Int1, 2, 1);
                 }
                 else
                 {
