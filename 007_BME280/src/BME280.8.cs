@@ -619,10 +619,10 @@ namespace BME280
         private void SetResetGasSettingsStreaming(bool status, byte channel)
         {
             objGasSensor.OCAALD791.Write(0x71, channel, EWriteRespone.WriteRead);//RUN GAS at first
-            // The same status bit is placed at two positions of the cached CtrlGas0 value and
-            // OR-ed together, so both bits are always set or cleared together.
+            // The same status bit is placed at two positions of the cached CtrlGas0 value, one
+            // after the other, so both bits are always set or cleared together.
             byte ResetGas = BitMaskPosition.SetParamValue(objGasSensor.OCAALD791.GasSensorStreaming.CtrlGas0, BitMaskPosition.PositionLen31, Convert.ToByte(status));
-            ResetGas = Convert.ToByte(ResetGas | BitMaskPosition.SetParamValue(objGasSensor.OCAALD791.GasSensorStreaming.CtrlGas0, BitMaskPosition.PositionLen51, Convert.ToByte(status)));
+            ResetGas = BitMaskPosition.SetParamValue(ResetGas, BitMaskPosition.PositionLen51, Convert.ToByte(status));
             objGasSensor.OCAALD791.Write(0x70, ResetGas, EWriteRespone.WriteRead);
             System.Threading.Thread.CurrentThread.Join(200);
         }
