@@ -667,7 +667,7 @@ namespace BME280
             }
             // DateTime ticks are 100 ns each, so multiplying by 100 gives the nanoseconds named by
             // the system_time_ns column.
-            exportString = string.Format("{0}", ((DateTime.Now.Ticks * 100).ToString() + _characterDelimiter));
+            exportString = string.Format("{0}", (((decimal)DateTime.Now.Ticks * 100).ToString() + _characterDelimiter));
             if (BME680Enabled == false)
             {           //raw values            
                 // Each byte is padded to width 12 and then trimmed, which gives a two-digit hex
