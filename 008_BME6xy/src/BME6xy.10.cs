@@ -574,9 +574,9 @@ namespace BME6xy
                 if (Convert.ToBoolean(settings.trigger_measurement))
                 {
                     bool profileStepProcessed = false;
-                    // Keeps reading until a field matches the expected profile step. If no field
-                    // ever matches, this loop does not end.
-                    while (!profileStepProcessed)
+                    // Keeps reading until a field matches the expected profile step, or until
+                    // streaming or the worker is told to stop.
+                    while (!profileStepProcessed && _runBGWorker && _runBsec)
                     {
                         data = Bme68xGetSensorData(settings.op_mode);
 
