@@ -502,8 +502,8 @@ namespace BME6xy
             if (!_bsecMode)
             {
                 // DateTime ticks are 100 ns units, so multiplying by 100 gives nanoseconds since
-                // year 1. The value is still within the range of long.
-                dataPack = string.Format("{0}" + CharacterDelimiter, (DateTime.Now.Ticks * 100).ToString());
+                // year 1. The value exceeds the range of long, so it is computed as decimal.
+                dataPack = string.Format("{0}" + CharacterDelimiter, (DateTime.Now.Ticks * 100m).ToString(CultureInfo.InvariantCulture));
             }
             else
             {
