@@ -311,7 +311,7 @@ namespace BME6xy
             // 0xEC as the high byte. gg1 and gg3 are single signed bytes, so a raw 0xF0 becomes
             // -16.
             byte gg2Lsb = Convert.ToByte(BitMaskPosition.GetParamValue(Convert.ToByte((readRegs(0xEB, 1)).RegisterData[0]), BitMaskPosition.PositionLen08));
-            short gg2 = Convert.ToInt16((Convert.ToByte(BitMaskPosition.GetParamValue(Convert.ToByte((readRegs(0xEC, 1)).RegisterData[0]), BitMaskPosition.PositionLen08))) << 8 | gg2Lsb);
+            short gg2 = unchecked((short)((Convert.ToByte(BitMaskPosition.GetParamValue(Convert.ToByte((readRegs(0xEC, 1)).RegisterData[0]), BitMaskPosition.PositionLen08))) << 8 | gg2Lsb));
             sbyte gg1 = (sbyte)(BitMaskPosition.GetParamValue(Convert.ToByte((readRegs(0xED, 1)).RegisterData[0]), BitMaskPosition.PositionLen08));
             sbyte gg3 = (sbyte)(BitMaskPosition.GetParamValue(Convert.ToByte((readRegs(0xEE, 1)).RegisterData[0]), BitMaskPosition.PositionLen08));
             // Register 0x73 is set to 0x10 only around the reads of 0x02 and 0x00, and is written
