@@ -810,11 +810,14 @@ namespace BME6xy
                     break;
                 }
                 memmap = str.ToString();
-                UpdateTemperatureEachProfile(row_index, Convert.ToInt16(memmap));
+                UpdateTemperatureEachProfile(row_index, Convert.ToInt16(Convert.ToDouble(memmap)));
             }
 
             // skip after these lines of control mode status
-            str = readtext.ReadLine();
+            if (!string.IsNullOrEmpty(str))
+            {
+                str = readtext.ReadLine();
+            }
             str = readtext.ReadLine();
             str = readtext.ReadLine();
             Thread.CurrentThread.Join(500);
