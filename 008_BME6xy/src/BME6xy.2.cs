@@ -35,9 +35,8 @@ namespace BME6xy
         /// </summary>
         public void PowerOnReset()
         {
-            // Each step is wrapped so that a failure anywhere only writes the exception to the
-            // console; the cursor then stays as WaitCursor because the reset to Default at the end
-            // is skipped.
+            // Each step is wrapped so that a failure anywhere is written to the console, reported
+            // to the user and the cursor is restored to Default.
             try
             {
                 //Stops streaming if data exporting is enabled
@@ -129,9 +128,11 @@ namespace BME6xy
             }
             catch (Exception e)
             {
-                // Errors are only logged to the console; the user gets no message, and the
-                // controls may stay disabled if streaming had been stopped.
+                // Errors are logged to the console and shown to the user; the controls may stay
+                // disabled if streaming had been stopped.
                 Console.WriteLine(e);
+                this.Cursor = Cursors.Default;
+                MessageBox.Show("Power-on reset failed: " + e.Message, "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
