@@ -403,7 +403,7 @@ namespace BME6xy
 			objHiddenBSECValuesPlotter.Reset.Click += new EventHandler(ResetHiddenBSECPlotter_Click);
 			AssignNameToPanel(panBSECHiddenOutputPlotter, "Additional BSEC outputs - Stationary IAQ");
 			objHiddenBSECValuesPlotter.SetYAxisRange(0.0, 500.0, 1);
-			objPressurePlotter.EnableXAxistoTimeFormat = true;
+			objHiddenBSECValuesPlotter.EnableXAxistoTimeFormat = true;
 			// This window uses _spanDuration instead of the fixed five seconds the other plotters
 			// use.
 			objHiddenBSECValuesPlotter.SetXAxisRange(DateTime.Now.ToOADate(), _spanDuration);
