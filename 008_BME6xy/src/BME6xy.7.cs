@@ -894,7 +894,8 @@ namespace BME6xy
             TextBox txtGasWaitSharedTime = sender as TextBox;
             if (txtGasWaitSharedTime.Text != "")
             {
-                if (Convert.ToDouble(txtGasWaitSharedTime.Text) < 4032)
+                double gasWaitTime;
+                if (double.TryParse(txtGasWaitSharedTime.Text, out gasWaitTime) && gasWaitTime < 4032)
                 {
                     this.WriteGasWaitSharedTime();
                 }
