@@ -54,11 +54,11 @@ namespace BME6xy
                 {
                     if (IsBME680)
                     {
-                        _objUnManagedLib.BSECGetState(0, serialisedState, 4096u, workbuffer, 4096u, n_serialized_state_ptr);
+                        _objUnManagedLib.BSECGetState(0, serialisedState, (uint)serialisedState.Length, workbuffer, 4096u, n_serialized_state_ptr);
                     }
                     else if (IsBME688 || IsBME690)
                     {
-                        _objUnManagedLib.BSECGetState(0, serialisedState, 4096u, workbuffer, 4096u, n_serialized_state_ptr);
+                        _objUnManagedLib.BSECGetState(0, serialisedState, (uint)serialisedState.Length, workbuffer, 4096u, n_serialized_state_ptr);
                     }
 
                     // The state length is stored as the 4 bytes of a uint, in the machine's byte
