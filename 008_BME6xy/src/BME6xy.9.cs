@@ -178,7 +178,7 @@ namespace BME6xy
         {
             byte nErrorCount = 0;
             byte nIndex;
-            uint tempgasresistance = 0;
+            double tempgasresistance = 0;
             SelfTestStatus itemp;
 
             itemp = new SelfTestStatus();
@@ -227,13 +227,12 @@ namespace BME6xy
             if (numberofmeasurementes >= 6)
             {
                 // Compares the mean of the two 150-target readings (3 and 5) with the 350-target
-                // reading (4). The division is integer division, e.g. (9000 + 11000) / (2 * 4000)
-                // = 2.
-                tempgasresistance = ((data[3].GasResistance + data[5].GasResistance) / (2 * data[4].GasResistance));
+                // reading (4). The division is floating-point division, e.g. (9000 + 11000) /
+                // (2 * 8000) = 1.25.
+                tempgasresistance = (((double)data[3].GasResistance + data[5].GasResistance) / (2.0 * data[4].GasResistance));
             }
 
-            // Because the ratio is an integer, this passes only when it is 2 or more; a ratio of 1
-            // gives 5 < 6 and fails.
+            // This passes only when the ratio is 1.2 or more; a ratio of 1 gives 5 < 6 and fails.
             if (((tempgasresistance * 5) < 6))
             {
                 nErrorCount++;
@@ -702,13 +701,19 @@ namespace BME6xy
                         this.UpdateIAQPlotter(objDataBuffer);
                     }
                     this._bsecAccurary = objDataBuffer._iaqAccuracy;
-                    // The font is reset to 9.75 pt on every sample, because the high-accuracy case
+                    var accuracy = this._bsecAccurary;
+                    this.BeginInvoke((MethodInvoker)delegate
+                    {
+                    // The font is reset to 9.75 pt when needed, because the high-accuracy case
                     // enlarges it to 13 pt.
-                    this.airQuality1.lblIAQAccuracyStatus.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+                    if (accuracy != 3 && this.airQuality1.lblIAQAccuracyStatus.Font.Size != 9.75F)
+                    {
+                        this.airQuality1.lblIAQAccuracyStatus.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+                    }
 
                     // Accuracy is expected in 0..3. Any other value leaves the previous label text
                     // unchanged.
-                    switch (_bsecAccurary)
+                    switch (accuracy)
                     {
                         case 0: airQuality1.lblIAQAccuracyStatus.Text = "     Sensor data is unreliable, the sensor must be calibrated" + Environment.NewLine +
                                                                           "     Kindly refer DD User Manual for reference from Help  " + Environment.NewLine +
@@ -721,8 +726,13 @@ namespace BME6xy
                                                                         "      performance Kindly refer DD User Manual for reference " + Environment.NewLine +
                                                                         "      from Help Menu/BRIVONOR website"; break;
                         case 3: airQuality1.lblIAQAccuracyStatus.Text = "                      High accuracy";
-                            airQuality1.lblIAQAccuracyStatus.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0); break;
+                            if (airQuality1.lblIAQAccuracyStatus.Font.Size != 13F)
+                            {
+                                airQuality1.lblIAQAccuracyStatus.Font = new System.Drawing.Font("Arial", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+                            }
+                            break;
                     }
+                    });
                     this._indoorAirQuality = objDataBuffer._iaqValue;
                     this.UpdateAirQuality();
                     this.UpdateAirQualityImage();
