@@ -52,6 +52,11 @@ namespace BME6xy
             if (CheckBoundaryConditionsforPressure(inputRefPressure, out msg))
             {
                 MessageBox.Show(msg, "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (isStreaming)
+                {
+                    System.Threading.Thread.Sleep(250);
+                    HandleStreamingData(true, false);
+                }
                 return;
             }
 
@@ -107,7 +112,7 @@ namespace BME6xy
 
             // Looks up matching addresses for the typed text. The first entry of AddressList is
             // used as the location.
-            if (!_objCoder.GetRelatedLocations(userControlCalibration.txtLocation.Text))
+            if (!_objCoder.GetRelatedLocations(userControlCalibration.txtLocation.Text) || _objCoder.AddressList.Count == 0)
             {
                 MessageBox.Show(_objCoder.ErrorMessage, "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 userControlCalibration.txtLocation.Enabled = true;
@@ -131,6 +136,7 @@ namespace BME6xy
                     return;
                 }
                 
+                SeaLevelPressureUnitConversion(Convert.ToDouble(pressure) * 100);
                 double temp = SeaLevelPressureForSelectedUnit(Convert.ToDouble(pressure));
                 userControlCalibration.txtReferenceSeaLevelPressure.DoubleValue = Math.Round(temp, 2);
 
