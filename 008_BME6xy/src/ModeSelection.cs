@@ -54,8 +54,21 @@ namespace BME6xy
             if (rtbBSECMode.Checked == true)
             {
                 _bme680.ModeSelection_RadioButtonEvent();
-                _bme680.RegressionModeSelection_RadioButtonEvent();
-                _bme680.IaqModeSelection_RadioButtonEvent();
+                if (rtbSelectivityMode.Checked == true)
+                {
+                    _bme680.SelectivityModeSelection_RadioButtonEvent();
+                    _bme680.GasPlotterInitialization();
+                }
+                else if (rbtRegressionMode.Checked == true)
+                {
+                    _bme680.RegressionModeSelection_RadioButtonEvent();
+                    _bme680.GasPlotterInitialization();
+                }
+                else
+                {
+                    _bme680.RegressionModeSelection_RadioButtonEvent();
+                    _bme680.IaqModeSelection_RadioButtonEvent();
+                }
                 GrpBsecMode.Enabled = true;
                 _bme680.tabPageBME280.Text = "Forced Mode";
                 this._bme680._objModeSelection.BringToFront();
