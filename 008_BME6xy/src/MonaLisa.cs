@@ -50,8 +50,8 @@ namespace BME6xy
                     LaunchProcess();
                 }
 
-                // Alive becomes true even when launching fails, because LaunchProcess catches its
-                // own exceptions and only shows a message.
+                // Alive becomes true only when launching succeeds, because LaunchProcess rethrows
+                // after showing its message.
                 Alive = true;
             }
             catch (Exception ex)
@@ -124,7 +124,8 @@ namespace BME6xy
         {
             try
             {
-                if (_process != null)
+                // A process that failed to launch (Alive false) has nothing to close.
+                if (_process != null && Alive)
                 {
                     // The pipe is released before the process is asked to close, so no further
                     // writes can reach it.
@@ -229,6 +230,11 @@ namespace BME6xy
 
         public bool EstablishCommunication()
         {
+            if (!Alive)
+            {
+                return false;
+            }
+
             try
             {
                 if (_serverPipe == null)
@@ -310,6 +316,8 @@ namespace BME6xy
                 }
 
                 MessageBox.Show("Failed to start Roger. Please try again.", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+
+                throw;
             }
         }
 
