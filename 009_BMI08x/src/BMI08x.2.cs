@@ -499,12 +499,12 @@ namespace BMI08x
                 {
                     (StartInDex, TempReadingData, ValidBytes, NUMOFBytes) =
                         InterfaceSpiAndReadResponse(SpiSelection, StartInDex, TempReadingData, ValidBytes, NUMOFBytes);
-                    // The end of the data is data[8] plus the start index, which makes it
+                    // The end of the data is data[8] plus the header offset, which makes it
                     // exclusive. For example, 6 bytes starting at 11 give 17, so indices 11..16
                     // are copied. This overwrites the value decremented by
-                    // InterfaceSpiAndReadResponse, so the SPI shift only moves the start.
+                    // InterfaceSpiAndReadResponse, so the SPI shift moves the start but not the end.
                     // Convert.ToByte throws if the sum exceeds 255.
-                    ValidBytes = Convert.ToByte(data[8] + StartInDex);
+                    ValidBytes = Convert.ToByte(data[8] + TempReadingData);
                     // Switching from Read/Write to DMA/FirmwareUpdate & DMA/DataConfig
                     if (ReadType == ReadRequestType.ImageConfiguration)
                     {
