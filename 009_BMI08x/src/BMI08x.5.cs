@@ -863,8 +863,8 @@ namespace BMI08x
                     {
                         // Samples are drained one at a time until the count read at the start
                         // reaches zero. The count is lowered only when a sample was read, so a
-                        // null sample makes this loop try again instead of moving on.
-                        while (_count != 0)
+                        // null sample makes this loop try again while streaming is still running.
+                        while (_count != 0 && _start && _flagrunBGWorker)
                         {
                             // The flags are cleared before every sample so a packet without IMU
                             // flags cannot reuse the previous sample's availability.
