@@ -103,17 +103,17 @@ namespace BMI08x {
             if (sensorId == 1) {
                 _firstSensorIDAvailability = true;
                 if (((Asic) ObjSensor.ObjAccel).SelectedSensorInterface == ESensorInterface.SPI) {
-                    // Here the temperature and accel status share an index, so both read from the
-                    // same byte offset.
+                    // Here the temperature and accel status each read from their own byte
+                    // offset.
                     accel_datastart_index = 11;
                     temperatureDataIndex = 21;
-                    accelStatusIndex = 21;
+                    accelStatusIndex = 26;
                     gyro_datastart_index = Convert.ToByte(accel_datastart_index + 16);
                 }
                 else {
                     accel_datastart_index = 10;
                     temperatureDataIndex = 19;
-                    accelStatusIndex = 19;
+                    accelStatusIndex = 23;
                     gyro_datastart_index = Convert.ToByte(accel_datastart_index + 14);
                 }
                 _accelStreamingData.AssignAccelData(streamingdata, accel_datastart_index, _accelStreamingData.Resolution);
