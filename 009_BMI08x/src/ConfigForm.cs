@@ -92,10 +92,14 @@ namespace BMI08x
                     // Each register is 16 bits, so a block takes Range * 2 bytes, read in list
                     // order; a block with Range 4 takes 8 bytes. If data runs short, Skip/Take
                     // hand the control fewer bytes and do not throw.
-                    ctrl.SetData((data.Skip(index).Take(addrBlockCtrl.Range * 2).Select(x => Convert.ToByte(x))).ToArray());
-                    // The offset must advance in the same order as the DMA layout, or every later
-                    // block gets shifted bytes.
-                    index += (addrBlockCtrl.Range * 2);
+                    if (!addrBlockCtrl.Name.StartsWith("DMR_") && addrBlockCtrl.Name != "dmr" && addrBlockCtrl.Name != "uc"
+                        && addrBlockCtrl.Name != "uc_com" && !addrBlockCtrl.Name.StartsWith("hw_") && addrBlockCtrl.IsDMRPage && addrBlockCtrl.Name != "hif")
+                    {
+                        ctrl.SetData((data.Skip(index).Take(addrBlockCtrl.Range * 2).Select(x => Convert.ToByte(x))).ToArray());
+                        // The offset must advance in the same order as the DMA layout, or every later
+                        // block gets shifted bytes.
+                        index += (addrBlockCtrl.Range * 2);
+                    }
 
                     /*update the GPIO feature map from this control*/
                     if (ctrl.GPIOFeatureMap.Count > 0)
@@ -134,6 +138,7 @@ namespace BMI08x
                    });
             /*Generate the User Control for each feature*/
             this.flowLayoutPanel1.Controls.Clear();
+            _objCtrlList.Clear();
             foreach (AddressBlock featureInfo in this._listOfFeatures)
             {
                 if (featureInfo.Name != "uc_com" && featureInfo.Name != "hw_int"
