@@ -491,7 +491,10 @@ namespace BMI08x
 
         private void LogInterruptsData(ref StringBuilder dataPack)
         {
+            if (this.ChkAccelInterrupts.Checked)
+            {
                 this.LogBMI08xInterruptsData(ref dataPack);
+            }
         }
 
         /// <summary>
@@ -663,12 +666,12 @@ namespace BMI08x
         }
 
         /// <summary>
-        /// When X is selected, two cells are appended, MSB then LSB, as hex only for a new sample
-        /// with LSB selected.
+        /// When X and LSB are selected, two cells are appended, MSB then LSB, as hex only for a new
+        /// sample.
         /// </summary>
         private void LogGyroX(ref StringBuilder dataPack)
         {
-            if (this.chkGyroDataExportRateX.Checked)
+            if (this.chkGyroDataExportLSB.Checked && this.chkGyroDataExportRateX.Checked)
             {
                 if (this.chkGyroDataExportLSB.Checked && this.Bmi088._gyroStreamingData.GyroValidData && Bmi088.isDuplicateGyro==false)
                 {
@@ -685,7 +688,7 @@ namespace BMI08x
 
         private void LogGyroY(ref StringBuilder dataPack)
         {
-            if (this.chkGyroDataExportRateY.Checked)
+            if (this.chkGyroDataExportLSB.Checked && this.chkGyroDataExportRateY.Checked)
             {
                 if (this.chkGyroDataExportLSB.Checked && this.Bmi088._gyroStreamingData.GyroValidData && Bmi088.isDuplicateGyro==false)
                 {
@@ -702,7 +705,7 @@ namespace BMI08x
 
         private void LogGyroZ(ref StringBuilder dataPack)
         {
-            if (this.chkGyroDataExportRateZ.Checked)
+            if (this.chkGyroDataExportLSB.Checked && this.chkGyroDataExportRateZ.Checked)
             {
                 if (this.chkGyroDataExportLSB.Checked && this.Bmi088._gyroStreamingData.GyroValidData && Bmi088.isDuplicateGyro==false)
                 {
