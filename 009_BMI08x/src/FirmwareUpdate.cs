@@ -229,8 +229,12 @@ namespace BMI08x
                     _objBmi08xy.reader = new ConfigReader(fileName, tempStreamReader);
                     ConfigList = _objBmi08xy.reader.GetMemoryMap();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    _objBmi08xy.ReadType = BMI08x.ReadRequestType.GeneralRead;
+                    toolStripStatusLabel1.Text = @"Image config file could not be loaded. " + ex.Message;
+                    MessageBox.Show(@"Image config file could not be loaded. " + ex.Message, Text,
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
                     DialogResult = DialogResult.Cancel;
                     Cursor = Cursors.Default;
                     return;
