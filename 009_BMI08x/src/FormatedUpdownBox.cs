@@ -74,6 +74,7 @@ namespace BMI08x
                     this.Text = string.Format("{0:X2}", (int)Value);
                     break;
             }
+            UserEdit = false;
         }
 
         protected override void Dispose(bool disposing)
