@@ -458,7 +458,7 @@ namespace BMI08x
         {
             if (ColorSelector.ShowDialog() == DialogResult.OK)
             {
-                plot1.Channels[12].Color = ColorSelector.Color;
+                plot1.Channels[11].Color = ColorSelector.Color;
                 AccelInt1Color.CustomNormalTextColor = ColorSelector.Color;
             }
         }
@@ -932,12 +932,12 @@ namespace BMI08x
                 AccelµCIntFColor.Visible = enable;
                 AccelµCIntGColor.Visible = false;
                 AccelµCIntHColor.Visible = false;
-                plot1.YAxes["Y-Axis int2"].Visible = enable;
-                plot1.YAxes["Y-Axis int1"].Visible = enable;
-                Interrupts1.Visible = enable;
-                Interrupts2.Visible = enable;
-                AccelInt1Color.Visible = enable;
-                AccelInt2Color.Visible = enable;
+                plot1.YAxes["Y-Axis int2"].Visible = !enable;
+                plot1.YAxes["Y-Axis int1"].Visible = !enable;
+                Interrupts1.Visible = !enable;
+                Interrupts2.Visible = !enable;
+                AccelInt1Color.Visible = !enable;
+                AccelInt2Color.Visible = !enable;
 
                 ((PlotLayoutDockableDataView)plot1.YAxes["Y-Axis 7"]).DockPercentStart = 0.00;
                 // The start is forced to 0 and kept in dAccmainStart so that ResetPlotArea can
