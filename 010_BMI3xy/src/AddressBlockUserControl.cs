@@ -246,15 +246,16 @@ namespace BMI3xy
                             }
 
                             fieldName = fieldName ?? grpLabel.Text;
+                            ushort gpioKey = (UInt16)(val - 1);
 
                             // if GPIOMap already contains the key.
-                            if (GPIOFeatureMap.ContainsKey(val))
+                            if (GPIOFeatureMap.ContainsKey(gpioKey))
                             {
-                                GPIOFeatureMap[val] = GPIOFeatureMap[val] + "/" + fieldName;
+                                GPIOFeatureMap[gpioKey] = GPIOFeatureMap[gpioKey] + "/" + fieldName;
                             }
                             else
                             {
-                                GPIOFeatureMap[val] = fieldName;
+                                GPIOFeatureMap[gpioKey] = fieldName;
                             }
 
                         }
