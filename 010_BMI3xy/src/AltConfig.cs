@@ -56,6 +56,7 @@ namespace BMI3xy
             // Opening the dialog turns the alternative configuration on. Toggling the checkbox
             // afterwards replaces this flag with the checkbox state.
             _objbmi3XY.AltConfigEnabled = true;
+            chkEnableAltConfig.Checked = true;
         }
 
         private readonly System.Collections.Generic.Dictionary<string, byte> _accelOdrCollection = new System.Collections.Generic.Dictionary<string, byte>();
