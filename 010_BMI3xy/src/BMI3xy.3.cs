@@ -515,6 +515,11 @@ namespace BMI3xy
 				// assignment can raise the ODR handler again, which sends the rate to the board.
 				AddAccelODRItems();
 				this.cmbAccODR.SelectedItem = itemODR;
+				if (cmbAccODR.SelectedIndex < 0 && cmbAccODR.Items.Count > 0)
+				{
+					var lastAccODR = (KeyValuePair<string, byte>)cmbAccODR.Items[cmbAccODR.Items.Count - 1];
+					cmbAccODR.SelectedIndex = itemODR.Value > lastAccODR.Value ? cmbAccODR.Items.Count - 1 : 0;
+				}
 			}
 
 			if (AltConfigFlag)
@@ -779,6 +784,11 @@ namespace BMI3xy
 
 				AddGyroODRItems();
 				this.cmbGyroODR.SelectedItem = itemODR;
+				if (cmbGyroODR.SelectedIndex < 0 && cmbGyroODR.Items.Count > 0)
+				{
+					var lastGyroODR = (KeyValuePair<string, byte>)cmbGyroODR.Items[cmbGyroODR.Items.Count - 1];
+					cmbGyroODR.SelectedIndex = itemODR.Value > lastGyroODR.Value ? cmbGyroODR.Items.Count - 1 : 0;
+				}
 			}
 
 			if (AltConfigFlag)
