@@ -54,6 +54,11 @@ namespace BMI3xy
 
         public void StartStreaming(bool isInterruptStreaming, uint samplingTimeAccel, uint samplingTimeGyro)
         {
+            StartStreaming(isInterruptStreaming, samplingTimeAccel, samplingTimeGyro, true);
+        }
+
+        private void StartStreaming(bool isInterruptStreaming, uint samplingTimeAccel, uint samplingTimeGyro, bool retryOnFailure)
+        {
             int result = Bmi3SerializerHandler.Instance.Bmi3CoinesStreamSettings(Bmi3AccelSensorId,
                 samplingTimeAccel,
                 Bmi3SensDataAccelStartAddr,
@@ -75,13 +80,13 @@ namespace BMI3xy
                     // streaming starts.
                     Thread.CurrentThread.Join(100);
                     int status = Bmi3SerializerHandler.Instance.CoinesStartStopStreaming(isInterruptStreaming, 1);
-                    // A nonzero status stops and flushes, then retries recursively. Each retry
-                    // reconfigures both sensors, and retries continue until the start call returns
-                    // 0.
-                    if (status != 0)
+                    // A nonzero status stops and flushes, then retries once. The retry
+                    // reconfigures both sensors, and no further retry follows if it also
+                    // fails.
+                    if (status != 0 && retryOnFailure)
                     {
                         StopStreaming(isInterruptStreaming);
-                        StartStreaming(isInterruptStreaming, samplingTimeAccel, samplingTimeGyro);
+                        StartStreaming(isInterruptStreaming, samplingTimeAccel, samplingTimeGyro, false);
                     }
                 }
             }
