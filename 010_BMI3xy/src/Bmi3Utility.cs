@@ -120,10 +120,8 @@ namespace BMI3xy
 
             if (double.TryParse(sanitized, out double value))
             {
-                // The parsed value is rounded to the nearest whole number before returning, so
-                // "2.6" gives 3.0; fractions are never kept, and the int cast overflows for values
-                // beyond the int range.
-                return (int)Math.Round(value);
+                // The parsed value is returned as is, so "2.6" gives 2.6.
+                return value;
             }
             return 0.0;
         }
