@@ -735,6 +735,13 @@ namespace BMI3xy
                     // Validation only switches the controls and caption. The file is already open
                     // and logging already flagged at this point.
                     this.ValidateCheckboxEnabledStatusForLogging();
+                    if (this.btnStartLogging.Text == DataExport.StartLoggingTitle)
+                    {
+                        // Validation left the controls idle, so logging is switched off again.
+                        this._isDataExportNeeded = false;
+                        this.HeaderNeeded = false;
+                        this.CloseDatalogFile();
+                    }
                 }
                 else
                 {
@@ -1059,14 +1066,17 @@ namespace BMI3xy
                     this.LogAccelGData(ref dataPack);
                 }
 
-                // Accel Raw Data
-                this.LogAccelMSBLSBXData(ref dataPack);
+                if (this.chkAccelerationLSB.Checked)
+                {
+                    // Accel Raw Data
+                    this.LogAccelMSBLSBXData(ref dataPack);
 
-                // Accel Raw Data
-                this.LogAccelMSBLSBYData(ref dataPack);
+                    // Accel Raw Data
+                    this.LogAccelMSBLSBYData(ref dataPack);
 
-                // Accel Raw Data
-                this.LogAccelMSBLSBZData(ref dataPack);
+                    // Accel Raw Data
+                    this.LogAccelMSBLSBZData(ref dataPack);
+                }
 
                 if (this.ChkAccelInterrupts.Checked)
                 {
@@ -1207,10 +1217,10 @@ namespace BMI3xy
         /// <param name="dataPack">The data pack.</param>
         private void LogFeatureInterruptsData(ref StringBuilder dataPack)
         {
-            // Interrupt values are written only when the m/s² box is also checked. Otherwise, when
-            // a gyroscope sample fills the row, 11 empty cells are written, the same count as the
-            // interrupt header columns.
-            if (this.chkAccelerationmps.Checked)
+            // Interrupt values are written when the m/s² box is also checked or the sample carries
+            // accelerometer data. Otherwise, when a gyroscope sample fills the row, 11 empty cells
+            // are written, the same count as the interrupt header columns.
+            if (this.chkAccelerationmps.Checked || this._dataLogContent.IsAccelDataAvailable)
             {
                 dataPack.Append(string.Format(this.format1, this._dataLogContent.Bmi3IntStatusNoMotion.ToString()));
                 dataPack.Append(string.Format(this.format1, this._dataLogContent.Bmi3IntStatusAnyMotion.ToString()));
