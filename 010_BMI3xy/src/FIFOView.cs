@@ -192,7 +192,7 @@ namespace BMI3xy
         public void FIFOInterruptsDisable()
         {
             ushort intMapData = PerformBmi3ReadData(59);
-            intMapData = (ushort)((byte)intMapData & 0x0FFF);
+            intMapData = (ushort)(intMapData & 0x0FFF);
             PerformBmi3WriteData(59, intMapData);
             Thread.CurrentThread.Join(500);
         }
@@ -916,10 +916,10 @@ namespace BMI3xy
 
                         if (GetFifoTimeEnable())
                         {
-                            // Combines the time field of whichever elements exist. Under C#'s
-                            // lifted operators, a null on any side makes the whole value null.
-                            var sensorTime = bmi3TemperatureDataElement?.SensorTime | bmi3AccelDataElement?.SensorTime |
-                                             bmi3GyroDataElement?.SensorTime;
+                            // Combines the time field of whichever elements exist. A missing
+                            // element counts as 0.
+                            var sensorTime = (bmi3TemperatureDataElement?.SensorTime ?? 0) | (bmi3AccelDataElement?.SensorTime ?? 0) |
+                                             (bmi3GyroDataElement?.SensorTime ?? 0);
                             FIFODataGrid.Rows[_rowCounter].Cells[(int)DataGridRow.SensorTimeLsb].Value =
                                 $"{(byte)(sensorTime & 0xFF):X2}";
                             FIFODataGrid.Rows[_rowCounter].Cells[(int)DataGridRow.SensorTimeMsb].Value =
@@ -1155,13 +1155,13 @@ namespace BMI3xy
 
                 if (GetFifoTempEnable())
                 {
-                    _dataToBeLogged.Append(string.Format(format, (tempData.TempData & 0x00FF)));
-                    _dataToBeLogged.Append(string.Format(format, ((tempData.TempData >> 8) & 0x00FF)));
+                    _dataToBeLogged.Append(string.Format(format, ((tempData?.TempData ?? 0) & 0x00FF)));
+                    _dataToBeLogged.Append(string.Format(format, (((tempData?.TempData ?? 0) >> 8) & 0x00FF)));
                 }
 
                 if (GetFifoTimeEnable())
                 {
-                    var time = tempData?.SensorTime | accelData?.SensorTime | gyroData?.SensorTime;
+                    var time = (tempData?.SensorTime ?? 0) | (accelData?.SensorTime ?? 0) | (gyroData?.SensorTime ?? 0);
                     // Same combination of time fields as in the grid.
                     _dataToBeLogged.Append(string.Format(format, (byte)(time & 0x00FF)));
                     _dataToBeLogged.Append(string.Format(format, (byte)((time >> 8) & 0x00FF)));
