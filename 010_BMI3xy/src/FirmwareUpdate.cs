@@ -162,7 +162,7 @@ namespace BMI3xy
                 extractedStringArrays.Clear();
 
                 // Regex to match array definitions in the form of "unsigned char arrayName[] = { ... };"
-                string regexPattern = @"unsigned\s+char\s+(\w+)\s*\[\s*\]\s*\{([^}]*)\};";
+                string regexPattern = @"unsigned\s+char\s+(\w+)\s*\[\s*\]\s*=?\s*\{([^}]*)\};";
 
                 // Match all arrays in the file
                 var matches = Regex.Matches(fileContent, regexPattern, RegexOptions.Singleline);
