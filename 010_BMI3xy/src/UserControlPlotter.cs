@@ -878,18 +878,21 @@ namespace BMI3xy
             this.AccelXaxisColor.ID = "X axis";
             this.AccelXaxisColor.ShowToolTipInPopUp = false;
             this.AccelXaxisColor.Text = "X axis";
+            this.AccelXaxisColor.Click += new System.EventHandler(this.AccelXaxisColor_Click);
             // 
             // AccelYaxisColor
             // 
             this.AccelYaxisColor.ID = "Y axis";
             this.AccelYaxisColor.ShowToolTipInPopUp = false;
             this.AccelYaxisColor.Text = "Y axis";
+            this.AccelYaxisColor.Click += new System.EventHandler(this.AccelYaxisColor_Click);
             // 
             // AccelZaxisColor
             // 
             this.AccelZaxisColor.ID = "Z axis";
             this.AccelZaxisColor.ShowToolTipInPopUp = false;
             this.AccelZaxisColor.Text = "Z axis";
+            this.AccelZaxisColor.Click += new System.EventHandler(this.AccelZaxisColor_Click);
             // 
             // AccelInt1Color
             // 
@@ -1804,11 +1807,11 @@ namespace BMI3xy
             }
             if (Interrupts1.Checked)
             {
-                // The Interrupt 1 flag index depends on the mode: entry 9 in µC mode and entry 0
+                // The Interrupt 1 flag index depends on the mode: entry 10 in µC mode and entry 0
                 // otherwise.
                 if (microcontrollerInterruptsEnable)
                 {
-                    _intrAreaStatusList[9] = true;
+                    _intrAreaStatusList[10] = true;
                 }
                 else
                 {
@@ -1821,7 +1824,7 @@ namespace BMI3xy
             {
                 if (microcontrollerInterruptsEnable)
                 {
-                    _intrAreaStatusList[9] = false;
+                    _intrAreaStatusList[10] = false;
                 }
                 else
                 {
@@ -2720,13 +2723,13 @@ namespace BMI3xy
             // trace together. ResetPlotArea afterwards repacks the remaining visible strips.
             if (InterruptDµC.Checked)
             {
-                _intrAreaStatusList[4] = true;
+                _intrAreaStatusList[5] = true;
                 plot1.YAxes[PlotYName6].Visible = true;
                 DisplayChannel(3, true);
             }
             else
             {
-                _intrAreaStatusList[4] = false;
+                _intrAreaStatusList[5] = false;
                 plot1.YAxes[PlotYName6].Visible = false;
                 DisplayChannel(3, false);
             }
@@ -2844,13 +2847,13 @@ namespace BMI3xy
             }
             if (InterruptHµC.Checked)
             {
-                _intrAreaStatusList[0] = true;
+                _intrAreaStatusList[1] = true;
                 plot1.YAxes[PlotYName2].Visible = true;
                 DisplayChannel(10, true);
             }
             else
             {
-                _intrAreaStatusList[0] = false;
+                _intrAreaStatusList[1] = false;
                 plot1.YAxes[PlotYName2].Visible = false;
                 DisplayChannel(10, false);
             }
@@ -2968,13 +2971,13 @@ namespace BMI3xy
             }
             if (InterruptIµC.Checked)
             {
-                _intrAreaStatusList[8] = true;
+                _intrAreaStatusList[0] = true;
                 plot1.YAxes[PlotYName1].Visible = true;
                 DisplayChannel(13, true);
             }
             else
             {
-                _intrAreaStatusList[8] = false;
+                _intrAreaStatusList[0] = false;
                 plot1.YAxes[PlotYName1].Visible = false;
                 DisplayChannel(13, false);
             }
