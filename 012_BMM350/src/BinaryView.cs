@@ -308,7 +308,7 @@ namespace BMM350
             if (this.WindowState == FormWindowState.Normal)
             {
                 // Check if minimized
-                if (isminimized == true)
+                if (isminimized == true && !frmSize.IsEmpty)
                 {
                     // Restores the height saved at the last ResizeEnd, plus 5, when coming back
                     // from minimized.
