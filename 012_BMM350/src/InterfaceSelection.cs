@@ -44,7 +44,7 @@ namespace BMM350
         private void cmbI2CSpeed_Click(object sender, EventArgs e)
         {
             var objectValue = (System.Collections.DictionaryEntry)cmbI2CSpeed.Items[cmbI2CSpeed.SelectedIndex];
-            // 0 is Standard Mode and 1 is Fast Mode. The value is stored only on a click.
+            // 0 is Standard Mode and 1 is Fast Mode. The value is stored on a click and again on Apply.
             _objBMM350.I2CSpeed = Convert.ToByte(objectValue.Value);
         }
 
@@ -58,6 +58,7 @@ namespace BMM350
             Apply = true;
             // Monitoring stays off from before reinitialisation until after the pause.
             _objBMM350.PortMonitorThreadStarted = false;
+            cmbI2CSpeed_Click(cmbI2CSpeed, EventArgs.Empty);
             InitializeInterface();
             // Joining the current thread never completes, so this only blocks the UI thread for
             // 500 ms. The interface task is not awaited, so this pause is all it gets before
