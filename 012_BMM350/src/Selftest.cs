@@ -75,6 +75,11 @@ namespace BMM350
             {
                 //Error
                 BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, " Error in self test");
+                txtoutustX.Text = string.Empty;
+                txtoutustY.Text = string.Empty;
+                lblSelftestResult.Text = string.Empty;
+                //Cursor to Normal
+                this.Cursor = Cursors.Default;
             }
         }
 
