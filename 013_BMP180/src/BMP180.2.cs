@@ -364,9 +364,12 @@ namespace BMP180
                                             UpdateTemperaturePlotter();
                                         }
 
-                                        UpdateGeneralSettings();
+                                        this.Invoke((MethodInvoker)delegate
+                                        {
+                                            UpdateGeneralSettings();
 
-                                        FeedingPlotterAndDial();
+                                            FeedingPlotterAndDial();
+                                        });
 
                                         DataExport();
 
@@ -374,10 +377,11 @@ namespace BMP180
 
                                 }
 
-                                // The counter only decreases for non-null reads. If the read keeps
-                                // returning null, this inner loop does not finish.
-                                SteramingBuffercount--;
                             }
+
+                            // The counter decreases for every read, null or not, so the inner
+                            // loop always finishes.
+                            SteramingBuffercount--;
                         }
                     }
                 }
