@@ -194,9 +194,8 @@ namespace BMP180
                         // The altitude is rounded to whole units before it is shown, so the text
                         // box never carries the full computed precision.
                         calculatedaltitude = (float)Math.Round(calculatedaltitude);
-                        // Only the meter branch stores m_dReferenceAltitudeinMeter. The feet
-                        // branch shows the converted value but leaves the stored meter value as it
-                        // was.
+                        // Both branches store m_dReferenceAltitudeinMeter. The feet branch
+                        // converts the shown value back into meters before storing it.
                         m_dReferenceAltitudeinMeter = calculatedaltitude;
                         userControlCalibration.txtReferenceAltitude.DoubleValue = calculatedaltitude;
                         break;
@@ -210,6 +209,7 @@ namespace BMP180
                             return;
                         }
                         calculatedaltitude = (float)Math.Round(calculatedaltitude);
+                        m_dReferenceAltitudeinMeter = calculatedaltitude / ONEFEET;
                         userControlCalibration.txtReferenceAltitude.DoubleValue = calculatedaltitude;
                         break;
                 }
@@ -345,7 +345,7 @@ namespace BMP180
             string strPressure, strStaus;
             // The lookup uses only the first returned address, and the text box is overwritten
             // with it once coordinates are found.
-            if (!_objCoder.GetRelatedLocations(userControlCalibration.txtLocation.Text))
+            if (!_objCoder.GetRelatedLocations(userControlCalibration.txtLocation.Text) || _objCoder.AddressList.Count == 0)
             {
                 MessageBox.Show(_objCoder.ErrorMessage, "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 userControlCalibration.txtLocation.Enabled = true;
