@@ -110,7 +110,7 @@ namespace BMP380
             // Every exit path turns both back.
             _objCalibration.userControlCalibration.txtLocation.Enabled = false;
 
-            if (!_objCoder.GetRelatedLocations(_objCalibration.userControlCalibration.txtLocation.Text))
+            if (!_objCoder.GetRelatedLocations(_objCalibration.userControlCalibration.txtLocation.Text) || _objCoder.AddressList.Count == 0)
             {
                 MessageBox.Show(_objCoder.ErrorMessage, "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 _objCalibration.userControlCalibration.txtLocation.Enabled = true;
