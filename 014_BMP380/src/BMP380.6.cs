@@ -201,7 +201,7 @@ namespace BMP380
                 // value. This stops CmbPowerMode_SelectedIndexChanged from writing the mode back
                 // to the sensor.
                 _continueSensorModeSelection = false;
-                cmbPowerMode.SelectedIndex = SensorBMP380Object.ObjBAP380.BAP380MMP.mode;
+                cmbPowerMode.SelectedIndex = (SensorBMP380Object.ObjBAP380.BAP380MMP.mode == 3) ? 1 : SensorBMP380Object.ObjBAP380.BAP380MMP.mode;
             
                 _continueSensorModeSelection = true;
                 cmbStandbyTime.Enabled = false;
@@ -489,12 +489,12 @@ namespace BMP380
             List<string> dataLine = new List<string>();
 
             //Update the PressureTemperature raw data
-            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.PressureMSB.ToString("X")));
-            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.PressureLSB.ToString("X")));
-            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.PressureXLSB.ToString("X")));
-            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.TempMSB.ToString("X")));
-            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.TempLSB.ToString("X")));
-            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.TempXLSB.ToString("X")));
+            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.PressureMSB.ToString("X2")));
+            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.PressureLSB.ToString("X2")));
+            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.PressureXLSB.ToString("X2")));
+            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.TempMSB.ToString("X2")));
+            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.TempLSB.ToString("X2")));
+            dataLine.Add("0x" + string.Format(datasetData, objPressureTempData.TempXLSB.ToString("X2")));
 
             //Update other sensor data
             if (BMP380Enabled)
