@@ -273,6 +273,7 @@ namespace BMP380
             catch (Exception e)
             {
                 BSTTraceLog.WriteLine(e.Message);
+                MessageBox.Show("Unable to save the register values!\n" + e.Message, "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
