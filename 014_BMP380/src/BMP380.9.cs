@@ -196,7 +196,7 @@ namespace BMP380
             // panels still at their default are reset.
             if (!Resizing || objSettingsSizeLocation.DefaultPlace)
             {
-                objSettingsSizeLocation.DockStyle = DockingStyle.Left;
+                objSettingsSizeLocation.DockStyle = DockingStyle.Right;
                 // Settings panel is 366 pixels wide, anchored 368 pixels from the right edge, and
                 // spans the height minus the dock tab strip.
                 objSettingsSizeLocation.Size = new Size(366, clientRect.Height - dockingManager1.DockTabHeight);
