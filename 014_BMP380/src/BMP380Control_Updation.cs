@@ -1013,8 +1013,7 @@ namespace BMP380
                         }
                         else
                         {
-                            _objFIFO.Dispose();
-                            _objFIFO = null;
+                            _objFIFO.Show();
                         }
                     }
                     else
