@@ -52,7 +52,7 @@ namespace BNO055
             // new header.
             if (_objDataExport != null && !_objDataExport.IsDisposed)
             {
-                _objDataExport.TemperatureSource = cmbTemperatureSource.SelectedItem.ToString();
+                _objDataExport.TemperatureSource = Convert.ToString(cmbTemperatureSource.SelectedItem);
                 _objDataExport.HeaderExportedRequired = true;
             }
         }
