@@ -209,10 +209,9 @@ namespace BNO055
         /// <param name="address"></param>
         private void BinaryViewNumericValueChanged(byte address, byte memvalue)
         {
-            // The page is chosen from memoryMapPageID, which only AssignValue sets, not from the
-            // tab the edited control sits on. An edit on page 1 goes to the page 0 shadow until
-            // AssignValue has been called with a nonzero page.
-            if (memoryMapPageID == 0)
+            // The page is chosen from the selected tab, where the edited control sits, the same
+            // way the read and write buttons choose it.
+            if (_objBNO055.GenericBinaryViewTwoAsics.TabCtrl.SelectedIndex == 0)
             {
                 // UpdateControl is set true only around the single indexed write and cleared right
                 // after, so a later write made without it does not carry the flag.
