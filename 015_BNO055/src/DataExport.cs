@@ -1027,7 +1027,7 @@ namespace BNO055
             {
                 if (_validGyroData)
                 {
-                    dataLog.Append(string.Format(CultureInfo.InvariantCulture, format, gyro.YValue));
+                    dataLog.Append(string.Format(format, gyro.YValue));
                 }
                 else if (otherDataLogged)
                 {
