@@ -534,7 +534,7 @@ namespace PrilaVo
             ZMSB = streamingData[startPosition + counter++];
 
             // All-zero raw axes are treated as no data, so they are not added to the export lists.
-            if (XValue == 0 && YValue == 0 && ZValue == 0)
+            if (OISDataAvailable || (XValue == 0 && YValue == 0 && ZValue == 0))
             {
                 GyroValidData = false;
             }
