@@ -13,6 +13,7 @@ namespace PrilaVo
         private byte grange = 0;
         private byte xlsb = 0, xmsb = 0, ylsb = 0, ymsb = 0, zlsb = 0, zmsb = 0;
         private short xvalue = 0, yvalue = 0, zvalue = 0;
+        private bool xvalueNeedsCorrection = false;
         private List<double> xvalueInDps = new List<double>();
         private List<double> yvalueInDps = new List<double>();
         private List<double> zvalueInDps = new List<double>();
@@ -247,6 +248,7 @@ namespace PrilaVo
                     if (xvalueMsb != 0)
                     {
                         xvalue = xvalueMsb;
+                        xvalueNeedsCorrection = true;
                         float dpsToConvert = _gyroLSBToDpsConversionFactor[grange];//16.4 for °/sec
                         _xdps = xvalue / dpsToConvert;
                     }
@@ -324,9 +326,13 @@ namespace PrilaVo
                         _zdps = zvalue / dpsToConvert;
                     }
                 }
-                // Runs only after Z is set, so the X correction uses the current Z. It also runs
-                // in OIS mode, where it corrects the non-OIS X again.
-                CalculateCorrectedXValue();
+                // Runs only after Z is set, so the X correction uses the current Z. It runs
+                // once for each newly decoded non-OIS X.
+                if (xvalueNeedsCorrection)
+                {
+                    CalculateCorrectedXValue();
+                    xvalueNeedsCorrection = false;
+                }
             }
         }
 
