@@ -420,6 +420,10 @@ namespace PrilaVo
             BitMaskPosition.PositionLen8_1.BitMask16bit = 256;
             BitMaskPosition.PositionLen9_1.BitPosition16bit = 9;
             BitMaskPosition.PositionLen9_1.BitMask16bit = 512;
+            BitMaskPosition.PositionLen8_8.BitPosition16bit = 8;
+            BitMaskPosition.PositionLen8_8.BitMask16bit = 65280;
+            BitMaskPosition.PositionLen15_1.BitPosition16bit = 15;
+            BitMaskPosition.PositionLen15_1.BitMask16bit = 32768;
         }
 
         /// <summary>
