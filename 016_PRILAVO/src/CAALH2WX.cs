@@ -145,9 +145,8 @@ namespace PrilaVo
             EWriteRespone writeresponse = EWriteRespone.WriteRead,
             EWriteMode writeMode = EWriteMode.NormalMode, int delay = 200, byte numberOfTimesToWrite = 1,byte delayBetweenWrite=0)
         {
-            // A byte, so the offset wraps past 255. Arrays longer than 46 * 6 = 276 bytes send
-            // later chunks from the wrong offset.
-            byte startPositioninArray = 0;
+            // An int, so the offset keeps counting past 255 for long arrays.
+            int startPositioninArray = 0;
             int totalLengthLeft = array.Length;
             byte[] arrayTowrite = new byte[0];
 
