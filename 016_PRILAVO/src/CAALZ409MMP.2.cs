@@ -1293,9 +1293,9 @@ namespace PRILAVO
                     _regValue[82] = BitMaskPosition.SetParamValue(_regValue[82], BitMaskPosition.PositionLen21, Convert.ToByte(value));
                     if (UpdateControl)
                     {
-                        // The notification is raised with the string "_acc_foc_running", which is
+                        // The notification is raised with the string "acc_foc_running", which is
                         // passed exactly as written here. Bindings receive that name.
-                        OnPropertyChanged("_acc_foc_running");
+                        OnPropertyChanged("acc_foc_running");
                     }
                     else
                     {
