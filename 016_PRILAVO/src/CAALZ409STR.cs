@@ -295,9 +295,8 @@ namespace PrilaVo
         /// <param name="isInterruptsPlotted">bool flag for interrupt data availability </param>
         public void BitAssignmentFeatureInterruptInIntStreaming(byte[] streamingData, byte startPosition, bool isInterruptsPlotted)
         {
-            // The isInterruptsPlotted flag is ignored, so this path always decodes the full status
-            // block.
-            AssignInterruptStatus(streamingData, startPosition);
+            // The isInterruptsPlotted flag selects how the feature interrupt flags are decoded.
+            AssignFeatureInterruptStatus(streamingData, startPosition, isInterruptsPlotted);
         }
 
         /// <summary>
