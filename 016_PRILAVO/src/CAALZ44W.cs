@@ -238,7 +238,7 @@ namespace PrilaVo
         /// <param name="delay">delay</param>
         public void BurstContinuousWrite(byte address, byte[] array, EWriteRespone writeresponse = EWriteRespone.WriteOnly, EWriteMode writeMode = EWriteMode.NormalMode, int delay = 200, byte numberOfTimesToWrite = 0x01, byte delayBetweenWrite = 0x0)
         {
-            byte startIndex = 0x00;
+            int startIndex = 0x00;
             int remaining = array.Length;
             // Chunks are sent in burst mode while more than dataBytesPerPacket bytes remain, and
             // the tail goes out in single mode. For example, 100 bytes are sent as 46 + 46 + 8.
@@ -255,8 +255,7 @@ namespace PrilaVo
                 else
                     Protocol.Set.SensorWrite(writeMode, ESensorInterfaceCS.SPIChipSelectSensor, SensorID, AnalogSwitchState, DeviceAddress, address, dataBytesPerPacket, numberOfTimesToWrite, delayBetweenWrite, writeresponse, dataDivide);
 
-                // startIndex is a byte, so it wraps past 255, and input longer than that would
-                // copy from the wrong offset.
+                // startIndex is an int, so it keeps counting past 255 for longer input.
                 startIndex += dataBytesPerPacket;
                 remaining -= dataBytesPerPacket;
             }
