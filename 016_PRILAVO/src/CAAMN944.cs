@@ -275,8 +275,9 @@ namespace PrilaVo
         /// <param name="pageID">PageId</param>
         public void WriteImage(byte pageID)
         {
-            // WriteImage does not set PageID; the device stays on whichever page was last chosen,
-            // and any pageID other than 0 or 1 sends nothing but still waits 200 ms.
+            // WriteImage selects the page first; any pageID other than 0 or 1 sends no image but
+            // still waits 200 ms.
+            PageID = pageID;
             if (EInterfaceSelection.Equals(ESensorInterface.I2C))
             {
                 // The whole MemoryMapSize bytes are written from address 0x00, so the shadow map
