@@ -524,7 +524,7 @@ namespace PrilaVo
         /// <param name="gyroODR">output data rate</param>
         public override void SetGyroODR(byte gyroODR)
         {
-            ObjCAAZH059MMP.GyroConfigBandwidth = gyroODR;
+            ObjCAAZH059MMP.GyroConfigOutputDataRate = gyroODR;
         }
 
         /// <summary>
