@@ -173,6 +173,7 @@ namespace PrilaVo
 			{
 				if (isQuadratureEnabled)
 				{
+					startPosition += 6;
 					AssignQuadrature(streamingData, ref startPosition);
 				}
 			}
