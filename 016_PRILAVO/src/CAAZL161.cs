@@ -376,12 +376,13 @@ namespace PrilaVo
         }
         /// <summary>
         /// This maps each mode value read from XML to the modes that can be reached from it. Values
-        /// outside 0..3 get no entry. The dictionary is never cleared, so calling this again, or
-        /// having two XML keys share a value, makes Add throw on the duplicate key.
+        /// outside 0..3 get no entry. The dictionary is cleared first, but having two XML keys
+        /// share a value makes Add throw on the duplicate key.
         /// </summary>
         public override void ListofValuesForSelectedModes()
         {
             this._valuesOfMagOpMode = _magOpModeKeyValueFromXml.Values.ToList();
+            _dictionaryOfTraversableModes.Clear();
             foreach (var item in _valuesOfMagOpMode)
             {
                 switch (item)
