@@ -242,7 +242,7 @@ namespace PrilaVo
             RepetitionZ.BitMask = 0xFF;
             TrimRegEn.BitPosition = 3;
             TrimRegEn.BitMask = 0xF8;
-            I2CAddr.BitPosition = 0;
+            I2CAddr.BitPosition = 4;
             I2CAddr.BitMask = 0xF0;
             WDTEn.BitPosition = 4;
             WDTEn.BitMask = 0x10;
