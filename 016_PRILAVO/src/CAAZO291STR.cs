@@ -28,7 +28,7 @@ namespace PrilaVo
         public long BVal6 { get; set; }
         public long BVal7 { get; set; }
         private byte byOss;
-        private byte byOssShift;
+        private byte byOssShift = 0x08;
         private UInt32 iUncompensatedPressure;
         private UInt16 iUncompensatedTemperature;
         private Double dPressure;
@@ -224,10 +224,10 @@ namespace PrilaVo
                     }
                 }
 
-                // Keeps the value from before the filter. Pressure then holds the filtered value,
-                // rounded to whole pascals.
+                // Keeps the value from before the filter. Pressure then holds the filtered value
+                // when software sampling is on, rounded to whole pascals.
                 dUnAveragePressure = dPressure;
-                dPressure = Convert.ToInt64(SoftwareFilter.GetFilteredValue(Convert.ToSingle(dPressure)));
+                dPressure = Convert.ToInt64((blenablesamples && SoftwareFilter != null) ? SoftwareFilter.GetFilteredValue(Convert.ToSingle(dPressure)) : dPressure);
                 PressureUnitConversion();
 
                 if (PlotterMode == SensorMode.AltiMeter)
