@@ -41,7 +41,7 @@ namespace PrilaVo
                     // Convert.ToBoolean turns any nonzero field value into true. A multi-bit field
                     // read this way is true whenever any of its bits is set, so use Convert.ToByte
                     // where the numeric value matters.
-                    LOWINT = Convert.ToBoolean(CAAZZ366BMP.GetParamValue(byRegValue[index], CAAZZ366BMP.FlatInt));
+                    FLATINT = Convert.ToBoolean(CAAZZ366BMP.GetParamValue(byRegValue[index], CAAZZ366BMP.FlatInt));
                     ORIENTINT = Convert.ToBoolean(CAAZZ366BMP.GetParamValue(byRegValue[index], CAAZZ366BMP.OrientInt));
                     STAPINT = Convert.ToBoolean(CAAZZ366BMP.GetParamValue(byRegValue[index], CAAZZ366BMP.StapInt));
                     DTAPINT = Convert.ToBoolean(CAAZZ366BMP.GetParamValue(byRegValue[index], CAAZZ366BMP.DtapInt));
