@@ -11,8 +11,8 @@ namespace PrilaVo
         /// </summary>
         public static event AsicProperty EvtAccelASICProperty;
         /// <summary>
-        /// Called directly with no null check. A handler must be attached before FIFOINTWM is set
-        /// in shadow mode while bUpdateControl is false.
+        /// Raised only when a handler is attached, when FIFOINTWM is set in shadow mode while
+        /// bUpdateControl is false.
         /// </summary>
         public static event BinaryViewUpdate EvtBinaryViewUpdate;
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -729,12 +729,11 @@ namespace PrilaVo
                     if (this.bUpdateControl)
                         OnPropertyChanged("FIFOINTWM");
                     else
-                        EvtBinaryViewUpdate.Invoke(10);
+                        EvtBinaryViewUpdate?.Invoke(10);
                 }
                 else
                 {
-                    // Direct mode does not raise EvtBinaryViewUpdate, so a handler is needed only
-                    // when bShadowMemoryMap is true.
+                    // Direct mode does not raise EvtBinaryViewUpdate.
                     byte btvalue = CAAZZ366BMP.SetParamValue(this.byRegValue[10], CAAZZ366BMP.FIFOINTWM, Convert.ToByte(value));
                     if (bTransmittoBoard)
                         this.oCAAZZ366.Write((byte)10, btvalue);
