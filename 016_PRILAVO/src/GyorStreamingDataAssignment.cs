@@ -243,8 +243,8 @@ namespace PrilaVo
                     var gyroCorrectionValue = gyroCrossSenseValue * ZValue;
                     gyroCorrectionValue = gyroCorrectionValue / 512;
                     // Integer correction as in the streaming class, applied only when requested.
-                    // It does not shift again, because XValue's setter shifts the corrected value.
-                    XValue = (short)(XValue - gyroCorrectionValue);
+                    // It writes the field directly, so the already shifted value is not shifted again.
+                    _xValue = (short)(XValue - gyroCorrectionValue);
                 }
             }
             catch(Exception)
