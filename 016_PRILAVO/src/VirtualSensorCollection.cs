@@ -459,6 +459,7 @@ namespace PRILAVO
             foreach (VirtualSensor vs in _list)
             {
               
+                if (!_oneShotSensorsSidBhy2.Contains(vs.Sid) && !_OffsetSensorsSidBhy2.Contains(vs.Sid))
                               vSensors.Add(vs.Name);
               
             }
