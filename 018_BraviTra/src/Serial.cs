@@ -231,17 +231,20 @@ namespace BraviTra
                                 {
                                     bytesToRead = objSerial.BytesToRead;
                                     // Busy-waits until the rest of the packet, length minus the
-                                    // two header bytes, is in the driver buffer. It has no
-                                    // timeout, so a truncated packet keeps the thread here.
+                                    // two header bytes, is in the driver buffer. It gives up after
+                                    // the port timeout, so a truncated packet is dropped.
+                                    var waitStart = System.Diagnostics.Stopwatch.StartNew();
                                     while (bytesToRead < number_of_bytes_in_one_packet - 2)
                                     {
+                                        if (!threadStartstatus || waitStart.ElapsedMilliseconds > objSerial.WriteTimeout)
+                                            break;
                                         bytesToRead = objSerial.BytesToRead;
                                     }
 
 
                                     byte[] data1 = new byte[number_of_bytes_in_one_packet];
                                     // Lengths 0 and 1 are smaller than the header and are skipped.
-                                    if (data1.Length >= data.Length)
+                                    if (data1.Length >= data.Length && bytesToRead >= number_of_bytes_in_one_packet - 2)
                                     {
                                         data.CopyTo(data1, 0);
                                         objSerial.Read(data1, 2, number_of_bytes_in_one_packet - 2);
