@@ -43,9 +43,11 @@ namespace GarmeZo
             if (readptrfordisplay != writeptr)
             {
                 returndata = templatearraybuffer[readptrfordisplay];
-                // Only the display read clears the slot. If logging lags behind display, it can
-                // later read a cleared slot as default(T).
-                Array.Clear(templatearraybuffer, readptrfordisplay, 1);
+                // Only the display read clears the slot, and only once logging has already read it.
+                if (M_GetBufferCountForLogging() < M_GetBufferCountForDisp())
+                {
+                    Array.Clear(templatearraybuffer, readptrfordisplay, 1);
+                }
                 readptrfordisplay = (readptrfordisplay + 1) & maximumcount;
             }
             return returndata;
