@@ -623,12 +623,22 @@ namespace DralaDor
 
                 byte sensorIDPosition = 0;
                 int streamingDataAvailable = _streamingData.Length;
+                byte[] workingBuffer = _streamingData;
 
-                // The cursor is a byte, so it wraps past 255; a combined buffer longer than 256
-                // bytes is walked again from the start instead of ending. Each handler leaves the
-                // cursor on its last payload byte and this line steps onto the next sensor ID.
+                // The cursor is a byte, so once it passes 127 the unread tail becomes the working
+                // buffer and the cursor restarts at 0; with the longest packet at 23 bytes it then
+                // never wraps. Each handler leaves the cursor on its last payload byte and this
+                // line steps onto the next sensor ID.
                 do
                 {
+                    if (sensorIDPosition >= 128)
+                    {
+                        workingBuffer = new byte[_streamingData.Length - sensorIDPosition];
+                        System.Array.Copy(_streamingData, sensorIDPosition, workingBuffer, 0, workingBuffer.Length);
+                        _streamingData = workingBuffer;
+                        streamingDataAvailable = workingBuffer.Length;
+                        sensorIDPosition = 0;
+                    }
                     UnpackStreamingData(ref sensorIDPosition);
                     sensorIDPosition = (byte)(sensorIDPosition + 1);
                 } while (sensorIDPosition < streamingDataAvailable);
@@ -637,7 +647,7 @@ namespace DralaDor
                 // After a carry was prepended the buffer is at least as long as the new input, so
                 // it is emptied here; the leftover for the next read is already held in the
                 // per-FIFO remaining array.
-                if (_streamingData.Length >= streamingData.Length)
+                if (ReferenceEquals(_streamingData, workingBuffer) || _streamingData.Length >= streamingData.Length)
                 {
                     System.Array.Resize(ref _streamingData, 0);
                 }
@@ -1115,8 +1125,7 @@ namespace DralaDor
                         }
                         break;
 
-                    // A gas packet cut off at the end is not carried forward; the cursor stays on
-                    // the ID and the outer loop treats the next byte as a new ID.
+                    // A gas packet cut off at the end is carried forward like the other packets.
                     case (int)SensorId.GAS_SENSOR_WAKEUP:
                     case (int)SensorId.BSX_GAS_SENSOR:
                         lengthOfData = 4;
@@ -1124,6 +1133,17 @@ namespace DralaDor
                         {
                             UnpackGasData(sensorID, sensorIDPosition);
                             sensorIDPosition = (byte)(sensorIDPosition + lengthOfData);
+                        }
+                        else
+                        {
+                            if (nonWakeupSidWithName.ContainsKey(sensorID))
+                            {
+                                CopyRemainingValuesNonWakeup(ref sensorIDPosition);
+                            }
+                            else
+                            {
+                                CopyRemainingValuesWakeup(ref sensorIDPosition);
+                            }
                         }
                         break;
 
