@@ -333,18 +333,36 @@ namespace DralaDor
 
             int streamLength = _streamingData.Length;
 
-            // Unpackign of the data.
+            var currentData = _streamingData;
+            bool isPartialKept = false;
+
+            // Unpackign of the data. Decoded bytes are dropped from the front after each packet,
+            // so the byte position always stays small.
             do
             {
                 UnpackStreamingData(ref i);
                 i++;
+
+                if (!ReferenceEquals(currentData, _streamingData))
+                {
+                    isPartialKept = true;
+                    break;
+                }
+
+                if (i < _streamingData.Length)
+                {
+                    _streamingData = _streamingData.Skip(i).ToArray();
+                    currentData = _streamingData;
+                    streamLength = _streamingData.Length;
+                    i = 0;
+                }
             }
             while (i < streamLength);
 
             // After a partial packet, CopyRemainingValues has replaced the buffer with only the
-            // leftover tail. That tail is usually shorter than the new chunk, so it survives to
-            // the next call. Otherwise the whole buffer is dropped.
-            if (_streamingData.Length >= streamingData.Length)
+            // leftover tail. That tail survives to the next call. Otherwise the whole buffer is
+            // dropped.
+            if (!isPartialKept)
                 Array.Resize(ref _streamingData, 0);
         }
 
@@ -615,9 +633,11 @@ namespace DralaDor
                     }
                     break;
                 case 0x06:
-                    // Skips the ID plus 3 payload bytes without a length check and without
-                    // decoding.
-                    sensorIDPosition += 3;
+                    // Skips the ID plus 3 payload bytes without decoding.
+                    if ((sensorIDPosition + 3) < _streamingData.Length)
+                        sensorIDPosition += 3;
+                    else
+                        CopyRemainingValues(ref sensorIDPosition);
                     break;
 
                 case 0xB:
