@@ -176,15 +176,16 @@ namespace DralaDor
         public short CalculateResHeatValue(double temperatureValueX, double alphaValueX, double betaValueX, double resistanceValue)
         {
             short resheatById = 0;
-            short gasValueIgnitedByTWX = 0, r = 0;
+            short r = 0;
+            double gasValueIgnitedByTWX = 0;
             // Convert.ToInt16 rounds to the nearest whole degree, banker's rounding on .5; for
             // example, 325.4 degrees gives r = 300.
             r = System.Convert.ToInt16(temperatureValueX - 25);
-            // The factor is rounded to a whole number as well, so with alpha 0.003 and r = 300 the
-            // value 1.9 becomes 2.
-            gasValueIgnitedByTWX = System.Convert.ToInt16(1 + (alphaValueX * r));
+            // The factor keeps its fraction, so with alpha 0.003 and r = 300 the
+            // value is 1.9.
+            gasValueIgnitedByTWX = 1 + (alphaValueX * r);
             // Both parts are summed as a double and then truncated to short; with R = 10, factor
-            // 2, beta 0.0001 and r = 300 the result is 20 + 9 = 29. A sum above 32767 wraps
+            // 1.9, beta 0.0001 and r = 300 the result is 19 + 9 = 28. A sum above 32767 wraps
             // instead of throwing.
             resheatById = (short)((resistanceValue * gasValueIgnitedByTWX) + (betaValueX * System.Math.Pow(r, 2)));
             return resheatById;
