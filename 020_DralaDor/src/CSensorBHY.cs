@@ -44,6 +44,10 @@ namespace DralaDor
         /// it.
         /// </summary>
         private byte _numberOfBytes;
+        /// <summary>
+        /// True when the last acknowledge read was answered within the wait.
+        /// </summary>
+        private bool _ackReceived;
 
         #region Public Objects
         /// <summary>
@@ -190,7 +194,7 @@ namespace DralaDor
             // returned.
             ReadAcknowledgeValue = _bhyasics.ReadAckValue;
             // Success means the hub echoed the exact request byte.
-            if (_bhyasics.ReadAckValue == _paramterRequestValue)
+            if (_ackReceived && _bhyasics.ReadAckValue == _paramterRequestValue)
                 return true;
             else
                 return false;
@@ -214,7 +218,7 @@ namespace DralaDor
             Thread.CurrentThread.Join(100);
             ProcessRequest();
             ReadAcknowledgeValue = _bhyasics.ReadAckValue;
-            if (_bhyasics.ReadAckValue == _paramterRequestValue)
+            if (_ackReceived && _bhyasics.ReadAckValue == _paramterRequestValue)
                 return true;
             else
                 return false;
@@ -346,7 +350,7 @@ namespace DralaDor
             while (count++ < 3)
             {
                 ReadAcknowledge();
-                if (_bhyasics.ReadAckValue == _paramterRequestValue)
+                if (_ackReceived && _bhyasics.ReadAckValue == _paramterRequestValue)
                 {
                     // Write requests have bit 7 set and return no data, so the loop ends here.
                     if (_paramterRequestValue >> 7 == 1)
@@ -355,7 +359,7 @@ namespace DralaDor
                     break;
                 }
                 else
-                    if (_bhyasics.ReadAckValue == 0x80)
+                    if (_ackReceived && _bhyasics.ReadAckValue == 0x80)
                         break;
                 Thread.CurrentThread.Join(1500);
             }
@@ -372,7 +376,7 @@ namespace DralaDor
             _bhyasics.ReadAcknowledge.Reset();
             _bhyasics.ReadBytes(0x3A, 1, 1, EWriteMode.BurstMode);
             // Waits at most 500 ms; on timeout ReadAckValue keeps whatever value it had before.
-            _bhyasics.ReadAcknowledge.WaitOne(500);
+            _ackReceived = _bhyasics.ReadAcknowledge.WaitOne(500);
         }
 
         /// <summary>
