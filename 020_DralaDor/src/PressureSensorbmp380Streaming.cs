@@ -427,6 +427,7 @@ namespace DralaDor
                     {
                         // With compensation off, the raw value is only rescaled: 65536 gives 1.0
                         // degree C, and a raw pressure of 64 gives 1 Pa.
+                        CalculateTrueTemperatureBMP482();
                         TemperatureinDegC = ((double)UnCompensatedTemperature / 65536);
                     }
                     else
