@@ -211,8 +211,8 @@ namespace DralaDor
                 dX1 = DIGP9 * dCompensatedPressure * dCompensatedPressure / 2147483648.0;
                 dX2 = (dCompensatedPressure * DIGP8) / 32768.0;
                 double humidity_var2 = (dCompensatedPressure / 256.0);
-                dX3 = (humidity_var2 * humidity_var2 * humidity_var2 * DIGP10 / 131072.0);
-                dCompensatedPressure = dCompensatedPressure + (dX1 + dX2 + dX3 + DIGP7) / 16.0;
+                double pressure_var3 = (humidity_var2 * humidity_var2 * humidity_var2 * DIGP10 / 131072.0);
+                dCompensatedPressure = dCompensatedPressure + (dX1 + dX2 + pressure_var3 + DIGP7) / 16.0;
             }
             catch (Exception exc)
             {
