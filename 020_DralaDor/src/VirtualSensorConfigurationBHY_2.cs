@@ -242,6 +242,7 @@ namespace DralaDor
                 if ((!_bhySensor.VirtualSensors.IntBasedSensorsSidBhy2.Contains(_bhySensor.Sid))
                     && (!_bhySensor.VirtualSensors.OnChangeEnvironmentalSensorsSidBhy2.Contains(_bhySensor.Sid))
                     && (!_bhySensor.VirtualSensors.IntBasedSensorsSidBhy3.Contains(_bhySensor.Sid))
+                    && (!_bhySensor.VirtualSensors.OneShotSensorsSidBhy3.Contains(_bhySensor.Sid))
                     )
                 {
                     //4hz, 12hz, 25hz, 50hz, 100hz, 200hz, 400hz, 800hz, 1200hz, 2400hz, stop(0), skip
