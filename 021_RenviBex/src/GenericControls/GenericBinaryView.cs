@@ -98,7 +98,7 @@ namespace GenericControls
            {
                // Only the first Normal resize after a minimize restores the height stored at the
                // last ResizeEnd.
-               if (isminimized)
+               if (isminimized && !frmSize.IsEmpty)
                {
                    this.Height = frmSize.Height + 5;
 
