@@ -532,7 +532,7 @@ namespace GenericControls
             {
                 if (WindowState == FormWindowState.Normal)
                 {
-                    if (isminimized)
+                    if (isminimized && !frmSize.IsEmpty)
                     {
                         // The restored height is the height captured at the last completed user
                         // resize plus 5 pixels. For example, a window last resized to 400 pixels
