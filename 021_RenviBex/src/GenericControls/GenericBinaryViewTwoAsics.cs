@@ -369,10 +369,10 @@ namespace GenericControls
 
             if (this.WindowState == FormWindowState.Normal)
             {
-                if (true == isminimized)
+                if (true == isminimized && !frmSize.IsEmpty)
                 {
                     // frmSize is set only in ResizeEnd, so before any user resize it is Size.Empty
-                    // and this sets the height to 5 pixels.
+                    // and the height is left as it is.
                     this.Height = frmSize.Height + 5;
                 }
                 // The flag is cleared only on return to Normal. Restoring to Maximized leaves it
