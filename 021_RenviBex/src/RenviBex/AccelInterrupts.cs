@@ -178,6 +178,7 @@ namespace RenviBex
 			ledAccelLowG.LedState = false;
 			ledAccelOrient.LedState = false;
 			ledAccelSlope.LedState = false;
+			ledAccelSlowNo.LedState = false;
 			ledSingleTap.LedState = false;
 			ledFIFOFull.LedState = false;
 			ledFIFOWm.LedState = false;
