@@ -22,6 +22,7 @@ namespace RenviBex
         public BAM050SelfTest()
         {
             InitializeComponent();
+            tmr.SynchronizingObject = this;
         }
 
         #region public fields
@@ -91,6 +92,8 @@ namespace RenviBex
             // After 2 seconds the timeout handler re-enables the button and blanks the shown
             // results.
             tmr.Interval = 2000;
+            tmr.Elapsed -= new System.Timers.ElapsedEventHandler(tmrSelfTestTimeout_Tick);
+            tmr.Elapsed -= new System.Timers.ElapsedEventHandler(tmrAdvTimeout_Tick);
             tmr.Elapsed += new System.Timers.ElapsedEventHandler(tmrAdvTimeout_Tick);
             tmr.Enabled = true;
 
@@ -106,6 +109,8 @@ namespace RenviBex
             bSelfTest = false;
             // After 2 seconds tmrSelfTestTimeout_Tick clears the X, Y and Z labels again.
             tmr.Interval = 2000;
+            tmr.Elapsed -= new System.Timers.ElapsedEventHandler(tmrAdvTimeout_Tick);
+            tmr.Elapsed -= new System.Timers.ElapsedEventHandler(tmrSelfTestTimeout_Tick);
             tmr.Elapsed += new System.Timers.ElapsedEventHandler(tmrSelfTestTimeout_Tick);
             tmr.Enabled = true;
         }
