@@ -114,6 +114,7 @@ namespace RenviBex
             // About 3000 ms after the click, the handler restores the button, the cursor and
             // SelfTest and clears lblStatus, so the result stays visible for about three seconds.
             _tmr.Interval = 3000;
+            _tmr.SynchronizingObject = this;
             _tmr.Elapsed += new ElapsedEventHandler(SelfTestTimeout_Tick);
             _tmr.Enabled = true;
 
@@ -121,10 +122,10 @@ namespace RenviBex
 
         void SelfTestTimeout_Tick(object sender, EventArgs e)
         {
+            _tmr.Enabled = false;
             btnSelfTest.Enabled = true;
             this.Cursor = Cursors.Default;
             SelfTest = false;
-            _tmr.Enabled = false;
             lblStatus.Text = string.Empty;
         }
 
