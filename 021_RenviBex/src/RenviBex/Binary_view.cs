@@ -533,6 +533,7 @@ namespace RenviBex
 
                     dataGridView1.CurrentRow.Cells[1].Value = _oldValue;
                     dataGridView1.CurrentRow.Cells[2].Value = _oldValue.ToString("X").PadLeft(2, '0');
+                    dataGridView1.CurrentRow.Cells[3].Value = Convert.ToString(_oldValue, 2).PadLeft(8, '0');
                 }
                 else
                 {
@@ -591,6 +592,9 @@ namespace RenviBex
             TextBox txt = e.Control as TextBox;
             if (txt != null)
             {
+                txt.KeyPress -= new KeyPressEventHandler(TexBox_KeyPress);
+                txt.KeyUp -= new KeyEventHandler(Txt_KeyUp);
+                txt.TextChanged -= new EventHandler(Txt_TextChanged);
                 txt.KeyPress += new KeyPressEventHandler(TexBox_KeyPress);
                 txt.KeyUp += new KeyEventHandler(Txt_KeyUp);
                 txt.TextChanged += new EventHandler(Txt_TextChanged);
