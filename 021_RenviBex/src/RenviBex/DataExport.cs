@@ -325,7 +325,7 @@ namespace RenviBex
                         // before it is read here.
                         EventCheckBoxCheckEnable();
                         if (!chkEnableDatalogFlag)
-                        { this.btnLogging.PerformClick(); }
+                        { return; }
                     }
 
                     if (this.radbtnAppend.Checked)
@@ -353,8 +353,7 @@ namespace RenviBex
                     bool FlagFileCreated=false; // Datalogging was enabled even when the user had cancelled from the log file selection dialog 
                     if (EventCheckBoxCheckEnable != null)
                     {
-                        // FileCreate runs before the flag is tested, so the file is opened or
-                        // truncated even when the flag is false.
+                        // FileCreate runs before the flag is tested.
                         if (FileCreate() && chkEnableDatalogFlag)
                         {
                             FlagFileCreated = true;
@@ -918,7 +917,11 @@ namespace RenviBex
                 this.fileHandler = null;
                 // This returns the caption and controls to a consistent state after the open
                 // fails.
-                this.btnLogging.PerformClick();
+                if (this.btnLogging.Text == "Disable Logging")
+                {
+                    this.btnLogging.PerformClick();
+                }
+
                 return false;
             }
 
@@ -962,9 +965,9 @@ namespace RenviBex
             }
 
             tosenddata += tempfortosend;
-            // Only the first character of the delimiter's first whitespace-separated part is
-            // trimmed, so a multi-character delimiter is not fully removed from the row end.
-            char[] delimiter = this.CharacterDelimiter.Split(null)[0].ToCharArray();
+            // Only the first character of the delimiter is trimmed, so a multi-character
+            // delimiter is not fully removed from the row end.
+            char[] delimiter = this.CharacterDelimiter.ToCharArray();
             // TrimEnd removes the trailing delimiter left by the loop, along with any empty
             // trailing fields. For example, with "," and data {"1","2"} the row "t,1,2," is
             // written as "t,1,2".
