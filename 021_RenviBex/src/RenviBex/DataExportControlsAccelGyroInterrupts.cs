@@ -421,6 +421,7 @@ namespace RenviBex
                 // because running it would tick all three axes and wipe out the partial choice.
                 chkPeaktoPeak.CheckedChanged -= ChkPPActivity_CheckedChanged;
                 chkPeaktoPeak.Checked = true;
+                PeaktoPeakEnabled = true;
                 chkPeaktoPeak.ForeColor = Color.Black;
                 chkPeaktoPeak.CheckedChanged += ChkPPActivity_CheckedChanged;
 
@@ -454,6 +455,7 @@ namespace RenviBex
                 // checked without cascading to the axes.
                 ChkVariance.CheckedChanged -= ChkVariance_CheckedChanged;
                 ChkVariance.Checked = true;
+                VarianceEnabled = true;
                 ChkVariance.ForeColor = Color.Black;
                 ChkVariance.CheckedChanged += ChkVariance_CheckedChanged;
 
@@ -469,6 +471,11 @@ namespace RenviBex
 
         private void CheckGyroscopeCheckBoxStatus(object sender,EventArgs e)
         {
+            GyroDataExportRawValue = chkGyroDataExportRawValue.Checked;
+            GyroDataExportRatedps = chkGyroDataExportRatedps.Checked;
+            GyroDataExportRateX = chkGyroDataExportRateX.Checked;
+            GyroDataExportRateY = chkGyroDataExportRateY.Checked;
+            GyroDataExportRateZ = chkGyroDataExportRateZ.Checked;
             // Nothing ticked: clearing the master with its handler attached rewrites the children
             // to false. They already are false, so no further change events follow.
             if (!chkGyroDataExportRateX.Checked && !chkGyroDataExportRateY.Checked && 
