@@ -51,6 +51,7 @@ namespace RenviBex
         FIFOMODE eGyroFIFOOperatingMode;
 
         byte m_byFIFOPacktesToCome;
+        byte m_byFIFOFrameSize;
         bool m_blUpdateGyroDataGridView;
 
         /// <summary>
@@ -242,10 +243,8 @@ namespace RenviBex
             int totalrows=0;
             byte framesize = 0;
 
-            // Frame size and packet count come from the radio buttons here. The request in
-            // btnFIFORead_Click came from the read registers, so the two agree only while the
-            // buttons reflect the device.
-            framesize = GetNumberofPacketstoCome();
+            // Frame size and packet count are the ones btnFIFORead_Click used for the request.
+            framesize = m_byFIFOFrameSize;
 
             // Packet number byte 2 is 1-based, and each packet's payload lands at (number - 1) *
             // 51. Payload starts at byte 5, and its length is byte 1 minus 7. Example: packet 3
@@ -593,6 +592,8 @@ namespace RenviBex
             }
             // byte * byte is computed as int. The largest case is 8 * 100 = 800, equal to
             // MAXIMUMFIFOBYTES.
+            m_byFIFOFrameSize = bytesperFrame;
+            m_byFIFOPacktesToCome = (byte)((bytestoread * gyroreadpackets + VALIDFIFOBYTESINAPACKET - 1) / VALIDFIFOBYTESINAPACKET);
             FIFOGyroStreamingSettings(bytestoread*gyroreadpackets,bytesperFrame);
         }
 
