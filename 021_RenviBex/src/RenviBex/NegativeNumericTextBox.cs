@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace RenviBex
@@ -95,7 +96,7 @@ namespace RenviBex
             {
                 // Any value assigned to Text is ignored; the box always shows dValue, so set
                 // DoubleValue to change what is displayed.
-                base.Text = dValue.ToString();
+                base.Text = dValue.ToString(CultureInfo.InvariantCulture);
             }
         }
 
@@ -150,7 +151,7 @@ namespace RenviBex
                 {
                     // A leading point is replaced with "0.", which fires this handler again on the
                     // new text.
-                    Text = "0.";
+                    base.Text = "0.";
                 }
                 else
                 {
@@ -165,7 +166,7 @@ namespace RenviBex
             {
                 // A lone "-" or an empty box fails to parse and falls back to MinimumValue, so a
                 // half-typed number counts as the minimum.
-                dValue = double.Parse(Text);
+                dValue = double.Parse(Text, CultureInfo.InvariantCulture);
             }
             catch (FormatException)
             {
@@ -194,7 +195,7 @@ namespace RenviBex
                 {
                     // strPrevText holds the text from the latest change, which is the out-of-range
                     // text itself.
-                    dValue = double.Parse(strPrevText);
+                    dValue = double.Parse(strPrevText, CultureInfo.InvariantCulture);
                     Text = strPrevText;
                 }
 
