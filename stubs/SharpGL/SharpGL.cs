@@ -13,6 +13,7 @@ namespace SharpGL
         internal uint GenTexture() { return ++textures; }
         public void NewList(uint list, uint mode) { }
         public void EndList() { }
+        public void DeleteLists(uint list, int range) { }
         public void Begin(uint mode) { }
         public void End() { }
         public void Vertex(float x, float y, float z) { }

@@ -2,6 +2,7 @@ using SharpGL;
 using SharpGL.SceneGraph.Assets;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Text.RegularExpressions;
 
@@ -151,10 +152,10 @@ namespace RenviBex
                         if (Regex.Match(buffer, "^v ").Success)
                         {
                             buffer = buffer.Replace("v ", string.Empty);
-                            // float.Parse uses the current culture, so the decimal separator in
-                            // the file must match it. Only the first three values are kept, and
+                            // Values are parsed with the invariant culture, so a dot is the
+                            // decimal separator. Only the first three values are kept, and
                             // fewer than three throws.
-                            float[] vertex = Array.ConvertAll(buffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), float.Parse);
+                            float[] vertex = Array.ConvertAll(buffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), s => float.Parse(s, CultureInfo.InvariantCulture));
                             _vertex.Add(new Coordinate(vertex[0], vertex[1], vertex[2]));
                         }
                         else if (Regex.Match(buffer, "^vn ").Success)
@@ -215,7 +216,9 @@ namespace RenviBex
                                     int[] indexbuffer = Array.ConvertAll(buffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), int.Parse);
                                     // Triangle in "v/vt/vn" form: slots 0,3,6 are vertices, slots
                                     // 1,4,7 are texture indices and slot 2 is the first normal.
-                                    _faces.Add(new Face(indexbuffer[2], indexbuffer[0], indexbuffer[3], indexbuffer[6], indexbuffer[1], indexbuffer[4], indexbuffer[7], materialIndex));
+                                    // In "v/vt" form the stride is 2 and FaceNumber is -1.
+                                    int stride = buffer.Split(_delimiter1, StringSplitOptions.RemoveEmptyEntries)[0].Split('/').Length;
+                                    _faces.Add(new Face(stride >= 3 ? indexbuffer[2] : -1, indexbuffer[0], indexbuffer[stride], indexbuffer[2 * stride], indexbuffer[1], indexbuffer[stride + 1], indexbuffer[2 * stride + 1], materialIndex));
                                 }
                                 else
                                 {
@@ -353,7 +356,7 @@ namespace RenviBex
                                             else if (Regex.Match(materialBuffer, "^map_Kd ").Success)
                                             {
                                                 materialBuffer = materialBuffer.Replace("map_Kd ", string.Empty);
-                                                string[] loc = materialBuffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries);
+                                                string[] loc = materialBuffer.Split(_delimiter1, StringSplitOptions.RemoveEmptyEntries);
                                                 bmpTexture = loc[0];
                                                 // Loading a texture needs the OpenGL context, so
                                                 // InitOpenGL must have run before LoadModel on any
@@ -411,7 +414,7 @@ namespace RenviBex
         /// <summary>
         /// Compiles every face into one display list and returns its id. This needs InitOpenGL (for
         /// gl) and LoadModel to have run first. If anything throws while compiling, a message box
-        /// is shown and the id is still returned.
+        /// is shown, the list is deleted and 0 is returned.
         /// </summary>
         public uint LoadModelInScreen()
         {
@@ -532,6 +535,9 @@ namespace RenviBex
                 gl.EndList();
             }
             catch (Exception) {
+                gl.EndList();
+                gl.DeleteLists(objectIndex, 1);
+                objectIndex = 0;
                 
                 System.Windows.Forms.MessageBox.Show("3D files unavailable ", "Development Desktop",
                 System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
