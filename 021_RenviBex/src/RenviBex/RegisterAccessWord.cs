@@ -196,9 +196,10 @@ namespace RenviBex
             string[] lines = textBox1.Text.Split(new string[] { "\n" }, StringSplitOptions.None);
             foreach (string line in lines)
             {
-                if (!string.IsNullOrEmpty(line))
+                string hex = line.Replace("\r", string.Empty);
+                if (!string.IsNullOrEmpty(hex))
                 {
-                    ushort value = Convert.ToUInt16(line.Replace("\r", string.Empty), 16);
+                    ushort value = Convert.ToUInt16(hex, 16);
                     listValue.Add(value);
                 }
             }
