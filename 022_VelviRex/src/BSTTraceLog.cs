@@ -312,7 +312,7 @@ namespace VelviRex
         //Lab Assistant: to check the current file size
         private static bool AnalyseFilesize()
         {
-            if (m_logger.BaseStream.Length <= m_fileMaximumSize)
+            if (m_logger != null && m_logger.BaseStream.Length <= m_fileMaximumSize)
             {
                 return true;
             }
