@@ -409,10 +409,10 @@ namespace VelviRex
                 // This is the sample (n-1) standard deviation. With exactly one sample the
                 // division is 0/0, which gives NaN in double arithmetic.
                 stdDev = Math.Sqrt(samplevalues.Sum(val => (val - offset) * (val - offset)) / (samplevalues.Count - 1));
-                // odrValue / averagingFactor is integer division. With the defaults, 200/2 = 100
+                // odrValue / averagingFactor is double division. With the defaults, 200/2 = 100
                 // and sqrt gives 10, so a stdDev of 0.002 becomes 0.0002. With 25/2, the result
-                // truncates to 12.
-                noiseDensity = stdDev / Math.Sqrt(odrValue / averagingFactor);
+                // is 12.5.
+                noiseDensity = stdDev / Math.Sqrt((double)odrValue / averagingFactor);
 
                 //For Accelerometer to give proper output@0g
                 if (sensorName == "Accelerometer")
