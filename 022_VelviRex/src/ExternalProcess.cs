@@ -119,7 +119,7 @@ namespace VelviRex
                 // The pipe is released before the process is asked to close, so pending heartbeat
                 // writes fail instead of blocking. The process gets 500 ms to exit after
                 // CloseMainWindow.
-                if (!_process.HasExited)
+                if (!ProcessHasExited())
                 {
 
                     try
@@ -262,6 +262,18 @@ namespace VelviRex
             // The handler is detached after the first exit, so a later Start has to subscribe
             // again, which Start does.
             _process.Exited -= _process_Exited;
+        }
+
+        private bool ProcessHasExited()
+        {
+            try
+            {
+                return _process.HasExited;
+            }
+            catch (InvalidOperationException)
+            {
+                return true;
+            }
         }
 
         private void ClearResources()
