@@ -47,7 +47,7 @@ namespace VelviRex
         public bool GetWeatherData(string latitudeLongitude, string parameterToRead, out string parameterValue)
         {
             //Maximum of one HTTP request per 15 mins to retrieve the data implemented locally
-            ReadCachedPressure(latitudeLongitude, out parameterValue);
+            ReadCachedPressure(latitudeLongitude + "|" + parameterToRead, out parameterValue);
             if (parameterValue == "")
             {
                 bool returnvalue;
@@ -56,7 +56,7 @@ namespace VelviRex
                 {
                     //Update time
                     WeatherData weatherData = new WeatherData(DateTime.Now, parameterValue);
-                    _cachedPressureBuffer[latitudeLongitude] = weatherData;
+                    _cachedPressureBuffer[latitudeLongitude + "|" + parameterToRead] = weatherData;
                 }
                 return returnvalue;
             }
