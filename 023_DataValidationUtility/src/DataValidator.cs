@@ -151,14 +151,14 @@ namespace DataValidationUtility
         var lastRecordedSensorTime = SensorTimeCollection.LastOrDefault().SensorTime;
         // A drop in time on a non-FIFO sample is treated as a counter reset. The span recorded so
         // far is banked so session time keeps growing across the reset.
-        if (sensorTimeObj.SensorTime < lastRecordedSensorTime && !sensorTimeObj.IsFifo)
+        if (sensorTimeObj.SensorTime * SecOffSet < lastRecordedSensorTime && !sensorTimeObj.IsFifo)
         {
-          var sensorTimeInSeconds = SensorTimeCollection.LastOrDefault().SensorTime - SensorTimeCollection.FirstOrDefault().SensorTime;
+          var sensorTimeInSeconds = SensorTimeCollection.LastOrDefault().SensorTime - SensorTimeCollection[_sensorCounterResetIndex].SensorTime;
           _sensorCounterResetValue += sensorTimeInSeconds;
 
-          // This index is later used with GetRange on the primary and per-type lists. It must not
-          // exceed their counts, or GetRange throws.
-          _sensorCounterResetIndex += SensorTimeCollection.Count - 1;
+          // This index marks where the current segment starts in SensorTimeCollection. It is mapped
+          // to the primary and per-type lists before GetRange is used on them.
+          _sensorCounterResetIndex = SensorTimeCollection.Count;
         }
       }
 
@@ -261,9 +261,10 @@ namespace DataValidationUtility
       // throw.
       PerformWriteLogToFile(builder.ToString(), sensorName);
 
-      // Only the banked reset time and the primary list are cleared here. SensorTimeCollection and
-      // the reset index keep their contents.
+      // The banked reset time, the reset index and the primary list are cleared here, as the next
+      // session starts a new SensorTimeCollection.
       _sensorCounterResetValue = 0;
+      _sensorCounterResetIndex = 0;
 
       _primarySensorTimeCollection?.Clear();
     }
@@ -279,7 +280,9 @@ namespace DataValidationUtility
     /// <returns></returns>
     private double ExecutedTimeInSecond(List<SensorTimeData> collection)
     {
-      var dataCollection = collection.GetRange(_sensorCounterResetIndex, collection.Count - _sensorCounterResetIndex);
+      var samplesBeforeReset = new HashSet<SensorTimeData>(SensorTimeCollection.Take(_sensorCounterResetIndex));
+      var resetIndex = collection.Count(x => samplesBeforeReset.Contains(x));
+      var dataCollection = collection.GetRange(resetIndex, collection.Count - resetIndex);
 
       // With a single sample, first and last are the same item, so the span is 0.
       var executedTime = dataCollection.LastOrDefault().SensorTime - dataCollection.FirstOrDefault().SensorTime;
