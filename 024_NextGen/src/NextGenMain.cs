@@ -20,7 +20,7 @@ namespace NextGen {
         /// <param name="uType" LCID="42499">MessageBox Type</param>
         /// <param name="iDefault" LCID="42500">Default return value</param>
         /// <param name="pszRegVal" LCID="42501">Registry path for don't show again</param>
-        [DllImport("shlwapi.dll", EntryPoint = "#185", ExactSpelling = true, PreserveSig = false)]
+        [DllImport("shlwapi.dll", EntryPoint = "#185", ExactSpelling = true, PreserveSig = true)]
         public static extern int SHMessageBoxCheck([In] IntPtr hwnd, [In] string pszText,
             [In] string pszTitle, [In] uint uType, [In] int iDefault, [In] string pszRegVal);
         #endregion
