@@ -49,10 +49,16 @@ namespace CleanupUtil
 
                 var pathTute = key.GetValue(_regKeyDisplayName);
                 // Skips keys whose names contain "_is1". The display name matches on a substring,
-                // so the first entry that contains the name is the one handled.
+                // so the first entry that contains the name and has a usable uninstall string is
+                // the one handled.
                 if (!key.ToString().Contains("_is1") && pathTute != null && pathTute.ToString().Contains(appName))
                 {
                     pathTute = key.GetValue(_regKeyUninstallString);
+                    if (pathTute == null || pathTute.ToString().Split("/".ToCharArray()).Length < 2
+                        || pathTute.ToString().Split("/".ToCharArray())[1].Split("IX{".ToCharArray()).Length < 3)
+                    {
+                        continue;
+                    }
                     if (DialogResult.OK == MessageBox.Show(_messageOldInstallerExists, _messageboxTitle, MessageBoxButtons.OKCancel))
                     {
                         if (CheckIfApplicationRunning())
@@ -63,9 +69,9 @@ namespace CleanupUtil
                         Process proc = new Process();
                         string args = null;
                         // For an UninstallString such as "MsiExec.exe /I{ABC}", splitting on '/'
-                        // gives "I{ABC}". Splitting that on 'I' and '{' gives "", "", "ABC}", so
+                        // gives "I{ABC}". Splitting that on 'I', 'X' and '{' gives "", "", "ABC}", so
                         // the arguments become "/qn /x{ABC}": a quiet, no-UI removal.
-                        args = "/qn /x{" + pathTute.ToString().Split("/".ToCharArray())[1].Split("I{".ToCharArray())[2];
+                        args = "/qn /x{" + pathTute.ToString().Split("/".ToCharArray())[1].Split("IX{".ToCharArray())[2];
                         proc.StartInfo.FileName = pathTute.ToString().Split("/".ToCharArray())[0];
                         proc.StartInfo.Arguments = args;
                         proc.StartInfo.UseShellExecute = false;
