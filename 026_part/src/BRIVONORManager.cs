@@ -63,6 +63,7 @@ public class BRIVONORManager : MonoBehaviour
     private int presBufferCount;
 
     private bool dummyflag = true;
+    private volatile bool pressureLabelsPending = false;
 
     /// <summary>
     /// Maps value linearly from [from, to] onto [0, 1] and clamps it; an empty range returns 0. For
@@ -172,9 +173,23 @@ public class BRIVONORManager : MonoBehaviour
                         }
 
 
-                        // The return count is ignored, so a short read leaves stale bytes from the
-                        // previous message in the tail of the buffer.
-                        _pipeClient.Read(array, 0, array.Length);
+                        // Reads until the whole 32-byte message has arrived; a zero return means
+                        // the server has disconnected.
+                        int readCount = 0;
+                        while (readCount < array.Length)
+                        {
+                            int n = _pipeClient.Read(array, readCount, array.Length - readCount);
+                            if (n == 0)
+                            {
+                                break;
+                            }
+                            readCount += n;
+                        }
+                        if (readCount < array.Length)
+                        {
+                            _pipeConnected = false;
+                            continue;
+                        }
 
                         if (array != null)
                         {
@@ -258,10 +273,7 @@ public class BRIVONORManager : MonoBehaviour
             // around it and the handles show ±4 hPa.
             this.initialPressure = averagePressure;
             this.calibratePressure = false;
-            this.MinScalePressure.text = (Math.Round(this.initialPressure - 5,2)).ToString() + " hPa";
-            this.MaxScalePressure.text = (Math.Round(this.initialPressure + 5,2)).ToString() + " hPa";
-            this.MaxHandlePressure.text = (Math.Round(this.initialPressure + 4,2)).ToString() + " hPa";
-            this.MinHandlePressure.text = (Math.Round(this.initialPressure - 4,2)).ToString() + " hPa";
+            this.pressureLabelsPending = true;
         }
 
         float maxPressureChange = rangeSlider.rangeIdealPressureChange[1] - rangeSlider.rangeIdealPressureChange[0];
@@ -376,6 +388,14 @@ public class BRIVONORManager : MonoBehaviour
 
     void Update()
     {
+        if (this.pressureLabelsPending)
+        {
+            this.pressureLabelsPending = false;
+            this.MinScalePressure.text = (Math.Round(this.initialPressure - 5,2)).ToString() + " hPa";
+            this.MaxScalePressure.text = (Math.Round(this.initialPressure + 5,2)).ToString() + " hPa";
+            this.MaxHandlePressure.text = (Math.Round(this.initialPressure + 4,2)).ToString() + " hPa";
+            this.MinHandlePressure.text = (Math.Round(this.initialPressure - 4,2)).ToString() + " hPa";
+        }
 
         float presDif = this.pres - this.targetPres;
 
