@@ -1,9 +1,10 @@
 using UnityEngine;
 using System;
+using System.Globalization;
 
 /// <summary>
 /// These are entry points for the sensor's string readings. Each one is parsed with
-/// Convert.ToSingle under the current culture, which throws on text it cannot parse.
+/// Convert.ToSingle under the invariant culture, which throws on text it cannot parse.
 /// </summary>
 public class SensorInterface : MonoBehaviour
 {
@@ -40,11 +41,11 @@ public class SensorInterface : MonoBehaviour
     //Receive the values from the sensor input channels
     public void OnReceivePressure(string pressure)
     {
-        brivonorManager.UpdatePressure(Convert.ToSingle(pressure));
+        brivonorManager.UpdatePressure(Convert.ToSingle(pressure, CultureInfo.InvariantCulture));
     }
     public void OnReceiveTemperature(string temp)
     {
-        brivonorManager.UpdateTemperature(Convert.ToSingle(temp));
+        brivonorManager.UpdateTemperature(Convert.ToSingle(temp, CultureInfo.InvariantCulture));
     }
     public void OnReceiveHumidity(string humidity)
     {
@@ -57,14 +58,14 @@ public class SensorInterface : MonoBehaviour
             samplesCnt++;
             return;
         }
-        brivonorManager.UpdateHumidity(Convert.ToSingle(humidity));
+        brivonorManager.UpdateHumidity(Convert.ToSingle(humidity, CultureInfo.InvariantCulture));
         Debug.Log("*******************************************");
     }
     public void OnReceiveIAQ(string iaq)
     {
         Debug.Log("---------OnReceiveIAQ---------------");
         Debug.Log("iaq == >" + iaq);
-        float value = Convert.ToSingle(iaq);
+        float value = Convert.ToSingle(iaq, CultureInfo.InvariantCulture);
         int val = (int)(value);
         brivonorManager.UpdateIAQ(value);
     }
