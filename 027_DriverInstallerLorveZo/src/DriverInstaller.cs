@@ -52,6 +52,7 @@ namespace DriverInstaller_LorveZo
             // SetupCopyOEMInf fills this with the size the destination name would need; no
             // destination buffer is passed, so the value is not read afterwards.
             int fileSizeRequired = 0;
+            Win32Exception copyError = null;
 
             // A setup file that fails to copy does not stop the loop; the other files are still
             // tried.
@@ -61,7 +62,7 @@ namespace DriverInstaller_LorveZo
                 // this one.
                 if (NativeAPIs.SetupCopyOEMInf(sourceInfPath, "", NativeAPIs.BRIVONOROemSourceMediaType.SPOST_NONE, NativeAPIs.BRIVONOROemCopyStyle.SP_COPY_NEWER, null, 0, ref fileSizeRequired, null) == false)
                 {
-                    string msg = new Win32Exception(Marshal.GetLastWin32Error()).Message;
+                    copyError = new Win32Exception(Marshal.GetLastWin32Error());
                 }
             }
 
@@ -103,6 +104,11 @@ namespace DriverInstaller_LorveZo
                         RefreshDeviceManagerDevices();
                     }
                 }
+            }
+
+            if (copyError != null)
+            {
+                throw copyError;
             }
         }
 
