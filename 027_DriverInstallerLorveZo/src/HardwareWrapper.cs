@@ -58,9 +58,9 @@ namespace DriverInstaller_LorveZo
             
                 //device information data structure
                 NativeAPIs.SP_DEVINFO_DATA DeviceInfoData = new NativeAPIs.SP_DEVINFO_DATA();
-                // 28 is the native size of SP_DEVINFO_DATA for a 32-bit process; a 64-bit process
-                // has a larger native structure.
-                DeviceInfoData.CbSize = 28;
+                // The native size of SP_DEVINFO_DATA is 28 in a 32-bit process and 32 in a 64-bit
+                // process.
+                DeviceInfoData.CbSize = IntPtr.Size == 8 ? 32 : 28;
                 DeviceInfoData.DevInst = 0;
                 DeviceInfoData.ClassGuid = System.Guid.Empty;
                 DeviceInfoData.Reserved = 0;
@@ -103,6 +103,7 @@ namespace DriverInstaller_LorveZo
         /// <returns>false if any error happened</returns>
         public bool SetDeviceState(string[] match, bool enable)
         {
+            bool result = false;
 
             try
             {
@@ -120,7 +121,7 @@ namespace DriverInstaller_LorveZo
 
                 //device information data structure
                 NativeAPIs.SP_DEVINFO_DATA DeviceInfoData = new NativeAPIs.SP_DEVINFO_DATA();
-                DeviceInfoData.CbSize = 28;
+                DeviceInfoData.CbSize = IntPtr.Size == 8 ? 32 : 28;
                 DeviceInfoData.DevInst = 0;
                 DeviceInfoData.ClassGuid = System.Guid.Empty;
                 DeviceInfoData.Reserved = 0;
@@ -148,11 +149,11 @@ namespace DriverInstaller_LorveZo
                     {
                         if (enable)
                         {
-                            AddDevice(hwDeviceInfo, DeviceInfoData);
+                            result = AddDevice(hwDeviceInfo, DeviceInfoData);
                         }
                         else
                         {
-                            RemoveDevice(hwDeviceInfo, DeviceInfoData);
+                            result = RemoveDevice(hwDeviceInfo, DeviceInfoData);
                         }
                         // Only the first device that matches is acted on, even if later devices
                         // match too.
@@ -162,7 +163,7 @@ namespace DriverInstaller_LorveZo
                 }
 
 
-                // Reached whether or not a device matched. The method returns true even when
+                // Reached whether or not a device matched. The method returns false when
                 // nothing matched or the add or remove call failed.
                 NativeAPIs.SetupDiDestroyDeviceInfoList(hwDeviceInfo);
             }
@@ -172,7 +173,7 @@ namespace DriverInstaller_LorveZo
             }
 
             //done
-            return true;
+            return result;
         }
 
         /// <summary>
@@ -183,7 +184,7 @@ namespace DriverInstaller_LorveZo
         public bool RefreshDevMngr()
         {
             //refresh device manager
-          return  Convert.ToBoolean(ScanForHardwareChanges());
+          return  ScanForHardwareChanges() == 0;
         }
         #endregion
 
