@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using System.IO.Ports;
+using System.Globalization;
 
 namespace OutOfRangeDetection
 {
@@ -119,6 +120,10 @@ namespace OutOfRangeDetection
             {
                 status = (byte)EStatusInformation.SERIALPORTALREADYOPENED;
             }
+            catch (Exception)
+            {
+                status = (byte)EStatusInformation.SERIALPORTNOTOPEN;
+            }
             return status;
         }
 
@@ -168,10 +173,10 @@ namespace OutOfRangeDetection
                                     // two readings, starting at index 0 and index 13.
                                     for (int l = 0; l < hybridData.Length; l += 13)
                                     {
-                                        _objData.XValue = Convert.ToDouble(hybridData[l]);
-                                        _objData.YValue = Convert.ToDouble(hybridData[l + 1]);
-                                        _objData.ZValue = Convert.ToDouble(hybridData[l + 2]);
-                                        _objData.FieldStrength = Convert.ToDouble(hybridData[l + 3]);
+                                        _objData.XValue = Convert.ToDouble(hybridData[l], CultureInfo.InvariantCulture);
+                                        _objData.YValue = Convert.ToDouble(hybridData[l + 1], CultureInfo.InvariantCulture);
+                                        _objData.ZValue = Convert.ToDouble(hybridData[l + 2], CultureInfo.InvariantCulture);
+                                        _objData.FieldStrength = Convert.ToDouble(hybridData[l + 3], CultureInfo.InvariantCulture);
                                         _objData.OutOfRangeDetected = Convert.ToByte(hybridData[l + 4]);
                                         _objData.XAxisFailed = Convert.ToByte(hybridData[l + 5]);
                                         _objData.YAxisFailed = Convert.ToByte(hybridData[l + 6]);
@@ -192,7 +197,10 @@ namespace OutOfRangeDetection
             }
             catch (Exception ex)
             {
-                MessageBox.Show(@"Error in Streaming" + ex, @"Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (threadStartstatus)
+                {
+                    MessageBox.Show(@"Error in Streaming" + ex, @"Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 
