@@ -127,6 +127,18 @@ namespace BatchfileExec
             {
                 eErrorHandler = (byte)EStatusInformation.SERIALPORTALREADYOPENED;
             }
+            catch (UnauthorizedAccessException)
+            {
+                eErrorHandler = (byte)EStatusInformation.SERIALPORTALREADYOPENED;
+            }
+            catch (System.IO.IOException)
+            {
+                eErrorHandler = (byte)EStatusInformation.SERIALPORTINVALIDPORT;
+            }
+            catch (ArgumentException)
+            {
+                eErrorHandler = (byte)EStatusInformation.SERIALPORTINVALIDPORT;
+            }
 
             return eErrorHandler;
         }
@@ -190,12 +202,11 @@ namespace BatchfileExec
                             Array.Resize(ref array, arrData.Length);  
                             Array.Copy(arrData, 0, array, 0, arrData.Length); 
                             list.AddRange(array);
-                            // Only a read that returns exactly 400 bytes is processed; any other
-                            // length, shorter or longer, discards the buffered bytes, so partial
-                            // packets are never joined across reads.
-                            if (list.Count > 0 && arrData.Length == 400)
+                            // Bytes are buffered across reads and processed once at least 400
+                            // are held; an incomplete trailing packet is kept for the next read.
+                            if (list.Count >= 400)
                             {
-                                // Steps by 4 bytes, so a 400-byte read gives 100 calls, each
+                                // Steps by 4 bytes, so 400 buffered bytes give 100 calls, each
                                 // passing the whole list with offset i and the value 16; plotting
                                 // and logging run once per call on this thread.
                                 for (int i = 0; i < list.Count; i += 4)
@@ -212,11 +223,7 @@ namespace BatchfileExec
                                         }
                                     }
                                 }
-                                list.Clear();
-                            }
-                            else
-                            {
-                                list.Clear();
+                                list.RemoveRange(0, list.Count - list.Count % 4);
                             }
 
                         }
