@@ -14,6 +14,8 @@ public partial class AccelFIFOView : UserControl
 
     private byte m_byAccelFIFOPacktesToCome;
 
+    private byte m_byAccelFIFOFrameSize;
+
     private const int VALIDFIFOBYTESINAPACKET = 51;
 
     private const int MAXIMUMFIFOBYTES = 800;
@@ -192,7 +194,8 @@ public partial class AccelFIFOView : UserControl
     {
         int frameCount = 0;
         byte bytesPerFrame = 0;
-        bytesPerFrame = GetAccelNumberofPacketstoCome();
+        // Frame size and packet count are the ones btnFIFOAccelRead_Click used for the request.
+        bytesPerFrame = m_byAccelFIFOFrameSize;
         // Packets land in the buffer by sequence number: byte 2 is the 1-based packet index and
         // each packet carries at most 51 data bytes, so packet 2 starts at offset 51. The payload
         // starts at byte 5, and its length is byte 1 minus 7.
@@ -232,8 +235,7 @@ public partial class AccelFIFOView : UserControl
 
     /// <summary>
     /// As a side effect, this sets how many packets to wait for. It returns the bytes per frame: 6
-    /// for XYZ, 2 for a single axis. It reads the axis radio buttons at arrival time, so they must
-    /// still match the selection the read was started with.
+    /// for XYZ, 2 for a single axis, as the axis radio buttons show them.
     /// </summary>
     private byte GetAccelNumberofPacketstoCome()
     {
@@ -330,6 +332,8 @@ public partial class AccelFIFOView : UserControl
                 btnFIFOAccelRead.Enabled = true;
                 return;
         }
+        m_byAccelFIFOFrameSize = framesize;
+        m_byAccelFIFOPacktesToCome = (byte)((bytestoread + VALIDFIFOBYTESINAPACKET - 1) / VALIDFIFOBYTESINAPACKET);
         FIFOAccelStreamingSettings(bytestoread, framesize);
     }
 
