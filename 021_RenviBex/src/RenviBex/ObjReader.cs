@@ -163,7 +163,7 @@ namespace RenviBex
                             buffer = buffer.Replace("vn ", string.Empty);
                             // Normals are read in file order and addressed later by their 1-based
                             // index.
-                            float[] normals = Array.ConvertAll(buffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), float.Parse);
+                            float[] normals = Array.ConvertAll(buffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), s => float.Parse(s, CultureInfo.InvariantCulture));
                             _normals.Add(new Coordinate(normals[0], normals[1], normals[2]));
                             _isNormalsAvailable = true;
                         }
@@ -316,7 +316,7 @@ namespace RenviBex
                                             else if (Regex.Match(materialBuffer, "^Ns ").Success)
                                             {
                                                 materialBuffer = materialBuffer.Replace("Ns ", string.Empty);
-                                                ns = Array.ConvertAll(materialBuffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), float.Parse)[0];
+                                                ns = Array.ConvertAll(materialBuffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), s => float.Parse(s, CultureInfo.InvariantCulture))[0];
                                                 isMaterialAvailable = true;
                                             }
                                             else if (Regex.Match(materialBuffer, "^Ka ").Success)
@@ -326,25 +326,25 @@ namespace RenviBex
                                                 // materials keep their own values. A material with
                                                 // no Ka line reuses the values of the previous one;
                                                 // the same applies to Kd, Ks, Ns, Ni and illum.
-                                                ambient = Array.ConvertAll(materialBuffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), float.Parse);
+                                                ambient = Array.ConvertAll(materialBuffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), s => float.Parse(s, CultureInfo.InvariantCulture));
                                                 isMaterialAvailable = true;
                                             }
                                             else if (Regex.Match(materialBuffer, "^Kd ").Success)
                                             {
                                                 materialBuffer = materialBuffer.Replace("Kd ", string.Empty);
-                                                diffuse = Array.ConvertAll(materialBuffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), float.Parse);
+                                                diffuse = Array.ConvertAll(materialBuffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), s => float.Parse(s, CultureInfo.InvariantCulture));
                                                 isMaterialAvailable = true;
                                             }
                                             else if (Regex.Match(materialBuffer, "^Ks ").Success)
                                             {
                                                 materialBuffer = materialBuffer.Replace("Ks ", string.Empty);
-                                                specular = Array.ConvertAll(materialBuffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), float.Parse);
+                                                specular = Array.ConvertAll(materialBuffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), s => float.Parse(s, CultureInfo.InvariantCulture));
                                                 isMaterialAvailable = true;
                                             }
                                             else if (Regex.Match(materialBuffer, "^Ni ").Success)
                                             {
                                                 materialBuffer = materialBuffer.Replace("Ni ", string.Empty);
-                                                ni = Array.ConvertAll(materialBuffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), float.Parse)[0];
+                                                ni = Array.ConvertAll(materialBuffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), s => float.Parse(s, CultureInfo.InvariantCulture))[0];
                                                 isMaterialAvailable = true;
                                             }
                                             else if (Regex.Match(materialBuffer, "^illum ").Success)
@@ -388,7 +388,7 @@ namespace RenviBex
                         else if (Regex.Match(buffer, "^vt ").Success)
                         {
                             buffer = buffer.Replace("vt ", string.Empty);
-                            float[] textureCoordinate = Array.ConvertAll(buffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), float.Parse);
+                            float[] textureCoordinate = Array.ConvertAll(buffer.Split(_delimiter, StringSplitOptions.RemoveEmptyEntries), s => float.Parse(s, CultureInfo.InvariantCulture));
                             // V is stored as 1 - v, flipping the vertical texture axis, so 0.25 in
                             // the file becomes 0.75 here.
                             _textureCoordinates.Add(new TextCoordinate(textureCoordinate[0], 1 - textureCoordinate[1]));
