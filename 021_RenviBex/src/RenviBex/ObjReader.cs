@@ -191,7 +191,9 @@ namespace RenviBex
                                     // 4/5/6 7/8/9 10/11/12" gives vertices 1,4,7,10 from slots
                                     // 0,3,6,9 and texture indices 2,5,8,11 from slots 1,4,7,10.
                                     // The first normal (3, slot 2) becomes FaceNumber.
-                                    _faces.Add(new Face(indexbuffer[2], indexbuffer[0], indexbuffer[3], indexbuffer[6], indexbuffer[9], indexbuffer[1], indexbuffer[4], indexbuffer[7], indexbuffer[10], materialIndex));
+                                    // In "v/vt" form the stride is 2 and FaceNumber is -1.
+                                    int stride = buffer.Split(_delimiter1, StringSplitOptions.RemoveEmptyEntries)[0].Split('/').Length;
+                                    _faces.Add(new Face(stride >= 3 ? indexbuffer[2] : -1, indexbuffer[0], indexbuffer[stride], indexbuffer[2 * stride], indexbuffer[3 * stride], indexbuffer[1], indexbuffer[stride + 1], indexbuffer[2 * stride + 1], indexbuffer[3 * stride + 1], materialIndex));
                                 }
                                 else
                                 {
