@@ -1,7 +1,10 @@
-// Tests of the shared controls of 021 RenviBex as a plug-in uses them: the register dialogs over the board's register memory, and a plotter.
+// Tests of the shared controls of 021 RenviBex as a plug-in uses them: the register dialogs over the board's register memory, the data-logging window, and a plotter.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GarmeZo;
 using GenericControls;
@@ -95,6 +98,68 @@ namespace RenviBexTests
             cell.MemValue = 0x3C;
             Assert.False(raised);
             Assert.Equal("12h", cell.Controls.OfType<Label>().Single().Text);
+        }
+    }
+
+    /// <summary>The data-logging window as a plug-in opens it: a file is chosen, logging is enabled and rows are written.</summary>
+    [Collection("Forms")]
+    public class DataExportTests
+    {
+        [Fact]
+        public void RowsAreWrittenWithATabDelimiter()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "renvibex-export.txt");
+            File.Delete(file);
+            using (var export = new DataExport { CharacterDelimiter = "\t" })
+            {
+                export.Show();
+                export.txtFileLocation.Text = file;
+                var texts = MessageBoxesOf(() =>
+                {
+                    Logging(export).PerformClick();
+                    export.DodataExport(new string[0], new[] { "1", "2" }, false, true);
+                });
+                export.CloseDatalog();
+                Assert.Empty(texts);
+            }
+            Assert.Equal(new[] { "1\t2" }, File.ReadAllLines(file));
+        }
+
+        [Fact]
+        public void AFileThatCannotBeOpenedIsReportedOnceAndLoggingStaysOff()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "renvibex-no-folder");
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            using (var export = new DataExport { CharacterDelimiter = ";" })
+            {
+                export.Show();
+                export.txtFileLocation.Text = Path.Combine(folder, "log.csv");
+                // Were the click tried again by itself, the second message makes the folder so that the tries end.
+                var texts = MessageBoxesOf(() => Logging(export).PerformClick(), shown => { if (shown == 2) Directory.CreateDirectory(folder); });
+                Assert.Equal(new[] { "Could not create the file for data logging. Please close the existing log file and try again." }, texts);
+                Assert.Equal("Enable Logging", Logging(export).Text);
+            }
+        }
+
+        private static Button Logging(DataExport export) => (Button)export.Controls.Find("btnLogging", true)[0];
+
+        /// <summary>Runs the action, closing the message boxes it shows as a user would, and returns their texts.</summary>
+        private static List<string> MessageBoxesOf(Action action, Action<int> closed = null)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null) { texts.Add((string)text.GetValue(form)); form.Close(); closed?.Invoke(texts.Count); }
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return texts;
         }
     }
 
