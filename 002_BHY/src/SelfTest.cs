@@ -259,6 +259,7 @@ namespace BHY
             ledMagY.LedState = !valueLen11;
             ledMagZ.LedState = !valueLen21;
 
+            _magtmr.SynchronizingObject = this;
             _magtmr.Interval = 2000;
             _magtmr.Elapsed += _magtmr_Elapsed;
             _magtmr.Enabled = true;
@@ -285,6 +286,7 @@ namespace BHY
             ledGyroY.LedState = !valueLen11;
             ledGyroZ.LedState = !valueLen21;
 
+            _gyrotmr.SynchronizingObject = this;
             _gyrotmr.Interval = 2000;
             _gyrotmr.Elapsed += _gyrotmr_Elapsed;
             _gyrotmr.Enabled = true;
