@@ -148,20 +148,23 @@ namespace Tests.BHY
             Assert.True(x.Count > 50 && x.Distinct().Count() > 10, string.Join("\n", lines.Take(5)));
         }
 
-        [Fact]
-        public void FirmwareUpgrade_UploadsARamPatchWhoseCrcTheHubConfirms()
+        /// <summary>An image of whole words, and one that ends in a half word (sent reversed as well).</summary>
+        [Theory]
+        [InlineData(100)]
+        [InlineData(102)]
+        public void FirmwareUpgrade_UploadsARamPatchWhoseCrcTheHubConfirms(int length)
         {
             // A RAM patch file: signature, the CRC-32 of the image as sent (each 4-byte word reversed), the image length.
-            byte[] image = Enumerable.Range(0, 100).Select(i => (byte)(i * 7)).ToArray();
+            byte[] image = Enumerable.Range(0, length).Select(i => (byte)(i * 7)).ToArray();
             uint crc = 0xFFFFFFFF;
-            foreach (byte value in Enumerable.Range(0, 25).SelectMany(word => image.Skip(4 * word).Take(4).Reverse()))
+            foreach (byte value in Enumerable.Range(0, (length + 3) / 4).SelectMany(word => image.Skip(4 * word).Take(4).Reverse()))
             {
                 crc ^= value;
                 for (int bit = 0; bit < 8; bit++)
                     crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1));
             }
             string file = System.IO.Path.GetTempFileName();
-            System.IO.File.WriteAllBytes(file, new byte[] { 0x2A, 0x65, 0, 0 }.Concat(System.BitConverter.GetBytes(~crc)).Concat(new byte[] { 0, 0, 0, 0, 100, 0, 0, 0 }).Concat(image).ToArray());
+            System.IO.File.WriteAllBytes(file, new byte[] { 0x2A, 0x65, 0, 0 }.Concat(System.BitConverter.GetBytes(~crc)).Concat(new byte[] { 0, 0, 0, 0, (byte)length, 0, 0, 0 }).Concat(image).ToArray());
             WithPlugin(plugin =>
             {
                 var upgrade = new global::BHY.FirmwareUpgrade(BMM150Fixture.Field<DralaDor.CSensorBHY>(plugin, "_objBhySensor"), plugin);
@@ -196,6 +199,19 @@ namespace Tests.BHY
                 Tests.BMP380.PluginFixture.Answer(() => BMM150Fixture.Field<Button>(selfTest, "btnSelfTest").PerformClick());
                 var rows = MetaEvents(plugin);
                 PluginHost.WaitFor(() => rows.Count(row => row[2] == "Self-Test Results" && row[4] == "0") == 3, "self-test results");
+            });
+        }
+
+        [Fact]
+        public void SelfTest_ReadsAResultWhoseLastStatusByteEqualsTheMarker()
+        {
+            WithPlugin(plugin =>
+            {
+                BMM150Fixture.Field<ToolStripMenuItem>(plugin, "selfTestMenuItem").PerformClick();
+                var selfTest = BMM150Fixture.Field<global::BHY.SelfTest>(plugin, "_objSelfTest");
+                // The magnetometer fails on most axes: its status 0xFE, the meta event marker, ends the buffer.
+                var result = selfTest.checkForSelfTestResult(new byte[] { 0xFE, 0x0F, 0x01, 0x00, 0xFE, 0x0F, 0x0E, 0xFE });
+                Assert.Equal(new byte[] { 0x0F, 0x0E, 0xFE }, result.selfTest_mag);
             });
         }
 
