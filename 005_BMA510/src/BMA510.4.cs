@@ -676,13 +676,14 @@ namespace BMA510
             if (_objSensor.ObjBmiAsic._bma510MMP.Suspend)
             {
                 _objSensor.ObjBmiAsic.Write((byte)0x04, (byte)0, GarmeZo.EWriteRespone.WriteRead);
+                int healthRetries = 0;
                 do
                 {
                     Thread.CurrentThread.Join(100);
                     // read health status byte
                     _objSensor.ObjBmiAsic.ReadBytes((byte)0x02, 3, 0, 1);
                 }
-                while (_objSensor.ObjBmiAsic._bma510MMP.Health_status != 15);
+                while (_objSensor.ObjBmiAsic._bma510MMP.Health_status != 15 && ++healthRetries < 30);
             }
 
             Cursor = Cursors.WaitCursor; // Show wait cursor
@@ -709,13 +710,14 @@ namespace BMA510
             if (SensorName == "BMA580")
             {
                 _objSensor.ObjBmiAsic.Write((byte)0x04, (byte)0, GarmeZo.EWriteRespone.WriteRead);
+                int healthRetries = 0;
                 do
                 {
                     Thread.CurrentThread.Join(100);
                     // read health status byte
                     _objSensor.ObjBmiAsic.ReadBytes((byte)0x02, 3, 0x00, 1);
                 }
-                while (_objSensor.ObjBmiAsic._bma510MMP.Health_status != 15);
+                while (_objSensor.ObjBmiAsic._bma510MMP.Health_status != 15 && ++healthRetries < 30);
                 Thread.CurrentThread.Join(100);
                 _objSensor.ObjBmiAsic.Write((byte)0x30, (byte)0x0F, EWriteRespone.WriteRead);
                 Thread.CurrentThread.Join(100);

@@ -70,16 +70,17 @@ namespace BMA510
             System.Threading.Thread.CurrentThread.Join(3000);
 
             // After the reset only the BMA580 repeats the wake-from-suspend sequence, then writes
-            // 15 to register 48. This loop waits for Health_status 15 with no limit.
+            // 15 to register 48. Like the loop above, this loop stops after 30 polls.
             if(SensorName == "BMA580")
             {
                 _objSensor.ObjBmiAsic.Write(4, 0);
+                int healthRetries = 0;
                 do
                 {
                     System.Threading.Thread.CurrentThread.Join(100);
                     _objSensor.ObjBmiAsic.ReadBytes(2, 3, 0, 1);
 
-                } while (_objSensor.ObjBmiAsic._bma510MMP.Health_status != 15);
+                } while (_objSensor.ObjBmiAsic._bma510MMP.Health_status != 15 && ++healthRetries < 30);
                 System.Threading.Thread.CurrentThread.Join(100);
                 _objSensor.ObjBmiAsic.Write(48, 15);
                 System.Threading.Thread.CurrentThread.Join(100);
