@@ -583,7 +583,7 @@ namespace BMA400
                     {
                         // count is decremented only when a sample is returned, so a null read
                         // retries until the buffered count has been drained.
-                        while (count != 0)
+                        while (count > 0)
                         {
                             streamingdata = Protocol.ProtocolDecoder.StreamingData.M_ReadOneSampleForDisplay();
                             if (streamingdata != null)

@@ -124,7 +124,7 @@ namespace BMA510
                         _count = Protocol.ProtocolDecoder.StreamingData.M_GetBufferCountForDisp();
                         if (_count > 0)
                         {
-                            while (_count != 0)
+                            while (_count > 0)
                             {
                                 _remainingbytes = Protocol.ProtocolDecoder.StreamingData.M_ReadOneSampleForDisplay();
                                 // A null sample still decrements the count below, so the inner

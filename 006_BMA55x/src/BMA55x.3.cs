@@ -498,7 +498,7 @@ namespace BMA55x
                     {
                         // The count is taken once, and exactly that many samples are read. Samples
                         // that arrive meanwhile wait for the next pass of the outer loop.
-                        while (_count != 0)
+                        while (_count > 0)
                         {
                             _streamData = Protocol.ProtocolDecoder.StreamingData.M_ReadOneSampleForDisplay();
                             if (_streamData != null)
