@@ -191,6 +191,16 @@ namespace Tests.Bma400
         }
 
         [Fact]
+        public void OrientationAndTapPresetWritesItsGen2ReferenceToTheBoard()
+        {
+            Field<CheckBox>(plugin, "chkPresetSettings2").Checked = true;
+            Pump(200);
+            // The reference X of -1024 LSB in 12 bits (0xC00): LSB 0x00 at 0x4F, the high nibble 0x0C at 0x50.
+            Assert.Equal(0x00, BoardRegister(0x4F));
+            Assert.Equal(0x0C, BoardRegister(0x50));
+        }
+
+        [Fact]
         public void DataExportWritesTheStreamedSamplesToItsFile()
         {
             string file = Path.Combine(Path.GetTempPath(), "bma400-export.csv");
