@@ -268,6 +268,8 @@ namespace Tests.BMA55x
                 Field<Button>(fifo, "btnFifoStreaming").PerformClick();
                 Assert.False(fifo.FIFOStreaming);
                 EachFrameOnce(log, 5);
+                // Each row's system_time_ns is the clock's time of the row, its ticks of 100 ns times 100.
+                Assert.All(Rows(log), row => Assert.InRange(decimal.Parse(row[0]) / 100, DateTime.Now.AddMinutes(-1).Ticks, DateTime.Now.Ticks));
                 // Frame headers switched on with Write (no FIFO Flush) while the FIFO holds headerless frames: streamed
                 // again into the log, a header column before X and Z, still every frame once, none blank or garbage.
                 Field<CheckBox>(fifo, "chkFIFOFrameHeaderEnable").Checked = true;
@@ -320,6 +322,36 @@ namespace Tests.BMA55x
             finally
             {
                 // A read whose stream was left running would send into the tests after it.
+                GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.FIFOStreaming, GarmeZo.ESamples.Stop);
+                plugin.SensorObject.ObjBmiAsic.WriteByte(0x1D, 0x00);
+                plugin.SensorObject.ObjBmiAsic.WriteByte(0x1B, 0x00);
+                plugin.DisposeAll();
+                host.Close();
+            }
+        }
+
+        [Fact]
+        public void FifoReadLogsItsOwnFramesAfterReadsWithLoggingOff()
+        {
+            var host = new PluginHost("0x149");
+            var plugin = Open(host);
+            try
+            {
+                var fifo = OpenFifoViewWithFifoOn(plugin);
+                var read = Field<Button>(fifo, "btnFIFORead");
+                var grid = Field<DataGridView>(fifo, "FIFODataGrid");
+                Thread.Sleep(1000);
+                read.PerformClick();
+                PluginHost.WaitFor(() => grid.Rows[2].Cells[2].Value != null && read.Enabled, "a read with logging off");
+                string log = Log(fifo);
+                Thread.Sleep(1000);
+                read.PerformClick();
+                PluginHost.WaitFor(() => Rows(log).Length > 0 && read.Enabled, "a logged read");
+                // The first logged row is the frame the grid shows first, not one of the unlogged read's.
+                Assert.Equal(Enumerable.Range(2, 4).Select(cell => Convert.ToString(grid.Rows[2].Cells[cell].Value)), Rows(log)[0].Skip(1).Take(4).Select(value => value.Trim()));
+            }
+            finally
+            {
                 GarmeZo.Protocol.Set.StartStopStreaming(GarmeZo.EStreamingFeature.FIFOStreaming, GarmeZo.ESamples.Stop);
                 plugin.SensorObject.ObjBmiAsic.WriteByte(0x1D, 0x00);
                 plugin.SensorObject.ObjBmiAsic.WriteByte(0x1B, 0x00);
