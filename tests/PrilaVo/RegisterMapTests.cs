@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using BraviTra;
 using PrilaVo;
 using Tests.Comm;
 using GarmeZo;
@@ -66,6 +69,29 @@ namespace Tests.PrilaVoTests
             var answers = Answers();
             Assert.Equal(0x3A, answers[0x4C]);   // data rate bits 5..3 = 7, opmode bits 2..1 = forced
             Assert.Equal(0x01, answers[0x4B]);   // power control bit on
+        }
+
+        [Fact]
+        public void BurstWriteLongerThanSixChunksSendsTheLastFromItsOwnOffset()
+        {
+            string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "0x149");   // BMA55x at I2C address 0x18
+            try
+            {
+                board.Communication.Initialisation(ECommunicationChannel.USB);
+                var asic = new CAALZ44W { SensorInterface = ESensorInterface.I2C, I2CAddress = 0x18 };
+                byte[] values = Enumerable.Range(0, 300).Select(i => (byte)(i / 2)).ToArray();
+                // Six chunks of 46 bytes, then the last 24 bytes, all written from register 0x40.
+                asic.BurstContinuousWrite(0x40, values);
+                asic.ReadBytes(0x40, 24);
+                byte[] read = board.Next(board.MemoryMap, d => d[2] == 0x40);
+                Assert.Equal(values.Skip(276), read.Skip(7));   // after the chip's dummy byte
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
+                board.Communication.Initialisation(ECommunicationChannel.USB);
+            }
         }
     }
 }
