@@ -174,7 +174,7 @@ namespace BME280
         {
             try
             {
-                float RefAltitude = (float)Convert.ToDouble(userControlCalibration.txtReferenceAltitude.Text);
+                float RefAltitude = (float)Convert.ToDouble(userControlCalibration.txtReferenceAltitude.Text, System.Globalization.CultureInfo.InvariantCulture);
                 switch (refAltitudeUnit)
                 {
                     case 0:// Meter

@@ -349,7 +349,7 @@ namespace BME6xy
             {
                 // Parses the raw text, so an empty or non-numeric entry throws FormatException and
                 // clears the box.
-                float altitude = (float)Convert.ToDouble(userControlCalibration.txtReferenceAltitude.Text);
+                float altitude = (float)Convert.ToDouble(userControlCalibration.txtReferenceAltitude.Text, System.Globalization.CultureInfo.InvariantCulture);
 
                 if (refAltitudeUnit == 1)
                     altitude = altitude * 0.3048f;

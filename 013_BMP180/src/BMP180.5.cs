@@ -223,7 +223,7 @@ namespace BMP180
                 {
                     // The altitude is parsed from the raw text, not from DoubleValue, so the unit
                     // text box's own parsing is bypassed here.
-                    fltgivenaltitude = (float)Convert.ToDouble(userControlCalibration.txtReferenceAltitude.Text);
+                    fltgivenaltitude = (float)Convert.ToDouble(userControlCalibration.txtReferenceAltitude.Text, System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch (FormatException except)
                 {
@@ -587,7 +587,7 @@ namespace BMP180
         {
             try
             {
-                float altitude = (float)Convert.ToDouble(userControlCalibration.txtReferenceAltitude.Text);
+                float altitude = (float)Convert.ToDouble(userControlCalibration.txtReferenceAltitude.Text, System.Globalization.CultureInfo.InvariantCulture);
                 // The conversion here follows AltitudeUnit, not the calibration combo box.
                 byte ReferenceAltitudeUnit = (byte)AltitudeUnit;
                 switch (ReferenceAltitudeUnit)

@@ -685,7 +685,7 @@ namespace BMP380
             {
                 // The local altitudeinMeter hides the field of the same name. The field is updated
                 // only through AltitudeUnitConversion.
-                float altitudeinMeter = (float)Convert.ToDouble(this._objCalibration.userControlCalibration.txtReferenceAltitude.Text);
+                float altitudeinMeter = (float)Convert.ToDouble(this._objCalibration.userControlCalibration.txtReferenceAltitude.Text, System.Globalization.CultureInfo.InvariantCulture);
                 if (refAltitudeUnit == 1)
                     altitudeinMeter = altitudeinMeter * 0.3048f;
                 AltitudeUnitConversion(altitudeinMeter);
