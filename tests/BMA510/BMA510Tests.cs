@@ -271,6 +271,23 @@ namespace Tests.BMA510
         }
 
         [Fact]
+        public void TheDataLossLogCountsTheSessionAcrossASensorTimeReset()
+        {
+            string file = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), @"Ixdalin Cydevex\Development Desktop\DataValidationLogs", "BMA510 sensor time reset.txt");
+            System.IO.File.Delete(file);
+            var validator = DataValidationUtility.DataValidator.Instance;
+            validator.SensorTimeCollection = new System.Collections.Generic.List<DataValidationUtility.SensorTimeData>();
+            // Sensor times as the plug-in's logger hands them on, in millionths of a second: 1 s to 3 s, then the
+            // sensor's counter starts again and runs from 1 s to 2 s.
+            foreach (double seconds in new[] { 1, 2, 3, 1, 2 })
+                validator.AddSensorTime(new DataValidationUtility.SensorTimeData { SensorTime = seconds * 1000000, IsPrimary = true, FifoSensorLoggedTime = DateTime.Now });
+            validator.LogDataValidationData("100 Hz", "BMA510 sensor time reset");
+            // 2 s before the reset and 1 s after it.
+            Assert.Contains("Session Time: 3.00 sec", System.IO.File.ReadAllText(file));
+            System.IO.File.Delete(file);
+        }
+
+        [Fact]
         public void InterfaceSelectionAppliesTheChosenInterface()
         {
             var dialog = new global::BMA510.InterfaceSelection(plugin, plugin.SensorObject);
