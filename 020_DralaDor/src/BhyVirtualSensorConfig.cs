@@ -33,6 +33,7 @@ namespace DralaDor
         private short _range;
         private int _configurationNumber;
         private int _paramterRequestValue;
+        private bool _ackReceived;
         private ushort _samplingRate;
         private ushort _latency;
         /* Dictionary to hold actual sensor sampling rate values, refer chapter 6.8 
@@ -380,7 +381,7 @@ namespace DralaDor
 
                 // An acknowledge equal to the request byte ends the loop; for a read, the 8-byte
                 // result is fetched from 0x3B first.
-                if (_bhyAsic.ReadAckValue == _paramterRequestValue)
+                if (_ackReceived && _bhyAsic.ReadAckValue == _paramterRequestValue)
                 {
                     if ((_paramterRequestValue >> 7) == 1)
                     {
@@ -439,9 +440,8 @@ namespace DralaDor
             // Reset first so a signal left from an earlier read cannot end the wait early.
             _bhyAsic.ReadAcknowledge.Reset();
             _bhyAsic.ReadBytes(0x3A, 0x01, 0x01, EWriteMode.NormalMode);
-            // The wait result is ignored. After a 500 ms timeout, the comparison uses whatever
-            // ReadAckValue already holds.
-            _bhyAsic.ReadAcknowledge.WaitOne(500);
+            // After a 500 ms timeout, no acknowledge counts as received.
+            _ackReceived = _bhyAsic.ReadAcknowledge.WaitOne(500);
         }
         #endregion
     }

@@ -268,7 +268,7 @@ namespace DralaDor
                 Thread.CurrentThread.Join(100);
                 ReadAcknowledge();
 
-                if (_bhyAsic.ReadAckValue == _paramterRequestValue)
+                if (_ackReceived && _bhyAsic.ReadAckValue == _paramterRequestValue)
                 {
                     if ((_paramterRequestValue >> 7) == 1)
                     {
@@ -313,11 +313,11 @@ namespace DralaDor
         /// </summary>
         private void ReadAcknowledge()
         {
-            // Reset before the read so a stale signal cannot satisfy the wait. The WaitOne result
-            // is ignored, so a timeout goes on with the old ReadAckValue.
+            // Reset before the read so a stale signal cannot satisfy the wait. After a timeout, no
+            // acknowledge counts as received.
             _bhyAsic.ReadAcknowledge.Reset();
             _bhyAsic.ReadBytes(0x3A, 0x01, 0x01, EWriteMode.NormalMode);
-            _bhyAsic.ReadAcknowledge.WaitOne(500);
+            _ackReceived = _bhyAsic.ReadAcknowledge.WaitOne(500);
         }
         #endregion
 
@@ -337,5 +337,6 @@ namespace DralaDor
 
         private int _configurationNumber;
         private int _paramterRequestValue;
+        private bool _ackReceived;
     }
 }
