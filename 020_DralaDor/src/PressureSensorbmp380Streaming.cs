@@ -530,6 +530,7 @@ namespace DralaDor
 
             if (!TemperatureCompensationNeeded)
             {
+                CalculateTrueTemperatureBMP482();
                 TemperatureinDegC = ((double)UnCompensatedTemperature / 65536);
             }
             else
