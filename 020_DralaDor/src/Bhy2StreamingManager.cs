@@ -1385,6 +1385,17 @@ namespace DralaDor
                             UnpackWristGestureData(sensorID, sensorIDPosition);
                             sensorIDPosition = (byte)(sensorIDPosition + 1);
                         }
+                        else
+                        {
+                            if (nonWakeupSidWithName.ContainsKey(sensorID))
+                            {
+                                CopyRemainingValuesNonWakeup(ref sensorIDPosition);
+                            }
+                            else
+                            {
+                                CopyRemainingValuesWakeup(ref sensorIDPosition);
+                            }
+                        }
                         break;
 
                     case (int)SensorId.TIMESTAMP_SMALL_DELTA:
