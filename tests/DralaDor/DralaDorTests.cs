@@ -51,6 +51,56 @@ namespace Tests.DralaDorTests
             Assert.Equal(6208.0, Assert.Single(Assert.Single(pressure)));
             Assert.Empty(hub.StreamingManager.GetDataForVirtualSensor("Gyroscope Corrected(Non-Wakeup)"));
         }
+
+        /// <summary>
+        /// A FIFO read longer than the byte cursor can count (40 accelerometer packets, 280 bytes)
+        /// is decoded to its end.
+        /// </summary>
+        [Fact]
+        public void FifoReadLongerThan256BytesIsDecodedToItsEnd()
+        {
+            var hub = new CSensorBHY_2();
+            byte[] packet = { 4, 0x10, 0x00, 0xF0, 0xFF, 0x00, 0x01 };
+            byte[] fifo = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.SelectMany(System.Linq.Enumerable.Range(0, 40), i => packet));
+
+            Assert.True(System.Threading.Tasks.Task.Run(() => hub.StreamingManager.AssignStreamingData(fifo, 2)).Wait(5000));
+
+            Assert.Equal(40, hub.StreamingManager.GetDataForVirtualSensor("Accelerometer Corrected(Non-Wakeup)").Count);
+        }
+    }
+
+    public class BhyStreamTests
+    {
+        private static readonly byte[] AccelPacket = { 1, 0x10, 0x00, 0xF0, 0xFF, 0x00, 0x01, 3 };
+
+        /// <summary>
+        /// A streamed chunk longer than the byte position can count (40 accelerometer packets,
+        /// 320 bytes) is decoded to its end.
+        /// </summary>
+        [Fact]
+        public void ChunkLongerThan256BytesIsDecodedToItsEnd()
+        {
+            var hub = new CSensorBHY();
+            byte[] chunk = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.SelectMany(System.Linq.Enumerable.Range(0, 40), i => AccelPacket));
+
+            Assert.True(System.Threading.Tasks.Task.Run(() => hub.StreamingManager.AssignStreamingData(chunk)).Wait(5000));
+
+            Assert.Equal(40, hub.StreamingManager.GetDataForVirtualSensor("Accelerometer(Non-Wakeup)").Count);
+        }
+
+        /// <summary>
+        /// A packet split over two chunks, the first holding nothing else, is decoded whole.
+        /// </summary>
+        [Fact]
+        public void PacketSplitOverTwoChunksIsDecodedWhole()
+        {
+            var hub = new CSensorBHY();
+
+            hub.StreamingManager.AssignStreamingData(new byte[] { 1, 0x10, 0x00, 0xF0 });
+            hub.StreamingManager.AssignStreamingData(new byte[] { 0xFF, 0x00, 0x01, 3 });
+
+            Assert.Equal(new[] { 16.0, -16.0, 256.0 }, Assert.Single(hub.StreamingManager.GetDataForVirtualSensor("Accelerometer(Non-Wakeup)")));
+        }
     }
 
     public class RegisterMapTests
