@@ -906,7 +906,7 @@ namespace BMI3xy
 
                         if (GetFifoTempEnable())
                         {
-                            var temperatureData = bmi3TemperatureDataElement?.TempData;
+                            var temperatureData = bmi3TemperatureDataElement?.TempData ?? 0;
 
                             FIFODataGrid.Rows[_rowCounter].Cells[(int)DataGridRow.SensorTemperatureLsb].Value =
                                 $"{(byte)(temperatureData & 0xFF):X2}";
