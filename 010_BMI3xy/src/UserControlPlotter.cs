@@ -1849,7 +1849,7 @@ namespace BMI3xy
             {
                 if (microcontrollerInterruptsEnable)
                 {
-                    _intrAreaStatusList[8] = true;
+                    _intrAreaStatusList[9] = true;
                 }
                 else
                 {
@@ -1862,7 +1862,7 @@ namespace BMI3xy
             {
                 if (microcontrollerInterruptsEnable)
                 {
-                    _intrAreaStatusList[8] = false;
+                    _intrAreaStatusList[9] = false;
                 }
                 else
                 {
@@ -2754,13 +2754,13 @@ namespace BMI3xy
             }
             if (InterruptCµC.Checked)
             {
-                _intrAreaStatusList[5] = true;
+                _intrAreaStatusList[6] = true;
                 plot1.YAxes[PlotYName7].Visible = true;
                 DisplayChannel(4, true);
             }
             else
             {
-                _intrAreaStatusList[5] = false;
+                _intrAreaStatusList[6] = false;
                 plot1.YAxes[PlotYName7].Visible = false;
                 DisplayChannel(4, false);
             }
@@ -2785,13 +2785,13 @@ namespace BMI3xy
             }
             if (InterruptBµC.Checked)
             {
-                _intrAreaStatusList[6] = true;
+                _intrAreaStatusList[7] = true;
                 plot1.YAxes[PlotYName8].Visible = true;
                 DisplayChannel(5, true);
             }
             else
             {
-                _intrAreaStatusList[6] = false;
+                _intrAreaStatusList[7] = false;
                 plot1.YAxes[PlotYName8].Visible = false;
                 DisplayChannel(5, false);
             }
@@ -2816,13 +2816,13 @@ namespace BMI3xy
             }
             if (InterruptAµC.Checked)
             {
-                _intrAreaStatusList[7] = true;
+                _intrAreaStatusList[8] = true;
                 plot1.YAxes[PlotYName9].Visible = true;
                 DisplayChannel(6, true);
             }
             else
             {
-                _intrAreaStatusList[7] = false;
+                _intrAreaStatusList[8] = false;
                 plot1.YAxes[PlotYName9].Visible = false;
                 DisplayChannel(6, false);
             }
@@ -2878,13 +2878,13 @@ namespace BMI3xy
             }
             if (InterruptGµC.Checked)
             {
-                _intrAreaStatusList[1] = true;
+                _intrAreaStatusList[2] = true;
                 plot1.YAxes[PlotYName3].Visible = true;
                 DisplayChannel(9, true);
             }
             else
             {
-                _intrAreaStatusList[1] = false;
+                _intrAreaStatusList[2] = false;
                 plot1.YAxes[PlotYName3].Visible = false;
                 DisplayChannel(9, false);
             }
@@ -2909,13 +2909,13 @@ namespace BMI3xy
             }
             if (InterruptFµC.Checked)
             {
-                _intrAreaStatusList[2] = true;
+                _intrAreaStatusList[3] = true;
                 plot1.YAxes[PlotYName4].Visible = true;
                 DisplayChannel(8, true);
             }
             else
             {
-                _intrAreaStatusList[2] = false;
+                _intrAreaStatusList[3] = false;
                 plot1.YAxes[PlotYName4].Visible = false;
                 DisplayChannel(8, false);
             }
@@ -2940,13 +2940,13 @@ namespace BMI3xy
             }
             if (InterruptEµC.Checked)
             {
-                _intrAreaStatusList[3] = true;
+                _intrAreaStatusList[4] = true;
                 plot1.YAxes[PlotYName5].Visible = true;
                 DisplayChannel(7, true);
             }
             else
             {
-                _intrAreaStatusList[3] = false;
+                _intrAreaStatusList[4] = false;
                 plot1.YAxes[PlotYName5].Visible = false;
                 DisplayChannel(7, false);
             }
