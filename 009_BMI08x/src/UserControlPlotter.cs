@@ -446,7 +446,7 @@ namespace BMI08x
             // colour. Cancel leaves both unchanged.
             if (ColorSelector.ShowDialog() == DialogResult.OK)
             {
-                plot1.Channels[11].Color = ColorSelector.Color;
+                plot1.Channels[10].Color = ColorSelector.Color;
                 AccelInt2Color.CustomNormalTextColor = ColorSelector.Color;
             }
         }
@@ -1027,7 +1027,7 @@ namespace BMI08x
 
             // The menu text colours follow the current trace colours, so the Color menu matches
             // the plot.
-            AccelInt2Color.CustomNormalTextColor = plot1.Channels[11].Color;
+            AccelInt2Color.CustomNormalTextColor = plot1.Channels[10].Color;
             AccelµCIntAColor.CustomNormalTextColor = plot1.Channels[6].Color;
             AccelµCIntBColor.CustomNormalTextColor = plot1.Channels[5].Color;
             AccelµCIntCColor.CustomNormalTextColor = plot1.Channels[4].Color;
