@@ -157,6 +157,22 @@ namespace Tests.BMI3xyTests
         });
 
         [Fact]
+        public void AccelModeChangeFromAHighRateTakesTheNearestRateOfTheNewMode() => OnUi(() =>
+        {
+            var mode = Combo(Plugin, "cmbAccMode");
+            var odr = Combo(Plugin, "cmbAccODR");
+            mode.SelectedIndex = mode.FindStringExact("High Performance");
+            odr.SelectedIndex = odr.FindStringExact("800 Hz");
+            // Low power offers up to 400 Hz, and the next mode change starts from that rate.
+            mode.SelectedIndex = mode.FindStringExact("Low Power");
+            Assert.Equal("400 Hz", odr.Text);
+            Assert.Equal(0x0A, Plugin.ReadRegisterWords(0x20, 1)[0] & 0x0F);
+            mode.SelectedIndex = mode.FindStringExact("Normal");
+            odr.SelectedIndex = odr.FindStringExact("100 Hz");
+            Assert.Equal(0x4008, Plugin.ReadRegisterWords(0x20, 1)[0] & 0x700F);
+        });
+
+        [Fact]
         public void StreamingPlotsDataAndShowsTheTemperature()
         {
             var temperature = Bmi3xyPlugin.Get<TextBox>(Plugin, "txtTemperature");
@@ -320,12 +336,13 @@ namespace Tests.BMI3xyTests
             }
         });
 
-        /// <summary>A FIFO view set to accel (and temperature), the watermark interrupt on INT1 at 300 words.</summary>
-        private static global::BMI3xy.FIFOView FifoView(global::BMI3xy.BMI3xy plugin, bool temperature)
+        /// <summary>A FIFO view set to accel (and temperature, and sensor time), the watermark interrupt on INT1 at 300 words.</summary>
+        private static global::BMI3xy.FIFOView FifoView(global::BMI3xy.BMI3xy plugin, bool temperature, bool time = false)
         {
             var fifo = new global::BMI3xy.FIFOView(plugin);
             Bmi3xyPlugin.Get<CheckBox>(fifo, "chkFIFOAccelEnable").Checked = true;
             Bmi3xyPlugin.Get<CheckBox>(fifo, "chkFIFOTempEnable").Checked = temperature;
+            Bmi3xyPlugin.Get<CheckBox>(fifo, "chkFIFOTimeEnable").Checked = time;
             Combo(fifo, "cmbFIFOWatermarkInt12").SelectedIndex = 1;
             Bmi3xyPlugin.Get<NumericUpDown>(fifo, "numFIFOWatermark").Value = 300;
             Bmi3xyPlugin.Click(fifo, "BtnWrite_Click");
@@ -351,6 +368,18 @@ namespace Tests.BMI3xyTests
             Assert.Null(grid.Rows[2].Cells[8].Value);
             // The grid's panel takes the width of its 17 visible columns.
             Assert.Equal(870, Bmi3xyPlugin.Get<Panel>(fifo, "winpanFIFOValues").Width);
+            Close(fifo);
+        });
+
+        [Fact]
+        public void FifoReadWithSensorTimeAndNoGyroListsEachFramesTime() => OnUi(() =>
+        {
+            var fifo = FifoView(Plugin, false, true);
+            Bmi3xyPlugin.Click(fifo, "BtnFIFORead_Click");
+            var grid = Bmi3xyPlugin.Get<DataGridView>(fifo, "FIFODataGrid");
+            // 300 words are 75 frames of accel and time; column 16 holds the time LSB.
+            Assert.Equal(75, Convert.ToInt32(grid.Rows[76].Cells[0].Value));
+            Assert.NotNull(grid.Rows[76].Cells[16].Value);
             Close(fifo);
         });
 
