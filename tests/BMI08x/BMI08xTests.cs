@@ -152,6 +152,33 @@ namespace Tests.BMI08xTests
             File.Delete(regmap);
         }
 
+        /// <summary>Logging accel m/s² without interrupts and gyro dps without LSB: every row has the header's columns.</summary>
+        [Fact]
+        public void DataExportRowsLineUpWithTheHeader()
+        {
+            string file = Path.GetTempFileName();
+            _fixture.Field<ToolStripMenuItem>("dataExportToolStripMenuItem").PerformClick();
+            var export = _fixture.Field<global::BMI08x.DataExport>("_objDataExportUserControl");
+            export.chkAccel.Checked = export.chkGyro.Checked = true;
+            foreach (CheckBox box in new[] { export.ChkAccelInterrupts, export.chkAccelerationG, export.chkAccelerationLSB, export.chkGyroDataExportLSB, export.chkTempRaw, export.chkTempDegCelcius })
+                box.Checked = false;
+            // As Select Destination leaves it.
+            export.objDataExport.txtFilePath.Text = export.objDataExport.LogFilePath = file;
+            export.objDataExport.btnDataLogging.PerformClick();
+            Plugin.HandleStreamingData(true, true);
+            Tests.BMP380.PluginFixture.Pump(1500);
+            Plugin.HandleStreamingData(false);
+            export.objDataExport.btnDataLogging.PerformClick();
+            _fixture.Field<ToolStripMenuItem>("dataExportToolStripMenuItem").PerformClick();
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            int header = Array.FindIndex(lines, line => line.StartsWith("System_time_ns"));
+            Assert.True(header >= 0 && lines.Length > header + 2, string.Join("\n", lines));
+            char delimiter = lines[header]["System_time_ns".Length];
+            for (int row = header + 1; row < lines.Length; row++)
+                Assert.Equal(lines[header].Split(delimiter).Length, lines[row].Split(delimiter).Length);
+        }
+
         private static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
