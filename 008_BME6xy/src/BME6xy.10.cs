@@ -704,8 +704,8 @@ namespace BME6xy
                 {
                     bool profileStepProcessed = false;
                     // Loops until a field carries the expected profile step with heater stability
-                    // set.
-                    while (!profileStepProcessed)
+                    // set, or until streaming or the worker is told to stop.
+                    while (!profileStepProcessed && _runBGWorker && _runBsec)
                     {
                         databme69x = GetSensorData(settings.op_mode);
 
