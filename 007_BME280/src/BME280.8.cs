@@ -720,7 +720,7 @@ namespace BME280
         {
             Cursor.Current = Cursors.WaitCursor;
             userControlCalibration.txtLocation.Enabled = false;
-            if (_objCoder.GetRelatedLocations(userControlCalibration.txtLocation.Text) == false)
+            if (_objCoder.GetRelatedLocations(userControlCalibration.txtLocation.Text) == false || _objCoder.AddressList.Count == 0)
             {
                 MessageBox.Show(_objCoder.ErrorMessage, "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 userControlCalibration.txtLocation.Enabled = true;
@@ -748,6 +748,7 @@ namespace BME280
                         return;
                     }
 
+                    SeaLevelPressureUnitConversion(Convert.ToDouble(airPressure) * 100);
                     // The pressure from the weather service is converted to the selected display
                     // unit and rounded to two decimals.
                     double references = SeaLevelPressureForSelectedUnit(Convert.ToDouble(airPressure));
