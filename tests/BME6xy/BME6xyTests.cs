@@ -147,6 +147,8 @@ namespace Tests.BME6xyTests
             Assert.DoesNotContain(rows, row => row.Skip(1).Take(8).All(value => value == "0x00"));
             Assert.Contains(rows, row => row[16] != string.Empty);
             Assert.Contains(rows, row => row[17] != string.Empty);
+            // The first column is system_time_ns: nanoseconds since year 1, of the time the row was logged.
+            Assert.InRange(decimal.Parse(rows[0][0]) / 100, DateTime.Now.AddMinutes(-5).Ticks, DateTime.Now.Ticks);
         }
 
         [Fact]
@@ -169,6 +171,9 @@ namespace Tests.BME6xyTests
         {
             fixture.Measure("Parallel");
             RenviBex.NumericTextBox box = fixture.Get<RenviBex.NumericTextBox>("txtGasWaitSahredTime");
+            // A value typed from its decimal point on: the box passes the lone point before it makes it "0.".
+            box.SelectAll();
+            box.SelectedText = ".";
             box.SelectAll();
             box.SelectedText = "140";
             // gas_wait_shared (0x6E) in steps of 0.477 ms: 293 steps = 18 × 4², code 18 + 2 << 6.
@@ -242,6 +247,28 @@ namespace Tests.BME6xyTests
             // Temperature and pressure oversampling x4 in sequential mode, on the sensor and in the view.
             Assert.Equal(0x6Fu, Plugin.readRegs(0x74, 1).RegisterData[0]);
             Assert.Equal(3, fixture.Get<ComboBox>("cmbOverSamplingTemperature").SelectedIndex);
+        }
+
+        [Fact]
+        public void AFileSavedInForcedModeLoadsBackItsTemperaturesAndBsecMode()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bme6xy-forced-settings.txt");
+            var plugin = (BSTMVDLLInterface.IMVDLLPlugin)Plugin;
+            global::BME6xy.ModeSelection modes = Plugin._objModeSelection;
+            // Forced mode saves nine temperatures; they are saved as the boxes show them.
+            modes.rtbBSECMode.Checked = true;
+            fixture.Measure("Forced");
+            RenviBex.NumericTextBox temperature = fixture.Get<RenviBex.NumericTextBox>("numTextBoxTemperatureProfile1");
+            temperature.DoubleValue = 320.5;
+            plugin.SaveSensorSettings(file);
+            modes.rtbSensorMode.Checked = true;
+            temperature.DoubleValue = 250;
+            plugin.LoadSensorSettings(file);
+            double loaded = temperature.DoubleValue;
+            bool bsecMode = modes.rtbBSECMode.Checked;
+            modes.rtbSensorMode.Checked = true;
+            Assert.True(bsecMode);
+            Assert.InRange(loaded, 320, 321);
         }
 
         [Fact]
