@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using Tests.BMP380;
 using Xunit;
@@ -100,6 +101,13 @@ namespace Tests.BME280
         public void StreamingShowsCompensatedPressureTemperatureAndHumidity()
         {
             SetUp();
+            // Logged to a file as the data export panel sets it
+            string log = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bme280-log.txt");
+            var export = (RenviBex.BAPDataExport)view.Find("ObjDataExport");
+            export.LogFilePath = export.txtFilePath.Text = log;
+            export.radbtnOverwrite.Checked = true;
+            Action logging = () => view.Plugin.GetType().GetMethod("btnDataLogging_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(view.Plugin, new object[] { null, EventArgs.Empty });
+            logging();
             // Set from the streaming worker, the text boxes ended that worker under Mono (streaming stopped)
             var pressure = view.Find("txtAbsolutePressure");
             bool fromOtherThread = false;
@@ -111,6 +119,7 @@ namespace Tests.BME280
             int points = ((RenviBex.BAPEPlotter)view.Find("objPressurePlotter")).plot1.Channels[0].Count;
             view.Plugin.HandleStreamingData(false);
             PluginFixture.Pump(500);
+            logging();
 
             // Normal mode, x1 each, 0.5 ms standby: a sample every 8.5 ms (117.65 Hz), so hundreds in 3 s
             Assert.True(points > 100, points.ToString());
@@ -120,6 +129,10 @@ namespace Tests.BME280
             Assert.InRange(Number("txtAbsolutePressure"), 1000, 1012);
             Assert.InRange(Number("txtAbsoluteTemperature"), 24, 27);
             Assert.InRange(Number("txtHumidity"), 30, 60);
+
+            // Each row starts with system_time_ns: nanoseconds since year 1, of the time it was logged
+            string[] row = System.IO.File.ReadAllLines(log).First(line => line.Length > 0 && char.IsDigit(line[0])).Split(',');
+            Assert.InRange(decimal.Parse(row[0]) / 100, DateTime.Now.AddMinutes(-5).Ticks, DateTime.Now.Ticks);
         }
     }
 }
