@@ -103,7 +103,10 @@ namespace Tests.BME6xyTests
             fixture.Measure("Forced");
             fixture.Get<RenviBex.NumericTextBox>("numTextBoxTemperatureProfile1").DoubleValue = 300;
             fixture.Get<RenviBex.NumericTextBox>("numTextBoxWaitTimeProfile1").DoubleValue = 100;
+            // A chip whose par_g2 (0xEB, 0xEC) is negative: -12000
+            Plugin.writeRegs(0xEB, 2, new byte[] { 0x20, 0xD1 });
             fixture.Click("ButtonAdvWriteProfileSettings_Click");
+            Plugin.writeRegs(0xEB, 2, new byte[] { 0, 0 });
             Bme68xHeatrConfPB heater = Plugin.bme68xGetHeaterConfig(1);
             Assert.Contains(300u, heater.HeatrTempProf);
             Assert.Contains(100u, heater.HeatrDurProf);
