@@ -752,6 +752,7 @@ namespace BMM150
             catch (Exception ex)
             {
                 VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on Save Sensor Settings \n" + ex.Message);
+                MessageBox.Show("Unable to save the register values!\n" + ex.Message, "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

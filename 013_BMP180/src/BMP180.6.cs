@@ -885,6 +885,7 @@ namespace BMP180
             catch (Exception ex)
             {
                 BSTTraceLog.WriteLine("BMP : Save senosr settings " + ex.Message);
+                MessageBox.Show("Unable to save the register values!\n" + ex.Message, "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
