@@ -105,6 +105,19 @@ namespace Tests.BMM350
         }
 
         [Fact]
+        public void InterfaceSelectionAppliesTheSpeedPickedFromTheList()
+        {
+            using (var selection = new global::BMM350.InterfaceSelection(Bmm350))
+            {
+                selection.Show();
+                // The list's Click comes as it opens, before the pick
+                LoadedBmm350.Of<ComboBox>(selection, "cmbI2CSpeed").SelectedIndex = 1;
+                LoadedBmm350.Of<Button>(selection, "btnApply").PerformClick();
+                Assert.Equal(1, Bmm350.I2CSpeed);
+            }
+        }
+
+        [Fact]
         public void RegisterWritesKeepOdrAveragingAndPowerModeValid()
         {
             using (var access = new global::BMM350.RegisterAccess(Bmm350))
