@@ -198,6 +198,12 @@ namespace Tests.BMP380
             object header = panel.FIFODatagrid.Rows[0].Cells[1].Value, pressure = panel.FIFODatagrid.Rows[0].Cells[3].Value;
             panel.cmbFIFOMode.SelectedIndex = 0;
             panel.btnWrite.PerformClick();
+            // Hidden from its menu and chosen again, the same view shows again
+            var fifoItem = (ToolStripMenuItem)Field("fIFOToolStripMenuItem");
+            fifoItem.PerformClick();
+            fifoItem.PerformClick();
+            Assert.Same(fifo, Field("_objFIFO"));
+            Assert.True(fifo.Visible);
             fifo.Close();
             PluginFixture.Pump(500);
 
