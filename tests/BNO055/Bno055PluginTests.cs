@@ -210,6 +210,20 @@ namespace Tests.Bno055
         }
 
         [Fact]
+        public void BinaryViewEditOnPageOneGoesToPageOne()
+        {
+            var binaryView = Field<BNO055.BinaryView>(plugin, "_binaryView");
+            // A page 0 value was shown last; then the user edits register 08h on the Page 1 tab
+            binaryView.AssignValue(0, 0x08, sensor.ObjBnoAsic.ObjCAAMN944MMP1Shadow[0x08]);
+            plugin.GenericBinaryViewTwoAsics.TabCtrl.SelectedIndex = 1;
+            byte page0 = sensor.ObjBnoAsic.ObjCAAMN944MMP1Shadow[0x08], value = (byte)(sensor.ObjBnoAsic.ObjCAAMN944MMP2Shadow[0x08] ^ 0x05);
+            var cell = Field<RenviBex.MemoryMapByte[]>(binaryView, "usercontrolArray2")[0x08];
+            Field<NumericUpDown>(cell, "_value").Value = value;
+            Assert.Equal(value, sensor.ObjBnoAsic.ObjCAAMN944MMP2Shadow[0x08]);
+            Assert.Equal(page0, sensor.ObjBnoAsic.ObjCAAMN944MMP1Shadow[0x08]);
+        }
+
+        [Fact]
         public void CalibrationProfileIsWrittenAndReadBack()
         {
             ConfigMode();
