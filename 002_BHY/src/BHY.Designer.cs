@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace BHY
 {
-    // The form's controls: written from what BHY.cs/.2/.3/.4 use, laid out in the pattern of 003's designer
+    // The form's controls: written from what the other pieces of BHY use, laid out in the pattern of 003's designer
     // (general settings panel, three plotter panels, a "&Panels" menu merged into the host's menu).
     public partial class BHY
     {

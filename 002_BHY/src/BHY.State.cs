@@ -9,7 +9,7 @@ using GarmeZo;
 
 namespace BHY
 {
-    // The plug-in's state and start-up, written from what BHY.cs/.2/.3/.4 read and call.
+    // The plug-in's state and start-up, written from what the other pieces of BHY read and call.
     public partial class BHY
     {
         private const string _MICROTESLA = "µT";

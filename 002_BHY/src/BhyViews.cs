@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace BHY
 {
-    // The plug-in's tool windows that BHY.3.cs opens and that no file held: each written from its caller,
+    // The plug-in's tool windows that BHY.PluginAndMenus.cs opens and that no file held: each written from its caller,
     // with only the members the plug-in calls. They read and write through CSensorBHY; the replies come back
     // through BHY's memory-map handler, which routes them by CurrentReadType to UpdateParameterValues/UpdateData.
 
