@@ -259,12 +259,12 @@ namespace BHY
 		}
 
 		/// <summary>
-		/// Despite its name, isEnable true disables the button and greys it, and false enables it
-		/// with the dark blue background. ControlStatus passes the streaming flag straight through.
+		/// True disables the button and greys it, and false enables it with the dark blue
+		/// background. ControlStatus passes the streaming flag straight through.
 		/// </summary>
-		private void EnableDisableButton(System.Windows.Forms.Button button, bool isEnable)
+		private void EnableDisableButton(System.Windows.Forms.Button button, bool disable)
 		{
-			if (isEnable)
+			if (disable)
 			{
 				button.Enabled = false;
 				button.BackColor = SystemColors.ControlDark;

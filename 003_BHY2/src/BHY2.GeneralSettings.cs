@@ -59,12 +59,10 @@ namespace BHY2
         /// Enables or Disables the selected buttons
         /// </summary>
         /// <param name="button">The button to be enabled or disabled</param>
-        /// <param name="isEnable">Status of the button</param>
-        private void EnableDisableButton(System.Windows.Forms.Button button, bool isEnable)
+        /// <param name="disable">True disables the button and greys it, and false enables it with the dark-blue style</param>
+        private void EnableDisableButton(System.Windows.Forms.Button button, bool disable)
         {
-            // The flag is inverted relative to its name: true disables the button and greys it,
-            // and false enables it with the dark-blue style.
-            if (isEnable)
+            if (disable)
             {
                 button.Enabled = false;
                 button.BackColor = SystemColors.ControlDark;
