@@ -519,9 +519,8 @@ namespace BHY
                 txtWakeupFIFOSize.Text = wakeupSize.ToString();
                 numNonWakeupWaterMark.Value = nonWakeupWaterMark;
                 txtNonWakeupFIFOSize.Text = nonWakeupSize.ToString();
-                // Setting the numeric values above raises their ValueChanged handlers, which
-                // disable the write button. It is re-enabled only after both values have been
-                // loaded from the device.
+                // Setting the numeric values above raises their ValueChanged handlers; the write
+                // button is disabled here once both values have been loaded from the device.
                 EnableDisableButton(btnFIFOWrite, true);
             }));
         }
@@ -877,8 +876,6 @@ namespace BHY
         /// <param name="e">Event params</param>
         private void numWakeupWaterMark_ValueChanged(object sender, EventArgs e)
         {
-            // Any edit disables the write button until UpdateFIFOSize reloads the values from the
-            // device.
             EnableDisableButton(btnFIFOWrite, false);
         }
 
