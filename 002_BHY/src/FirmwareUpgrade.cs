@@ -389,11 +389,11 @@ namespace BHY
                             // The bytes at header offsets 88 to 91 form a little-endian value; the
                             // whole 32-bit value is used as the length. Example: 10 27 00 00 gives
                             // 0x2710, so 10000 bytes are read.
-                            int loadLength = (header[91] << 24 | header[90] << 16 | header[89] << 8 | header[88]);
-                            Array.Resize<byte>(ref _firmwareImage, (int)loadLength);
+                            int loadLength = header[91] << 24 | header[90] << 16 | header[89] << 8 | header[88];
+                            Array.Resize<byte>(ref _firmwareImage, loadLength);
                             // ReadBytes returns a new array that is shorter than loadLength if the
                             // file ends early.
-                            _firmwareImage = reader.ReadBytes((int)loadLength);
+                            _firmwareImage = reader.ReadBytes(loadLength);
                             SwapEndian();
                         }
                         else
