@@ -393,7 +393,7 @@ namespace BMA400
                     byte thetaLow = (byte)(ActOrientationblockingthetha & 0xFF);
                     byte thetaHigh = (byte)((short)(ActOrientationblockingthetha & 0xFF00) >> 8);
                     byte actThresholdLow = (byte)(xyZActthr & 0xFF);
-                    byte actThresholdHigh = (byte)((short)(xyZActthr & 0x0F00) >> 8);
+                    byte actThresholdHigh = (byte)((xyZActthr & 0x0F00) >> 8);
                     iData11 = BitMaskPosition.SetParamValue(iData11, BitMaskPosition.PositionLen01, Convert.ToByte(true));
 
                     iData13 = BitMaskPosition.SetParamValue(iData13, BitMaskPosition.PositionLen03, ActOrientationthr);
