@@ -6,8 +6,8 @@ using PrilaVo;
 namespace PRILAVO
 {
     /// <summary>
-    /// The register fields that the AssignInterpretedValue of CAALZ409MMP.7.cs decodes and no
-    /// other piece declares, each at the register index and bit position of its case.
+    /// The register fields that AssignInterpretedValue decodes and no other piece declares, each
+    /// at the register index and bit position of its case.
     /// </summary>
     public partial class CAALZ409MMP : INotifyPropertyChanged
     {
