@@ -230,7 +230,7 @@ namespace PrilaVo
         public void BitAssignment(byte[] streamingData, byte startPosition)
         {
             // The fusion-mode frame order is 18 sensor bytes, 26 fusion bytes, temperature,
-            // calibration, one unused byte, interrupt, one filler byte, then hardware interrupt.
+            // calibration, one unused byte, interrupt, then hardware interrupt.
             BitAssignmentSensorMode(streamingData, ref startPosition, false);
 
             BitAssignmentFusionMode(streamingData, ref startPosition);
@@ -240,7 +240,7 @@ namespace PrilaVo
             BitAssignmentCalibrationStatus(streamingData, ref startPosition);
 
             // After 18+26+1+1 bytes from a start of 0, the interrupt byte sits at offset 47 and
-            // the hardware interrupt byte at 49.
+            // the hardware interrupt byte at 48.
             startPosition++;                                                 // Not in use
             BitAssignmentInterruptData(streamingData, startPosition);       // Interrupt status
 
