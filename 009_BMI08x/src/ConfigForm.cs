@@ -95,7 +95,7 @@ namespace BMI08x
                     if (!addrBlockCtrl.Name.StartsWith("DMR_") && addrBlockCtrl.Name != "dmr" && addrBlockCtrl.Name != "uc"
                         && addrBlockCtrl.Name != "uc_com" && !addrBlockCtrl.Name.StartsWith("hw_") && addrBlockCtrl.IsDMRPage && addrBlockCtrl.Name != "hif")
                     {
-                        ctrl.SetData((data.Skip(index).Take(addrBlockCtrl.Range * 2).Select(x => Convert.ToByte(x))).ToArray());
+                        ctrl.SetData(data.Skip(index).Take(addrBlockCtrl.Range * 2).ToArray());
                         // The offset must advance in the same order as the DMA layout, or every later
                         // block gets shifted bytes.
                         index += (addrBlockCtrl.Range * 2);
@@ -117,7 +117,7 @@ namespace BMI08x
             var outputCtrl = _objCtrlList.Where(ctrl => ((AddressBlock)ctrl.Tag).Name == "output").Single();
             if (outputCtrl != null)
             {
-                outputCtrl.SetData((data.Skip(index).Take(data.Length).Select(x => Convert.ToByte(x))).ToArray());
+                outputCtrl.SetData(data.Skip(index).Take(data.Length).ToArray());
             }
         }
 
