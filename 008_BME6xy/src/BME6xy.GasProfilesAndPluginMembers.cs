@@ -1002,7 +1002,6 @@ namespace BME6xy
             Console.WriteLine("handle streaming data break 6\n");
 
             // added to handle the event when start button is pressed while custom sampling rate text box is focussed
-            // issue 2281
             if (txtGasWaitSahredTime.Focus())
             {
                 cmbIIRFilterSetting.Focus();
