@@ -17,7 +17,7 @@ namespace BMP380
     public partial class BMP380 : BaseSensorView, IMVDLLPlugin
     {
         #region Variables
-        // These fields repeated the ones in BMP380.cs (built there); Host stands in BMP380.7.cs.
+        // These fields repeated the ones in BMP380.cs (built there); Host stands in BMP380.PlottersAndUnits.cs.
         #endregion
 
         #region Connect functions
