@@ -136,7 +136,7 @@ namespace BMP380
                     maximumdialvalue = 810;
                     minimumdialvalue = 650;
                     break;
-                case (byte)BMP380PressureUnit.InchesOfMercury:
+                case (byte)BMP380PressureUnit.PoundsPerSquareInch:
                     maximumdialvalue = 20;
                     minimumdialvalue = 0;
                     break;
@@ -162,7 +162,7 @@ namespace BMP380
                     maximumdialvalue = 825;
                     minimumdialvalue = 225;
                     break;
-                case (byte)BMP380PressureUnit.InchesOfMercury:
+                case (byte)BMP380PressureUnit.PoundsPerSquareInch:
                     maximumdialvalue = 20;
                     minimumdialvalue = 0;
                     break;
@@ -231,7 +231,7 @@ namespace BMP380
                         case (byte)BMP380PressureUnit.MillimetersOfMercury:
                             imageindex = 3;//2-Barometer in hPa,3-Barometer in mmHg,4-Barometer in inHg    
                             break;
-                        case (byte)BMP380PressureUnit.InchesOfMercury:
+                        case (byte)BMP380PressureUnit.PoundsPerSquareInch:
                             imageindex = 4;//2-Barometer in hPa,3-Barometer in mmHg,4-Barometer in inHg  
                             break;
                     }
@@ -249,7 +249,7 @@ namespace BMP380
                         case (byte)BMP380PressureUnit.MillimetersOfMercury:
                             imageindex = 6;//5-Manometer in hPa,6-Manometer in mmHg,7-Manometer in inHg   
                             break;
-                        case (byte)BMP380PressureUnit.InchesOfMercury:
+                        case (byte)BMP380PressureUnit.PoundsPerSquareInch:
                             imageindex = 7;//5-Manometer in hPa,6-Manometer in mmHg,7-Manometer in inHg  
                             break;
                     }

@@ -24,7 +24,7 @@ namespace BMP380
     public enum BMP380Altitude : byte { AltitudeMeters = 0, AltitudeFeet = 1 }
 
     /// <summary>Index of the pressure unit combos (hPa, mmHg, PSI).</summary>
-    public enum BMP380PressureUnit : byte { HectoPascal = 0, MillimetersOfMercury = 1, InchesOfMercury = 2 }
+    public enum BMP380PressureUnit : byte { HectoPascal = 0, MillimetersOfMercury = 1, PoundsPerSquareInch = 2 }
 
     /// <summary>Channel of the enable check boxes: 0 temperature, 1 pressure.</summary>
     public enum BMP380PressureTemperature : byte { ChkTemperature = 0, ChkPressure = 1 }
