@@ -244,7 +244,7 @@ namespace PrilaVo
             startPosition++;                                                 // Not in use
             BitAssignmentInterruptData(streamingData, startPosition);       // Interrupt status
 
-            startPosition++;                                               // Filler byte
+            startPosition++;
             BitAssignmentHardwareInterruptData(streamingData, startPosition);  // Hardware Interrupt
         }
         /// <summary>
