@@ -112,9 +112,10 @@ namespace Tests.BMM150
             var length = bmm.Control<TextBoxExt>("txtMagVectorLength");
             length.Text = "";
             button.PerformClick();
-            // X and Y compensate with the trim registers read on opening, before any streaming.
-            PluginHost.WaitFor(() => double.TryParse(x.Text, out double value) && value != 0 && length.Text != "", "forced reading");
-            Assert.NotEqual(0, double.Parse(bmm.Control<Label>("lblForceMeasureYValue").Text));
+            PluginHost.WaitFor(() => length.Text != "", "forced reading");
+            // X and Y compensate with the trim registers read on opening, before any streaming; the field
+            // passes zero on one axis at a time.
+            Assert.True(double.Parse(x.Text) != 0 || double.Parse(bmm.Control<Label>("lblForceMeasureYValue").Text) != 0);
         }
 
         [Fact]
