@@ -50,8 +50,8 @@ namespace BraviTra.Classes
             {
                 _listenSerialPort.Priority = ThreadPriority.Highest;
                 _listenSerialPort.Name = "BleReceiveThread";
-                _listenSerialPort.Start();
                 _threadStartStatus = true;
+                _listenSerialPort.Start();
                 ret = (byte)EStatusInformation.SUCCESS;
             }
             catch
