@@ -737,6 +737,7 @@ namespace GarmeZo
             {
 
                 byte[] payload = new byte[response[1] - 7];
+                Array.Copy(response, RESPONSETYPELOCATION + 1, payload, 0, payload.Length);
                 MeasureOffsetResponseEvent(payload);
             }
 

@@ -89,6 +89,17 @@ namespace Tests.Comm
         }
 
         [Fact]
+        public void MeasureOffsetAnswerReachesSubscribers()
+        {
+            var answers = new BlockingCollection<byte[]>();
+            Protocol.MeasureOffsetResponse += answers.Add;
+            Protocol.Set.MeasureOffset();
+            // the answer from its feature byte on, as register answers are passed on
+            Assert.Equal(new byte[] { (byte)ECommandFeature.MEASURE_OFFSET }, board.Next(answers, a => true));
+            Protocol.MeasureOffsetResponse -= answers.Add;
+        }
+
+        [Fact]
         public void VddSetIsReportedByGet()
         {
             CBoard.SetVDD(true, 1800);
