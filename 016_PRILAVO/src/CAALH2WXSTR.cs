@@ -218,10 +218,7 @@ namespace PrilaVo
             startPosition += 2;
 
             AssignSensorTime(streamingData, startPosition);
-            // After sensor time, the gyro packet skips two bytes more than the four time bytes
-            // when bridged, instead of one. The gyro layout is therefore not identical to the
-            // accel layout.
-            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 5 : 7));
+            startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 5 : 6));
 
             GyroConf = System.Convert.ToUInt16((streamingData[startPosition + 1] << 8) | streamingData[startPosition]);
             startPosition = (byte)(startPosition + (_objBMI3xyAsic.SensorInterface == GarmeZo.ESensorInterface.I2C ? 3 : 4));

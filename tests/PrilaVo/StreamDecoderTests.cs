@@ -23,6 +23,16 @@ namespace Tests.PrilaVoTests
             Assert.Equal(25.08, asic.OCAAZO391STR.TemperatureinDegC, 2);
             Assert.Equal(100653.27, asic.OCAAZO391STR.PressureinPascal, 0);
         }
+
+        [Fact]
+        public void BridgedGyroPacketReadsEachFieldPastItsBlocksPadBytes()
+        {
+            var asic = new CAALH2WX { SensorInterface = GarmeZo.ESensorInterface.SPI };
+            // gyro, temperature and sensor time in one block, then gyro config, alternate gyro config, alt status: two pad bytes after each block
+            byte[] packet = { 1, 0, 2, 0, 3, 0, 0, 2, 0x10, 0, 0, 0, 0, 0, 0x29, 0x40, 0, 0, 0x06, 0x70, 0, 0, 0x01 };
+            asic.StreamingAsic.BitAssignmentGyroData(packet, 0, 0);
+            Assert.Equal(new[] { 0x4029, 0x7006, 1 }, new int[] { asic.StreamingAsic.GyroConf, asic.StreamingAsic.GyroAltConf, asic.StreamingAsic.AltGyroStatus });
+        }
     }
 }
 
