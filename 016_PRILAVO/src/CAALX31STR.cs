@@ -250,8 +250,7 @@ namespace PrilaVo
                 if (bmiOIS == true)
                 {
                     _objAccelStreaming.AssignAccelData(streamingData, startPosition, 6);
-                    if (_objBMYAsic.SelectedSensorInterface == ESensorInterface.I2C)
-                        startPosition += 6;
+                    startPosition += 6;
                                       
                     AssignHardwareInterruptStatus(streamingData, startPosition);
                 }

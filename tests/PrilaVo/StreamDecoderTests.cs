@@ -33,6 +33,15 @@ namespace Tests.PrilaVoTests
             asic.StreamingAsic.BitAssignmentGyroData(packet, 0, 0);
             Assert.Equal(new[] { 0x4029, 0x7006, 1 }, new int[] { asic.StreamingAsic.GyroConf, asic.StreamingAsic.GyroAltConf, asic.StreamingAsic.AltGyroStatus });
         }
+
+        [Fact]
+        public void OisAccelPacketOverSpiReadsTheInterruptPinsAfterTheAccel()
+        {
+            var asic = new CAALX31 { SelectedSensorInterface = GarmeZo.ESensorInterface.SPI };
+            byte[] packet = { 0x10, 0x20, 0x30, 0x40, 0x50, 0x60, 1, 0 };   // accel, then the two interrupt pins
+            asic.StreamingAsic.BitAssignment(packet, 0, false, true, false, true);
+            Assert.Equal(new short[] { 1, 0 }, new[] { asic.StreamingAsic.HardwareInterrupt1, asic.StreamingAsic.HardwareInterrupt2 });
+        }
     }
 }
 
