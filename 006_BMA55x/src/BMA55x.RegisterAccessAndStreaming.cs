@@ -444,7 +444,7 @@ namespace BMA55x
             StreamingDatailsTemp.DataRegisterStartAddress = 0x0C;
             clearOnWriteData.DataRegisterStartAddress = 0x0C;
 
-            if (_objSensor.ObjBmiAsic.SensorInterface == ESensorInterface.I2C)
+            if (_objSensor.ObjBmiAsic.SensorInterface == ESensorInterface.SPI)
             {
                 synchronousChunkDefinition.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 StreamingDatailsAccel.NoofDataRegisters = 0x06;
