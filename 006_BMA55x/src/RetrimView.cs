@@ -263,9 +263,9 @@ namespace BMA55x
                 }
             }
 
-            // Tests the cached 0x78 value rather than a flag set by the loop above. The retrim
-            // command is sent only if the last value read is 0x0C.
-            if (_objbma55X.SensorObject.ObjBmiAsic._bma55xMMP[0x78] == 0x0C)
+            // The loop above stops early only when this run's reference data was acknowledged
+            // (0x0C); only then is the retrim command sent.
+            if (i < 10)
             {
                 i = 0;
                 // retrim_command is 0xBC from the "Without NVM write" button or 0xBE from the
@@ -333,6 +333,10 @@ namespace BMA55x
                         }
                     }
                 }
+            }
+            else
+            {
+                lblresult.Text = "Retrim failured.Retrim reference data not received";
             }
             _objbma55X.SensorObject.ObjBmiAsic.WriteByte(0x23, hwinterrupt_map, EWriteRespone.WriteRead);
             Thread.CurrentThread.Join(100);
