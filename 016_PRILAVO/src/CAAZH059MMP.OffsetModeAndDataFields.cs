@@ -562,7 +562,7 @@ namespace PrilaVo
 				// When UpdateControl is clear, the split bytes are written back into the LSB and
 				// MSB properties, built from the current register contents.
 				FIFOLengthLSB = BitMaskPosition.SetParamValue(_regValue[34], BitMaskPosition.PositionLen08, (byte)value);
-				FIFOLengthMSB = BitMaskPosition.SetParamValue(_regValue[35], BitMaskPosition.PositionLen03, (byte)((int)value >> 3));
+				FIFOLengthMSB = BitMaskPosition.SetParamValue(_regValue[35], BitMaskPosition.PositionLen03, (byte)((int)value >> 8));
 			}
 		}
 		public short Rhall
@@ -585,9 +585,9 @@ namespace PrilaVo
 					OnPropertyChanged("Rhall");
 					return;
 				}
-				// The bytes written back use registers 10 and 35 as the current contents.
+				// The bytes written back use registers 10 and 11 as the current contents.
 				RhallLSB = BitMaskPosition.SetParamValue(_regValue[10], BitMaskPosition.PositionLen08, (byte)value);
-				RhallMSB = BitMaskPosition.SetParamValue(_regValue[11], BitMaskPosition.PositionLen03, (byte)((int)value >> 3));
+				RhallMSB = BitMaskPosition.SetParamValue(_regValue[11], BitMaskPosition.PositionLen03, (byte)((int)value >> 8));
 			}
 		}
 		public short GyroDataY

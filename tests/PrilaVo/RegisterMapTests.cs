@@ -35,6 +35,14 @@ namespace Tests.PrilaVoTests
             Assert.Contains("acc_config1_acc_odr", changed);
             Assert.Equal(0x9B, map.MemoryMap[0x1A]);
         }
+
+        [Fact]
+        public void ShadowFifoLengthPutsItsHighBitsInTheMsbRegister()
+        {
+            var map = new CAAZH059MMP(null, true);
+            map.FIFOLength = 0x2A5;           // 11 bits: 0xA5 in 0x22, 2 in 0x23 bits 2..0
+            Assert.Equal(new byte[] { 0xA5, 0x02 }, map.MemoryMap.Skip(0x22).Take(2));
+        }
     }
 
     /// <summary>A driver's register map writes through the driver to the board stand-in.</summary>
