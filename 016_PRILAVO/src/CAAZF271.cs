@@ -413,9 +413,9 @@ namespace PrilaVo
 
         public override void ListofValuesForSelectedModes()
         {
-            // Rebuilt from the XML modes on every call. The transition dictionary is not cleared,
-            // so a second call with a mode already present makes Add throw ArgumentException.
+            // Rebuilt from the XML modes on every call, the transition dictionary cleared first.
             _valuesOfGyroOpMode = _gyroOpModeKeyValuefromXml.Values.ToList();
+            _dictionaryofTraversableModes.Clear();
             // Each mode value maps to the list of modes it may change to. A value outside 0 to 4
             // gets no entry.
             foreach (int valueinList in _valuesOfGyroOpMode)

@@ -878,9 +878,9 @@ namespace PrilaVo
         {
             // The mode values come from the dictionary that ReadOpModeKeyValueFromXml stores. Two
             // XML keys with the same value make Add throw an ArgumentException on the second one.
-            // The result is added to the existing dictionary and never cleared, so running this
-            // twice also throws.
+            // The table is cleared first, so running this again rebuilds it.
             _valuesOfAccelOpMode = _accelOpModeKeyValuefromXml.Values.ToList();
+            _dictionaryofTraversableModes.Clear();
             foreach (var value in _valuesOfAccelOpMode)
             {
                 switch (value)
@@ -927,8 +927,7 @@ namespace PrilaVo
         public override void ReadOpModeKeyValueFromXml(Dictionary<string, int> opModeDetails)
         {
             // Keeps a reference to the caller's dictionary rather than a copy, then rebuilds the
-            // transition table from it. Because the table is never cleared, this can be called
-            // only once per instance.
+            // transition table from it.
             _accelOpModeKeyValuefromXml = opModeDetails;
             ListofValuesForSelectedModes();
         }

@@ -43,6 +43,21 @@ namespace Tests.PrilaVoTests
             map.FIFOLength = 0x2A5;           // 11 bits: 0xA5 in 0x22, 2 in 0x23 bits 2..0
             Assert.Equal(new byte[] { 0xA5, 0x02 }, map.MemoryMap.Skip(0x22).Take(2));
         }
+
+        [Fact]
+        public void ModeTableIsRebuiltWhenTheModesAreLoadedAgain()
+        {
+            var modes = new Dictionary<string, int> { { "Normal", 0 }, { "Suspend", 2 } };
+            var gyro = new CAAZF271();
+            var accel = new CAAZZ366();
+            for (int load = 0; load < 2; load++)
+            {
+                gyro.ReadOpModeKeyValueFromXml(modes);
+                accel.ReadOpModeKeyValueFromXml(modes);
+            }
+            Assert.Equal(new[] { 0, 2 }, gyro._dictionaryofTraversableModes[2]);
+            Assert.Equal(new[] { 0, 1, 2, 5 }, accel._dictionaryofTraversableModes[2]);
+        }
     }
 
     /// <summary>A driver's register map writes through the driver to the board stand-in.</summary>
