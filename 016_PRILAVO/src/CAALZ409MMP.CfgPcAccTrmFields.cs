@@ -41,15 +41,14 @@ namespace PRILAVO
                    else
                    {
                        // The byte is built from the shadow copy, not read back from the device.
-                       // Other fields of register 131 therefore take whatever _regValue holds,
-                       // which in direct mode may differ from the chip. Several direct writes to
-                       // the same register in a row each start from that same unchanged shadow
-                       // byte, so only the last write's field survives on the device.
+                       // Other fields of register 131 therefore take whatever _regValue holds:
+                       // the last byte read or sent. The byte sent is kept there, so a later
+                       // direct write to the same register carries this field along.
                        Byte transmitData = BitMaskPosition.SetParamValue(_regValue[131], BitMaskPosition.PositionLen31, Convert.ToByte( value));
                        //Transmit to Device or not, depending on the Transmittoboard property
 
                        if(TransmitToBoard == true)
-                          _bma510Asic.Write(131, transmitData, EWriteRespone.WriteOnly);
+                          _bma510Asic.Write(131, _regValue[131] = transmitData, EWriteRespone.WriteOnly);
 
                    }
                   
@@ -85,7 +84,7 @@ namespace PRILAVO
                     Byte transmitData = BitMaskPosition.SetParamValue(_regValue[131], BitMaskPosition.PositionLen43, value);
                     //Transmit to Device or not, depending on the Transmittoboard property
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(131, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(131, _regValue[131] = transmitData, EWriteRespone.WriteOnly);
                 }
             }
         }
@@ -119,7 +118,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(131, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(131, _regValue[131] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -166,7 +165,7 @@ namespace PRILAVO
                        //Transmit to Device or not, depending on the Transmittoboard property
 
                        if (TransmitToBoard == true)
-                           _bma510Asic.Write(132, transmitData, EWriteRespone.WriteOnly);
+                           _bma510Asic.Write(132, _regValue[132] = transmitData, EWriteRespone.WriteOnly);
 
                    }
 
@@ -201,7 +200,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(132, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(132, _regValue[132] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -236,7 +235,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(133, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(133, _regValue[133] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -272,7 +271,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(133, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(133, _regValue[133] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -310,7 +309,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(134, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(134, _regValue[134] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -346,7 +345,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(134, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(134, _regValue[134] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -381,7 +380,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(135, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(135, _regValue[135] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -418,7 +417,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(136, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(136, _regValue[136] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -452,7 +451,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(136, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(136, _regValue[136] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -491,7 +490,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(136, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(136, _regValue[136] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -535,7 +534,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(137, _regValue[137] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -569,7 +568,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(137, _regValue[137] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -604,7 +603,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(137, _regValue[137] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -640,7 +639,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(137, _regValue[137] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -679,7 +678,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(137, _regValue[137] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -718,7 +717,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(137, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(137, _regValue[137] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -754,7 +753,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(138, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(138, _regValue[138] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -791,7 +790,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(139, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(139, _regValue[139] = transmitData, EWriteRespone.WriteOnly);
 
                 }
             }
@@ -826,7 +825,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(140, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(140, _regValue[140] = transmitData, EWriteRespone.WriteOnly);
 
                 }
             }
@@ -864,7 +863,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(141, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(141, _regValue[141] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -901,7 +900,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(141, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(141, _regValue[141] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -938,7 +937,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(142, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(142, _regValue[142] = transmitData, EWriteRespone.WriteOnly);
 
                 }
             }
@@ -973,7 +972,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(142, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(142, _regValue[142] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1010,7 +1009,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(143, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(143, _regValue[143] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1044,7 +1043,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(143, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(143, _regValue[143] = transmitData, EWriteRespone.WriteOnly);
                 }
             }
         }
@@ -1082,7 +1081,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(144, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(144, _regValue[144] = transmitData, EWriteRespone.WriteOnly);
 
                 }
             }
@@ -1118,7 +1117,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(144, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(144, _regValue[144] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1154,7 +1153,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(145, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(145, _regValue[145] = transmitData, EWriteRespone.WriteOnly);
 
                 }
             }
@@ -1188,7 +1187,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(145, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(145, _regValue[145] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1225,7 +1224,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(146, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(146, _regValue[146] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1262,7 +1261,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(146, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(146, _regValue[146] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1297,7 +1296,7 @@ namespace PRILAVO
                     //Transmit to Device or not, depending on the Transmittoboard property
 
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(146, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(146, _regValue[146] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1331,7 +1330,7 @@ namespace PRILAVO
                     Byte transmitData = BitMaskPosition.SetParamValue(_regValue[146], BitMaskPosition.PositionLen51, Convert.ToByte(value));
                     //Transmit to Device or not, depending on the Transmittoboard property
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(146, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(146, _regValue[146] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 
@@ -1366,7 +1365,7 @@ namespace PRILAVO
                     Byte transmitData = BitMaskPosition.SetParamValue(_regValue[147], BitMaskPosition.PositionLen08, value);
                     //Transmit to Device or not, depending on the Transmittoboard property
                     if (TransmitToBoard == true)
-                        _bma510Asic.Write(147, transmitData, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(147, _regValue[147] = transmitData, EWriteRespone.WriteOnly);
 
                 }
 

@@ -56,7 +56,7 @@ namespace PRILAVO
                 {
                     // The new byte is built from the current shadow byte of register 92, so the
                     // other fields on the board receive whatever _regValue holds at this moment.
-                    // tempValue is not stored back into _regValue.
+                    // tempValue is stored back into _regValue when it is sent.
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[92], BitMaskPosition.PositionLen07, (Byte)value);
                     // When TransmitToBoard is false, the computed byte is discarded, and only the
                     // backing field shows the change.
@@ -64,7 +64,7 @@ namespace PRILAVO
                     {
                         // The whole register byte is written, not just this field, because the
                         // other fields must be sent along with it.
-                        _bma510Asic.Write(92, tempValue);
+                        _bma510Asic.Write(92, _regValue[92] = tempValue);
                     }
                 }
             }
@@ -101,7 +101,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[93], BitMaskPosition.PositionLen02, (Byte)value);
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(93, tempValue);
+                        _bma510Asic.Write(93, _regValue[93] = tempValue);
                     }
                 }
             }
@@ -133,12 +133,12 @@ namespace PRILAVO
                 }
                 else
                 {
-                    // The byte is built from the shadow copy of register 94 and is not stored
-                    // back.
+                    // The byte is built from the shadow copy of register 94 and stored back when
+                    // it is sent.
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[94], BitMaskPosition.PositionLen07, (Byte)value);
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(94, tempValue);
+                        _bma510Asic.Write(94, _regValue[94] = tempValue);
                     }
                 }
             }
@@ -175,7 +175,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[95], BitMaskPosition.PositionLen08, (Byte)value);
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(95, tempValue);
+                        _bma510Asic.Write(95, _regValue[95] = tempValue);
                     }
                 }
             }
@@ -211,7 +211,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[112], BitMaskPosition.PositionLen08, (Byte)value);
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(112, tempValue);
+                        _bma510Asic.Write(112, _regValue[112] = tempValue);
                     }
                 }
             }
@@ -248,7 +248,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[113], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(113, tempValue);
+                        _bma510Asic.Write(113, _regValue[113] = tempValue);
                     }
                 }
             }
@@ -282,7 +282,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[114], BitMaskPosition.PositionLen08, (Byte)value);
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(114, tempValue);
+                        _bma510Asic.Write(114, _regValue[114] = tempValue);
                     }
                 }
             }
@@ -316,7 +316,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[115], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(115, tempValue);
+                        _bma510Asic.Write(115, _regValue[115] = tempValue);
                     }
                 }
             }
@@ -350,7 +350,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[116], BitMaskPosition.PositionLen08, (Byte)value);
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(116, tempValue);
+                        _bma510Asic.Write(116, _regValue[116] = tempValue);
                     }
                 }
             }
@@ -384,7 +384,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[117], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(117, tempValue);
+                        _bma510Asic.Write(117, _regValue[117] = tempValue);
                     }
                 }
             }
@@ -423,7 +423,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[118], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(118, tempValue);
+                        _bma510Asic.Write(118, _regValue[118] = tempValue);
                     }
                 }
             }
@@ -461,7 +461,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[118], BitMaskPosition.PositionLen11, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(118, tempValue);
+                        _bma510Asic.Write(118, _regValue[118] = tempValue);
                     }
                 }
             }
@@ -500,7 +500,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[126], BitMaskPosition.PositionLen08, (Byte)value);
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(126, tempValue);
+                        _bma510Asic.Write(126, _regValue[126] = tempValue);
                     }
                     else
                     {
@@ -548,7 +548,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[127], BitMaskPosition.PositionLen41, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(127, tempValue);
+                        _bma510Asic.Write(127, _regValue[127] = tempValue);
                     }
                 }
             }
@@ -583,7 +583,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[127], BitMaskPosition.PositionLen71, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(127, tempValue);
+                        _bma510Asic.Write(127, _regValue[127] = tempValue);
                     }
                 }
             }
@@ -619,7 +619,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[128], BitMaskPosition.PositionLen07, (Byte)value);
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(128, tempValue);
+                        _bma510Asic.Write(128, _regValue[128] = tempValue);
                     }
                 }
             }
@@ -658,7 +658,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[129], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(129, tempValue);
+                        _bma510Asic.Write(129, _regValue[129] = tempValue);
                     }
                 }
             }
@@ -692,7 +692,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[129], BitMaskPosition.PositionLen11, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(129, tempValue);
+                        _bma510Asic.Write(129, _regValue[129] = tempValue);
                     }
                 }
             }
@@ -726,7 +726,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[129], BitMaskPosition.PositionLen21, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(129, tempValue);
+                        _bma510Asic.Write(129, _regValue[129] = tempValue);
                     }
                 }
             }
@@ -760,7 +760,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[129], BitMaskPosition.PositionLen31, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(129, tempValue);
+                        _bma510Asic.Write(129, _regValue[129] = tempValue);
                     }
                 }
             }
@@ -794,7 +794,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[129], BitMaskPosition.PositionLen41, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(129, tempValue);
+                        _bma510Asic.Write(129, _regValue[129] = tempValue);
                     }
                 }
             }
@@ -829,7 +829,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[129], BitMaskPosition.PositionLen53, (Byte)value);
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(129, tempValue);
+                        _bma510Asic.Write(129, _regValue[129] = tempValue);
                     }
                 }
             }
@@ -863,12 +863,12 @@ namespace PRILAVO
                 }
                 else
                 {
-                    // The byte is built from the shadow copy of register 130 and is not stored
-                    // back.
+                    // The byte is built from the shadow copy of register 130 and stored back when
+                    // it is sent.
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[130], BitMaskPosition.PositionLen04, (Byte)value);
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(130, tempValue);
+                        _bma510Asic.Write(130, _regValue[130] = tempValue);
                     }
                 }
             }
@@ -903,7 +903,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[130], BitMaskPosition.PositionLen41, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(130, tempValue);
+                        _bma510Asic.Write(130, _regValue[130] = tempValue);
                     }
                 }
             }
@@ -937,7 +937,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[130], BitMaskPosition.PositionLen51, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(130, tempValue);
+                        _bma510Asic.Write(130, _regValue[130] = tempValue);
                     }
                 }
             }
@@ -971,7 +971,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[130], BitMaskPosition.PositionLen61, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(130, tempValue);
+                        _bma510Asic.Write(130, _regValue[130] = tempValue);
                     }
                 }
             }
@@ -1005,7 +1005,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[130], BitMaskPosition.PositionLen71, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(130, tempValue);
+                        _bma510Asic.Write(130, _regValue[130] = tempValue);
                     }
                 }
             }
@@ -1042,7 +1042,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[131], BitMaskPosition.PositionLen02, (Byte)value);
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(131, tempValue);
+                        _bma510Asic.Write(131, _regValue[131] = tempValue);
                     }
                 }
             }
@@ -1076,7 +1076,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[131], BitMaskPosition.PositionLen21, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(131, tempValue);
+                        _bma510Asic.Write(131, _regValue[131] = tempValue);
                     }
                 }
             }
@@ -1113,7 +1113,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[85], BitMaskPosition.PositionLen51, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(85, tempValue);
+                        _bma510Asic.Write(85, _regValue[85] = tempValue);
                     }
                 }
             }
@@ -1149,7 +1149,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[85], BitMaskPosition.PositionLen41, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(85, tempValue);
+                        _bma510Asic.Write(85, _regValue[85] = tempValue);
                     }
                 }
             }
@@ -1183,7 +1183,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[85], BitMaskPosition.PositionLen51, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(85, tempValue);
+                        _bma510Asic.Write(85, _regValue[85] = tempValue);
                     }
                 }
             }
@@ -1217,7 +1217,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[85], BitMaskPosition.PositionLen61, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(85, tempValue);
+                        _bma510Asic.Write(85, _regValue[85] = tempValue);
                     }
                 }
             }
@@ -1270,7 +1270,7 @@ namespace PRILAVO
                     }
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(85, tempValue);
+                        _bma510Asic.Write(85, _regValue[85] = tempValue);
                     }
                 }
             }
@@ -1309,7 +1309,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[82], BitMaskPosition.PositionLen21, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(82, tempValue);
+                        _bma510Asic.Write(82, _regValue[82] = tempValue);
                     }
                 }
             }
@@ -1342,7 +1342,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[85], BitMaskPosition.PositionLen41, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(85, tempValue);
+                        _bma510Asic.Write(85, _regValue[85] = tempValue);
                     }
                 }
             }
@@ -1376,7 +1376,7 @@ namespace PRILAVO
                     byte tempValue = BitMaskPosition.SetParamValue(_regValue[85], BitMaskPosition.PositionLen61, Convert.ToByte(value));
                     if (TransmitToBoard)
                     {
-                        _bma510Asic.Write(85, tempValue);
+                        _bma510Asic.Write(85, _regValue[85] = tempValue);
                     }
                 }
             }

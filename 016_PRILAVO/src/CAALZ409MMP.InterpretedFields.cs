@@ -13,7 +13,7 @@ namespace PRILAVO
     {
         /// <summary>
         /// Merges a field into its register byte: the shadow map keeps the byte and tells the
-        /// views, the live map sends it to the chip when TransmitToBoard is set.
+        /// views, the live map sends it to the chip when TransmitToBoard is set and keeps it.
         /// </summary>
         private void SetRegisterField(byte index, BitMaskPosition.S_ParamDesc position, byte value, string name)
         {
@@ -32,7 +32,7 @@ namespace PRILAVO
             }
             else if (TransmitToBoard)
             {
-                _bma510Asic.Write(index, registerValue, EWriteRespone.WriteOnly);
+                _bma510Asic.Write(index, _regValue[index] = registerValue, EWriteRespone.WriteOnly);
             }
             else
             {

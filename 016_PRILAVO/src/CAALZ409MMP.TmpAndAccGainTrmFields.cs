@@ -45,7 +45,7 @@ namespace PRILAVO
 		  	// With TransmitToBoard off, this branch does nothing beyond the backing field
 		  	// assignment above.
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(148, data);
+		  		_bma510Asic.Write(148, _regValue[148] = data);
 		  	}
 		  }
 		}
@@ -71,11 +71,11 @@ namespace PRILAVO
 		  }
 		  else {
 		  	// Setting two fields of register 149 in a row in board mode sends two separate writes.
-		  	// Each is merged against the same unchanged _regValue[149], so the second write
-		  	// carries the first field's map value, not its new one.
+		  	// The first byte sent is kept in _regValue[149], so the second write carries the
+		  	// first field's new value.
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[149], BitMaskPosition.PositionLen01, Convert.ToByte(value));
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(149, data);
+		  		_bma510Asic.Write(149, _regValue[149] = data);
 		  	}
 		  }
 		}
@@ -99,7 +99,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[149], BitMaskPosition.PositionLen12, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(149, data);
+		  		_bma510Asic.Write(149, _regValue[149] = data);
 		  	}
 		  }
 		}
@@ -123,7 +123,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[149], BitMaskPosition.PositionLen31, Convert.ToByte(value));
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(149, data);
+		  		_bma510Asic.Write(149, _regValue[149] = data);
 		  	}
 		  }
 		}
@@ -147,7 +147,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[149], BitMaskPosition.PositionLen44, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(149, data);
+		  		_bma510Asic.Write(149, _regValue[149] = data);
 		  	}
 		  }
 		}
@@ -171,7 +171,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[150], BitMaskPosition.PositionLen08, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(150, data);
+		  		_bma510Asic.Write(150, _regValue[150] = data);
 		  	}
 		  }
 		}
@@ -195,7 +195,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[151], BitMaskPosition.PositionLen06, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(151, data);
+		  		_bma510Asic.Write(151, _regValue[151] = data);
 		  	}
 		  }
 		}
@@ -219,7 +219,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[151], BitMaskPosition.PositionLen62, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(151, data);
+		  		_bma510Asic.Write(151, _regValue[151] = data);
 		  	}
 		  }
 		}
@@ -243,7 +243,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[152], BitMaskPosition.PositionLen06, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(152, data);
+		  		_bma510Asic.Write(152, _regValue[152] = data);
 		  	}
 		  }
 		}
@@ -263,7 +263,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[152], BitMaskPosition.PositionLen62, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(152, data);
+		  		_bma510Asic.Write(152, _regValue[152] = data);
 		  	}
 		  }
 		}
@@ -287,7 +287,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[153], BitMaskPosition.PositionLen06, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(153, data);
+		  		_bma510Asic.Write(153, _regValue[153] = data);
 		  	}
 		  }
 		}
@@ -307,7 +307,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[153], BitMaskPosition.PositionLen62, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(153, data);
+		  		_bma510Asic.Write(153, _regValue[153] = data);
 		  	}
 		  }
 		}
@@ -331,7 +331,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[154], BitMaskPosition.PositionLen08, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(154, data);
+		  		_bma510Asic.Write(154, _regValue[154] = data);
 		  	}
 		  }
 		}
@@ -354,7 +354,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[155], BitMaskPosition.PositionLen08, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(155, data);
+		  		_bma510Asic.Write(155, _regValue[155] = data);
 		  	}
 		  }
 		}
@@ -377,7 +377,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[156], BitMaskPosition.PositionLen08, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(156, data);
+		  		_bma510Asic.Write(156, _regValue[156] = data);
 		  	}
 		  }
 		}
@@ -401,7 +401,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[157], BitMaskPosition.PositionLen05, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(157, data);
+		  		_bma510Asic.Write(157, _regValue[157] = data);
 		  	}
 		  }
 		}
@@ -421,7 +421,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[157], BitMaskPosition.PositionLen53, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(157, data);
+		  		_bma510Asic.Write(157, _regValue[157] = data);
 		  	}
 		  }
 		}
@@ -441,7 +441,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[158], BitMaskPosition.PositionLen05, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(158, data);
+		  		_bma510Asic.Write(158, _regValue[158] = data);
 		  	}
 		  }
 		}
@@ -461,7 +461,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[158], BitMaskPosition.PositionLen53, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(158, data);
+		  		_bma510Asic.Write(158, _regValue[158] = data);
 		  	}
 		  }
 		}
@@ -481,7 +481,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[159], BitMaskPosition.PositionLen05, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(159, data);
+		  		_bma510Asic.Write(159, _regValue[159] = data);
 		  	}
 		  }
 		}
@@ -501,7 +501,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[159], BitMaskPosition.PositionLen53, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(159, data);
+		  		_bma510Asic.Write(159, _regValue[159] = data);
 		  	}
 		  }
 		}
@@ -525,7 +525,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[160], BitMaskPosition.PositionLen05, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(160, data);
+		  		_bma510Asic.Write(160, _regValue[160] = data);
 		  	}
 		  }
 		}
@@ -545,7 +545,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[160], BitMaskPosition.PositionLen53, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(160, data);
+		  		_bma510Asic.Write(160, _regValue[160] = data);
 		  	}
 		  }
 		}
@@ -565,7 +565,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[161], BitMaskPosition.PositionLen05, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(161, data);
+		  		_bma510Asic.Write(161, _regValue[161] = data);
 		  	}
 		  }
 		}
@@ -585,7 +585,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[161], BitMaskPosition.PositionLen53, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(161, data);
+		  		_bma510Asic.Write(161, _regValue[161] = data);
 		  	}
 		  }
 		}
@@ -605,7 +605,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[162], BitMaskPosition.PositionLen05, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(162, data);
+		  		_bma510Asic.Write(162, _regValue[162] = data);
 		  	}
 		  }
 		}
@@ -625,7 +625,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[162], BitMaskPosition.PositionLen53, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(162, data);
+		  		_bma510Asic.Write(162, _regValue[162] = data);
 		  	}
 		  }
 		}
@@ -648,7 +648,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[163], BitMaskPosition.PositionLen05, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(163, data);
+		  		_bma510Asic.Write(163, _regValue[163] = data);
 		  	}
 		  }
 		}
@@ -672,7 +672,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[163], BitMaskPosition.PositionLen53, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(163, data);
+		  		_bma510Asic.Write(163, _regValue[163] = data);
 		  	}
 		  }
 		}
@@ -696,7 +696,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[164], BitMaskPosition.PositionLen05, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(164, data);
+		  		_bma510Asic.Write(164, _regValue[164] = data);
 		  	}
 		  }
 		}
@@ -720,7 +720,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[164], BitMaskPosition.PositionLen52, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(164, data);
+		  		_bma510Asic.Write(164, _regValue[164] = data);
 		  	}
 		  }
 		}
@@ -744,7 +744,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[165], BitMaskPosition.PositionLen08, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(165, data);
+		  		_bma510Asic.Write(165, _regValue[165] = data);
 		  	}
 		  }
 		}
@@ -764,7 +764,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[166], BitMaskPosition.PositionLen08, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(166, data);
+		  		_bma510Asic.Write(166, _regValue[166] = data);
 		  	}
 		  }
 		}
@@ -784,7 +784,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[167], BitMaskPosition.PositionLen08, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(167, data);
+		  		_bma510Asic.Write(167, _regValue[167] = data);
 		  	}
 		  }
 		}
@@ -808,7 +808,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[168], BitMaskPosition.PositionLen05, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(168, data);
+		  		_bma510Asic.Write(168, _regValue[168] = data);
 		  	}
 		  }
 		}
@@ -828,7 +828,7 @@ namespace PRILAVO
 		  else {
 		  	byte data = BitMaskPosition.SetParamValue( _regValue[168], BitMaskPosition.PositionLen53, value);
 		  	if (TransmitToBoard){
-		  		_bma510Asic.Write(168, data);
+		  		_bma510Asic.Write(168, _regValue[168] = data);
 		  	}
 		  }
 		}

@@ -18,8 +18,8 @@ namespace PRILAVO
         private byte[] _regValue;
         /// <summary>
         /// Fixed by the constructor. When true, setters only update _regValue and notify the view.
-        /// When false, setters build a register byte and may send it to the board, but never store
-        /// it in _regValue.
+        /// When false, setters build a register byte and may send it to the board. A setting
+        /// register keeps the byte sent in _regValue, so a later field of it goes out with it.
         /// </summary>
         private bool _shadowMemoryMap;
         private byte _memoryMapSize;
@@ -1171,7 +1171,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x30], BitMaskPosition.PositionLen01, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x30, _value, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(0x30, _regValue[0x30] = _value, EWriteRespone.WriteOnly);
 
                     }
                     else
@@ -1213,7 +1213,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x30], BitMaskPosition.PositionLen11, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x30, _value, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(0x30, _regValue[0x30] = _value, EWriteRespone.WriteOnly);
 
                     }
                     else
@@ -1254,7 +1254,7 @@ namespace PRILAVO
                     _value = BitMaskPosition.SetParamValue(_regValue[0x30], BitMaskPosition.PositionLen21, Convert.ToByte(value));
                     if (TransmitToBoard == true)
                     {
-                        _bma510Asic.Write(0x30, _value, EWriteRespone.WriteOnly);
+                        _bma510Asic.Write(0x30, _regValue[0x30] = _value, EWriteRespone.WriteOnly);
 
                     }
                     else

@@ -116,5 +116,27 @@ namespace Tests.PrilaVoTests
                 board.Communication.Initialisation(ECommunicationChannel.USB);
             }
         }
+
+        [Fact]
+        public void TwoFieldsOfOneRegisterSetInTurnBothReachTheChip()
+        {
+            string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "0x14A");   // BMA510 at I2C address 0x18
+            try
+            {
+                board.Communication.Initialisation(ECommunicationChannel.USB);
+                var asic = new CAALZ409 { SelectedSensorInterface = ESensorInterface.I2C, I2CAddress = 0x18 };
+                asic._bma510MMP.TransmitToBoard = true;
+                asic._bma510MMP.acc_x_en = true;   // ACC_CONF_0 (0x30) bit 1, as the X-Data box sets it
+                asic._bma510MMP.acc_y_en = true;   // bit 2
+                asic.ReadBytes(0x30);
+                Assert.Equal(0x06, board.Next(board.MemoryMap, d => d[2] == 0x30)[6]);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
+                board.Communication.Initialisation(ECommunicationChannel.USB);
+            }
+        }
     }
 }
