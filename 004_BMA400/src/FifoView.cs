@@ -741,15 +741,15 @@ namespace BMA400
             {
                 normalAccelerationFrame = false;
             }
-            // In the header, bit 0x10 set means two-byte axis values, and clear means one byte per
-            // axis.
+            // In the header, bit 0x10 set means one byte per axis, and clear means two-byte axis
+            // values.
             if ((data & eightBitMask) == eightBitMask)
             {
-                dataLength8Bit = false;
+                dataLength8Bit = true;
             }
             else
             {
-                dataLength8Bit = true;
+                dataLength8Bit = false;
             }
         }
 

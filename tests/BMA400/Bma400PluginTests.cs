@@ -240,8 +240,10 @@ namespace Tests.Bma400
             Assert.Equal(0x90, plugin.SensorObject.ObjBAA400.ReadBytes(0x00, 1)[7]);
         }
 
-        [Fact]
-        public void FifoViewConfiguresAndStreamsTheFifo()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]   // 8 bit: the frame header's bit 0x10 set, one byte per axis
+        public void FifoViewConfiguresAndStreamsTheFifo(bool eightBit)
         {
             Field<ComboBox>(plugin, "cmbPowerMode").SelectedIndex = 1;   // Normal
             Call(plugin, "cmbPowerMode_SelectionChangeCommitted");
@@ -252,9 +254,10 @@ namespace Tests.Bma400
             Pump(200);
             foreach (string box in new[] { "chkFIFOXEnable", "chkFIFOYEnable", "chkFIFOZEnable", "chkWatermarkEnable", "chkWatermarkInt1" })
                 Field<CheckBox>(fifo, box).Checked = true;
+            Field<CheckBox>(fifo, "chkFIFO8bitEnable").Checked = eightBit;
             Field<NumericUpDown>(fifo, "numFIFOWatermark").Value = 60;   // eight frames of X, Y, Z at 12 bit and 4 bytes of the ninth
             Call(fifo, "BtnWrite_Click");
-            Assert.Equal(0xE0, BoardRegister(0x26) & 0xE0);              // FIFO X, Y, Z enable, bits 5..7
+            Assert.Equal(eightBit ? 0xF0 : 0xE0, BoardRegister(0x26) & 0xF0);   // FIFO X, Y, Z enable, bits 5..7; 8 bit, bit 4
             var plot = Field<RenviBex.UserControlAccelPlotter>(plugin, "userControlAccelPlotter").plot1;
             Call(fifo, "BtnStartStreaming_Click");
             Assert.True(fifo.FifoInStreaming);
