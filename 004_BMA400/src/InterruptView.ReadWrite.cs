@@ -82,7 +82,7 @@ namespace BMA400
         private void ReadBytes()
         {
             // Show wait cursor.
-            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+            this.Invoke(new MethodInvoker(() => { this.Cursor = System.Windows.Forms.Cursors.WaitCursor; }));
 
             // Read Int_en_1 (0x1F), Int_map_1 (0x20), Int_en_2 (0x21), and Int_map_2 (0x22)
             _objBMA400.SensorObject.ObjBAA400.ReadBytes
@@ -118,7 +118,7 @@ namespace BMA400
                 (0x57, 2, EWriteMode.NormalMode);
 
             // Show default cursor.
-            this.Cursor = System.Windows.Forms.Cursors.Default;
+            this.Invoke(new MethodInvoker(() => { this.Cursor = System.Windows.Forms.Cursors.Default; }));
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace BMA400
         private void WriteBytes()
         {
             // Show wait cursor.
-            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+            this.Invoke(new MethodInvoker(() => { this.Cursor = System.Windows.Forms.Cursors.WaitCursor; }));
 
             // Write Int_en_1 (0x1F), Int_map_1 (0x20), Int_en_2 (0x21), and Int_map_2 (0x22)
             _objBMA400.SensorObject.ObjBAA400.WriteBytes
@@ -165,7 +165,7 @@ namespace BMA400
                 (0x57, 2, EWriteRespone.WriteRead);
 
             // Show default cursor.
-            this.Cursor = System.Windows.Forms.Cursors.Default;
+            this.Invoke(new MethodInvoker(() => { this.Cursor = System.Windows.Forms.Cursors.Default; }));
         }
         #endregion
 

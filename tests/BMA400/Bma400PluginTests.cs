@@ -186,7 +186,14 @@ namespace Tests.Bma400
             plugin.SensorObject.ObjBAA400.Write(0x35, 0x00);
             Field<CheckBox>(view, "chkOrientationXEnable").Checked = false;
             Field<CheckBox>(view, "chkOrientationXEnable").Checked = true;   // the view's map differs from the board again
-            Run(view, "StartReadOperation");
+            // Read runs on its own thread, as its button starts it; a window touched off its own thread throws.
+            Exception error = null;
+            var read = new Thread(() => { try { Run(view, "StartReadOperation"); } catch (Exception e) { error = e; } });
+            Control.CheckForIllegalCrossThreadCalls = true;
+            read.Start();
+            while (read.IsAlive) Pump(50);
+            Control.CheckForIllegalCrossThreadCalls = false;
+            Assert.Null(error);
             Assert.False(plugin.SensorObject.ObjBAA400.BAA400SHADOWMMP.orientch_config0_orient_x_en);
         }
 
