@@ -181,17 +181,18 @@ namespace BMA510
             _objbma510.SensorObject.ObjBmiAsic.ReadBytes(0x52, 0x01, 0, 1);
             System.Threading.Thread.CurrentThread.Join(100);
             // Reads at least once more, then every 100 ms for as long as acc_foc_running reads
-            // true. There is no time limit on this wait.
+            // true, for 30 polls at most; a run still going then shows as a failure.
+            int focPolls = 0;
             do
             {
                 this.Cursor = Cursors.WaitCursor;
                 _objbma510.SensorObject.ObjBmiAsic.ReadBytes(0x52, 0x01, 0, 1);
                 System.Threading.Thread.CurrentThread.Join(100);
-            } while (_objbma510.SensorObject.ObjBmiAsic._bma510MMP.acc_foc_running == true);
+            } while (_objbma510.SensorObject.ObjBmiAsic._bma510MMP.acc_foc_running == true && ++focPolls < 30);
 
             lblMessage.Text = statusMessage[3];
-            ledControl1.LedState = true;
-            ledControl1.LedText = "Success";
+            ledControl1.LedState = !_objbma510.SensorObject.ObjBmiAsic._bma510MMP.acc_foc_running;
+            ledControl1.LedText = ledControl1.LedState ? "Success" : "Failure";
             //After completing the FOC
             RewriteTheAccelRegisterValues();
             DisableControls(true);

@@ -111,10 +111,16 @@ namespace Tests.BMA510
         {
             Invoke("FocToolStripMenuItem_Click", null, EventArgs.Empty);
             var foc = Field<global::BMA510.FOC>("_objFOC");
-            typeof(global::BMA510.FOC).GetMethod("btnFOCTrigger_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(foc, new object[] { null, EventArgs.Empty });
+            MethodInfo trigger = typeof(global::BMA510.FOC).GetMethod("btnFOCTrigger_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+            trigger.Invoke(foc, new object[] { null, EventArgs.Empty });
             Assert.Equal(0x35, PluginHost.BoardRegister(0x18, 0x5E));   // the FOC configuration page
             Assert.Equal(0x01, PluginHost.BoardRegister(0x18, 0x54));   // the FOC command
             Assert.Equal("Success", foc.ledControl1.LedText);
+            // A chip that never clears its running flag (0x52 bit 2) ends the wait as a failure.
+            plugin.SensorObject.ObjBmiAsic.Write(0x52, 0x04);
+            trigger.Invoke(foc, new object[] { null, EventArgs.Empty });
+            plugin.SensorObject.ObjBmiAsic.Write(0x52, 0x00);
+            Assert.Equal("Failure", foc.ledControl1.LedText);
         }
 
         [Fact]
