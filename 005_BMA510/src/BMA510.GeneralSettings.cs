@@ -152,10 +152,10 @@ namespace BMA510
             }
             if (rdbtnAccdefault.Checked)
             {
-                // _odrSamplingRate is indexed by the raw ODR code, so every code that can appear
-                // in cmbAccODR, including a reserved one, must be a key in it or this lookup
-                // throws.
-                txtAccelSamplingRate.DoubleValue = _odrSamplingRate[(int)odrIndex];
+                // _odrSamplingRate is indexed by the raw ODR code; a reserved code that is not a
+                // key in it shows _maxSamplingRate, as RdbtnAcccustom_CheckChanged does.
+                double samplingRate;
+                txtAccelSamplingRate.DoubleValue = _odrSamplingRate.TryGetValue(odrIndex, out samplingRate) ? samplingRate : _maxSamplingRate;
             }
 
             // isReset and IsInterfaceSwitch are one-shot flags. After a reset the first ODR or

@@ -65,6 +65,12 @@ namespace Tests.BMA510
             Application.DoEvents();
             Assert.Equal(0x08, PluginHost.BoardRegister(0x18, 0x31) & 0x0F);
             Assert.Equal(plugin.SensorObject.ObjBmiAsic._bma510MMP.acc_range, 3);
+            // An ODR code with no sampling rate (13), read from the chip, is listed as Reserved at the highest rate.
+            plugin.SensorObject.ObjBmiAsic.Write(0x31, 0x0D);
+            plugin.SensorObject.ObjBmiAsic.ReadBytes(0x31, 1, 0, 1);
+            PluginHost.WaitFor(() => Field<ComboBox>("cmbAccODR").Text == "Reserved", "the reserved ODR in the settings");
+            Assert.Equal(12800, Field<RenviBex.NumericTextBox>("txtAccelSamplingRate").DoubleValue);
+            plugin.SensorObject.ObjBmiAsic.Write(0x31, 0x08);
         }
 
         [Fact]
