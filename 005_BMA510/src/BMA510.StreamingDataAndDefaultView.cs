@@ -69,13 +69,13 @@ namespace BMA510
             // 0x10. This matches the one-byte payload offset used when parsing SPI data.
             if (_objSensor.ObjBmiAsic.SelectedSensorInterface == ESensorInterface.SPI)
             {
-                sConfigsynchronousChunckdatastreamingsettings.SensorInterface = ESensorInterfaceCS.I2C;
+                sConfigsynchronousChunckdatastreamingsettings.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
                 sChunkDataSetting.NoofDataRegisters = 0x11;
                 sChunkDataofClearOnWrite.NoofDataRegisters = 0x04;
             }
             else
             {
-                sConfigsynchronousChunckdatastreamingsettings.SensorInterface = ESensorInterfaceCS.SPIChipSelectSensor;
+                sConfigsynchronousChunckdatastreamingsettings.SensorInterface = ESensorInterfaceCS.I2C;
                 sConfigsynchronousChunckdatastreamingsettings.DeviceAddress = CAALZ409.DeviceAddress;
                 sChunkDataSetting.NoofDataRegisters = 0x10;
                 sChunkDataofClearOnWrite.NoofDataRegisters = 0x04;
