@@ -269,8 +269,8 @@ namespace BMA510
             if (_transmit)
             {
                 // Suspend is set by a direct register write and not through the MMP property.
-                // Leaving suspend writes 0 and then polls the health status until it reads 15; the
-                // loop has no timeout, so a device that never reaches 15 hangs the UI.
+                // Leaving suspend writes 0 and then polls the health status until it reads 15, for
+                // 30 polls at most, as the resets do.
                 if (AccelPerformanceMode == "Suspend mode")
                 {
                     _objSensor.ObjBmiAsic.WriteByte((byte)0x04, (ushort)1, 1, 0);
@@ -281,13 +281,14 @@ namespace BMA510
                     if (_objSensor.ObjBmiAsic._bma510MMP.Suspend)
                     {
                         _objSensor.ObjBmiAsic.WriteByte((byte)0x04, (ushort)0, 1, 0);
+                        int healthRetries = 0;
                         do
                         {
                             Thread.CurrentThread.Join(100);
                             // read health status byte
                             _objSensor.ObjBmiAsic.ReadBytes((byte)0x02, 3, 0, 1);
                         }
-                        while (_objSensor.ObjBmiAsic._bma510MMP.Health_status != 15);
+                        while (_objSensor.ObjBmiAsic._bma510MMP.Health_status != 15 && ++healthRetries < 30);
                         Thread.CurrentThread.Join(1000);
                     }
                     // acc_perf_mode takes the item's value converted to bool, so this combo's

@@ -252,8 +252,9 @@ namespace BMA510
                 (byte)(0x04),
                 (byte)(Convert.ToInt16(0x00)), EWriteRespone.WriteOnly);
 
-                // Polls every 100 ms until Health_status reads 15. There is no retry limit, so the
-                // UI stays blocked until that value appears.
+                // Polls every 100 ms until Health_status reads 15, for 30 polls at most, as the
+                // resets do.
+                int healthRetries = 0;
                 do
                 {
                     Thread.CurrentThread.Join(100);
@@ -261,7 +262,7 @@ namespace BMA510
                     (byte)(0x02),
                     3, 0, 1);
                 }
-                while (_objBMA510.SensorObject.ObjBmiAsic._bma510MMP.Health_status != 15);
+                while (_objBMA510.SensorObject.ObjBmiAsic._bma510MMP.Health_status != 15 && ++healthRetries < 30);
 
                 Thread.CurrentThread.Join(100);
 
