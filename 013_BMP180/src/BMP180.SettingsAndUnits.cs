@@ -53,7 +53,7 @@ namespace BMP180
                 // The cast to ushort drops any fraction, which never occurs here since both inputs
                 // are whole numbers of milliseconds.
                 PressureSettings.GCDTime = (ushort)GCDUT;
-                PressureSettings.GCDTimeUnits = GarmeZo.ESamplingTimeUnit.Second;
+                PressureSettings.GCDTimeUnits = GarmeZo.ESamplingTimeUnit.MilliSecond;
                 // Add the ODR End of Conversion Output.
                 PressureSettings.EndOfConversionoutput = GarmeZo.MultiIO.MultiIO_2;
                 //// Get the Integration time entered
