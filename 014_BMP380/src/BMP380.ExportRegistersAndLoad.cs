@@ -20,6 +20,7 @@ namespace BMP380
         private void GetSensorSettings()
         {
             sensorSettings.Clear();
+            sensorDataLabels.Clear();
 
             // The pairs start at index 1 because index 0 of each split header line is skipped.
             // This branch reads four label/value pairs; the BMP380 version below reads five.
@@ -65,6 +66,7 @@ namespace BMP380
         private void LogBMP380SensorSettingstoExportRegisters()
         {
             sensorSettings.Clear();
+            sensorDataLabels.Clear();
 
             if (BMP380Enabled) // logging BMP380 sensor settings to export register file
             {
@@ -125,6 +127,7 @@ namespace BMP380
 
             StoredCRC = SensorBMP380Object.ObjBAP380.ReadBytes(0x30, 1, EWriteMode.NormalMode)[7].ToString();
 
+            binarySPIData.Clear();
             // 0..0x7f is 128 shadow bytes. A byte counter works here only because the bound is
             // below 255. A `<= 255` bound would wrap to 0 and never end.
             for (byte mmpReg = 0; mmpReg <= 0x7f; mmpReg++)
@@ -163,6 +166,7 @@ namespace BMP380
             // comparable.
             StoredCRC = SensorBMP380Object.ObjBAP380.ReadBytes(0x30, 1, EWriteMode.NormalMode)[7].ToString();
 
+            binaryI2CData.Clear();
             for (byte mmpReg = 0; mmpReg <= 0x7f; mmpReg++)
             {
                 binaryI2CData.Add(SensorBMP380Object.ObjBAP380.BAP380SHADOWMMP[mmpReg]);

@@ -171,6 +171,16 @@ namespace Tests.BMP380
         }
 
         [Fact]
+        public void ASecondExportRegistersDumpsTheRegistersOnce()
+        {
+            // Export registers' capture over I2C, run for a first and a second export of the session
+            var capture = view.Plugin.GetType().GetMethod("UpdateI2CdataToExport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            capture.Invoke(view.Plugin, null);
+            capture.Invoke(view.Plugin, null);
+            Assert.Equal(0x80, ((System.Collections.Generic.List<byte>)Field("binaryI2CData")).Count);
+        }
+
+        [Fact]
         public void FifoViewStreamsFramesOfPressureAndTemperature()
         {
             EnableAndNormalMode();
