@@ -166,9 +166,9 @@ namespace BMP380
             // Here row is one-based: row 1 writes grid row 0. A row of 0, or one above 256, makes
             // Convert.ToByte throw. The exception is caught and only logged, and nothing is
             // written.
-            byte Row = Convert.ToByte(row - 1);
             try
             {
+                byte Row = Convert.ToByte(row - 1);
                 // Writing received packets into FIFODatagrid
                 objControlBMPFIFO.FIFODatagrid.Rows[Row].Cells[0].Value = row;
 
