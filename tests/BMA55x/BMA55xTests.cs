@@ -81,18 +81,28 @@ namespace Tests.BMA55x
             finally { plugin.DisposeAll(); host.Close(); }
         }
 
-        [Fact]
-        public void StreamedSamplesReachTheAccelerometerData()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void StreamedSamplesReachTheAccelerometerData(bool interrupt)
         {
             var host = new PluginHost("0x149");
             var plugin = Open(host);
             try
             {
                 SelectOdr(plugin, "100 Hz");
-                var accel = plugin.SensorObject.ObjBmiAsic.StreamingAsic.Accel;
+                Field<CheckBox>(plugin, "chkInterruptStreaming").Checked = interrupt;
+                var streaming = plugin.SensorObject.ObjBmiAsic.StreamingAsic;
+                var accel = streaming.Accel;
                 plugin.HandleStreamingData(true);
                 Assert.True(plugin.IsStreaming);
                 PluginHost.WaitFor(() => accel.XValue != 0 || accel.ZValue != 0, "a streamed sample");
+                if (interrupt)
+                {
+                    // An interrupt packet is decoded past the chip's dummy byte: data ready set, temperature -2 from 25 °C.
+                    PluginHost.WaitFor(() => streaming.AccelDRDY == 1, "data ready");
+                    Assert.Equal(23, streaming.TemperaturedegCelcius);
+                }
                 plugin.HandleStreamingData(false);
                 Assert.False(plugin.IsStreaming);
             }
