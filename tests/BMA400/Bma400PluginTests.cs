@@ -222,6 +222,11 @@ namespace Tests.Bma400
             plugin.GetType().GetField("isHeaderExportNeeded", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(plugin, false);
             plugin.HandleStreamingData(true, true);
             Pump(2500);
+            // Stops just after a row is written, between samples: a sample still being handled at the stop is logged under
+            // the header that the stop queues for the next start.
+            PropertyInfo lineCount = export.GetType().GetProperty("LineCount", BindingFlags.Instance | BindingFlags.NonPublic);
+            int written = (int)lineCount.GetValue(export);
+            for (int wait = 0; wait < 300 && (int)lineCount.GetValue(export) == written; wait++) Pump(10);
             plugin.HandleStreamingData(false);
             export.CloseDatalog();
             string[] lines = File.ReadAllLines(file);
