@@ -94,14 +94,28 @@ namespace Tests.PrilaVoTests
             Assert.Equal(0x01, answers[0x4B]);   // power control bit on
         }
 
-        [Fact]
-        public void BurstWriteLongerThanSixChunksSendsTheLastFromItsOwnOffset()
+        /// <summary>Runs a test with the named shuttle on the board, then puts the board's own shuttle back.</summary>
+        private void OnShuttle(string shuttle, Action test)
         {
-            string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
-            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "0x149");   // BMA55x at I2C address 0x18
+            string own = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
             try
             {
                 board.Communication.Initialisation(ECommunicationChannel.USB);
+                test();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", own);
+                board.Communication.Initialisation(ECommunicationChannel.USB);
+            }
+        }
+
+        [Fact]
+        public void BurstWriteLongerThanSixChunksSendsTheLastFromItsOwnOffset()
+        {
+            OnShuttle("0x149", () =>   // BMA55x at I2C address 0x18
+            {
                 var asic = new CAALZ44W { SensorInterface = ESensorInterface.I2C, I2CAddress = 0x18 };
                 byte[] values = Enumerable.Range(0, 300).Select(i => (byte)(i / 2)).ToArray();
                 // Six chunks of 46 bytes, then the last 24 bytes, all written from register 0x40.
@@ -109,34 +123,21 @@ namespace Tests.PrilaVoTests
                 asic.ReadBytes(0x40, 24);
                 byte[] read = board.Next(board.MemoryMap, d => d[2] == 0x40);
                 Assert.Equal(values.Skip(276), read.Skip(7));   // after the chip's dummy byte
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
-                board.Communication.Initialisation(ECommunicationChannel.USB);
-            }
+            });
         }
 
         [Fact]
         public void TwoFieldsOfOneRegisterSetInTurnBothReachTheChip()
         {
-            string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
-            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "0x14A");   // BMA510 at I2C address 0x18
-            try
+            OnShuttle("0x14A", () =>   // BMA510 at I2C address 0x18
             {
-                board.Communication.Initialisation(ECommunicationChannel.USB);
                 var asic = new CAALZ409 { SelectedSensorInterface = ESensorInterface.I2C, I2CAddress = 0x18 };
                 asic._bma510MMP.TransmitToBoard = true;
                 asic._bma510MMP.acc_x_en = true;   // ACC_CONF_0 (0x30) bit 1, as the X-Data box sets it
                 asic._bma510MMP.acc_y_en = true;   // bit 2
                 asic.ReadBytes(0x30);
                 Assert.Equal(0x06, board.Next(board.MemoryMap, d => d[2] == 0x30)[6]);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle);
-                board.Communication.Initialisation(ECommunicationChannel.USB);
-            }
+            });
         }
     }
 }
