@@ -37,7 +37,12 @@ namespace RenviBex
         public byte MemValue
         {
             get => (byte)_value.Value;
-            set { _settingFromCode = true; _value.Value = value; _settingFromCode = false; }
+            set
+            {
+                // The views set their cells from the board's reply thread: the value is shown on the window's thread.
+                if (InvokeRequired && IsHandleCreated) { BeginInvoke((MethodInvoker)(() => MemValue = value)); return; }
+                _settingFromCode = true; _value.Value = value; _settingFromCode = false;
+            }
         }
 
         private void ShowLabel() { _label.Text = _addressLabel ?? _address.ToString("X2") + "h"; }
