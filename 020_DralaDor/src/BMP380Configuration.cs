@@ -468,9 +468,8 @@ namespace DralaDor
                     byte pData = 7;
                     // Unlike the BMP380 and BMP482 handlers, the count comes from NumberofBytes,
                     // the length of the last request, not from byte 4 of the frame. A frame
-                    // shorter than 7 + NumberofBytes bytes throws here and is only logged by the
-                    // catch below.
-                    for (byte sensdataIndex = 0; sensdataIndex < NumberofBytes; sensdataIndex++)
+                    // shorter than 7 + NumberofBytes bytes ends the copy at its last byte.
+                    for (byte sensdataIndex = 0; sensdataIndex < NumberofBytes && pData < data.Length; sensdataIndex++)
                     {
                         _objBAP580MMP[addr] = data[pData];
                         _objBAP580ShadowMMP.UpdateControl = true;
