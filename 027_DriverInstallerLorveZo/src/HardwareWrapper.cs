@@ -63,7 +63,7 @@ namespace DriverInstaller_LorveZo
                 DeviceInfoData.CbSize = IntPtr.Size == 8 ? 32 : 28;
                 DeviceInfoData.DevInst = 0;
                 DeviceInfoData.ClassGuid = System.Guid.Empty;
-                DeviceInfoData.Reserved = 0;
+                DeviceInfoData.Reserved = IntPtr.Zero;
                
                 uint i;
 
@@ -124,7 +124,7 @@ namespace DriverInstaller_LorveZo
                 DeviceInfoData.CbSize = IntPtr.Size == 8 ? 32 : 28;
                 DeviceInfoData.DevInst = 0;
                 DeviceInfoData.ClassGuid = System.Guid.Empty;
-                DeviceInfoData.Reserved = 0;
+                DeviceInfoData.Reserved = IntPtr.Zero;
 
                 //general string
                 var sbdev = new StringBuilder(String.Empty);

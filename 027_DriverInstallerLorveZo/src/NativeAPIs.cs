@@ -10,17 +10,15 @@ namespace DriverInstaller_LorveZo
 
         /// <summary>
         /// Declared as a class, so it is passed by reference to the native calls. Field order must
-        /// match the native layout: CbSize, ClassGuid, DevInst, Reserved. This declaration lists
-        /// ClassGuid first and declares Reserved as ulong, so the managed and native layouts
-        /// differ.
+        /// match the native layout: CbSize, ClassGuid, DevInst, Reserved (pointer-sized).
         /// </summary>
         [StructLayout(LayoutKind.Sequential)]
         public class SP_DEVINFO_DATA
         {
-            public Guid ClassGuid { get; set; }
             public Int32 CbSize { get; set; }
-            public ulong Reserved { get; set; }
+            public Guid ClassGuid { get; set; }
             public int DevInst { get; set; }   // DEVINST handle
+            public IntPtr Reserved { get; set; }
 
         }
 
