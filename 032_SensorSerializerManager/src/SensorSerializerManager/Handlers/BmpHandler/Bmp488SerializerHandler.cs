@@ -180,10 +180,10 @@ namespace SensorSerializerManager.Handlers.BmpHandler
         }
 
         /// <summary>
-        /// Takes a Bmi3SensConfigPB message, not a Bmp488 type. Whatever message is passed is sent
-        /// as protobuf JSON unchanged.
+        /// Takes the Bmp488DriveConfig message that Bmp488GetDriveConfig returns and sends it as
+        /// protobuf JSON unchanged.
         /// </summary>
-        public int Bmp488SetDriveConfig(Bmi3SensConfigPB SensConfig, uint functionId)
+        public int Bmp488SetDriveConfig(Bmp488DriveConfig SensConfig, uint functionId)
         {
             var config = new SensorGatewayConfig {SensorFuncId = functionId, SensorId = SensorId};
 
