@@ -464,11 +464,10 @@ namespace NextGen
                     break;
 
                 case ECommunicationChannel.BLUETOOTH:
-                    // Bluetooth needs a completed scan. Without one, retVal stays -1 and ends in
-                    // the generic failure branch. The two lists are indexed by the combo box
-                    // selection, so they must stay in the same order as the combo items, and an
-                    // item must be selected.
-                    if (_blePheripheralInfo != null)
+                    // Bluetooth needs a completed scan and a selected device. Without them, retVal
+                    // stays -1 and ends in the generic failure branch. The two lists are indexed by
+                    // the combo box selection, so they must stay in the same order as the combo items.
+                    if (_blePheripheralInfo != null && cmbBleDeviceList.SelectedIndex >= 0)
                     {
                         string strBleAddr = _blePheripheralInfo.PfBleAddress[cmbBleDeviceList.SelectedIndex];
                         string strDeviceId = _blePheripheralInfo.PfBleIdentifier[cmbBleDeviceList.SelectedIndex];
@@ -617,7 +616,7 @@ namespace NextGen
                     break;
 
                 case ECommunicationChannel.BLUETOOTH:
-                    if (_blePheripheralInfo != null)
+                    if (_blePheripheralInfo != null && cmbBleDeviceList.SelectedIndex >= 0)
                     {
                         string strBleAddr = _blePheripheralInfo.PfBleAddress[cmbBleDeviceList.SelectedIndex];
                         string strDeviceId = _blePheripheralInfo.PfBleIdentifier[cmbBleDeviceList.SelectedIndex];

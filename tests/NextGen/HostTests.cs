@@ -61,6 +61,31 @@ namespace Tests.NextGen
             }
         }
 
+        [Fact]
+        public void BluetoothConnectWithNoBoardSelectedReportsTheFailure()
+        {
+            using (var host = new global::NextGen.NextGen())
+            {
+                var dialog = host.m_objCommunicationInterface;
+                Func<string, object> field = name => typeof(global::NextGen.CommunicationInterface).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                // A board connected before is remembered; the scan (the gateway stand-in's one board) does not list it.
+                SensorSerializerManager.SerializerUtility.BleDeviceId = "app board connected before";
+                try
+                {
+                    dialog.Show();
+                    ((ComboBox)field("cbPort")).SelectedItem = "BLUETOOTH";
+                    Assert.Equal(-1, ((ComboBox)field("cmbBleDeviceList")).SelectedIndex);
+                    dialog.btnConnect.PerformClick();
+                    Assert.Equal("Initialization failed.", ((ToolStripStatusLabel)field("toolStripStatusLabelMessage")).Text);
+                    Assert.Equal("Connect", dialog.btnConnect.Text);
+                }
+                finally
+                {
+                    SensorSerializerManager.SerializerUtility.BleDeviceId = null;
+                }
+            }
+        }
+
         /// <summary>A plug-in form with a Panels menu that merges into the host's, as the sensor plug-ins' do; it records the streaming and shutdown calls the host makes.</summary>
         private class MenuPlugin : Form, IMVDLLPlugin
         {
