@@ -324,17 +324,15 @@ namespace DralaDor
             {
 
                 byaddr -= _MaximumDatatoWrite;
-                // This overload always passes a count of 1, so only the first byte of dataArray is
-                // sent, whatever the array's length.
                 Protocol.Set.SensorWrite(EWriteMode.BurstMode,
                     ChipSelect, this._sensorID, AnalogSwitchState, 0x00, 
-                    byaddr, (byte)1, 1, 0x00, EWriteRespone.WriteOnly, dataArray);
+                    byaddr, (ushort)dataArray.Length, 1, 0x00, EWriteRespone.WriteOnly, dataArray);
             }
             else
             {
                 Protocol.Set.SensorWrite(EWriteMode.BurstMode,
                     ESensorInterfaceCS.I2C, this._sensorID, AnalogSwitchState, _deviceAddress,
-                    byaddr, (byte)1, 1, 0x00, EWriteRespone.WriteOnly, dataArray);
+                    byaddr, (ushort)dataArray.Length, 1, 0x00, EWriteRespone.WriteOnly, dataArray);
             }
         }
         /// <summary>
