@@ -396,10 +396,10 @@ namespace DralaDor
         {
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
                 GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, SensorID, AnalogSwitchState, 0x00, address, Convert.ToByte(array.Length),
-                    numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, array);
+                    numberOfTimesToWrite, delayBetweenWrite, writeresponse, array);
             else
                 GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, SensorID, AnalogSwitchState, usDeviceAddress, address, Convert.ToByte(array.Length),
-                    numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly, array);
+                    numberOfTimesToWrite, delayBetweenWrite, writeresponse, array);
             // Joining the current thread with a timeout simply blocks it for 200 ms after the
             // send.
             System.Threading.Thread.CurrentThread.Join(200);
