@@ -189,10 +189,16 @@ namespace DralaDor
             // Replies to reads and writes arrive with a register address below 0x80. Adding 0x80
             // to both the reply address and the expected write address lets the comparison below
             // use one form of address. A byte that is already 0x80 or above is left as it is.
-            if (data[3] < 0x80)
+            // Both are changed in copies: the frame is shared with the other handlers of the reply,
+            // and the saved address must hold for the replies that follow.
+            byte replyAddress = data[3], writtenAddress = dataWrittenAddress;
+            if (replyAddress < 0x80)
             {
-                data[3] += 0x80;
-                dataWrittenAddress += 0x80;
+                replyAddress += 0x80;
+            }
+            if (writtenAddress < 0x80)
+            {
+                writtenAddress += 0x80;
             }
             
             // A reply counts as read data only when its first byte is 0x42 and its count byte
@@ -212,7 +218,7 @@ namespace DralaDor
             // A reply confirms a write when its count byte equals NumberofBytes and its address
             // byte equals the address saved by SyncWrite. One frame can satisfy both this check
             // and the read check above.
-            if (data[4] == NumberofBytes && data[3] == dataWrittenAddress)
+            if (data[4] == NumberofBytes && replyAddress == writtenAddress)
             {
                 _resetWriteEvent.Set();
                 writeSucess = true;
