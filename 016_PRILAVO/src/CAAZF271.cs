@@ -215,15 +215,15 @@ namespace PrilaVo
             
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.WriteRead, oCAAZF271MMPShadow.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, 0x00, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.WriteRead, oCAAZF271MMPShadow.MemoryMap);
             }
             else
             {
-                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.WriteRead, oCAAZF271MMPShadow.MemoryMap);
+                GarmeZo.Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress, 0x00, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, GarmeZo.EWriteRespone.WriteRead, oCAAZF271MMPShadow.MemoryMap);
             }
             
-            // The wait uses noOfBytes, but the frame above always sends byMemoryMapSize bytes from
-            // address 0x00, so noOfBytes only sets the delay length.
+            // Waits four milliseconds per byte sent from address 0x00, as WriteImage() does for the
+            // full map.
             System.Threading.Thread.Sleep(noOfBytes * 4);
         }
 

@@ -403,10 +403,10 @@ namespace PrilaVo
         {
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
             {
-                // Always sends the full image of byMemoryMapSize bytes. noOfBytes sets only the
-                // pauses, 4 ms per byte, both between sensors and at the end.
+                // Sends noOfBytes bytes of the image from register 0, and pauses 4 ms per byte
+                // both between sensors and at the end.
                 Protocol.Set.SensorWrite(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0,
-                0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, oCAAZZ366MMPShadow.MemoryMap);
+                0x00, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, oCAAZZ366MMPShadow.MemoryMap);
                 if (NumberOfSensors > 1)
                 {
                     for (byte i = 1; i < NumberOfSensors; ++i)
@@ -414,7 +414,7 @@ namespace PrilaVo
                         Thread.Sleep(noOfBytes * 4);
                         Protocol.Set.SensorWrite(EWriteMode.NormalMode, csPin[i], (byte)(bySensorID + i),
                             AnalogSwitchState,
-                            0, 0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly,
+                            0, 0x00, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteOnly,
                             oCAAZZ366MMPShadow.MemoryMap);
 
 
@@ -425,7 +425,7 @@ namespace PrilaVo
             else
             {
                 Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, bySensorID, AnalogSwitchState, usDeviceAddress,
-                                0x00, byMemoryMapSize, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, oCAAZZ366MMPShadow.MemoryMap);
+                                0x00, noOfBytes, numberOfTimesToWrite, delayBetweenWrite, EWriteRespone.WriteRead, oCAAZZ366MMPShadow.MemoryMap);
             }
             Thread.Sleep(noOfBytes * 4);
         }

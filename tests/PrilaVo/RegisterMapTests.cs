@@ -127,6 +127,19 @@ namespace Tests.PrilaVoTests
         }
 
         [Fact]
+        public void GyroImageWriteSendsOnlyTheBytesAskedFor()
+        {
+            OnShuttle("0x147", () =>   // BMI088 gyroscope at I2C address 0x68
+            {
+                var gyro = new CAAZF271 { SelectedSensorInterface = ESensorInterface.I2C, I2CAddress = 0x68 };
+                gyro.oCAAZF271MMPShadow[0x3E] = 0x55;
+                gyro.WriteImage(0x20);   // registers 0x00..0x1F only
+                gyro.Read(0x3E);
+                Assert.Equal(0, board.Next(board.MemoryMap, d => d[2] == 0x3E)[6]);
+            });
+        }
+
+        [Fact]
         public void TwoFieldsOfOneRegisterSetInTurnBothReachTheChip()
         {
             OnShuttle("0x14A", () =>   // BMA510 at I2C address 0x18
