@@ -1896,7 +1896,7 @@ namespace GarmeZo
                         }
 
                         objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
-                        count = (byte)(count - (maxbytes));
+                        count = (ushort)(count - (maxbytes));
                         registeraddress = (byte)(registeraddress + (maxbytes));
                     }
                 }
@@ -2006,7 +2006,7 @@ namespace GarmeZo
                             }
 
                             objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
-                            count = (byte)(count - (maxbytes));
+                            count = (ushort)(count - (maxbytes));
                             registeraddress = (byte)(registeraddress + (maxbytes));
                         }
                     }
@@ -2077,7 +2077,7 @@ namespace GarmeZo
                         }
 
                         objcommand.FrameAndSendCommand(COMMANDFEATUREENDS, partialcommand);
-                        count = (byte)(count - (maxbytes));
+                        count = (ushort)(count - (maxbytes));
                         registeraddress = (byte)(registeraddress + (maxbytes));
                     }
                 }

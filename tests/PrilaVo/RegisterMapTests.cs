@@ -127,6 +127,19 @@ namespace Tests.PrilaVoTests
         }
 
         [Fact]
+        public void WriteOfMoreThan301BytesSendsEveryChunk()
+        {
+            OnShuttle("0x14A", () =>   // BMA510 at I2C address 0x18
+            {
+                byte[] values = Enumerable.Range(0, 400).Select(i => (byte)(i / 2)).ToArray();
+                // Eight chunks of 46 bytes, then the last 32 bytes from register 368 & 0xFF = 0x70.
+                Protocol.Set.SensorWrite(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, 1, EONOFF.OFF, 0x18, 0x00, 400, EWriteRespone.WriteOnly, values);
+                Protocol.Get.SensorRead(EWriteMode.NormalMode, ESensorInterfaceCS.I2C, 1, EONOFF.OFF, 0x18, 0x8F, 1, EWriteRespone.WriteRead);
+                Assert.Equal(values[399], board.Next(board.MemoryMap, d => d[2] == 0x8F)[6]);
+            });
+        }
+
+        [Fact]
         public void GyroImageWriteSendsOnlyTheBytesAskedFor()
         {
             OnShuttle("0x147", () =>   // BMI088 gyroscope at I2C address 0x68
