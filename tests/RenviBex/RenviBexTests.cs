@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -186,6 +187,19 @@ namespace RenviBexTests
                 plotter.ResetPlotter();
                 Assert.Equal(0, Pixels(plot, color));
             }
+        }
+
+        [Fact]
+        public void BarometerDrawsItsReadoutUnderACommaCulture()
+        {
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (var barometer = new Barometer { CurrentValue = 7.5f })
+                    Assert.True(Pixels(barometer, barometer.DigitColor) > 0);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
         }
 
         private static int Pixels(Control plot, Color color)

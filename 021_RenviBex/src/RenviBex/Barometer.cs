@@ -415,7 +415,7 @@ namespace RenviBex
         {
             // "000.00" keeps at least three integer digits and two decimals. For example, 7.5
             // gives "007.50", -7.5 gives "-007.50" and 1234.5 gives "1234.50".
-            String formatedNumeral = string.Format(CultureInfo.InvariantCulture,(numeral).ToString("000.00"));
+            String formatedNumeral = (numeral).ToString("000.00", CultureInfo.InvariantCulture);
             formatedNumeral.PadLeft(3,'0');
             float temp = 0;
             // Negative values start one glyph step to the left, _tempWidth/17 (16 px at the
