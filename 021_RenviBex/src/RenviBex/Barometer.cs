@@ -73,8 +73,8 @@ namespace RenviBex
             get { return this._minimumValue; }
             set
             {
-                // A minimum at or above the current maximum is ignored silently. Both limits start
-                // at zero, so a positive minimum is only accepted after MaximumValue has been
+                // A minimum at or above the current maximum is ignored silently. The maximum starts
+                // at 100, so a minimum of 100 or more is only accepted after MaximumValue has been
                 // raised.
                 if (value < this._maximumValue)
                 {
