@@ -743,7 +743,7 @@ namespace RenviBex
 
                 this.radbtnAppend.Enabled = true;
                 this.radbtnOverwrite.Enabled = true;
-                this.btnLogging.Text = "Disable Logging";
+                this.btnLogging.Text = "Enable Logging";
             }
         }
 
