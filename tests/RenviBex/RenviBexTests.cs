@@ -189,6 +189,17 @@ namespace RenviBexTests
             }
         }
 
+        [Theory]
+        [InlineData(typeof(UserControlInterruptsPlotter))]
+        public void PlotterShowsItsPlotBelowItsToolbar(Type type)
+        {
+            using (var plotter = (Control)Activator.CreateInstance(type))
+            {
+                ILookup<DockStyle, Control> docked = plotter.Controls.Cast<Control>().ToLookup(control => control.Dock);
+                Assert.Equal(docked[DockStyle.Top].Single().Bottom, docked[DockStyle.Fill].Single().Top);
+            }
+        }
+
         [Fact]
         public void BarometerDrawsItsReadoutUnderACommaCulture()
         {
