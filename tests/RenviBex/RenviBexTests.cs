@@ -191,6 +191,11 @@ namespace RenviBexTests
 
         [Theory]
         [InlineData(typeof(UserControlInterruptsPlotter))]
+        [InlineData(typeof(UserControlAccelPlotter))]
+        [InlineData(typeof(UserControlGyroPlotter))]
+        [InlineData(typeof(UserControlPowerPlotter))]
+        [InlineData(typeof(PressurePlotter))]
+        [InlineData(typeof(ImuUserControlPlotter))]
         public void PlotterShowsItsPlotBelowItsToolbar(Type type)
         {
             using (var plotter = (Control)Activator.CreateInstance(type))

@@ -347,8 +347,8 @@ namespace RenviBex
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.xpToolBar1);
             this.Controls.Add(this.PressurePlot);
+            this.Controls.Add(this.xpToolBar1);
             this.Name = "PressurePlotter";
             this.Size = new System.Drawing.Size(803, 414);
             this.ResumeLayout(false);

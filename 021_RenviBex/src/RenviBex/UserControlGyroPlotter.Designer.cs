@@ -571,8 +571,8 @@ namespace RenviBex
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.xpToolBar1);
             this.Controls.Add(this.GyroPlot);
+            this.Controls.Add(this.xpToolBar1);
             this.Name = "UserControlGyroPlotter";
             this.Size = new System.Drawing.Size(803, 414);
             this.ResumeLayout(false);
