@@ -1083,8 +1083,8 @@ namespace BMA510
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.xpToolBar1);
             this.Controls.Add(this.plot1);
+            this.Controls.Add(this.xpToolBar1);
             this.Name = "UserControlPlotter";
             this.Size = new System.Drawing.Size(783, 421);
             this.ResumeLayout(false);

@@ -196,9 +196,13 @@ namespace RenviBexTests
         [InlineData(typeof(UserControlPowerPlotter))]
         [InlineData(typeof(PressurePlotter))]
         [InlineData(typeof(ImuUserControlPlotter))]
+        [InlineData(typeof(BMA510.UserControlPlotter))]
+        [InlineData(typeof(BMI08x.UserControlPlotter))]
+        [InlineData(typeof(BMI3xy.UserControlPlotter))]
         public void PlotterShowsItsPlotBelowItsToolbar(Type type)
         {
-            using (var plotter = (Control)Activator.CreateInstance(type))
+            // BMA510's plotter takes its plug-in, which the layout does not use
+            using (var plotter = (Control)Activator.CreateInstance(type, type.GetConstructors()[0].GetParameters().Select(parameter => (object)null).ToArray()))
             {
                 ILookup<DockStyle, Control> docked = plotter.Controls.Cast<Control>().ToLookup(control => control.Dock);
                 Assert.Equal(docked[DockStyle.Top].Single().Bottom, docked[DockStyle.Fill].Single().Top);
