@@ -408,6 +408,7 @@ namespace BMM150
             catch (Exception ex)
             {
                 VelviRex.BSTTraceLog.WriteLineIf(VelviRex.BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Exception on Framing Mag Data \n" + ex.Message);
+                throw;
             }
         }
 

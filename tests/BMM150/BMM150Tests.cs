@@ -102,6 +102,40 @@ namespace Tests.BMM150
         }
 
         [Fact]
+        public void DataLoggingStopsWhenTheFileTakesNoMoreRows()
+        {
+            // /dev/full opens as the log file and refuses every write, as a full disk does.
+            bmm.Control<TextBox>("txtselectDestination").Text = "/dev/full";
+            var logging = bmm.Control<CheckBox>("chkEnableDataLog");
+            logging.Checked = true;
+            bmm.PowerMode("Sleep");
+            bmm.PowerMode("Normal");
+            string shown = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null) { shown = (string)text.GetValue(form); timer.Stop(); form.BeginInvoke(new Action(form.Close)); return; }
+                }
+            };
+            timer.Start();
+            ((BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin).HandleStreamingData(true, false);
+            try
+            {
+                PluginHost.WaitFor(() => !logging.Checked && shown != null, "logging stopped");
+                Assert.Equal("Error in data logging! The selected file is in use.", shown);
+            }
+            finally
+            {
+                timer.Dispose();
+                ((BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin).HandleStreamingData(false, false);
+                logging.Checked = false;
+            }
+        }
+
+        [Fact]
         public void ForcedMeasurementShowsOneReading()
         {
             bmm.PowerMode("Sleep");
