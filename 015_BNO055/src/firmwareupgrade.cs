@@ -190,7 +190,9 @@ namespace BNO055
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             IsFWUpgradeInProgress = false;
-            EnableControls(!e.Cancelled);
+            if (e.Error != null)
+                toolStripStatusLabelMessage.Text = "BNO firmware upgrade failed: " + e.Error.Message;
+            EnableControls(!e.Cancelled && e.Error == null);
         }
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {

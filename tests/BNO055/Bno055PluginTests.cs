@@ -325,6 +325,13 @@ namespace Tests.Bno055
             for (int i = 0; i < 100 && status.Text != "BNO firmware upgrade completed."; i++) Pump(100);
             Assert.Equal("BNO firmware upgrade completed.", status.Text);
             Assert.Equal(32u, Field<uint>(upgrade, "_lengthOfHexData"));
+            // A file whose first record is cut short gives no image: the run breaks off and says that it failed.
+            File.WriteAllLines(file, new[] { Record(0x4000, 0, new byte[16]).Substring(0, 20) });
+            upgrade.UpdateFirmware(file);
+            var flash = Field<Button>(upgrade, "btnFlashFirmware");
+            flash.PerformClick();
+            for (int i = 0; i < 100 && !flash.Enabled; i++) Pump(100);
+            Assert.StartsWith("BNO firmware upgrade failed", status.Text);
             upgrade.CloseForm = true;
             upgrade.UnsubscribeEvents();
             upgrade.Close();
