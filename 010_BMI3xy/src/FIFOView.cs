@@ -790,9 +790,12 @@ namespace BMI3xy
                 }
 
                 // Polls the interrupt pins on the UI thread until a mapped interrupt fires, then
-                // does exactly one read. The loop has no other exit.
+                // does exactly one read. Once the FIFO's fill level has stood still for 30 polls
+                // 100 ms apart (longer than a frame at the slowest rate, 0.78 Hz), the interrupt
+                // can no longer come: the read ends and says so.
                 bool start = false;
-                while (!start)
+                int fifoLength = -1, unchangedPolls = 0;
+                while (!start && unchangedPolls < 30)
                 {
                     start = IsFifoInterruptOccured();
 
@@ -803,6 +806,18 @@ namespace BMI3xy
                         InitialiseAccelDataGrid();
                         ReadAndPlotFifoData();
                     }
+                    else
+                    {
+                        int length = GetFifoLength();
+                        unchangedPolls = length == fifoLength ? unchangedPolls + 1 : 0;
+                        fifoLength = length;
+                        Thread.CurrentThread.Join(100);
+                    }
+                }
+                if (!start)
+                {
+                    MessageBox.Show("The FIFO interrupt did not occur: the FIFO stopped filling before it.", "Development Desktop", MessageBoxButtons.OK,
+                        MessageBoxIcon.Exclamation);
                 }
 
                 IsFIFOReadEnable = true;

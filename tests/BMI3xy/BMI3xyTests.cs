@@ -384,6 +384,30 @@ namespace Tests.BMI3xyTests
         });
 
         [Fact]
+        public void FifoReadWhoseInterruptCannotComeEndsWithAMessage() => OnUi(() =>
+        {
+            // Frames of accel, temperature and time take 5 words: the full FIFO holds 1020, short of a watermark of 1023.
+            var fifo = FifoView(Plugin, true, true);
+            Bmi3xyPlugin.Get<NumericUpDown>(fifo, "numFIFOWatermark").Value = 1023;
+            Bmi3xyPlugin.Click(fifo, "BtnWrite_Click");
+            string shown = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null) { shown = (string)text.GetValue(form); form.Close(); }
+                }
+            };
+            timer.Start();
+            Bmi3xyPlugin.Click(fifo, "BtnFIFORead_Click");
+            timer.Dispose();
+            Assert.StartsWith("The FIFO interrupt did not occur", shown);
+            Close(fifo);
+        });
+
+        [Fact]
         public void FifoStreamingPlotsTheFramesInTheView()
         {
             var temperature = Bmi3xyPlugin.Get<TextBox>(Plugin, "txtTemperature");
