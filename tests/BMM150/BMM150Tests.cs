@@ -101,6 +101,22 @@ namespace Tests.BMM150
             }
         }
 
+        /// <summary>Starts a timer that closes the next message box, on whichever thread shows it, and hands on its text.</summary>
+        private static Timer CloseMessageBox(Action<string> shown)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null) { shown((string)text.GetValue(form)); timer.Stop(); form.BeginInvoke(new Action(form.Close)); return; }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
         [Fact]
         public void DataLoggingStopsWhenTheFileTakesNoMoreRows()
         {
@@ -111,16 +127,7 @@ namespace Tests.BMM150
             bmm.PowerMode("Sleep");
             bmm.PowerMode("Normal");
             string shown = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms)
-                {
-                    var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (text != null) { shown = (string)text.GetValue(form); timer.Stop(); form.BeginInvoke(new Action(form.Close)); return; }
-                }
-            };
-            timer.Start();
+            var timer = CloseMessageBox(text => shown = text);
             ((BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin).HandleStreamingData(true, false);
             try
             {
@@ -265,16 +272,7 @@ namespace Tests.BMM150
             // The mode the user picks after it: High accuracy (item value 3, REPXY 0x17), or Low power (2, 0x01) if the chip has that.
             byte repetitions = PluginHost.BoardRegister(0x10, 0x51) == 0x17 ? (byte)0x01 : (byte)0x17;
             string shown = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms)
-                {
-                    var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (text != null) { shown = (string)text.GetValue(form); timer.Stop(); form.Close(); return; }
-                }
-            };
-            timer.Start();
+            var timer = CloseMessageBox(text => shown = text);
             ((BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin).LoadSensorSettings(file);
             Assert.Equal("Please select a valid file to load data!", shown);
             var modes = bmm.Control<ComboBoxAdv>("cmbOperationMode");
