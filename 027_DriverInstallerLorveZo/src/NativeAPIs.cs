@@ -39,8 +39,8 @@ namespace DriverInstaller_LorveZo
         [StructLayout(LayoutKind.Sequential)]
         public class SP_CLASSINSTALL_HEADER
         {
-            public Int32 InstallFunction { get; set; }
             public Int32 CbSize { get; set; }
+            public Int32 InstallFunction { get; set; }
 
         }
         #endregion
