@@ -166,14 +166,14 @@ namespace DriverInstaller_LorveZo
         /// </summary>
         public struct DEV_BROADCAST_HANDLE
         {
-            public int Dbchdevicetype;
             public int Dbchsize;
-            public IntPtr Dbchhandle;
+            public int Dbchdevicetype;
             public int Dbchreserved;
-            public System.Guid Dbcheventguid;
+            public IntPtr Dbchhandle;
             public IntPtr Dbchhdevnotify;
+            public System.Guid Dbcheventguid;
+            public int Dbchnameoffset;
             public byte Dbchdata;
-            public long Dbchnameoffset;
         }
 
 
