@@ -439,6 +439,10 @@ namespace NextGen
             {
                 m_objParentForm.CommunicationInterfaceChanged(ECommunicationChannel.USB);
             }
+            else if (selectedport == Bluetooth)
+            {
+                m_objParentForm.CommunicationInterfaceChanged(ECommunicationChannel.BLUETOOTH);
+            }
             else
             {
                 m_objParentForm.CommunicationInterfaceChanged(ECommunicationChannel.SERIAL);
