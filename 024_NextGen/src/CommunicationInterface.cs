@@ -560,8 +560,8 @@ namespace NextGen
                 }
                 else
                 {
-                    bOpenConnection = InitialBootCommunication(ECommunicationChannel.SERIAL, m_strBootPortname);
-                    if (bOpenConnection) m_objParentForm.CommunicationInterfaceChanged(ECommunicationChannel.SERIAL);
+                    bOpenConnection = InitialBootCommunication(m_objComMode, m_strBootPortname);
+                    if (bOpenConnection) m_objParentForm.CommunicationInterfaceChanged(m_objComMode);
                 }
             }
         }
