@@ -48,6 +48,7 @@ namespace GarmeZo
 
         public void ProtocolInternalsDispose()
         {
+            objcommunication.Dataready -= new BraviTra.Communication.DataReceived(objdecoder.OnValidPacketReceived);
             objdecoder.BoardinfoUpdate -= new Protocol.ProtocolDecoder.BoardMessage(objdecoder_BoardinfoUpdate);
             objdecoder.BootBoardinfoUpdate -= new ProtocolDecoder.GetBootModeMessage(objdecoder_BootBoardinfoUpdate);
             objdecoder.ControlUpdate -= new Protocol.ProtocolDecoder.UpdateControls(OnControlUpdate);

@@ -22,12 +22,13 @@ namespace Tests.Comm
         public readonly BlockingCollection<byte[]> MemoryMap = new BlockingCollection<byte[]>();
         public readonly BlockingCollection<byte[]> BootInfo = new BlockingCollection<byte[]>();
         public readonly BlockingCollection<bool> Plug = new BlockingCollection<bool>();
+        public Protocol Protocol;
 
         public BoardConnection()
         {
             BSTTraceLog.TracerInit();
             Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "0x93");
-            new Protocol(Communication);
+            Protocol = new Protocol(Communication);
             Protocol.BoardinfoUpdate += (feature, values) => BoardInfo.Add(new ushort[] { feature }.Concat(values).ToArray());
             Protocol.MemoryMapUpdate += data => MemoryMap.Add(data);
             Protocol.BootBoardinfoUpdate += (feature, values) => BootInfo.Add(new byte[] { feature }.Concat(values).ToArray());
@@ -69,6 +70,14 @@ namespace Tests.Comm
             Assert.Equal(7, info.Length);
             Assert.Equal(6, info[4]);
             Assert.Equal(0x93, info[5]);
+        }
+
+        [Fact]
+        public void ProtocolMadeAgainAfterDisposeGetsTheAnswers()
+        {
+            board.Protocol.ProtocolInternalsDispose();
+            board.Protocol = new Protocol(board.Communication);
+            BoardInformationHandshakeReportsTheShuttle();
         }
 
         [Fact]
