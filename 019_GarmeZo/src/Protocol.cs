@@ -3188,10 +3188,10 @@ namespace GarmeZo
                         partialcommand.Add((byte)(deviceaddress >> 8));
                         partialcommand.Add((byte)(deviceaddress));
                         partialcommand.Add(maxbytes);
+                        partialcommand.Add((byte)typeOfOperation);
                         partialcommand.Add((byte)(delayBetweenWrites >> 8));
                         partialcommand.Add((byte)delayBetweenWrites);
                         partialcommand.Add((byte)unit);
-                        partialcommand.Add((byte)typeOfOperation);
                         for (int i = 0; i < maxbytes; i++)
                         {
                             partialcommand.Add(data[counter]);
