@@ -273,6 +273,8 @@ namespace RenviBex
             // A new off-screen bitmap is allocated when none exists or a redraw has been flagged.
             if (_backgroundImg == null || this._requiresRedraw)
             {
+                if (_backgroundImg != null)
+                    _backgroundImg.Dispose();
                 this._backgroundImg = new Bitmap(this.Width, this.Height);
             }
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
@@ -328,6 +330,8 @@ namespace RenviBex
             this.DisplayCenter(graphicsTemp, rectangle, ((_tempWidth / 2)) + 5, ((_tempHeight / 2)) + 5);
 
             gr.DrawImage(imageTemp, 0, 0);
+            graphicsTemp.Dispose();
+            imageTemp.Dispose();
         }
         /// <summary>
         /// Create outer display items of barometer control.
@@ -350,6 +354,7 @@ namespace RenviBex
             structurePoints[2].Y = val2;
             LinearGradientBrush linearGradientBrush = new LinearGradientBrush(structurePoints[0], structurePoints[2], Color.SlateGray, Color.Black);
             graphics.FillPolygon(linearGradientBrush, structurePoints);
+            linearGradientBrush.Dispose();
             return structureAngle;
         }
         /// <summary>
@@ -387,6 +392,7 @@ namespace RenviBex
             SolidBrush sb = new SolidBrush(Color.Black);
 
             graphics.FillPolygon(sb, structurePoints);
+            sb.Dispose();
             return structureAngle;
         }
         /// <summary>
@@ -402,11 +408,13 @@ namespace RenviBex
             LinearGradientBrush linearGradientBrush = new LinearGradientBrush(rectange, Color.Black,Color.FromArgb(100, _dialBackgoundColor),LinearGradientMode.Vertical);
             
             graphics.FillEllipse(linearGradientBrush, rectangle);
+            linearGradientBrush.Dispose();
 
             structureSize = (this.Width / 7);
             rectangle = new RectangleF(input1 - (structureSize / 2), input2 - (structureSize / 2), structureSize,structureSize);
             linearGradientBrush = new LinearGradientBrush(rectange, Color.SlateGray, Color.Black, LinearGradientMode.ForwardDiagonal);
             graphics.FillEllipse(linearGradientBrush, rectangle);
+            linearGradientBrush.Dispose();
         }
         /// <summary>
         /// Convert the entered value to 7-segment displyed value.
@@ -558,6 +566,8 @@ namespace RenviBex
                 // a diameter of width/7.
                 graphics.FillEllipse(valuePen.Brush, new RectangleF(floatPoint.X + GetXValue(10, width), floatPoint.Y + GetYValue(12, alpabetHeight), width / 7, width / 7));
             }
+            backPen.Dispose();
+            valuePen.Dispose();
         }
 
         /// <summary>
