@@ -1372,15 +1372,15 @@ namespace BMI3xy
             plot1.Channels[1].Visible = false;
             plot1.Channels[2].Visible = false;
             xpToolBar1.Items.Remove(AccelAxis);
-            plot1.YAxes["Y-Axis 1"].Title.Text = "Significant\nmotion";
-            plot1.YAxes["Y-Axis 2"].Title.Text = "Step\ndetector";
-            plot1.YAxes["Y-Axis 3"].Title.Text = "Steps";
-            plot1.YAxes["Y-Axis 1"].DockPercentStart = 0.01d;
-            plot1.YAxes["Y-Axis 1"].DockPercentStop = 0.19d;
-            plot1.YAxes["Y-Axis 2"].DockPercentStart = 0.19d;
-            plot1.YAxes["Y-Axis 2"].DockPercentStop = 0.38d;
-            plot1.YAxes["Y-Axis 3"].DockPercentStart = 0.38d;
-            plot1.YAxes["Y-Axis 3"].DockPercentStop = 1.00d;
+            plot1.YAxes[PlotYName10].Title.Text = "Significant\nmotion";
+            plot1.YAxes[PlotYName11].Title.Text = "Step\ndetector";
+            plot1.YAxes[PlotYName].Title.Text = "Steps";
+            plot1.YAxes[PlotYName10].DockPercentStart = 0.01d;
+            plot1.YAxes[PlotYName10].DockPercentStop = 0.19d;
+            plot1.YAxes[PlotYName11].DockPercentStart = 0.19d;
+            plot1.YAxes[PlotYName11].DockPercentStop = 0.38d;
+            plot1.YAxes[PlotYName].DockPercentStart = 0.38d;
+            plot1.YAxes[PlotYName].DockPercentStop = 1.00d;
             xpToolBar1.Bar.SeparatorIndices.AddRange(new int[] { 1, 3, 5, 7, 10 });
             // This gives an axis from 0 to 10 with one decimal place.
             SetYAxisRange(0d, 10d, 1);
