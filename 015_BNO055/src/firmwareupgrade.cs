@@ -113,8 +113,11 @@ namespace BNO055
                         if (backgroundWorker1.CancellationPending)
                         {
                             e.Cancel = true;
+                            // The controls belong to the UI thread, so they are reset there.
+                            BeginInvoke((MethodInvoker)(() => {
                             progressBar1.Value = 0;
                             toolStripStatusLabelMessage.Text = Resources.EmptyMessage;
+                            }));
                             return;
                         }
 
@@ -135,9 +138,10 @@ namespace BNO055
                             return;
                         }
                         noOfAcknowlegementReceived++;
-                        toolStripStatusLabelMessage.Text = "BNO Firmware upgrade is in progress. Please do not disconnect the communication.\n" +
+                        string progressText = "BNO Firmware upgrade is in progress. Please do not disconnect the communication.\n" +
                               "Packets sent. Acknowledgment received  " + noOfAcknowlegementReceived.ToString() +
                               "  of  " + noOfPacketsSent.ToString();
+                        BeginInvoke((MethodInvoker)(() => toolStripStatusLabelMessage.Text = progressText));
                         remainingBytes -= firmwareCommands[0];
                       
                        
@@ -548,6 +552,8 @@ namespace BNO055
                     continue;
                   if (backgroundWorker1.CancellationPending)
                       break;
+                // This runs on the worker thread; the controls are changed on the UI thread.
+                BeginInvoke((MethodInvoker)(() => {
                 toolStripStatusLabelMessage.Text = Resources.FirmwareUpdateFailed;
                   btnFlashFirmware.Enabled = true;
                   btnFlashFirmware.BackColor = Color.FromArgb(0, 59, 106);
@@ -557,6 +563,7 @@ namespace BNO055
                   btnSelectFile.ForeColor = Color.White;
                   rdBtnOriginalFirmware.Enabled = true;
                   rdBtnCustomFW.Enabled = true;
+                }));
                   break;
 
             }
