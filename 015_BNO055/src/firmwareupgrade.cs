@@ -291,6 +291,7 @@ namespace BNO055
                 int prevAddress = 0;
                 Int16 noOfBytesFilled = 0;
                 bool exceedsBuffer = false;
+                bool checksumMismatch = false;
                 string rowRecord;
                 string[] hexSplit;
                 Byte[] columnData;
@@ -324,8 +325,14 @@ namespace BNO055
                         sumOfFileContent = (UInt16)(sumOfFileContent + columnData[i]);
 
 
+                    // A record whose bytes do not sum to zero is corrupt: parsing ends and the file
+                    // is marked invalid, as an image that overflows the buffer is.
                     if ((byte) sumOfFileContent != 0)
+                    {
                         BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Check sum is zero - File is invalid");
+                        checksumMismatch = true;
+                        break;
+                    }
 
 
                     // After the colon is removed, a record is 2 count + 4 address + 2 type +
@@ -393,7 +400,7 @@ namespace BNO055
                     prevAddress = (columnData[1] << 8) | columnData[2];
                 }
                 objfile.Close();
-                if (exceedsBuffer)
+                if (exceedsBuffer || checksumMismatch)
                 {
                     _lengthOfHexData = 0;
                     StatusInvalidFile(fwPath);

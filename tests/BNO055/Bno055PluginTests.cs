@@ -325,10 +325,15 @@ namespace Tests.Bno055
             for (int i = 0; i < 100 && status.Text != "BNO firmware upgrade completed."; i++) Pump(100);
             Assert.Equal("BNO firmware upgrade completed.", status.Text);
             Assert.Equal(32u, Field<uint>(upgrade, "_lengthOfHexData"));
-            // A file whose first record is cut short gives no image: the run breaks off and says that it failed.
-            File.WriteAllLines(file, new[] { Record(0x4000, 0, new byte[16]).Substring(0, 20) });
+            // A record whose checksum does not match its bytes makes the file invalid, so it cannot be flashed.
+            File.WriteAllLines(file, new[] { Record(0x4000, 0, new byte[16]).Remove(41) + "1" });
             upgrade.UpdateFirmware(file);
             var flash = Field<Button>(upgrade, "btnFlashFirmware");
+            Assert.Equal("Invalid BNO firmware file.", status.Text);
+            Assert.False(flash.Enabled);
+            // A file whose first record holds fewer bytes than its count gives no image: the run breaks off and says that it failed.
+            File.WriteAllLines(file, new[] { ":10400000" + new string('0', 16) + "B0" });
+            upgrade.UpdateFirmware(file);
             flash.PerformClick();
             for (int i = 0; i < 100 && !flash.Enabled; i++) Pump(100);
             Assert.StartsWith("BNO firmware upgrade failed", status.Text);
