@@ -569,7 +569,7 @@ namespace BMM150
 
             StreamReader rwfile = new StreamReader(path);
             string line = rwfile.ReadLine();
-            if (!line.Contains(LorveZo.CBoard.SensorName))
+            if (line == null || !line.Contains(LorveZo.CBoard.SensorName))
             {
                 rwfile.Close();
                 MessageBox.Show("Please select a valid file to load data!", "Development Desktop", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -583,11 +583,12 @@ namespace BMM150
             line = rwfile.ReadLine();
 
 
-            // Word 1 of the "ExtendedMemoryMap <bool>" line is the flag. A line with no space
-            // makes the index throw, and the catch below reports that as a bad file.
-            string[] linesplitchar = line.Split(' ');
+            // Word 1 of the "ExtendedMemoryMap <bool>" line is the flag. A missing line or one
+            // with no space makes the split or the index throw, and the catch below reports that
+            // as a bad file.
             try
             {
+                string[] linesplitchar = line.Split(' ');
                 bExtMemoryMap = Convert.ToBoolean(linesplitchar[1]);
             }
             catch (Exception)
@@ -612,7 +613,8 @@ namespace BMM150
             int numericvalue;
             // Registers 0x40 through 127 (0x7F) are read in order, one line each, so the file must
             // hold exactly 64 register lines in the same order SaveSensorSettings writes them; a
-            // short file makes ReadLine return null and Substring throws.
+            // short file makes ReadLine return null, and the catch below reports that line, or
+            // one too short for Substring, as a bad value.
             for (int address = 0x40; address <= 127; address++)
             {
                 line = rwfile.ReadLine();
@@ -620,11 +622,11 @@ namespace BMM150
                 // digits take 4 characters, then 6 spaces, so the data starts at index 10. For
                 // example, "0x4B      0x01" gives "0x01", which Convert.ToInt16 with base 16
                 // accepts with its 0x prefix.
-                line = line.Substring(10, 4);
-
-                line = line.ToString();
                 try
                 {
+                    line = line.Substring(10, 4);
+
+                    line = line.ToString();
                     numericvalue = Convert.ToInt16(line, 16);
                 }
                 catch (Exception)

@@ -275,6 +275,12 @@ namespace Tests.BMM150
             var timer = CloseMessageBox(text => shown = text);
             ((BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin).LoadSensorSettings(file);
             Assert.Equal("Please select a valid file to load data!", shown);
+            // This sensor's file cut short after its first four registers is refused too.
+            ((BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin).SaveSensorSettings(file);
+            System.IO.File.WriteAllLines(file, System.IO.File.ReadAllLines(file).Take(10));
+            timer = CloseMessageBox(text => shown = text);
+            ((BSTMVDLLInterface.IMVDLLPlugin)bmm.Plugin).LoadSensorSettings(file);
+            Assert.Equal("Register values stored are incorrect.Please load a valid file!", shown);
             var modes = bmm.Control<ComboBoxAdv>("cmbOperationMode");
             modes.SelectedItem = modes.Items.Cast<DictionaryEntry>().First(item => (string)item.Value == (repetitions == 0x17 ? "3" : "2"));
             PluginHost.WaitFor(() => PluginHost.BoardRegister(0x10, 0x51) == repetitions, "operation mode written");
