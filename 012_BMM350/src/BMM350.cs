@@ -939,9 +939,13 @@ namespace BMM350
         }
         private void InitializeInterfacePO()
         {
-            Console.WriteLine(Task.Run(() =>
+            // Waiting on .Result blocks the UI thread until the interface call finishes; any
+            // value but 0 means the board did not answer.
+            if (Task.Run(() =>
 
-                SensorSerializer.SensorSerializer.InitializeInterface(CoinesInitConfigString(I2CSpeed, true))));
+                SensorSerializer.SensorSerializer.InitializeInterface(CoinesInitConfigString(I2CSpeed, true))).Result != 0)
+                MessageBox.Show("No response from Board. Communication failed.", @"Development Desktop",
+                                              MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         private void BtnPowerReset_Click(object sender, EventArgs e)
         {

@@ -48,9 +48,10 @@ namespace BMM350
             _objBMM350.I2CSpeed = Convert.ToByte(objectValue.Value);
         }
 
-        private void InitializeInterface()
+        private sbyte InitializeInterface()
         {
-            Console.WriteLine(Task.Run(() => SensorSerializer.SensorSerializer.InitializeInterface(_objBMM350.CoinesInitConfigString(_objBMM350.I2CSpeed, true, 1800u, 1800u))).ToString());
+            // Waiting on .Result blocks the UI thread until the interface call finishes.
+            return Task.Run(() => SensorSerializer.SensorSerializer.InitializeInterface(_objBMM350.CoinesInitConfigString(_objBMM350.I2CSpeed, true, 1800u, 1800u))).Result;
         }
 
         private void btnApply_Click(object sender, EventArgs e)
@@ -59,10 +60,16 @@ namespace BMM350
             // Monitoring stays off from before reinitialisation until after the pause.
             _objBMM350.PortMonitorThreadStarted = false;
             cmbI2CSpeed_Click(cmbI2CSpeed, EventArgs.Empty);
-            InitializeInterface();
+            // A return value of 0 means the board answered; on any other value the register map
+            // is not read again.
+            if (InitializeInterface() != 0)
+            {
+                Apply = false;
+                MessageBox.Show("No response from Board. Communication failed.", @"Development Desktop",
+                                              MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             // Joining the current thread never completes, so this only blocks the UI thread for
-            // 500 ms. The interface task is not awaited, so this pause is all it gets before
-            // monitoring resumes.
+            // 500 ms before monitoring resumes.
             Thread.CurrentThread.Join(500);
             _objBMM350.PortMonitorThreadStarted = true;
             this.Close();

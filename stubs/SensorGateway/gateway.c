@@ -706,7 +706,7 @@ signed char initializeInterface(const char *configuration)
 {
     start();
     active = BMM350;
-    return 0;
+    return shuttle() ? 0 : -1; /* "none": no board answers */
 }
 
 /* Whether an enum field of a Bmm350Configuration holds the value name (a field at its default value is left out). */

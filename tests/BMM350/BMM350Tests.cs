@@ -115,6 +115,19 @@ namespace Tests.BMM350
                 LoadedBmm350.Of<Button>(selection, "btnApply").PerformClick();
                 Assert.Equal(1, Bmm350.I2CSpeed);
             }
+            // With no board answering, Apply tells so and the dialog does not report it applied.
+            string shuttle = Environment.GetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE");
+            Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", "none");
+            using (var selection = new global::BMM350.InterfaceSelection(Bmm350))
+            {
+                selection.Show();
+                try
+                {
+                    Assert.NotNull(Tests.BMP380.PluginFixture.Answer(LoadedBmm350.Of<Button>(selection, "btnApply").PerformClick));
+                    Assert.False(selection.Apply);
+                }
+                finally { Environment.SetEnvironmentVariable("NEXTGEN_BOARD_SHUTTLE", shuttle); }
+            }
         }
 
         [Fact]
