@@ -319,8 +319,8 @@ namespace OutOfRangeDetection
             process1.StartInfo.UseShellExecute = false;
             process1.StartInfo.RedirectStandardOutput = true;
             process1.Start();
-            process1.WaitForExit();
             Output = process1.StandardOutput.ReadToEnd();
+            process1.WaitForExit();
             // Joining the current thread on itself cannot complete, so this always waits the full
             // 1000 ms. FlashFirmware looks up the COM port only after this pause.
             Thread.CurrentThread.Join(1000);

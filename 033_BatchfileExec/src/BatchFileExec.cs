@@ -576,8 +576,8 @@ namespace BatchfileExec
                     process1.StartInfo.RedirectStandardOutput = true;
                     process1.Start();
                     // The upload runs synchronously, and the form stays blocked until dfu-util exits.
-                    process1.WaitForExit();
                     process1.StandardOutput.ReadToEnd();
+                    process1.WaitForExit();
                 }
                 // A further 1 s pause on the calling thread before returning; in FlashFirmware,
                 // the COM port lookup runs right after this.

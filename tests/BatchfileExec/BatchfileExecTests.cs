@@ -79,6 +79,14 @@ namespace Tests.BatchfileExec
         }
 
         [Fact]
+        public void AnUploadWhoseToolPrintsMoreThanAPipeHoldsEnds()
+        {
+            var form = OutOfRangeTests.Opened(new BatchFileExec(), show: false);
+            typeof(BatchFileExec).GetField("_toolsDfuUtilPath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, OutOfRangeTests.ChattyTool());
+            Assert.True(System.Threading.Tasks.Task.Run(() => form.UploadingFirmware("image.bin", Path.GetTempPath(), false)).Wait(20000));
+        }
+
+        [Fact]
         public void CollectedSamplesKeepZApartFromX()
         {
             var accel = new AccelStreaming { StreamingForExportRegister = true, XValueInG = new List<double>(), ZValueInG = new List<double>() };

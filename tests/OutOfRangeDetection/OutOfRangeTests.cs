@@ -83,5 +83,22 @@ namespace Tests.OutOfRangeDetection
             Assert.Contains(rows, row => row[4] == 1 && Math.Abs(row[0]) > 2000);
             Assert.Contains(rows, row => row[4] == 0 && row[3] < 100);
         }
+
+        [Fact]
+        public void AnUploadWhoseToolPrintsMoreThanAPipeHoldsEnds()
+        {
+            var form = Opened(new OutOfRange(), show: false);
+            typeof(OutOfRange).GetField("_toolsDfuUtilPath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, ChattyTool());
+            Assert.True(System.Threading.Tasks.Task.Run(() => form.UploadingFirmware("image.bin", Path.GetTempPath(), false)).Wait(20000));
+        }
+
+        /// <summary>A folder with a dfu-util whose progress output (216 kB) is more than a pipe holds.</summary>
+        internal static string ChattyTool()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "chatty-dfu")).FullName;
+            File.WriteAllText(Path.Combine(folder, "dfu-util.exe"), "#!/bin/sh\nyes 'Download [==========] 50%' | head -n 8000\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(folder, "dfu-util.exe")).WaitForExit();
+            return folder;
+        }
     }
 }
