@@ -490,7 +490,7 @@ namespace OutOfRangeDetection
         {
             if (btnDataLogging.Text == "Enable Logging")
             {
-                if (txtFilePath.Text != string.Empty)
+                if (txtFilePath.Text != string.Empty && _dataexportneeded)
                 {
                     FileCreate();
                 }

@@ -265,7 +265,7 @@ namespace BatchfileExec
             // test.
             if (BtnStart.Text == "Start Streaming")
             {
-                // The log file is opened before "S" is sent.
+                // A log file is opened, where rows are to be logged, before "S" is sent.
                 PrepareDatalog();
                 cmbModeConfig.Enabled = false;
                 AccelReset_Click(null, null);
@@ -808,12 +808,12 @@ namespace BatchfileExec
         /// </summary>
         private void PrepareDatalog()
         {
-            // Runs only while the button shows logging as off. It still opens the file if a path
-            // was chosen, using the last stored write mode.
+            // Runs only while the button shows logging as off. It opens the file, with the last
+            // stored write mode, only where a path was chosen and rows are still to be logged.
             if (btnDataLogging.Text == "Enable Logging")
             {
                 _headerexportneeded = true;
-                if (txtFilePath.Text != string.Empty)
+                if (txtFilePath.Text != string.Empty && DataExportNeeded)
                 {
                     FileCreate();
                 }

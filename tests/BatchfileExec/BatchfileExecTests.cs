@@ -52,6 +52,9 @@ namespace Tests.BatchfileExec
                 OutOfRangeTests.Pump(() => false, 2);
                 Call(form, "BtnStart_Click");
                 Call(form, "btnDataLogging_Click");
+                // Streaming with logging off leaves the log as it is.
+                Call(form, "BtnStart_Click");
+                Call(form, "BtnStart_Click");
 
                 string[] lines = File.ReadAllLines(log);
                 Assert.Equal("accelerometer_raw_x,accelerometer_raw_z,accelerometer_ms2_x,accelerometer_ms2_z,accelerometer_g_x,accelerometer_g_z,accelerometer_lsb_x,accelerometer_lsb_z", lines[4]);

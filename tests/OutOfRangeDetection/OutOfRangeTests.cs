@@ -69,7 +69,11 @@ namespace Tests.OutOfRangeDetection
             // The board's model passes a magnet by the sensor 5 s into the stream.
             Pump(() => { lamp.Add(form.ledOutofRangeDetection.LedStateOOR); return lamp.Count == 2 && !form.ledOutofRangeDetection.LedStateOOR; }, 20);
             form.BtnStart.PerformClick();
+            Assert.True(plotter.xvalue > 100, plotter.xvalue + " points");
             form.btnDataLogging.PerformClick();
+            // Streaming with logging off leaves the file as it is.
+            form.BtnStart.PerformClick();
+            form.BtnStart.PerformClick();
             form.Close();
             Assert.False(File.Exists("/tmp/nextgen-board-serial"));   // back in the boot loader: the board's port is gone
 
@@ -78,7 +82,6 @@ namespace Tests.OutOfRangeDetection
             Assert.Contains("magnetometer_raw_x", lines[5]);
             double[][] rows = lines.Skip(6).Select(line => line.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(value => double.Parse(value, CultureInfo.InvariantCulture)).ToArray()).ToArray();
             Assert.True(rows.Length > 100, rows.Length + " rows");
-            Assert.True(plotter.xvalue > 100, plotter.xvalue + " points");
             Assert.All(rows, row => Assert.True(Math.Abs(Math.Sqrt(row[0] * row[0] + row[1] * row[1] + row[2] * row[2]) - row[3]) < 0.05));
             Assert.Contains(rows, row => row[4] == 1 && Math.Abs(row[0]) > 2000);
             Assert.Contains(rows, row => row[4] == 0 && row[3] < 100);
