@@ -213,6 +213,7 @@ namespace OutOfRangeDetection
             {
                 _objserial.DisposeSerialResources();
             }
+            CloseDatalogFile();
             if (portMonitor.WorkerSupportsCancellation == true)
             {
                 portMonitor.CancelAsync();

@@ -71,16 +71,19 @@ namespace Tests.OutOfRangeDetection
             form.BtnStart.PerformClick();
             Assert.True(plotter.xvalue > 100, plotter.xvalue + " points");
             form.btnDataLogging.PerformClick();
-            // Streaming with logging off leaves the file as it is.
+            // Streaming with logging off leaves the file as it is; logging on again (appending) ends with the window.
             form.BtnStart.PerformClick();
             form.BtnStart.PerformClick();
+            ((RadioButton)typeof(OutOfRange).GetField("rdbtnAppend", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Checked = true;
+            form.btnDataLogging.PerformClick();
             form.Close();
             Assert.False(File.Exists("/tmp/nextgen-board-serial"));   // back in the boot loader: the board's port is gone
 
             Assert.Equal(new[] { true, false }, lamp.OrderByDescending(state => state));
             string[] lines = File.ReadAllLines(file);
             Assert.Contains("magnetometer_raw_x", lines[5]);
-            double[][] rows = lines.Skip(6).Select(line => line.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(value => double.Parse(value, CultureInfo.InvariantCulture)).ToArray()).ToArray();
+            Assert.Contains("magnetometer_raw_x", lines.Last());
+            double[][] rows = lines.Skip(6).Take(lines.Length - 12).Select(line => line.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(value => double.Parse(value, CultureInfo.InvariantCulture)).ToArray()).ToArray();
             Assert.True(rows.Length > 100, rows.Length + " rows");
             Assert.All(rows, row => Assert.True(Math.Abs(Math.Sqrt(row[0] * row[0] + row[1] * row[1] + row[2] * row[2]) - row[3]) < 0.05));
             Assert.Contains(rows, row => row[4] == 1 && Math.Abs(row[0]) > 2000);
