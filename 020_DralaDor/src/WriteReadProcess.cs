@@ -823,10 +823,9 @@ namespace DralaDor
                         Data.Add(data[i]);
                     }
                 }
-                // Completion is checked only against 0x7F payload bytes plus the 7-byte header,
-                // 134 entries in all. Chunked reads of any other total never signal and end on the
-                // 1200 ms timeout.
-                int portableDataLength = 0x7F + 7;
+                // The read is complete once its NumberofBytes payload bytes and the 7-byte header
+                // are in, e.g. 0x6A bytes in parts of 51, 51 and 4 make 113 entries.
+                int portableDataLength = NumberofBytes + 7;
                 if (Data.Count == portableDataLength)
                 {
                     _resetReadEvent.Set();

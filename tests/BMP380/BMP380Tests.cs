@@ -102,6 +102,16 @@ namespace Tests.BMP380
         }
 
         [Fact]
+        public void MemoryMapReadOverI2cEndsWithItsLastPart()
+        {
+            // The view's second block, 0x6A bytes from 0x15, comes in parts of 51, 51 and 4 bytes
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            byte[] block = view.Sensor.ObjBAP380.ReadBytes(0x15, 0x6A);
+            Assert.InRange(watch.ElapsedMilliseconds, 0, 1000);
+            Assert.Equal(7 + 0x6A, block.Length);
+        }
+
+        [Fact]
         public void SavedSettingsLoadBackIntoTheRegisters()
         {
             string file = System.IO.Path.GetTempFileName();
