@@ -494,9 +494,10 @@ namespace DralaDor
         public byte[] ReadSyncBytes(byte byaddr, byte noofBytes)
         {
             // The reply handler matches the count byte against this value, so it must be set
-            // before the read is sent. If the read times out, the returned array holds the last
-            // frame that matched, or is empty if none has.
+            // before the read is sent. Data is emptied first, so a read that times out returns
+            // an empty array and not the frame of an earlier read.
             NumberofBytes = noofBytes;
+            Data.Clear();
             if (oInterfaceSelection.Equals(ESensorInterface.SPI))
                 GarmeZo.Protocol.Get.SensorRead(EWriteMode.NormalMode, ChipSelect, bySensorID, AnalogSwitchState, 0x00, byaddr, noofBytes, 0x01,
                 0x00, EWriteRespone.WriteOnly, CommandHeaderType.NORMAL_COMMAND_HEADER);
