@@ -391,16 +391,7 @@ namespace Tests.BMI3xyTests
             Bmi3xyPlugin.Get<NumericUpDown>(fifo, "numFIFOWatermark").Value = 1023;
             Bmi3xyPlugin.Click(fifo, "BtnWrite_Click");
             string shown = null;
-            var timer = new System.Windows.Forms.Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (text != null) { shown = (string)text.GetValue(form); form.Close(); }
-                }
-            };
-            timer.Start();
+            var timer = Tests.BMM150.BMM150Tests.CloseMessageBox(text => shown = text);
             Bmi3xyPlugin.Click(fifo, "BtnFIFORead_Click");
             timer.Dispose();
             Assert.StartsWith("The FIFO interrupt did not occur", shown);

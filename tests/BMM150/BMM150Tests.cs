@@ -102,7 +102,7 @@ namespace Tests.BMM150
         }
 
         /// <summary>Starts a timer that closes the next message box, on whichever thread shows it, and hands on its text.</summary>
-        private static Timer CloseMessageBox(Action<string> shown)
+        internal static Timer CloseMessageBox(Action<string> shown)
         {
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
