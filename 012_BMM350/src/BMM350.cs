@@ -1207,9 +1207,9 @@ namespace BMM350
             }
             cmbAveragingSamples.DisplayMember = "Key";
             cmbAveragingSamples.ValueMember = "Value";
-            // Reads the register back. If the averaging value there differs from the last choice,
-            // the note is shown.
-            byte avgValue = BitMaskPosition.GetParamValue((byte)PerformReadRegisters(OdrRegister, 1)[0], BitMaskPosition.PositionLen42);
+            // Reads the register back, limited to the ODR's maximum, which the selection then
+            // writes. If that averaging value differs from the last choice, the note is shown.
+            byte avgValue = (byte)Math.Min(BitMaskPosition.GetParamValue((byte)PerformReadRegisters(OdrRegister, 1)[0], BitMaskPosition.PositionLen42), maximumAvg);
             if (avgValue != _averageSampleValue)
             {
                 AvgDisplay = true;

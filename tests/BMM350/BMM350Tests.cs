@@ -160,6 +160,19 @@ namespace Tests.BMM350
         }
 
         [Fact]
+        public void OdrChoiceLowersAveragingTheRateCannotTake()
+        {
+            // 8 samples at 25 Hz, then 400 Hz, which takes no averaging: no averaging is written, and the note tells so.
+            Bmm350.cmbDataOutputRate.SelectedIndex = Bmm350.cmbDataOutputRate.FindStringExact("25 Hz");
+            Bmm350.cmbAveragingSamples.SelectedIndex = Bmm350.cmbAveragingSamples.FindStringExact("Average 8 samples");
+            Bmm350.cmbDataOutputRate.SelectedIndex = Bmm350.cmbDataOutputRate.FindStringExact("400 Hz");
+
+            Assert.Equal(0x02, _loaded.Register(Bmm350.OdrRegister));
+            Assert.Equal("No Averaging", Bmm350.cmbAveragingSamples.Text);
+            Assert.Contains("Averaging samples", _loaded.Field<Label>("lblNote").Text);
+        }
+
+        [Fact]
         public void AxisEnablesStayThroughOdrAndPowerModeChanges()
         {
             _loaded.Field<CheckBox>("chkEnableZ").Checked = false;
