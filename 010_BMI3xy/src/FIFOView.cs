@@ -1326,7 +1326,8 @@ namespace BMI3xy
         {
             if (GetFifoAccelEnable() && accelData != null)
             {
-                // _gRange is set only at its declaration, so accel conversion always uses 8.
+                // The accel range is read from the host on every call, as the gyro range below.
+                _gRange = (byte)Bmi3Utility.ConvertInputStringtoInt(_bmi3XY.AccelRange);
                 double xG = Bmi3Utility.ConvertRawAccelToGForce(accelData.X, _gRange);
                 double xMps = Bmi3Utility.ConvertRawAccelToMeterPerSec(accelData.X, _gRange);
                 double yG = Bmi3Utility.ConvertRawAccelToGForce(accelData.Y, _gRange);

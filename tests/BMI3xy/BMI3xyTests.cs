@@ -399,14 +399,19 @@ namespace Tests.BMI3xyTests
         });
 
         [Fact]
-        public void FifoStreamingPlotsTheFramesInTheView()
+        public void FifoStreamingPlotsAndLogsTheFramesInTheView()
         {
             var temperature = Bmi3xyPlugin.Get<TextBox>(Plugin, "txtTemperature");
+            var range = Combo(Plugin, "cmbAccRange");
+            string file = Path.GetTempFileName();
             global::BMI3xy.FIFOView fifo = null;
             OnUi(() =>
             {
                 temperature.Text = string.Empty;
+                range.SelectedIndex = range.FindStringExact("16g");
                 fifo = FifoView(Plugin, true);
+                Bmi3xyPlugin.Get<TextBox>(fifo, "txtFilePath").Text = file;
+                Bmi3xyPlugin.Click(fifo, "btnLogging_Click");
                 Bmi3xyPlugin.Click(fifo, "BtnFifoStreaming_Click");
                 Assert.Equal("Stop FIFO Streaming", Bmi3xyPlugin.Get<Button>(fifo, "btnFifoStreaming").Text);
             });
@@ -414,8 +419,14 @@ namespace Tests.BMI3xyTests
             OnUi(() =>
             {
                 Bmi3xyPlugin.Click(fifo, "BtnFifoStreaming_Click");
+                Bmi3xyPlugin.Click(fifo, "btnLogging_Click");
                 Close(fifo);
+                range.SelectedIndex = range.FindStringExact("8g");
             });
+            // A row: time, m/s² X Y Z, g X Y Z, raw X Y Z, ...; the g values follow the 16 g range.
+            string[] row = File.ReadAllLines(file).First(line => line.Length > 0 && char.IsDigit(line[0])).Split(',');
+            Assert.Equal(double.Parse(row[9], CultureInfo.InvariantCulture) * 16 / 32767, double.Parse(row[6], CultureInfo.InvariantCulture), 6);
+            File.Delete(file);
         }
 
         [Fact]
