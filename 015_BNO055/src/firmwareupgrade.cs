@@ -310,13 +310,14 @@ namespace BNO055
                         hexSplit[i / 2] = rowRecord.Substring(i, 2);
                         try
                         {
-                            // A pair that fails to parse is logged and its byte stays 0.
+                            // A pair that fails to parse is logged and makes the record corrupt.
                             columnData[i / 2] = byte.Parse(hexSplit[i / 2], System.Globalization.NumberStyles.HexNumber);
                         }
                         catch (Exception exc)
                         {
                             BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo,
                                 "Exception in parsing hex data" + exc.Message);
+                            checksumMismatch = true;
                         }
                     }
 
@@ -325,9 +326,10 @@ namespace BNO055
                         sumOfFileContent = (UInt16)(sumOfFileContent + columnData[i]);
 
 
-                    // A record whose bytes do not sum to zero is corrupt: parsing ends and the file
-                    // is marked invalid, as an image that overflows the buffer is.
-                    if ((byte) sumOfFileContent != 0)
+                    // A record whose bytes do not sum to zero, or that holds a pair that is not hex,
+                    // is corrupt: parsing ends and the file is marked invalid, as an image that
+                    // overflows the buffer is.
+                    if (checksumMismatch || (byte) sumOfFileContent != 0)
                     {
                         BSTTraceLog.WriteLineIf(BSTTraceLog.Sm_TraceLevelSwitch.TraceInfo, "Check sum is zero - File is invalid");
                         checksumMismatch = true;

@@ -331,6 +331,11 @@ namespace Tests.Bno055
             var flash = Field<Button>(upgrade, "btnFlashFirmware");
             Assert.Equal("Invalid BNO firmware file.", status.Text);
             Assert.False(flash.Enabled);
+            // So does a record with a pair that is not hex, even where its checksum still adds up.
+            File.WriteAllLines(file, new[] { Record(0x4000, 0, new byte[16]).Remove(9, 2).Insert(9, "ZZ") });
+            upgrade.UpdateFirmware(file);
+            Assert.Equal("Invalid BNO firmware file.", status.Text);
+            Assert.False(flash.Enabled);
             // A file whose first record holds fewer bytes than its count gives no image: the run breaks off and says that it failed.
             File.WriteAllLines(file, new[] { ":10400000" + new string('0', 16) + "B0" });
             upgrade.UpdateFirmware(file);
