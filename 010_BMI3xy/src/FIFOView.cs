@@ -1184,7 +1184,7 @@ namespace BMI3xy
 
                 // Ticks are 100 ns units, so this value is in nanoseconds, matching the
                 // "system_time_ns" header. It counts from DateTime's origin, not the Unix epoch.
-                _filehandler.WriteLine((DateTime.Now.Ticks * 100) + _delimiter + " " + _dataToBeLogged);
+                _filehandler.WriteLine(((decimal)DateTime.Now.Ticks * 100) + _delimiter + " " + _dataToBeLogged);
                 _dataToBeLogged.Clear();
             }
         }
@@ -1269,7 +1269,7 @@ namespace BMI3xy
                     _dataToBeLogged.Append(String.Format(_format, (byte)((time) >> 8)));
                 }
 
-                _filehandler?.WriteLine((DateTime.Now.Ticks * 100) + _delimiter + " " + _dataToBeLogged);
+                _filehandler?.WriteLine(((decimal)DateTime.Now.Ticks * 100) + _delimiter + " " + _dataToBeLogged);
                 _dataToBeLogged.Clear();
             }
         }
@@ -1326,7 +1326,7 @@ namespace BMI3xy
         {
             if (GetFifoAccelEnable() && accelData != null)
             {
-                // The accel range is read from the host on every call, as the gyro range below.
+                // The accel range is read from General Settings on every call, as the gyro range below.
                 _gRange = (byte)Bmi3Utility.ConvertInputStringtoInt(_bmi3XY.AccelRange);
                 double xG = Bmi3Utility.ConvertRawAccelToGForce(accelData.X, _gRange);
                 double xMps = Bmi3Utility.ConvertRawAccelToMeterPerSec(accelData.X, _gRange);
