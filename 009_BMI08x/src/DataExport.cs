@@ -618,7 +618,7 @@ namespace BMI08x
             if ((this._gyroFlag && this.Bmi088._gyroStreamingData.GyroValidData && Bmi088.isDuplicateGyro == false) ||
                 (this._accelFlag && this.Bmi088._accelStreamingData.AccelValidData && Bmi088.isDuplicateAccel == false))
             {
-                dataPack.Append( string.Format(format1, DateTime.Now.Ticks * 100).ToString());
+                dataPack.Append( string.Format(format1, (decimal)DateTime.Now.Ticks * 100).ToString());
             }
             else
             {

@@ -177,6 +177,8 @@ namespace Tests.BMI08xTests
             char delimiter = lines[header]["System_time_ns".Length];
             for (int row = header + 1; row < lines.Length; row++)
                 Assert.Equal(lines[header].Split(delimiter).Length, lines[row].Split(delimiter).Length);
+            // A timed row's System_time_ns is the clock's time of the row, its ticks of 100 ns times 100.
+            Assert.InRange(decimal.Parse(lines[header + 1].Split(delimiter)[0]) / 100, DateTime.Now.AddMinutes(-5).Ticks, DateTime.Now.Ticks);
         }
 
         private static T Field<T>(object owner, string name)

@@ -423,9 +423,10 @@ namespace Tests.BMI3xyTests
                 Close(fifo);
                 range.SelectedIndex = range.FindStringExact("8g");
             });
-            // A row: time, m/s² X Y Z, g X Y Z, raw X Y Z, ...; the g values follow the 16 g range.
+            // A row: time (ns: the clock's ticks times 100), m/s² X Y Z, g X Y Z, raw X Y Z, ...; the g values follow the 16 g range.
             string[] row = File.ReadAllLines(file).First(line => line.Length > 0 && char.IsDigit(line[0])).Split(',');
             Assert.Equal(double.Parse(row[9], CultureInfo.InvariantCulture) * 16 / 32767, double.Parse(row[6], CultureInfo.InvariantCulture), 6);
+            Assert.InRange(decimal.Parse(row[0]) / 100, DateTime.Now.AddMinutes(-5).Ticks, DateTime.Now.Ticks);
             File.Delete(file);
         }
 

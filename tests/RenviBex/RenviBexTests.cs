@@ -119,11 +119,16 @@ namespace RenviBexTests
                 {
                     Logging(export).PerformClick();
                     export.DodataExport(new string[0], new[] { "1", "2" }, false, true);
+                    export.DodataExport(new string[0], new[] { "3" }, false, false);
                 });
                 export.CloseDatalog();
                 Assert.Empty(texts);
             }
-            Assert.Equal(new[] { "1\t2" }, File.ReadAllLines(file));
+            string[] lines = File.ReadAllLines(file);
+            Assert.Equal("1\t2", lines[0]);
+            // Without sensor time the row starts with the clock's time in ns: its ticks of 100 ns times 100.
+            Assert.InRange(decimal.Parse(lines[1].Split('\t')[0]) / 100, DateTime.Now.AddMinutes(-1).Ticks, DateTime.Now.Ticks);
+            Assert.Equal("3", lines[1].Split('\t')[1]);
         }
 
         [Fact]

@@ -952,7 +952,7 @@ namespace RenviBex
             // Ticks count 100 ns units, so Ticks * 100 gives nanoseconds since 0001-01-01 in local
             // time. With sensor time available, no timestamp column is added because the data
             // already carries one.
-            tosenddata = string.Format("{0}" + this.CharacterDelimiter, DateTime.Now.Ticks * 100);
+            tosenddata = string.Format("{0}" + this.CharacterDelimiter, (decimal)DateTime.Now.Ticks * 100);
             }
             else
             {
