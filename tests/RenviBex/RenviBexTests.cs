@@ -222,7 +222,7 @@ namespace RenviBexTests
             try
             {
                 using (var barometer = new Barometer { CurrentValue = 7.5f })
-                    Assert.True(Pixels(barometer, barometer.DigitColor) > 0);
+                    Assert.True(Pixels(barometer, Color.FromArgb(0, 50, 106)) > 0);
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
         }
